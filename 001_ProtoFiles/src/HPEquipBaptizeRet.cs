@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPEquipBaptizeRet")]
+    public class HPEquipBaptizeRet : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// TwosComplement writes a plain varint, so a negative id would cost ten bytes on the wire.
+        /// </summary>
+        private long _EquipId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"EquipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long EquipId
+        {
+            get { return _EquipId; }
+            set { _EquipId = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPEquipExtendRet")]
+    public class HPEquipExtendRet : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Always written, zero included. The tag must stay 1 to match the reply the server sends.
+        /// </summary>
+        private long _EquipId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"EquipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long EquipId
+        {
+            get { return _EquipId; }
+            set { _EquipId = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

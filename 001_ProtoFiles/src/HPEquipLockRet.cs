@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPEquipLockRet")]
+    public class HPEquipLockRet : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Returns the id under tag 1, the same tag HPEquipLock uses, so the reply maps to its
+        /// request.
+        /// </summary>
+        private long _EquipId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"EquipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long EquipId
+        {
+            get { return _EquipId; }
+            set { _EquipId = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,21 @@
+using Welrovo.Util;
+using Welrovo.Game;
+using Welrovo.GameData;
+using ProtoFiles;
+using Welrovo.RPC;
+
+/// <summary>
+/// Handles HPEquipPunchRet; punching a new slot refreshes the stone and equipment views.
+/// </summary>
+public class HPEquipPunchRetProcess: PacketProcess
+{
+
+	public override void Process( object o)
+	{
+		if(o is ProtoFiles.HPEquipPunchRet)
+		{
+			EventDispatcher.TriggerEvent(Events.UIEvents.RefreshStone);
+			EventDispatcher.TriggerEvent(Events.UIEvents.onEquipRet);
+		}
+	}
+}

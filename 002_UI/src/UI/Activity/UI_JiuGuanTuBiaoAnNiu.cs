@@ -1,0 +1,39 @@
+using FairyGUI;
+using FairyGUI.Utils;
+using UnityEngine;
+using UI.Activity;
+
+namespace UI.Activity
+{
+	/// <summary>
+	/// This has the same layout and URL as UI_JiuGuanAnNiu but is created from a different package
+	/// item name.
+	/// </summary>
+	public class UI_JiuGuanTuBiaoAnNiu : GButton
+	{
+        public const string URL = "ui://s0o96h62k0jn1i";
+
+		public Controller m_button;
+		public GImage m_n1;
+		public GImage m_n2;
+		public GTextField m_tt;
+		public GImage m_red;
+		public static UI_JiuGuanTuBiaoAnNiu CreateInstance()
+		{
+			return (UI_JiuGuanTuBiaoAnNiu)UIPackage.CreateObject("Activity","酒馆图标按钮");
+		}
+
+		public override void ConstructFromXML(XML xml)
+		{
+			// The base call builds the controllers and children, so it must come before the
+			// lookups.
+			base.ConstructFromXML(xml);
+
+			m_button = GetControllerAt(0);
+			m_n1 = (GImage)GetChildAt(0);
+			m_n2 = (GImage)GetChildAt(1);
+			m_tt = (GTextField)GetChildAt(2);
+			m_red = (GImage)GetChildAt(3);
+		}
+	}
+}

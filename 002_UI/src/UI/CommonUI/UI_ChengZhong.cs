@@ -1,0 +1,31 @@
+namespace UI.CommonUI
+{
+/// <summary>
+/// Generated button binding for "橙中" in CommonUI, with a title text field.
+/// </summary>
+public class UI_ChengZhong : FairyGUI.GButton
+{
+	public const string URL = "ui://2281r6gsgux430";
+
+	public FairyGUI.Controller m_button;
+	public FairyGUI.GImage m_n1;
+	public FairyGUI.GImage m_n2;
+	public FairyGUI.GTextField m_title;
+
+	public static UI_ChengZhong CreateInstance()
+	{
+		return (UI_ChengZhong)FairyGUI.UIPackage.CreateObject("CommonUI", "橙中");
+	}
+
+	public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+	{
+		base.ConstructFromXML(xml);
+
+		// Controller and child indices must follow the package layout order.
+		m_button = GetControllerAt(0);
+		m_n1 = (FairyGUI.GImage)GetChildAt(0);
+		m_n2 = (FairyGUI.GImage)GetChildAt(1);
+		m_title = (FairyGUI.GTextField)GetChildAt(2);
+	}
+}
+}

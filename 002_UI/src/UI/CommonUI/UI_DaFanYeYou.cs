@@ -1,0 +1,29 @@
+namespace UI.CommonUI
+{
+/// <summary>
+/// Generated button binding for "大翻页右" in CommonUI.
+/// </summary>
+public class UI_DaFanYeYou : FairyGUI.GButton
+{
+	public const string URL = "ui://2281r6gse5rq5z";
+
+	public FairyGUI.Controller m_button;
+	public FairyGUI.GImage m_n1;
+	public FairyGUI.GImage m_n2;
+
+	public static UI_DaFanYeYou CreateInstance()
+	{
+		return (UI_DaFanYeYou)FairyGUI.UIPackage.CreateObject("CommonUI", "大翻页右");
+	}
+
+	public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+	{
+		base.ConstructFromXML(xml);
+
+		// Controller and child indices must follow the package layout order.
+		m_button = GetControllerAt(0);
+		m_n1 = (FairyGUI.GImage)GetChildAt(0);
+		m_n2 = (FairyGUI.GImage)GetChildAt(1);
+	}
+}
+}

@@ -1,0 +1,56 @@
+using Welrovo.Util;
+using FairyGUI;
+using ProtoBuf;
+using Welrovo.GameData;
+using ProtoFiles;
+using GameData;
+using GameLoader.Utils;
+using GameLoader.Utils.CustomType;
+using GameMain.GlobalManager.SubSystem;
+using GameLogic;
+using Welrovo.Game;
+using UnityEngine;
+using Welrovo.Util;
+using Welrovo.GameData;
+using Events = Welrovo.Util.Events;
+using Welrovo.Game;
+using UI.CommonUI;
+using GameMain.GlobalManager;
+using GameMain.GlobalManager.SubSystem;
+using Welrovo.Util;
+using Welrovo.GameData;
+using ProtoFiles;
+using GameData;
+using GameLoader.Utils.CustomType;
+using LitJson;
+
+namespace UI.juntuan
+{
+    /// <summary>
+    /// 进度条红
+    /// </summary>
+    public class UI_JinDuTiaoHong : GProgressBar
+    {
+        public  GImage m_n1;
+        public  GImage m_bar;
+        public const string URL = "ui://upo8phdpdrzfl";
+        
+        public static UI_JinDuTiaoHong CreateInstance() 
+        {
+          return (UI_JinDuTiaoHong)UIPackage.CreateObject("juntuan","进度条红");
+        }
+        
+         
+
+        /// <summary>
+        /// Binds the background and the bar by child index; the order must match the package
+        /// layout.
+        /// </summary>
+        public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+        {
+          base.ConstructFromXML(xml);
+          m_n1 = (GImage)GetChildAt(0);
+          m_bar = (GImage)GetChildAt(1);
+        }
+    }
+}

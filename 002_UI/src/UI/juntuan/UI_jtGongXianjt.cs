@@ -1,0 +1,31 @@
+using FairyGUI;
+
+namespace UI.juntuan
+{
+    /// <summary>
+    /// Donation and shop button on the bottom bar; one controller and two images, bound by index in
+    /// the package.
+    /// </summary>
+    public class UI_jtGongXianjt : GButton
+    {
+
+        public Controller m_button;
+        public GImage m_n1;
+        public GImage m_n2;
+        public const string URL = "ui://upo8phdpotiz1p";
+
+        public static UI_jtGongXianjt CreateInstance()
+        {
+            return (UI_jtGongXianjt)UIPackage.CreateObject("juntuan", "jt贡献jt");
+        }
+
+        public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+        {
+            base.ConstructFromXML(xml);
+
+            m_button = GetControllerAt(0);
+            m_n1 = (GImage)GetChildAt(0);
+            m_n2 = (GImage)GetChildAt(1);
+        }
+    }
+}
