@@ -109,6 +109,12 @@ namespace ProtoFiles
     [global::ProtoBuf.ProtoEnum(Name=@"SYS_SETTING_C", Value=201)]
     SYS_SETTING_C = 201,
 
+    /// <summary>
+    /// Added for the client's empty red-dot refresh request; the answer arrives as NOTICE_PUSH.
+    /// </summary>
+    [global::ProtoBuf.ProtoEnum(Name=@"FETCH_NOTICE_C", Value=202)]
+    FETCH_NOTICE_C = 202,
+
     [global::ProtoBuf.ProtoEnum(Name=@"BATTLE_REQUEST_C", Value=204)]
     BATTLE_REQUEST_C = 204,
 
@@ -501,6 +507,13 @@ namespace ProtoFiles
 
     [global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_FIND_C", Value=9023)]
     ALLIANCE_FIND_C = 9023,
+
+    /// <summary>
+    /// Added for the client's HPAllianceInfoS push, which has no request code. It takes the free
+    /// even number 9024.
+    /// </summary>
+    [global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_INFO_SYNC_S", Value=9024)]
+    ALLIANCE_INFO_SYNC_S = 9024,
 
     [global::ProtoBuf.ProtoEnum(Name=@"ALLIANCE_AUTO_FIGHT_C", Value=9025)]
     ALLIANCE_AUTO_FIGHT_C = 9025,
@@ -1058,6 +1071,13 @@ namespace ProtoFiles
 
     [global::ProtoBuf.ProtoEnum(Name=@"WORLD_BOSS_STATE_PUSH", Value=23014)]
     WORLD_BOSS_STATE_PUSH = 23014,
+
+    /// <summary>
+    /// Added for the client's banner-change push, which reuses HPWorldBossBannerInfo. Placed after
+    /// the other world boss push codes and kept even like them.
+    /// </summary>
+    [global::ProtoBuf.ProtoEnum(Name=@"WORLD_BOSS_BANNER_CHANGE_S", Value=23016)]
+    WORLD_BOSS_BANNER_CHANGE_S = 23016,
 
     /// <summary>
     /// Multi-elite and room codes use 25001–25042. The gaps at 25012, 25016 and 25025–25034 mean

@@ -423,7 +423,7 @@ public class ABManager
                 // if the player has enough gold for that price.
                 if (ServerDataManager.instance.IsGoldEnough(GameConfig.InspireCostDiamond[_selfInspireNum]))
                 {
-                    ServerProxy.Instance.SendEmptyPakcet(code.CODE_ALLIANCE_INSPIRETEAM);
+                    ServerProxy.Instance.SendEmptyPakcet(code.ALLIANCE_BATTLE_INSPIRE_C);
                 }
             });
         }
@@ -454,7 +454,7 @@ public class ABManager
         // plus the results window while awards are pending.
         if (GuildDataManager.Instance.GetGuildID() == 0)
         {
-            if (_battleState == AllianceBattleState.WAIT_AWARD)
+            if (_battleState == AllianceBattleState.SHOW_TIME)
             {
                 EnterMainPage(() => { UIManager.Instance.OpenWindow("UI_JunTuanZhengBaJieGuoZhanShi_win", WindowType.CenterScreenWindow); });
             }
@@ -484,7 +484,7 @@ public class ABManager
                 EnterMainPage();
             }
         }
-        else if (_battleState == AllianceBattleState.WAIT_AWARD)
+        else if (_battleState == AllianceBattleState.SHOW_TIME)
         {
             EnterMainPage(() => { UIManager.Instance.OpenWindow("UI_JunTuanZhengBaJieGuoZhanShi_win", WindowType.CenterScreenWindow); });
         }
@@ -523,7 +523,7 @@ public class ABManager
         }
         for (int i = 0; i < _fightList.Round32_16.Count; i++)
         {
-            if (_fightList.Round32_16[i].InvestedId != 0 && _fightList.Round32_16[i].State == AFUnitState.READY)
+            if (_fightList.Round32_16[i].InvestedId != 0 && _fightList.Round32_16[i].State == AFUnitState.AF_NONE)
             {
                 _hasBet = true;
                 return;
@@ -531,7 +531,7 @@ public class ABManager
         }
         for (int i = 0; i < _fightList.Round16_8.Count; i++)
         {
-            if (_fightList.Round16_8[i].InvestedId != 0 && _fightList.Round16_8[i].State == AFUnitState.READY)
+            if (_fightList.Round16_8[i].InvestedId != 0 && _fightList.Round16_8[i].State == AFUnitState.AF_NONE)
             {
                 _hasBet = true;
                 return;
@@ -539,7 +539,7 @@ public class ABManager
         }
         for (int i = 0; i < _fightList.Round8_4.Count; i++)
         {
-            if (_fightList.Round8_4[i].InvestedId != 0 && _fightList.Round8_4[i].State == AFUnitState.READY)
+            if (_fightList.Round8_4[i].InvestedId != 0 && _fightList.Round8_4[i].State == AFUnitState.AF_NONE)
             {
                 _hasBet = true;
                 return;
@@ -547,7 +547,7 @@ public class ABManager
         }
         for (int i = 0; i < _fightList.Round4_2.Count; i++)
         {
-            if (_fightList.Round4_2[i].InvestedId != 0 && _fightList.Round4_2[i].State == AFUnitState.READY)
+            if (_fightList.Round4_2[i].InvestedId != 0 && _fightList.Round4_2[i].State == AFUnitState.AF_NONE)
             {
                 _hasBet = true;
                 return;
@@ -555,7 +555,7 @@ public class ABManager
         }
         for (int i = 0; i < _fightList.Round2_1.Count; i++)
         {
-            if (_fightList.Round2_1[i].InvestedId != 0 && _fightList.Round2_1[i].State == AFUnitState.READY)
+            if (_fightList.Round2_1[i].InvestedId != 0 && _fightList.Round2_1[i].State == AFUnitState.AF_NONE)
             {
                 _hasBet = true;
                 return;
@@ -570,7 +570,7 @@ public class ABManager
     public bool CheckIsFightingState()
     {
         // Any even state other than UNOPEN counts as fighting.
-        if (_battleState != AllianceBattleState.UNOPEN && (int)_battleState % 2 == 0)
+        if (_battleState != AllianceBattleState.PREPARE && (int)_battleState % 2 == 0)
         {
             return true;
         }
@@ -582,7 +582,7 @@ public class ABManager
     /// <returns></returns>
     public bool CheckIfShowing()
 {
-    if (_battleState == AllianceBattleState.WAIT_AWARD)
+    if (_battleState == AllianceBattleState.SHOW_TIME)
     {
         return true;
     }
@@ -602,35 +602,35 @@ public class ABManager
         // Only the five WAIT_ states choose a round. Any other state leaves the list empty, and
         // the check returns false.
         List<AFUnit> round = new List<AFUnit>();
-        if (_battleState == AllianceBattleState.WAIT_1_32)
+        if (_battleState == AllianceBattleState.FS32_16_WAIT)
         {
             for (int i = 0; i < _fightList.Round32_16.Count; i++)
             {
                 round.Add(_fightList.Round32_16[i]);
             }
         }
-        else if (_battleState == AllianceBattleState.WAIT_1_16)
+        else if (_battleState == AllianceBattleState.FS16_8_WAIT)
         {
             for (int i = 0; i < _fightList.Round16_8.Count; i++)
             {
                 round.Add(_fightList.Round16_8[i]);
             }
         }
-        else if (_battleState == AllianceBattleState.WAIT_1_8)
+        else if (_battleState == AllianceBattleState.FS8_4_WAIT)
         {
             for (int i = 0; i < _fightList.Round8_4.Count; i++)
             {
                 round.Add(_fightList.Round8_4[i]);
             }
         }
-        else if (_battleState == AllianceBattleState.WAIT_1_4)
+        else if (_battleState == AllianceBattleState.FS4_2_WAIT)
         {
             for (int i = 0; i < _fightList.Round4_2.Count; i++)
             {
                 round.Add(_fightList.Round4_2[i]);
             }
         }
-        else if (_battleState == AllianceBattleState.WAIT_2_1)
+        else if (_battleState == AllianceBattleState.FS2_1_WAIT)
         {
             for (int i = 0; i < _fightList.Round2_1.Count; i++)
             {

@@ -47,7 +47,7 @@ public class AcitivityService
     public void GetTreasureRaiderInfo()
     {
         if (ActivityModel.instance.treasureRaiderModel.closed) return;
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_TREASURE_RAIDER_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.TREASURE_RAIDER_INFO_C);
     }
 
     public void TreasureRaiderSearch(int count)
@@ -63,7 +63,7 @@ public class AcitivityService
     public void GetTimeLimitPurchase()
     {
         if (ActivityModel.instance.timeLimitPurchasingModel.closed) return;
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_TIME_LIMIT_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.TIME_LIMIT_PURCHASE_INFO_C);
     }
     /// <summary>
     /// 获取VIP福利
@@ -71,7 +71,7 @@ public class AcitivityService
     public void GetVipWelfareInfo()
     {
         if (ActivityModel.instance.vipWelfareModel.closed) return;
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_GET_VIP_BENEFIT_AWARD_TIMES);
+        ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_INFO_C);
     }
     /// <summary>
     /// 限时抢购购按钮
@@ -107,7 +107,7 @@ public class AcitivityService
     public void GemInfo()
     {
         if (ActivityModel.instance.gemCompoundModel.closed) return;
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_GEM_COMPOUND_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.GEM_COMPOUND_INFO_C);
     }
 
     /// <summary>
@@ -164,12 +164,12 @@ public class AcitivityService
     //寻宝活动
     public void getFindTreasureInfo()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_TREASURE_HUNT_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.FIND_TREASURE_INFO_C);
     }
     //幸运宝箱 界面信息
     public void getLuckBoxPageInfo()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_LUCKY_BOX_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.LUCKBOX_INFO_C);
     }
     //二、三级寻宝
     public void findTreasureLight(int type, int times)
@@ -182,15 +182,15 @@ public class AcitivityService
 
     public void GetRouletteInfo()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_ROULETTE_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.ROULETTE_INFO_C);
     }
     public void GetMoneyRouletteInfo()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_GRAB_GOLD_CATAPULT_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.ROULETTE_MONEY_INFO_C);
     }
     public void GetGossipRouletteInfo()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.CG_GAZIPINGXIA_INFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.ROULETTE_EIGHT_INFO_C);
     }
 
 }

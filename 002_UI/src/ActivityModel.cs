@@ -265,7 +265,7 @@ public class ActivityModel
                 break;
             case 29:
                 //宝石转盘
-                AcitivityService.Instance.GetGemCompoundInfo();
+                AcitivityService.Instance.GemInfo();
                 break;
             case 38:
                 //财神礼包

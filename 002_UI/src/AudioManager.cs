@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 using Welrovo.Util;
-using GameLoader.Utils;
-using GameLoader.Utils.CustomType;
-using GameData;
 
 
 

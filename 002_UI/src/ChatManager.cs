@@ -6,9 +6,7 @@ using UnityEngine;
 using ProtoFiles;
 using Welrovo.Util;
 using Assets.Scripts.GameLogic;
-using GameData;
 using Welrovo.GameData;
-using Welrovo.GameData2;
  
 
 /// <summary>

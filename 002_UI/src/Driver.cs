@@ -73,9 +73,9 @@ public class Driver : MonoBehaviour
         Welrovo.GameData.Language.setCurrentLangSuffix();
         FreeTypeData.fileName = "xml2/FreeTypeFont" + Welrovo.GameData.Language.Lang_suffix;
         FightLogData.fileName = "xml2/FightLogConfig" + Welrovo.GameData.Language.Lang_suffix;
-        Welrovo.GameData.Language.instance.init("data/Lang/initialchinese" + Welrovo.GameData.Language.Lang_suffix);
+        Welrovo.GameData.Language.instance.init("data/Lang/initialchinese" + Welrovo.GameData.Language.Lang_suffix, true);
 
-        LoadingUI.UI_Loading_win.SetText(common.getInitLanguageString("@CheckUpdate"));
+        UI.LoadingUI.UI_Loading_win.SetText(common.getInitLanguageString("@CheckUpdate"));
         GamePrecedure.Init();
         VersionManager.Instance.Init();
         DontDestroyOnLoad(gameObject.transform.gameObject);
@@ -110,7 +110,7 @@ public class Driver : MonoBehaviour
 
     private void InitPhase2()
     {
-        LoadingUI.UI_Loading_win.SetText(common.getInitLanguageString("@PlzStandBy"));
+        UI.LoadingUI.UI_Loading_win.SetText(common.getInitLanguageString("@PlzStandBy"));
 
 #if UNITY_ANDROID || UNITY_IPHONE
         if (Application.platform == RuntimePlatform.Android && Application.platform != RuntimePlatform.WindowsEditor)
@@ -155,7 +155,7 @@ public class Driver : MonoBehaviour
         ResourceLoader.Instance.LoadRes("UI/SkillIcon/SkillIcon", null);
         ResourceLoader.Instance.LoadRes("UI/角色图片/角色图片", () =>
         {
-            LoadingUI.UI_Loading_win.SetProgress(100, () =>
+            UI.LoadingUI.UI_Loading_win.SetProgress(100, () =>
             {
                 UIManager.Instance.OpenWindow("UI_dengluzhuce");
             }, 0.5f);

@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
-using GameLoader.Utils;
-using GameLoader.Utils.CustomType;
-using GameData;
 using Welrovo.Util;
-using GameLoader.IO;
 
 /// <summary>
 /// Singleton with one shared source for short effects. PlayOneShot lets clips overlap on it.

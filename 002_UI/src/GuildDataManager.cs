@@ -6,7 +6,7 @@ using ProtoFiles;
 
 using UI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.Game;
 using Assets.Scripts.GameLogic;
 
@@ -534,7 +534,7 @@ public class GuildDataManager
         // player confirms and has at least 20 gold, the same figure shown in the dialog.
         if (GuildDataManager.Instance.MyAllianceInfo.MyInfo.AutoFight == 1)
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HPAllianceAutoFightNotopenCode);
+            ServerProxy.Instance.SendEmptyPakcet(code.ALLIANCE_AUTO_FIGHT_C);
         }
         else
         {
@@ -544,7 +544,7 @@ public class GuildDataManager
                 {
                     if (ServerDataManager.instance.mUserPlayerInfo.Gold >= 20)
                     {
-                        ServerProxy.Instance.SendEmptyPakcet(code.HPAllianceAutoFightNotopenCode);
+                        ServerProxy.Instance.SendEmptyPakcet(code.ALLIANCE_AUTO_FIGHT_C);
                         EventDispatcher.TriggerEvent(UIEvents.Guild.RefreshAutoFight, true);
                     }
                     else
@@ -706,7 +706,7 @@ public class GuildDataManager
     {
         // Same flag as a purchase, so the enter reply after a refresh also redraws the shop.
         _isBuyGuildGoods = true;
-        ServerProxy.Instance.SendEmptyPakcet(code.HPAllianceShopRefreshCode);
+        ServerProxy.Instance.SendEmptyPakcet(code.ALLIANCE_SHOP_REFRESH_C);
     }
 
     #endregion

@@ -3,7 +3,6 @@ using Welrovo.Util;
 using Welrovo.Game;
 using Welrovo.GameData;
 using ProtoFiles;
-using Welrovo.RPC;
 using UI;
 using UnityEngine;
 

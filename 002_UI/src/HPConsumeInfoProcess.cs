@@ -3,7 +3,7 @@ using Welrovo.Game;
 using Welrovo.Util;
 using Welrovo.GameData;
 using ProtoFiles;
-using Welrovo.RPC;
+using UI;
 using UnityEngine;
 using System.Text;
 

@@ -1,7 +1,7 @@
 using Welrovo.Game;
 using Welrovo.GameData;
-using Welrovo.RPC;
 using ProtoFiles;
+using UI;
 using UnityEngine;
 using Welrovo.Util;
 

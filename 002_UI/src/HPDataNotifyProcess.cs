@@ -2,7 +2,6 @@ using System;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.RPC;
 using ProtoFiles;
 
 public class HPDataNotifyProcess : PacketProcess

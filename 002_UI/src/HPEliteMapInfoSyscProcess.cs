@@ -2,13 +2,9 @@ using System;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.RPC;
 using ProtoFiles;
 using System.Collections.Generic;
-using Welrovo.FSM;
 using Welrovo.Task;
-using Welrovo.Unit;
-using FSMMessages;
 using UI;
 
 public class HPEliteMapInfoSyscProcess : PacketProcess

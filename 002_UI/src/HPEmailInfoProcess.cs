@@ -22,7 +22,7 @@ public class HPEmailInfoProcess : PacketProcess {
 				{
 					UI_youjian.MailList.Add(message.Mails[i]);
 					// Arena mails are also kept in a separate list as well as the main one.
-					if(message.Mails[i].Type == MailType.Area_Email)
+					if(message.Mails[i].Type == MailType.ARENA)
 					{
 						UI_youjian.AreanEmailList.Add(message.Mails[i]);
 					}

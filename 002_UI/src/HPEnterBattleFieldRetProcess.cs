@@ -1,13 +1,7 @@
-using Welrovo.FSM;
 using Welrovo.Game;
 using Welrovo.GameData;
-using Welrovo.RPC;
 using Welrovo.Task;
-using Welrovo.Unit;
 using Welrovo.Util;
-using WelrovoEngine.Utils;
-using FSMMessages;
-using Welrovo.util;
 using ProtoFiles;
 
 public class HPEnterBattleFieldRetProcess : PacketProcess

@@ -1,6 +1,5 @@
 using Welrovo.Game;
 using Welrovo.GameData;
-using Welrovo.RPC;
 using ProtoFiles;
 using UnityEngine;
 using Welrovo.Util;

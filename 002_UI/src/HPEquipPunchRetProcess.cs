@@ -2,7 +2,6 @@ using Welrovo.Util;
 using Welrovo.Game;
 using Welrovo.GameData;
 using ProtoFiles;
-using Welrovo.RPC;
 
 /// <summary>
 /// Handles HPEquipPunchRet; punching a new slot refreshes the stone and equipment views.

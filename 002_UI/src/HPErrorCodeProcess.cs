@@ -1,6 +1,5 @@
 using Welrovo.Game;
 using Welrovo.GameData;
-using Welrovo.RPC;
 using Welrovo.Util;
 using ProtoFiles;
 using UI;

@@ -1,7 +1,6 @@
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.RPC;
 using ProtoFiles;
 
 public class HPFastBattleProcess : PacketProcess

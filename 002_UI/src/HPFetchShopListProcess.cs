@@ -1,6 +1,5 @@
 using ProtoFiles;
 using Welrovo.GameData;
-using Welrovo.RPC;
 using Welrovo.Util;
 using UnityEngine;
 public class HPFetchShopListProcess : PacketProcess

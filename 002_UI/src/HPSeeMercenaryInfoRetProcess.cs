@@ -21,7 +21,7 @@ public class HPSeeMercenaryInfoRetProcess : PacketProcess
             // handle it.
             UIManager.Instance.OpenWindow("UI_GeRenXinXi_win", WindowType.CenterScreenWindow, delegate
             {
-                EventDispatcher.TriggerEvent<ProtoFiles.roleType>(Welrovo.Util.Events.UIEvents.PlayerInfo.RefreshOtherInfo, ProtoFiles.roleType.MERCENARY_INFO);
+                EventDispatcher.TriggerEvent<ProtoFiles.roleType>(Welrovo.Util.Events.UIEvents.PlayerInfo.RefreshOtherInfo, ProtoFiles.roleType.MERCENARY);
             });
         }
         else

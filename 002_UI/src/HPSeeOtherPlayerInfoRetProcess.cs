@@ -24,7 +24,7 @@ public class HPSeeOtherPlayerInfoRetProcess : PacketProcess
 
             UIManager.Instance.OpenWindow("UI_GeRenXinXi_win", WindowType.CenterScreenWindow, delegate
             {
-                EventDispatcher.TriggerEvent<ProtoFiles.roleType>(Welrovo.Util.Events.UIEvents.PlayerInfo.RefreshOtherInfo, ProtoFiles.roleType.OTHER_INFO);
+                EventDispatcher.TriggerEvent<ProtoFiles.roleType>(Welrovo.Util.Events.UIEvents.PlayerInfo.RefreshOtherInfo, ProtoFiles.roleType.MAIN_ROLE);
             });
         }
         else

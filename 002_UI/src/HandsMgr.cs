@@ -12,18 +12,12 @@ using FairyGUI;
 using UI.Info;
 using UI.zhuye;
 using UI.jineng;
-using UI.jiuba;
-using UI.schoolshop;
-using UI.bag;
-using UI.shangcheng;
 using UI.wujiang;
 using UI.CommonUI;
 using UI.zhuangbei;
 using Welrovo.Game;
-using UI.shilian;
 using UI.tiejiangpu;
 using UI.youjian;
-using UI.manualOfScience;
 /// <summary>
 /// Runs one tutorial overlay for one level. Only one may exist at a time: the static flag
 /// isGuildExist is set while it is alive.
@@ -36,7 +30,7 @@ public class HandsMgr : MonoBehaviour
     /// </summary>
     static bool isGuildExist = false;
     int leaderStep = 0;
-    public UI_GuideLayer m_Guid = null;
+    public UI.GuidLeader.UI_GuideLayer m_Guid = null;
     static string lvStr = string.Empty;
     static string savePlayerId = string.Empty;
     int currentLv = 0;//lv的ID

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using ProtoFiles.Battle;
 using ProtoFiles;
 using ProtoBuf;
 using Welrovo.Util;
@@ -288,136 +287,136 @@ public class Serialize
         {
             s_Inited = true;
             //登陆请求
-            RegisterIDName((int)ProtoFiles.code.LOGIN_CS, typeof(ProtoFiles.HPLogin));
+            RegisterIDName((int)ProtoFiles.code.LOGIN_C, typeof(ProtoFiles.HPLogin));
             // The heartbeat id is registered both as a message type and with a handler; Decode
             // skips the id range check only for id 3.
-            RegisterIDName((int)ProtoFiles.code.PING_REQ_C, typeof(ProtoFiles.HPHeartBeat));
-            RegisterIDProcess((int)ProtoFiles.code.PING_REQ_C, new HPHeartBeatProcess());
+            RegisterIDName((int)ProtoFiles.sys.HEART_BEAT, typeof(ProtoFiles.HPHeartBeat));
+            RegisterIDProcess((int)ProtoFiles.sys.HEART_BEAT, new HPHeartBeatProcess());
 
-            RegisterIDName((int)ProtoFiles.code.START_MONSTER_WAVE_C, typeof(ProtoFiles.HPBattleRequest));
+            RegisterIDName((int)ProtoFiles.code.BATTLE_REQUEST_C, typeof(ProtoFiles.HPBattleRequest));
             RegisterIDName((int)ProtoFiles.code.EQUIP_SELL_C, typeof(ProtoFiles.HPEquipSell));
             RegisterIDName((int)ProtoFiles.code.ROLE_FIGHT_C, typeof(ProtoFiles.HPRoleFight));
-            RegisterIDName((int)ProtoFiles.code.BUY_ROLE_C, typeof(ProtoFiles.HPRoleBuy));
+            RegisterIDName((int)ProtoFiles.code.ROLE_BUY_C, typeof(ProtoFiles.HPRoleBuy));
             RegisterIDName((int)ProtoFiles.code.ROLE_BAPTIZE_C, typeof(ProtoFiles.HPRoleBaptize));
-            RegisterIDName((int)ProtoFiles.code.ROLE_ATTR_REPLACE_C, typeof(ProtoFiles.HPRoleAttrReplace));
-            RegisterIDName((int)ProtoFiles.code.ROLE_INC_STAR_OR_EXP_C, typeof(ProtoFiles.HPRoleIncStarExp));
-            RegisterIDName((int)ProtoFiles.code.ROLE_ACTIVE_RING_C, typeof(ProtoFiles.HPRoleRingActive));
+            RegisterIDName((int)ProtoFiles.code.ROLE_REPLACE_C, typeof(ProtoFiles.HPRoleAttrReplace));
+            RegisterIDName((int)ProtoFiles.code.ROLE_INC_STAR_EXP_C, typeof(ProtoFiles.HPRoleIncStarExp));
+            RegisterIDName((int)ProtoFiles.code.ROLE_RING_ACTIVE_C, typeof(ProtoFiles.HPRoleRingActive));
 
             
 
 
             //选择称号ID请求
-            RegisterIDName((int)ProtoFiles.code.TITLE_CHOSE_REQ_C, typeof(ProtoFiles.ChooseTitleId));
+            RegisterIDName((int)ProtoFiles.code.CHANGE_TITLE_C, typeof(ProtoFiles.ChooseTitleId));
 
             //改变签名请求
-            RegisterIDName((int)ProtoFiles.code.PERSONAL_CHANGE_SIGNATURE_C, typeof(ProtoFiles.HPChangeSignature));
+            RegisterIDName((int)ProtoFiles.code.ROLE_CHANGE_SIGNATURE_C, typeof(ProtoFiles.HPChangeSignature));
 
             //系统设置请求
-            RegisterIDName((int)ProtoFiles.code.SYSTEMSETTING_CHANGE_REQ_C, typeof(ProtoFiles.HPSysSetting));
+            RegisterIDName((int)ProtoFiles.code.SYS_SETTING_C, typeof(ProtoFiles.HPSysSetting));
 
             //商店
             RegisterIDName((int)ProtoFiles.code.FETCH_SHOP_LIST_C, typeof(ProtoFiles.HPFetchShopList));
-            RegisterIDName((int)ProtoFiles.code.PERSONAL_INFO_CHANGE_ROLENAME_C, typeof(ProtoFiles.HPChangeRoleName));
+            RegisterIDName((int)ProtoFiles.code.ROLE_CHANGE_NAME_C, typeof(ProtoFiles.HPChangeRoleName));
 
             RegisterIDName((int)ProtoFiles.code.SEE_MERCENARY_INFO_C, typeof(ProtoFiles.HPSeeMercenaryInfo));
             // Server replies need both RegisterIDName and RegisterIDProcess. Decode returns early
             // without a type and logs an error without a handler.
-            RegisterIDName((int)ProtoFiles.code.SEE_MERCENARY_INFO__RET_S, typeof(ProtoFiles.HPSeeMercenaryInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.SEE_MERCENARY_INFO__RET_S, new HPSeeMercenaryInfoRetProcess());
+            RegisterIDName((int)ProtoFiles.code.SEE_MERCENARY_INFO_S, typeof(ProtoFiles.HPSeeMercenaryInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.SEE_MERCENARY_INFO_S, new HPSeeMercenaryInfoRetProcess());
             //道具
-            RegisterIDName((int)ProtoFiles.code.PROP_USE_C, typeof(ProtoFiles.HPItemUse));
-            RegisterIDName((int)ProtoFiles.code.PROP_USE_RET_S, typeof(ProtoFiles.HPItemUseRet));
-            RegisterIDProcess((int)ProtoFiles.code.PROP_USE_RET_S, new ItemUseProcess());
-            RegisterIDName((int)ProtoFiles.code.PROP_SELL_C, typeof(ProtoFiles.HPItemSell));
+            RegisterIDName((int)ProtoFiles.code.ITEM_USE_C, typeof(ProtoFiles.HPItemUse));
+            RegisterIDName((int)ProtoFiles.code.ITEM_USE_S, typeof(ProtoFiles.HPItemUseRet));
+            RegisterIDProcess((int)ProtoFiles.code.ITEM_USE_S, new ItemUseProcess());
+            RegisterIDName((int)ProtoFiles.code.ITEM_SELL_C, typeof(ProtoFiles.HPItemSell));
 
             //公测(循环职位祝福)
-            RegisterIDName((int)ProtoFiles.code.GONGCE_WORD_CYCLE_C, typeof(ProtoFiles.HPGongceWordCycle));
+            RegisterIDName((int)ProtoFiles.code.WORDS_EXHCNAGE_CYCLE_C, typeof(ProtoFiles.HPGongceWordCycle));
 
 
 
 
             //跨服战
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_SIGNUP_C, typeof(ProtoFiles.OPCSBattleSignup));
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_STATE_C, typeof(ProtoFiles.OPCSBattleState));
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_REQUEST_WORSHIP_C, typeof(ProtoFiles.OPCSBattleRequestWorship));
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_WORSHIP_C, typeof(ProtoFiles.OPCSBattleWorship));
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_SIGNUP_C, typeof(ProtoFiles.OPCSBattleSignup));
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_BATTLESTATE_C, typeof(ProtoFiles.OPCSBattleState));
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_WORSHIPSTATE_C, typeof(ProtoFiles.OPCSBattleRequestWorship));
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_WORSHIPGET_C, typeof(ProtoFiles.OPCSBattleWorship));
 
             //多人副本-> 精英战信息
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_INFO_C, typeof(ProtoFiles.HPMultiEliteListInfo));
-            RegisterIDName((int)ProtoFiles.code.FETCH_MULTI_ELITE_ROOM_LIST_C, typeof(ProtoFiles.HPEliteRoomListInfo));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_JOIN_ROOM_C, typeof(ProtoFiles.HPJoinMultiEliteRoom));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_EXIT_ROOM_C, typeof(ProtoFiles.HPExitMultiEliteRoom));
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_LIST_INFO_C, typeof(ProtoFiles.HPMultiEliteListInfo));
+            RegisterIDName((int)ProtoFiles.code.ELITE_ROOM_LIST_INFO_C, typeof(ProtoFiles.HPEliteRoomListInfo));
+            RegisterIDName((int)ProtoFiles.code.JOIN_MULTIELITE_ROOM_C, typeof(ProtoFiles.HPJoinMultiEliteRoom));
+            RegisterIDName((int)ProtoFiles.code.EXIT_MULTIELITE_ROOM_C, typeof(ProtoFiles.HPExitMultiEliteRoom));
             RegisterIDName((int)ProtoFiles.code.CREATE_ELITE_ROOM_C, typeof(ProtoFiles.HPCreateEliteRoom));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_ROOM_RELADY_C, typeof(ProtoFiles.HPSetMultiEliteBattleState));
-            RegisterIDName((int)ProtoFiles.code.INVITE_MULTI_ELITE_ROOM_C, typeof(ProtoFiles.HPInviteInRoom));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_LIST_C, typeof(ProtoFiles.HPMultiEliteHireList));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_C, typeof(ProtoFiles.HPMultiEliteHire));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_KICK_MPMBER_C, typeof(ProtoFiles.HPMultiEliteKickRoomMember));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_SHOP_INFO_C, typeof(ProtoFiles.HPMultiEliteShopInfo));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_BUY_GOODS_C, typeof(ProtoFiles.HPMultiEliteShopBuy));
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_BUY_CHANGE_TIMES_C, typeof(ProtoFiles.HPBuyMultiEliteTimes));
+            RegisterIDName((int)ProtoFiles.code.SET_MULTIELITE_BATTLE_STATE_C, typeof(ProtoFiles.HPSetMultiEliteBattleState));
+            RegisterIDName((int)ProtoFiles.code.INVITE_IN_ROOM_C, typeof(ProtoFiles.HPInviteInRoom));
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_HIRE_LIST_C, typeof(ProtoFiles.HPMultiEliteHireList));
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_HIRE_C, typeof(ProtoFiles.HPMultiEliteHire));
+            RegisterIDName((int)ProtoFiles.code.KICK_MULTIELITE_ROOM_MEMBER_C, typeof(ProtoFiles.HPMultiEliteKickRoomMember));
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_SHOP_INFO_C, typeof(ProtoFiles.HPMultiEliteShopInfo));
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_SHOP_BUY_C, typeof(ProtoFiles.HPMultiEliteShopBuy));
+            RegisterIDName((int)ProtoFiles.code.BUY_MULTIELITE_TIMES_C, typeof(ProtoFiles.HPBuyMultiEliteTimes));
 
             //以下是公会消息
             //查看联盟列表
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_LIST_C, typeof(ProtoFiles.HPAllianceJoinListC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_JOIN_LIST_C, typeof(ProtoFiles.HPAllianceJoinListC));
             //联盟成员列表 
-            RegisterIDName((int)ProtoFiles.code.SEE_ALLIANCE_MEMBER_LIST_C, typeof(ProtoFiles.HPAllianceMemberC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_MEMBER_C, typeof(ProtoFiles.HPAllianceMemberC));
             //公会商店信息
-            RegisterIDName((int)ProtoFiles.code.GUILD_STORE_INFO_C, typeof(ProtoFiles.HPAllianceShopC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_SHOP_C, typeof(ProtoFiles.HPAllianceShopC));
             //公会排名信息
-            RegisterIDName((int)ProtoFiles.code.GUILD_RANK_INFO_C, typeof(ProtoFiles.HPAllianceRankingC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_RANKING_C, typeof(ProtoFiles.HPAllianceRankingC));
             //公会伤害排名信息
-            RegisterIDName((int)ProtoFiles.code.GUILD_INFO_HARMSORT_C, typeof(ProtoFiles.HPAllianceHarmSortC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_HARMSORT_C, typeof(ProtoFiles.HPAllianceHarmSortC));
             //进入联盟
-            RegisterIDName((int)ProtoFiles.code.ENTER_GUILD_C, typeof(ProtoFiles.HPAllianceEnterC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_ENTER_C, typeof(ProtoFiles.HPAllianceEnterC));
             //进入联盟竞技场
-            RegisterIDName((int)ProtoFiles.code.ENTER_GUILD_BATTLE_C, typeof(ProtoFiles.HPAllianceTeamEnter));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_BASIC_INFO_C, typeof(ProtoFiles.HPAllianceTeamEnter));
             //查看联盟战战报
-            RegisterIDName((int)ProtoFiles.code.SEE_GUILD_BATTLE_REPLAY_C, typeof(ProtoFiles.HPAllianceReportC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_REPORT_C, typeof(ProtoFiles.HPAllianceReportC));
             //联盟操作
-            RegisterIDName((int)ProtoFiles.code.GUILD_OPERATION_C, typeof(ProtoFiles.HPAllianceOperC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_OPER_C, typeof(ProtoFiles.HPAllianceOperC));
             //联盟配置
-            RegisterIDName((int)ProtoFiles.code.GUILD_JOIN_SET_C, typeof(ProtoFiles.HPAllianceJoinSetC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_JOINSET_C, typeof(ProtoFiles.HPAllianceJoinSetC));
             //公会修改宣言
-            RegisterIDName((int)ProtoFiles.code.GUILD_MODIFY_NOTICE_C, typeof(ProtoFiles.HPAllianceNoticeC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_NOTICE_C, typeof(ProtoFiles.HPAllianceNoticeC));
             //搜索联盟
-            RegisterIDName((int)ProtoFiles.code.GUILD_SEARCH_C, typeof(ProtoFiles.HPAllianceFindC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_FIND_C, typeof(ProtoFiles.HPAllianceFindC));
             //创建联盟
-            RegisterIDName((int)ProtoFiles.code.CREATE_GUILD_C, typeof(ProtoFiles.HPAllianceCreateC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_CREATE_C, typeof(ProtoFiles.HPAllianceCreateC));
             //开启联盟副本
-            RegisterIDName((int)ProtoFiles.code.OPEN_GUILD_INSTANCE_C, typeof(ProtoFiles.HPAllianceBossFunOpenC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BOSSFUNOPEN_C, typeof(ProtoFiles.HPAllianceBossFunOpenC));
             //公会商店购买商品
-            RegisterIDName((int)ProtoFiles.code.GUILD_STORE_BUY_ITEM_C, typeof(ProtoFiles.HPAllianceShopBuyC));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_SHOP_BUY_C, typeof(ProtoFiles.HPAllianceShopBuyC));
 
 
 
             /***联盟战***/
             //打开联盟战请求 
-            RegisterIDName((int)ProtoFiles.code.OPEN_ALLIANCE_FIGHT_C, typeof(ProtoFiles.HPAFMainEnter));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_ENTER_C, typeof(ProtoFiles.HPAFMainEnter));
             //加入小组请求
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_JOIN_C, typeof(ProtoFiles.HPAllianceTeamJoin));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_JOIN_INFO_C, typeof(ProtoFiles.HPAllianceTeamJoin));
             //小组成员详细信息
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_MEMBER_DETAIL_C, typeof(ProtoFiles.HPAllianceTeamDetail));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_DETAIL_INFO_C, typeof(ProtoFiles.HPAllianceTeamDetail));
             //保存小组排阵信息
-            RegisterIDName((int)ProtoFiles.code.FETCH_TEAM_LINEUP_INFO_C, typeof(ProtoFiles.HPAllianceTeamSave));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_SAVE_C, typeof(ProtoFiles.HPAllianceTeamSave));
             //捐献（鼓舞战力）
-            RegisterIDName((int)ProtoFiles.code.GUILD_INSPIRE_FIGHT_POWER_C, typeof(ProtoFiles.HPInvest));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_BET_C, typeof(ProtoFiles.HPInvest));
             //联盟战战斗初始数据请求
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_FIGHT_C, typeof(ProtoFiles.HPAllianceTeamFight));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_TEAM_FIGHT_INFO_C, typeof(ProtoFiles.HPAllianceTeamFight));
             //联盟战上次战斗初始数据请求
-            RegisterIDName((int)ProtoFiles.code.ALLINCE_BATTLE_LAST_BATTLE_RESULT_C, typeof(ProtoFiles.HPLastBattleFightInfo));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C, typeof(ProtoFiles.HPLastBattleFightInfo));
             //联盟战战报请求
-            RegisterIDName((int)ProtoFiles.code.SEE_ALLINCE_BATTLE_REPLAY_C, typeof(ProtoFiles.HPAllianceTeamFightReport));
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_REPORT_C, typeof(ProtoFiles.HPAllianceTeamFightReport));
 
 
             //以下是技能培养消息
-            RegisterIDName((int)ProtoFiles.code.ROLE_SKILLTRAIN_SKILLLEVELUP_C, typeof(ProtoFiles.HPSkillLevelup));
+            RegisterIDName((int)ProtoFiles.code.SKILL_LEVELUP_C, typeof(ProtoFiles.HPSkillLevelup));
             // Three different reply types share one HPSkillEnhanceOpenStateProcess instance per
             // id, so its Process gets objects of different classes.
-            RegisterIDName((int)ProtoFiles.code.ROLE_SKILLTRAIN_OPENINFO_S, typeof(ProtoFiles.HPSkillEnhanceOpenState));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_SKILLTRAIN_OPENINFO_S, new HPSkillEnhanceOpenStateProcess());
-            RegisterIDName((int)ProtoFiles.code.ROLE_SKILLTRAIN_SKILLLEVELUP_RET_S, typeof(ProtoFiles.HPSkillLevelupRet));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_SKILLTRAIN_SKILLLEVELUP_RET_S, new HPSkillEnhanceOpenStateProcess());
+            RegisterIDName((int)ProtoFiles.code.SKILL_ENHANCE_OPEN_STATE_S, typeof(ProtoFiles.HPSkillEnhanceOpenState));
+            RegisterIDProcess((int)ProtoFiles.code.SKILL_ENHANCE_OPEN_STATE_S, new HPSkillEnhanceOpenStateProcess());
+            RegisterIDName((int)ProtoFiles.code.SKILL_LEVELUP_S, typeof(ProtoFiles.HPSkillLevelupRet));
+            RegisterIDProcess((int)ProtoFiles.code.SKILL_LEVELUP_S, new HPSkillEnhanceOpenStateProcess());
             // Numeric id without an enum name. HPRoleBaptizeRet is registered for several ids;
             // s_DicIDName keeps only the last, so Encode of that type uses the id registered last.
             RegisterIDName(4002, typeof(ProtoFiles.HPRoleBaptizeRet));
@@ -426,184 +425,184 @@ public class Serialize
 
             //以下是套装精炼消息
             //套装精炼
-            RegisterIDName((int)ProtoFiles.code.EQUIP_SUIT_UPGRADE_C, typeof(ProtoFiles.HPEquipEvolution));
-            RegisterIDName((int)ProtoFiles.code.EQUIP_SUIT_UPGRADE_RET_S, typeof(ProtoFiles.HPEquipEvolutionRet));
-            RegisterIDProcess((int)ProtoFiles.code.EQUIP_SUIT_UPGRADE_RET_S, new HPSuitProcess());
+            RegisterIDName((int)ProtoFiles.code.EQUIP_EVOLUTION_C, typeof(ProtoFiles.HPEquipEvolution));
+            RegisterIDName((int)ProtoFiles.code.EQUIP_EVOLUTION_S, typeof(ProtoFiles.HPEquipEvolutionRet));
+            RegisterIDProcess((int)ProtoFiles.code.EQUIP_EVOLUTION_S, new HPSuitProcess());
             //套装分解
-            RegisterIDName((int)ProtoFiles.code.EQUIP_SUIT_DECOMPOSE_C, typeof(ProtoFiles.HPEquipDecompose));
-            RegisterIDName((int)ProtoFiles.code.EQUIP_SUIT_DECOMPOSE_RET_S, typeof(ProtoFiles.HPEquipDecomposeRet));
-            RegisterIDProcess((int)ProtoFiles.code.EQUIP_SUIT_DECOMPOSE_RET_S, new HPSuitProcess());
+            RegisterIDName((int)ProtoFiles.code.EQUIP_DECOMPOSE_C, typeof(ProtoFiles.HPEquipDecompose));
+            RegisterIDName((int)ProtoFiles.code.EQUIP_DECOMPOSE_S, typeof(ProtoFiles.HPEquipDecomposeRet));
+            RegisterIDProcess((int)ProtoFiles.code.EQUIP_DECOMPOSE_S, new HPSuitProcess());
 
             //以下坐骑消息
             //坐骑信息
-            RegisterIDName((int)ProtoFiles.code.INFO_MOUNTS_S, typeof(ProtoFiles.HPMountsInfoSync));
-            RegisterIDProcess((int)ProtoFiles.code.INFO_MOUNTS_S, new HPMountsProcess());
+            RegisterIDName((int)ProtoFiles.code.PLAYER_MOUNTS_SYNC, typeof(ProtoFiles.HPMountsInfoSync));
+            RegisterIDProcess((int)ProtoFiles.code.PLAYER_MOUNTS_SYNC, new HPMountsProcess());
             //坐骑激活
-            RegisterIDName((int)ProtoFiles.code.ACTIVE_MOUNT_C, typeof(ProtoFiles.HPActiveMountReq));
+            RegisterIDName((int)ProtoFiles.code.ROLE_BUY_MOUNTS_C, typeof(ProtoFiles.HPActiveMountReq));
             //坐骑培养
-            RegisterIDName((int)ProtoFiles.code.RISE_MOUNT_C, typeof(ProtoFiles.HPUpgradeMountReq));
+            RegisterIDName((int)ProtoFiles.code.MOUNTS_LEVELUP_C, typeof(ProtoFiles.HPUpgradeMountReq));
 
             //跳过竞技场战斗。
-            RegisterIDName((int)ProtoFiles.code.ARENA_RET_SKIP_FIGHT_LIST_C, typeof(ProtoFiles.HPSkipArenaFightRet));
-            RegisterIDProcess((int)ProtoFiles.code.ARENA_RET_SKIP_FIGHT_LIST_C, new HPSkipArenaFightRetProcess());
+            RegisterIDName((int)ProtoFiles.code.PASS_ARENA_FIGHT_S, typeof(ProtoFiles.HPSkipArenaFightRet));
+            RegisterIDProcess((int)ProtoFiles.code.PASS_ARENA_FIGHT_S, new HPSkipArenaFightRetProcess());
 
 
             //Battle消息
-            RegisterIDName((int)ProtoFiles.code.BATTLE_GET_NEXTINFO_S, typeof(ProtoFiles.HPBattleNextInfo));
-            RegisterIDProcess((int)ProtoFiles.code.BATTLE_GET_NEXTINFO_S, new HPBattleNextInfoProcess());
+            RegisterIDName((int)ProtoFiles.code.NEXT_BATTLE_TYPE_S, typeof(ProtoFiles.HPBattleNextInfo));
+            RegisterIDProcess((int)ProtoFiles.code.NEXT_BATTLE_TYPE_S, new HPBattleNextInfoProcess());
 
-            RegisterIDName((int)ProtoFiles.code.BATTLE_RESPONSE_S, typeof(ProtoFiles.BattleInfo));
-            RegisterIDProcess((int)ProtoFiles.code.BATTLE_RESPONSE_S, new BattleInfoProcessProcess());
+            RegisterIDName((int)ProtoFiles.code.BATTLE_INFO_SYNC_S, typeof(ProtoFiles.BattleInfo));
+            RegisterIDProcess((int)ProtoFiles.code.BATTLE_INFO_SYNC_S, new BattleInfoProcessProcess());
 
             //更新战斗中掉线状态
-            RegisterIDName((int)ProtoFiles.code.BATTLE_CAMP_STATE_CHANGE_S, typeof(ProtoFiles.HPOfflineAccount));
+            RegisterIDName((int)ProtoFiles.code.BATTLE_OFFLINE_ACCOUNT_S, typeof(ProtoFiles.HPOfflineAccount));
             // Each RegisterIDProcess call creates a new handler instance, so handlers that share a
             // class do not share instance state across ids.
-            RegisterIDProcess((int)ProtoFiles.code.BATTLE_CAMP_STATE_CHANGE_S, new HPOfflineAccountProcess());
+            RegisterIDProcess((int)ProtoFiles.code.BATTLE_OFFLINE_ACCOUNT_S, new HPOfflineAccountProcess());
 
-            RegisterIDName((int)ProtoFiles.code.SWITCH_STATE_CHANGE_S, typeof(ProtoFiles.HPAllianceSwitch));
-            RegisterIDProcess((int)ProtoFiles.code.SWITCH_STATE_CHANGE_S, new HPAllianceSwitchProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_SWITCH_S, typeof(ProtoFiles.HPAllianceSwitch));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_SWITCH_S, new HPAllianceSwitchProcess());
 
-            RegisterIDName((int)ProtoFiles.code.BATTLE_IN_MAP_COUNT_S, typeof(ProtoFiles.HPMapStatisticsSync));
-            RegisterIDProcess((int)ProtoFiles.code.BATTLE_IN_MAP_COUNT_S, new HPMapStatisticsSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.MAP_STATISTICS_SYNC_S, typeof(ProtoFiles.HPMapStatisticsSync));
+            RegisterIDProcess((int)ProtoFiles.code.MAP_STATISTICS_SYNC_S, new HPMapStatisticsSyncProcess());
 
-            RegisterIDName((int)ProtoFiles.code.LOGIN_SC, typeof(ProtoFiles.HPLoginRet));
-            RegisterIDProcess((int)ProtoFiles.code.LOGIN_SC, new HPLoginRetProcess());
+            RegisterIDName((int)ProtoFiles.code.LOGIN_S, typeof(ProtoFiles.HPLoginRet));
+            RegisterIDProcess((int)ProtoFiles.code.LOGIN_S, new HPLoginRetProcess());
 
 
-            RegisterIDName((int)ProtoFiles.code.PLAYER_INFO_S, typeof(ProtoFiles.HPPlayerInfoSync));
-            RegisterIDProcess((int)ProtoFiles.code.PLAYER_INFO_S, new HPPlayerInfoSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.PLAYER_INFO_SYNC_S, typeof(ProtoFiles.HPPlayerInfoSync));
+            RegisterIDProcess((int)ProtoFiles.code.PLAYER_INFO_SYNC_S, new HPPlayerInfoSyncProcess());
 
-            RegisterIDName((int)ProtoFiles.code.PLAYER_STATE_S, typeof(ProtoFiles.HPPlayerStateSync));
-            RegisterIDProcess((int)ProtoFiles.code.PLAYER_STATE_S, new HPPlayerStateSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.STATE_INFO_SYNC_S, typeof(ProtoFiles.HPPlayerStateSync));
+            RegisterIDProcess((int)ProtoFiles.code.STATE_INFO_SYNC_S, new HPPlayerStateSyncProcess());
 
-            RegisterIDName((int)ProtoFiles.code.ROLE_INFO_S, typeof(ProtoFiles.HPRoleInfoSync));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_INFO_S, new HPRoleInfoSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.ROLE_INFO_SYNC_S, typeof(ProtoFiles.HPRoleInfoSync));
+            RegisterIDProcess((int)ProtoFiles.code.ROLE_INFO_SYNC_S, new HPRoleInfoSyncProcess());
 
             // Three ids map to HPRoleBaptizeRet. Decoding still works per id, but the reverse
             // lookup by type holds one id only.
-            RegisterIDName((int)ProtoFiles.code.USE_ROLE_RET_S, typeof(ProtoFiles.HPRoleBaptizeRet));
-            RegisterIDProcess((int)ProtoFiles.code.USE_ROLE_RET_S, new HPMercenaryJoinBattleProcess());
+            RegisterIDName((int)ProtoFiles.code.ROLE_FIGHT_S, typeof(ProtoFiles.HPRoleBaptizeRet));
+            RegisterIDProcess((int)ProtoFiles.code.ROLE_FIGHT_S, new HPMercenaryJoinBattleProcess());
 
-            RegisterIDName((int)ProtoFiles.code.ROLE_BAPTIZE_RET_S, typeof(ProtoFiles.HPRoleBaptizeRet));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_BAPTIZE_RET_S, new HPMercenaryTryTrainProcess());
+            RegisterIDName((int)ProtoFiles.code.ROLE_BAPTIZE_S, typeof(ProtoFiles.HPRoleBaptizeRet));
+            RegisterIDProcess((int)ProtoFiles.code.ROLE_BAPTIZE_S, new HPMercenaryTryTrainProcess());
 
-            RegisterIDName((int)ProtoFiles.code.ROLE_ATTR_REPLACE_RET_S, typeof(ProtoFiles.HPRoleBaptizeRet));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_ATTR_REPLACE_RET_S, new HPMercenarySaveTrainProcess());
+            RegisterIDName((int)ProtoFiles.code.ROLE_REPLACE_S, typeof(ProtoFiles.HPRoleBaptizeRet));
+            RegisterIDProcess((int)ProtoFiles.code.ROLE_REPLACE_S, new HPMercenarySaveTrainProcess());
 
-            RegisterIDName((int)ProtoFiles.code.ROLE_INC_STAR_OR_EXT_S, typeof(ProtoFiles.HPRoleRingInfoSync));
-            RegisterIDProcess((int)ProtoFiles.code.ROLE_INC_STAR_OR_EXT_S, new HPRoleRingInfoSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.ROLE_RING_INFO_S, typeof(ProtoFiles.HPRoleRingInfoSync));
+            RegisterIDProcess((int)ProtoFiles.code.ROLE_RING_INFO_S, new HPRoleRingInfoSyncProcess());
 
-            RegisterIDName((int)ProtoFiles.code.TITLE_INFO_SYNC_S, typeof(ProtoFiles.HPTitleInfoSyncS));
-            RegisterIDProcess((int)ProtoFiles.code.TITLE_INFO_SYNC_S, new HPTitleInfoSyncSProcess());
+            RegisterIDName((int)ProtoFiles.code.TITLE_SYNC_S, typeof(ProtoFiles.HPTitleInfoSyncS));
+            RegisterIDProcess((int)ProtoFiles.code.TITLE_SYNC_S, new HPTitleInfoSyncSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.SHOP_LIST_SYNC_S, typeof(ProtoFiles.HPShopListSync));
-            RegisterIDProcess((int)ProtoFiles.code.SHOP_LIST_SYNC_S, new HPFetchShopListProcess());
+            RegisterIDName((int)ProtoFiles.code.FETCH_SHOP_LIST_S, typeof(ProtoFiles.HPShopListSync));
+            RegisterIDProcess((int)ProtoFiles.code.FETCH_SHOP_LIST_S, new HPFetchShopListProcess());
 
             //跨服战
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_SIGNUP_RET_S, typeof(ProtoFiles.OPCSBattleSignupRet));
-            RegisterIDProcess((int)ProtoFiles.code.CROSS_SERVER_BATTLE_SIGNUP_RET_S, new CrossServerWarMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_SIGNUP_S, typeof(ProtoFiles.OPCSBattleSignupRet));
+            RegisterIDProcess((int)ProtoFiles.code.OPCODE_CS_SIGNUP_S, new CrossServerWarMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_STATE_RET_S, typeof(ProtoFiles.OPCSBattleStateRet));
-            RegisterIDProcess((int)ProtoFiles.code.CROSS_SERVER_BATTLE_STATE_RET_S, new CrossServerWarMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_BATTLESTATE_S, typeof(ProtoFiles.OPCSBattleStateRet));
+            RegisterIDProcess((int)ProtoFiles.code.OPCODE_CS_BATTLESTATE_S, new CrossServerWarMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_REQUEST_WORSHIP_RET_S, typeof(ProtoFiles.OPCSBattleRequestWorshipRet));
-            RegisterIDProcess((int)ProtoFiles.code.CROSS_SERVER_BATTLE_REQUEST_WORSHIP_RET_S, new CrossServerWarMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_WORSHIPSTATE_S, typeof(ProtoFiles.OPCSBattleRequestWorshipRet));
+            RegisterIDProcess((int)ProtoFiles.code.OPCODE_CS_WORSHIPSTATE_S, new CrossServerWarMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.CROSS_SERVER_BATTLE_WORSHIP_RET_S, typeof(ProtoFiles.OPCSBattleWorshipRet));
-            RegisterIDProcess((int)ProtoFiles.code.CROSS_SERVER_BATTLE_WORSHIP_RET_S, new CrossServerWarMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.OPCODE_CS_WORSHIPGET_S, typeof(ProtoFiles.OPCSBattleWorshipRet));
+            RegisterIDProcess((int)ProtoFiles.code.OPCODE_CS_WORSHIPGET_S, new CrossServerWarMsgProcess());
 
             //多人副本 -> 精英战消息
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_INFO_RET_S, typeof(ProtoFiles.HPMultiEliteListInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_INFO_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_LIST_INFO_S, typeof(ProtoFiles.HPMultiEliteListInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_LIST_INFO_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.BROADCAST_MULTI_ELITE_ROOM_LIST_S, typeof(ProtoFiles.HPEliteRoomListSync));
-            RegisterIDProcess((int)ProtoFiles.code.BROADCAST_MULTI_ELITE_ROOM_LIST_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.ELITE_ROOM_LIST_SYNC_S, typeof(ProtoFiles.HPEliteRoomListSync));
+            RegisterIDProcess((int)ProtoFiles.code.ELITE_ROOM_LIST_SYNC_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_EXIT_GROUP_RET_S, typeof(ProtoFiles.HPExitMultiEliteRoomRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_EXIT_GROUP_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.EXIT_MULTIELITE_ROOM_S, typeof(ProtoFiles.HPExitMultiEliteRoomRet));
+            RegisterIDProcess((int)ProtoFiles.code.EXIT_MULTIELITE_ROOM_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.BROADCAST_MULTI_ELITE_ROOM_MEMBER_S, typeof(ProtoFiles.HPMultiEliteRoomMemberSync));
-            RegisterIDProcess((int)ProtoFiles.code.BROADCAST_MULTI_ELITE_ROOM_MEMBER_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_ROOM_MEMBER_SYNC_S, typeof(ProtoFiles.HPMultiEliteRoomMemberSync));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_ROOM_MEMBER_SYNC_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_ROOM_BROADCAST_RELADY_S, typeof(ProtoFiles.HPMultiEliteBattleStateSync));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_ROOM_BROADCAST_RELADY_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_BATTLE_STATE_SYNC_S, typeof(ProtoFiles.HPMultiEliteBattleStateSync));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_BATTLE_STATE_SYNC_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_INVITE_RET_S, typeof(ProtoFiles.HPInviteInRoomRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_INVITE_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.INVITE_IN_ROOM_S, typeof(ProtoFiles.HPInviteInRoomRet));
+            RegisterIDProcess((int)ProtoFiles.code.INVITE_IN_ROOM_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_LIST_RET_S, typeof(ProtoFiles.HPMultiEliteHireListRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_LIST_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_HIRE_LIST_S, typeof(ProtoFiles.HPMultiEliteHireListRet));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_HIRE_LIST_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_RET_S, typeof(ProtoFiles.HPMultiEliteHireRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_HIRE_MERCENARY_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_HIRE_S, typeof(ProtoFiles.HPMultiEliteHireRet));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_HIRE_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_SHOP_INFO_RET_S, typeof(ProtoFiles.HPMultiEliteShopInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_SHOP_INFO_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_SHOP_INFO_S, typeof(ProtoFiles.HPMultiEliteShopInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_SHOP_INFO_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_BUY_GOODS_RET_S, typeof(ProtoFiles.HPMultiEliteShopBuyRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_BUY_GOODS_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.MULTIELITE_SHOP_BUY_S, typeof(ProtoFiles.HPMultiEliteShopBuyRet));
+            RegisterIDProcess((int)ProtoFiles.code.MULTIELITE_SHOP_BUY_S, new MultiEliteMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.MULTI_ELITE_BUY_CHANGE_TIMES_RET_S, typeof(ProtoFiles.HPBuyMultiEliteTimesRet));
-            RegisterIDProcess((int)ProtoFiles.code.MULTI_ELITE_BUY_CHANGE_TIMES_RET_S, new MultiEliteMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.BUY_MULTIELITE_TIMES_S, typeof(ProtoFiles.HPBuyMultiEliteTimesRet));
+            RegisterIDProcess((int)ProtoFiles.code.BUY_MULTIELITE_TIMES_S, new MultiEliteMsgProcess());
 
             //公会战
-            RegisterIDName((int)ProtoFiles.code.ENTER_GUILD_RET_S, typeof(ProtoFiles.HPAllianceEnterS));
-            RegisterIDProcess((int)ProtoFiles.code.ENTER_GUILD_RET_S, new HPAllianceEnterProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_ENTER_S, typeof(ProtoFiles.HPAllianceEnterS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_ENTER_S, new HPAllianceEnterProcess());
 
-            RegisterIDName((int)ProtoFiles.code.GUILD_INFO_S, typeof(ProtoFiles.HPAllianceInfoS));
-            RegisterIDProcess((int)ProtoFiles.code.GUILD_INFO_S, new HPAllianceInfoProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_INFO_SYNC_S, typeof(ProtoFiles.HPAllianceInfoS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_INFO_SYNC_S, new HPAllianceInfoProcess());
 
-            RegisterIDName((int)ProtoFiles.code.GUILD_INFO_HARMSORT_RET_S, typeof(ProtoFiles.HPAllianceHarmSortS));
-            RegisterIDProcess((int)ProtoFiles.code.GUILD_INFO_HARMSORT_RET_S, new HPAllianceHarmSortSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_HARMSORT_S, typeof(ProtoFiles.HPAllianceHarmSortS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_HARMSORT_S, new HPAllianceHarmSortSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.GUILD_STORE_INFO_RET_S, typeof(ProtoFiles.HPAllianceShopS));
-            RegisterIDProcess((int)ProtoFiles.code.GUILD_STORE_INFO_RET_S, new HPAllianceShopSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_SHOP_S, typeof(ProtoFiles.HPAllianceShopS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_SHOP_S, new HPAllianceShopSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_LIST_RET_S, typeof(ProtoFiles.HPAllianceJoinListS));
-            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_LIST_RET_S, new HPAllianceJoinListSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_JOIN_LIST_S, typeof(ProtoFiles.HPAllianceJoinListS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_JOIN_LIST_S, new HPAllianceJoinListSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.PERSONAL_BOSS_HARM_RET_S, typeof(ProtoFiles.HPAllianceBossHarmS));
-            RegisterIDProcess((int)ProtoFiles.code.PERSONAL_BOSS_HARM_RET_S, new HPAllianceBossHarmSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BOSSHARM_S, typeof(ProtoFiles.HPAllianceBossHarmS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BOSSHARM_S, new HPAllianceBossHarmSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.GUILD_RANK_INFO_RET_S, typeof(ProtoFiles.HPAllianceRankingS));
-            RegisterIDProcess((int)ProtoFiles.code.GUILD_RANK_INFO_RET_S, new HPAllianceRankingSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_RANKING_S, typeof(ProtoFiles.HPAllianceRankingS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_RANKING_S, new HPAllianceRankingSProcess());
 
-            RegisterIDName((int)ProtoFiles.code.SEE_ALLIANCE_MEMBER_LIST_RET_S, typeof(ProtoFiles.HPAllianceMemberS));
-            RegisterIDProcess((int)ProtoFiles.code.SEE_ALLIANCE_MEMBER_LIST_RET_S, new HPAllianceMemberSProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_MEMBER_S, typeof(ProtoFiles.HPAllianceMemberS));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_MEMBER_S, new HPAllianceMemberSProcess());
 
 
             /***联盟战***/
             //进入联盟战
-            RegisterIDName((int)ProtoFiles.code.INFO_SYNC_OPEN_ALLIANCE_FIGHT_S, typeof(ProtoFiles.HPAFMainEnterSync));
-            RegisterIDProcess((int)ProtoFiles.code.INFO_SYNC_OPEN_ALLIANCE_FIGHT_S, new HPAFMainEnterSyncProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_ENTER_S, typeof(ProtoFiles.HPAFMainEnterSync));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_ENTER_S, new HPAFMainEnterSyncProcess());
 
             //加入小组返回
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_ENTER_RETURN_S, typeof(ProtoFiles.HPAllianceTeamEnterRet));
-            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_ENTER_RETURN_S, new HPAllianceTeamEnterRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_BASIC_INFO_S, typeof(ProtoFiles.HPAllianceTeamEnterRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_BASIC_INFO_S, new HPAllianceTeamEnterRetProcess());
 
             //联盟战战斗初始数据返回 
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_FIGHT_RET_S, typeof(ProtoFiles.HPAllianceTeamFightRet));
-            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_FIGHT_RET_S, new HPAllianceTeamFightRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S, typeof(ProtoFiles.HPAllianceTeamFightRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S, new HPAllianceTeamFightRetProcess());
 
             //捐献（鼓舞战力）返回
-            RegisterIDName((int)ProtoFiles.code.GUILD_INSPIRE_FIGHT_POWER_RET_S, typeof(ProtoFiles.HPInvestRet));
-            RegisterIDProcess((int)ProtoFiles.code.GUILD_INSPIRE_FIGHT_POWER_RET_S, new HPInvestRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_BET_S, typeof(ProtoFiles.HPInvestRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_BET_S, new HPInvestRetProcess());
 
             //联盟战战报返回
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_FIGHT_REPORT_RET_S, typeof(ProtoFiles.HPAllianceTeamFightReportRet));
-            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_FIGHT_REPORT_RET_S, new HPAllianceTeamFightReportRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_REPORT_S, typeof(ProtoFiles.HPAllianceTeamFightReportRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_REPORT_S, new HPAllianceTeamFightReportRetProcess());
 
             //联盟战上次战斗初始数据返回
-            RegisterIDName((int)ProtoFiles.code.ALLINCE_BATTLE_LAST_BATTLE_RESULT_RET_S, typeof(ProtoFiles.HPLastBattleFightInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.ALLINCE_BATTLE_LAST_BATTLE_RESULT_RET_S, new HPLastBattleFightInfoRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S, typeof(ProtoFiles.HPLastBattleFightInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S, new HPLastBattleFightInfoRetProcess());
 
             //跨服战鼓舞信息
-            RegisterIDName((int)ProtoFiles.code.CROSS_INSPIRE_RET_S, typeof(ProtoFiles.HPInspireRet));
-            RegisterIDProcess((int)ProtoFiles.code.CROSS_INSPIRE_RET_S, new HPInspireRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_BATTLE_INSPIRE_S, typeof(ProtoFiles.HPInspireRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_BATTLE_INSPIRE_S, new HPInspireRetProcess());
             //联盟小组成员信息
-            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_MEMBER_DETAIL_RET_S, typeof(ProtoFiles.HPAllianceTeamDetailRet));
-            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_MEMBER_DETAIL_RET_S, new HPAllianceTeamDetailRetProcess());
+            RegisterIDName((int)ProtoFiles.code.ALLIANCE_TEAM_DETAIL_INFO_S, typeof(ProtoFiles.HPAllianceTeamDetailRet));
+            RegisterIDProcess((int)ProtoFiles.code.ALLIANCE_TEAM_DETAIL_INFO_S, new HPAllianceTeamDetailRetProcess());
 
 
 
@@ -611,114 +610,114 @@ public class Serialize
 
 
             //世界boss
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_INFO_S, typeof(ProtoFiles.HPWorldBossInfo));
-            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_INFO_S, new HPWorldBossInfoProcess());
+            RegisterIDName((int)ProtoFiles.code.FETCH_WORLD_BOSS_INFO_S, typeof(ProtoFiles.HPWorldBossInfo));
+            RegisterIDProcess((int)ProtoFiles.code.FETCH_WORLD_BOSS_INFO_S, new HPWorldBossInfoProcess());
 
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_BANNER_INFO_S, typeof(ProtoFiles.HPWorldBossBannerInfo));
-            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_BANNER_INFO_S, new HPWorldBossBannerInfoProcess());
+            RegisterIDName((int)ProtoFiles.code.FETCH_WORLD_BOSS_BANNER_S, typeof(ProtoFiles.HPWorldBossBannerInfo));
+            RegisterIDProcess((int)ProtoFiles.code.FETCH_WORLD_BOSS_BANNER_S, new HPWorldBossBannerInfoProcess());
 
-            // Same message type as WORLD_BOSS_BANNER_INFO_S; GetID for HPWorldBossBannerInfo now
+            // Same message type as FETCH_WORLD_BOSS_BANNER_S; GetID for HPWorldBossBannerInfo now
             // returns this id.
-            RegisterIDName((int)ProtoFiles.code.BATTLE_BOSS_BANNER_CHANGE_S, typeof(ProtoFiles.HPWorldBossBannerInfo));
-            RegisterIDProcess((int)ProtoFiles.code.BATTLE_BOSS_BANNER_CHANGE_S, new HPWorldBossBannerInfoProcess());
+            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_BANNER_CHANGE_S, typeof(ProtoFiles.HPWorldBossBannerInfo));
+            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_BANNER_CHANGE_S, new HPWorldBossBannerInfoProcess());
 
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_WEEK_REWARD_C, typeof(ProtoFiles.HPRebirth));
+            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_REBIRTH_C, typeof(ProtoFiles.HPRebirth));
 
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_WEEK_REWARD_S, typeof(ProtoFiles.HPRebirthRet));
-            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_WEEK_REWARD_S, new HPRebirthRetProcess());
+            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_REBIRTH_S, typeof(ProtoFiles.HPRebirthRet));
+            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_REBIRTH_S, new HPRebirthRetProcess());
 
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_HARM_RANK_C, typeof(ProtoFiles.HPBossHarmRank));
+            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_RANK_S, typeof(ProtoFiles.HPBossHarmRank));
             // A handler is registered under this _C id, so Decode handles it if a message with
             // that id arrives.
-            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_HARM_RANK_C, new HPBossHarmRankProcess());
+            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_RANK_S, new HPBossHarmRankProcess());
 
-            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_WAVE_OPEN_S, typeof(ProtoFiles.HPAttackPush));
-            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_WAVE_OPEN_S, new HPAttackPushProcess());
+            RegisterIDName((int)ProtoFiles.code.WORLD_BOSS_ATTACK_PUSH_S, typeof(ProtoFiles.HPAttackPush));
+            RegisterIDProcess((int)ProtoFiles.code.WORLD_BOSS_ATTACK_PUSH_S, new HPAttackPushProcess());
 
             //账户每日登陆领取
-            RegisterIDName((int)ProtoFiles.code.LOGIN_AWARDS_C, typeof(ProtoFiles.HPAccLoginInfo));
+            RegisterIDName((int)ProtoFiles.code.ACC_LOGIN_INFO_C, typeof(ProtoFiles.HPAccLoginInfo));
 
-            RegisterIDName((int)ProtoFiles.code.LOGIN_AWARDS_RET_S, typeof(ProtoFiles.HPAccLoginInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.LOGIN_AWARDS_RET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.ACC_LOGIN_INFO_S, typeof(ProtoFiles.HPAccLoginInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.ACC_LOGIN_INFO_S, new ActivityMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.GET_LOGIN_AWARD_C, typeof(ProtoFiles.HPAccLoginAwards));
+            RegisterIDName((int)ProtoFiles.code.ACC_LOGIN_AWARDS_C, typeof(ProtoFiles.HPAccLoginAwards));
 
-            RegisterIDName((int)ProtoFiles.code.GET_LOGIN_AWARD_RET_S, typeof(ProtoFiles.HPAccLoginAwardsRet));
-            RegisterIDProcess((int)ProtoFiles.code.GET_LOGIN_AWARD_RET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.ACC_LOGIN_AWARDS_S, typeof(ProtoFiles.HPAccLoginAwardsRet));
+            RegisterIDProcess((int)ProtoFiles.code.ACC_LOGIN_AWARDS_S, new ActivityMsgProcess());
 
             //玩家单笔充值
-            RegisterIDName((int)ProtoFiles.code.SINGLE_RECIIVE_C, typeof(ProtoFiles.HPSingleRechargeInfo));
-            RegisterIDName((int)ProtoFiles.code.SINGLE_RECIIVE_RET_S, typeof(ProtoFiles.HPSingleRechargeInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.SINGLE_RECIIVE_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.SINGLE_RECIIVE_AWARD_C, typeof(ProtoFiles.HPSingleRechargeAwards));
-            RegisterIDName((int)ProtoFiles.code.SINGLE_RECIIVE_AWARD_RET_S, typeof(ProtoFiles.HPSingleRechargeAwardsRet));
-            RegisterIDProcess((int)ProtoFiles.code.SINGLE_RECIIVE_AWARD_RET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.SINGLE_RECHARGE_INFO_C, typeof(ProtoFiles.HPSingleRechargeInfo));
+            RegisterIDName((int)ProtoFiles.code.SINGLE_RECHARGE_INFO_S, typeof(ProtoFiles.HPSingleRechargeInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.SINGLE_RECHARGE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.SINGLE_RECHARGE_AWARD_C, typeof(ProtoFiles.HPSingleRechargeAwards));
+            RegisterIDName((int)ProtoFiles.code.SINGLE_RECHARGE_AWARD_S, typeof(ProtoFiles.HPSingleRechargeAwardsRet));
+            RegisterIDProcess((int)ProtoFiles.code.SINGLE_RECHARGE_AWARD_S, new ActivityMsgProcess());
 
             //账户累计充值
-            RegisterIDName((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_C, typeof(ProtoFiles.HPAccRechargeInfo));//右侧按钮开始时
-            RegisterIDName((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_RET_S, typeof(ProtoFiles.HPAccRechargeInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_AWARD_C, typeof(ProtoFiles.HPGetAccRechargeAward));
-            RegisterIDName((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_GET_S, typeof(ProtoFiles.HPGetAccRechargeAwardRet));
-            RegisterIDProcess((int)ProtoFiles.code.ACCUMULATIVE_RECIIVE_GET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.ACC_RECHARGE_INFO_C, typeof(ProtoFiles.HPAccRechargeInfo));//右侧按钮开始时
+            RegisterIDName((int)ProtoFiles.code.ACC_RECHARGE_INFO_S, typeof(ProtoFiles.HPAccRechargeInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.ACC_RECHARGE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.GET_ACC_RECHARGE_AWARD_C, typeof(ProtoFiles.HPGetAccRechargeAward));
+            RegisterIDName((int)ProtoFiles.code.GET_ACC_RECHARGE_AWARD_S, typeof(ProtoFiles.HPGetAccRechargeAwardRet));
+            RegisterIDProcess((int)ProtoFiles.code.GET_ACC_RECHARGE_AWARD_S, new ActivityMsgProcess());
 
-            RegisterIDName((int)ProtoFiles.code.TREASURERAIDER_INFO_SYNC_S, typeof(ProtoFiles.HPTreasureRaiderInfoSync));
-            RegisterIDProcess((int)ProtoFiles.code.TREASURERAIDER_INFO_SYNC_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.TREASURERAIDER_SEARCH_C, typeof(ProtoFiles.HPTreasureRaiderSearch));
+            RegisterIDName((int)ProtoFiles.code.TREASURE_RAIDER_INFO_S, typeof(ProtoFiles.HPTreasureRaiderInfoSync));
+            RegisterIDProcess((int)ProtoFiles.code.TREASURE_RAIDER_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.TREASURE_RAIDER_SEARCH_C, typeof(ProtoFiles.HPTreasureRaiderSearch));
             // Numeric id without an enum name that reuses HPTreasureRaiderInfoSync; after this
             // line GetID for that type returns 82404.
             RegisterIDName(82404, typeof(ProtoFiles.HPTreasureRaiderInfoSync));
             RegisterIDProcess(82404, new ActivityMsgProcess());
 
             //玩家累计消费
-            RegisterIDName((int)ProtoFiles.code.ACCUM_COST_INFO_C, typeof(ProtoFiles.HPAccConsumeInfo));//右侧按钮开始时
-            RegisterIDName((int)ProtoFiles.code.ACCUM_COST_INFO_RET_S, typeof(ProtoFiles.HPAccConsumeInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.ACCUM_COST_INFO_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.ACCUM_COST_AWARD_C, typeof(ProtoFiles.HPGetAccConsumeAward));
-            RegisterIDName((int)ProtoFiles.code.ACCUM_COST_AWARD_RET_S, typeof(ProtoFiles.HPGetAccConsumeAwardRet));
-            RegisterIDProcess((int)ProtoFiles.code.ACCUM_COST_AWARD_RET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.ACC_CONSUME_INFO_C, typeof(ProtoFiles.HPAccConsumeInfo));//右侧按钮开始时
+            RegisterIDName((int)ProtoFiles.code.ACC_CONSUME_INFO_S, typeof(ProtoFiles.HPAccConsumeInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.ACC_CONSUME_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.GET_ACC_CONSUME_AWARD_C, typeof(ProtoFiles.HPGetAccConsumeAward));
+            RegisterIDName((int)ProtoFiles.code.GET_ACC_CONSUME_AWARD_S, typeof(ProtoFiles.HPGetAccConsumeAwardRet));
+            RegisterIDProcess((int)ProtoFiles.code.GET_ACC_CONSUME_AWARD_S, new ActivityMsgProcess());
 
             //玩家限时抢购
-            RegisterIDProcess((int)ProtoFiles.code.LIMIT_BUY_INFO_C, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.LIMIT_BUY_INFO_C, typeof(ProtoFiles.TimeLimitPurchase));
-            RegisterIDName((int)ProtoFiles.code.LIMIT_BUY_C, typeof(ProtoFiles.HPTimeLimitBuy));
+            RegisterIDProcess((int)ProtoFiles.code.TIME_LIMIT_PURCHASE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.TIME_LIMIT_PURCHASE_INFO_S, typeof(ProtoFiles.TimeLimitPurchase));
+            RegisterIDName((int)ProtoFiles.code.TIME_LIMIT_BUY_C, typeof(ProtoFiles.HPTimeLimitBuy));
 
             //寻宝
-            RegisterIDProcess((int)ProtoFiles.code.FIND_TREASURE_INFO_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_INFO_RET_S, typeof(ProtoFiles.HPFindTreasureInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.FIND_TREASURE_LIGHT_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_LIGHT_RET_S, typeof(ProtoFiles.HPFindTreasureLightRet));
-            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_LIGHT_C, typeof(ProtoFiles.HPFindTreasureLight));
+            RegisterIDProcess((int)ProtoFiles.code.FIND_TREASURE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_INFO_S, typeof(ProtoFiles.HPFindTreasureInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.FIND_TREASURE_SEARCH_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_SEARCH_S, typeof(ProtoFiles.HPFindTreasureLightRet));
+            RegisterIDName((int)ProtoFiles.code.FIND_TREASURE_SEARCH_C, typeof(ProtoFiles.HPFindTreasureLight));
 
 
             //部落推荐
-            RegisterIDName((int)ProtoFiles.code.TRIBE_RECOMMEND_C, typeof(ProtoFiles.HPCommendationTribe));
-            RegisterIDProcess((int)ProtoFiles.code.TRIBE_RECOMMEND_C, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.COMMENDATION_TRIBE_INFO_S, typeof(ProtoFiles.HPCommendationTribe));
+            RegisterIDProcess((int)ProtoFiles.code.COMMENDATION_TRIBE_INFO_S, new ActivityMsgProcess());
 
 
             //周卡
-            RegisterIDName((int)ProtoFiles.code.WEEKCARD_C, typeof(ProtoFiles.HPWeekCardInfo));
-            RegisterIDName((int)ProtoFiles.code.WEEKCARD_RET_S, typeof(ProtoFiles.HPWeekCardInfoRet));
-            RegisterIDProcess((int)ProtoFiles.code.WEEKCARD_RET_S, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.GET_WEEKCARD_C, typeof(ProtoFiles.HPWeekCardReward));
+            RegisterIDName((int)ProtoFiles.code.WEEK_CARD_INFO_C, typeof(ProtoFiles.HPWeekCardInfo));
+            RegisterIDName((int)ProtoFiles.code.WEEK_CARD_INFO_S, typeof(ProtoFiles.HPWeekCardInfoRet));
+            RegisterIDProcess((int)ProtoFiles.code.WEEK_CARD_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.WEEK_CARD_REWARD_C, typeof(ProtoFiles.HPWeekCardReward));
 
             // Handler registered before the type; order between the two tables does not matter.
-            RegisterIDProcess((int)ProtoFiles.code.DATA_NOTIFY, new HPDataNotifyProcess());
-            RegisterIDName((int)ProtoFiles.code.DATA_NOTIFY, typeof(ProtoFiles.HPDataNotify));
+            RegisterIDProcess((int)ProtoFiles.code.DATA_NOTIFY_S, new HPDataNotifyProcess());
+            RegisterIDName((int)ProtoFiles.code.DATA_NOTIFY_S, typeof(ProtoFiles.HPDataNotify));
 
 
             //行军令
-            RegisterIDName((int)ProtoFiles.code.COST_EXCHANGE_INFO_C, typeof(ProtoFiles.HPWordsExchangeInfo));//右侧按钮开始时
-            RegisterIDProcess((int)ProtoFiles.code.COST_EXCHANGE_INFO_C, new ActivityMsgProcess());
-            RegisterIDName((int)ProtoFiles.code.COST_EXCHANGE_C, typeof(ProtoFiles.HPWordsExchange));
+            RegisterIDName((int)ProtoFiles.code.WORDS_EXCHANGE_INFO_S, typeof(ProtoFiles.HPWordsExchangeInfo));//右侧按钮开始时
+            RegisterIDProcess((int)ProtoFiles.code.WORDS_EXCHANGE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.WORDS_EXCHANGE_C, typeof(ProtoFiles.HPWordsExchange));
             // Handler only, with no RegisterIDName for this id, so Decode logs it as unhandled and
             // returns before the handler runs.
-            RegisterIDProcess((int)ProtoFiles.code.COST_EXCHANGE_RET_S, new ActivityMsgProcess());
+            RegisterIDProcess((int)ProtoFiles.code.WORDS_EXCHANGE_S, new ActivityMsgProcess());
 
             //排行奖励
-            RegisterIDName((int)ProtoFiles.code.RANK_GIFT_C, typeof(ProtoFiles.HPRankGift));//右侧按钮开始时
-            RegisterIDName((int)ProtoFiles.code.RANK_GIFT_RET_S, typeof(ProtoFiles.HPRankGiftRet));
-            RegisterIDProcess((int)ProtoFiles.code.RANK_GIFT_RET_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.RANK_GIFT_INFO_C, typeof(ProtoFiles.HPRankGift));//右侧按钮开始时
+            RegisterIDName((int)ProtoFiles.code.RANK_GIFT_INFO_S, typeof(ProtoFiles.HPRankGiftRet));
+            RegisterIDProcess((int)ProtoFiles.code.RANK_GIFT_INFO_S, new ActivityMsgProcess());
         }
 
 

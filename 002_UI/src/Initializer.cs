@@ -9,7 +9,7 @@ public class Initializer : MonoBehaviour
     private void Awake()
     {
         FairyGUI.GRoot.inst.SetContentScaleFactor(720, 1280);
-        LoadingUI.UI_Loading_win.SetProgress(0);
+        UI.LoadingUI.UI_Loading_win.SetProgress(0);
         StartCoroutine(StartGame());
     }
 

@@ -132,19 +132,19 @@ public class ItemManager
         // stamina, is shown. When none is positive the result is empty.
         if (getItemCfgById(itemId).strenght > 0)
         {
-            gemAttrString = common.getLanguageString("@AttrName_"+attr.strenght) + " +" + getItemCfgById(itemId).strenght;
+            gemAttrString = common.getLanguageString("@AttrName_"+attr.STRENGHT) + " +" + getItemCfgById(itemId).strenght;
         }
         else if (getItemCfgById(itemId).agility > 0)
         {
-            gemAttrString = common.getLanguageString("@AttrName_" + attr.agility) + " +" + getItemCfgById(itemId).agility;
+            gemAttrString = common.getLanguageString("@AttrName_" + attr.AGILITY) + " +" + getItemCfgById(itemId).agility;
         }
         else if (getItemCfgById(itemId).intellect > 0)
         {
-            gemAttrString = common.getLanguageString("@AttrName_" + attr.intellect) + " +" + getItemCfgById(itemId).intellect;
+            gemAttrString = common.getLanguageString("@AttrName_" + attr.INTELLECT) + " +" + getItemCfgById(itemId).intellect;
         }
         else if (getItemCfgById(itemId).stamina > 0)
         {   
-            gemAttrString = common.getLanguageString("@AttrName_" + attr.stamina) + " +" + getItemCfgById(itemId).stamina;
+            gemAttrString = common.getLanguageString("@AttrName_" + attr.STAMINA) + " +" + getItemCfgById(itemId).stamina;
         }
         return gemAttrString;
     }

@@ -5,7 +5,6 @@ using Welrovo.GameData;
 
 using ProtoFiles;
 using Welrovo.Util;
-using GameLoader.Utils.Timer;
 using Welrovo.Game;
 
 public class MercenaryHaloManager

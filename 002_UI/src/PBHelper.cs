@@ -1,16 +1,13 @@
 using Welrovo.GameData;
 using Welrovo.Game;
-using Welrovo.RPC;
 using UnityEngine;
 using Welrovo.Util;
-using Welrovo.Network;
 using System.Collections.Generic;
 using ProtoFiles;
 using System.Text;
 using UI;
 using System;
 using Assets.Scripts.GameLogic;
-using UI.tujianZhuangbei;
 
 public class PBHelper
 {

@@ -4,11 +4,9 @@ using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
 using Welrovo.Game;
-using Welrovo.Network;
 using ProtoFiles;
 using UI;
 using UI.CommonUI;
-using Welrovo.RPC;
 using Assets.Scripts.GameLogic;
 
 public class PageManager
@@ -367,7 +365,7 @@ public class PageManager
 
         // With no battle running, the estimated opponent comes from the rank list. During a battle
         // it comes from the fight list.
-        if (ABManager.Instance.BattleState == AllianceBattleState.AB_Battle_None)
+        if (ABManager.Instance.BattleState == AllianceBattleState.PREPARE)
         {
             if (ABManager.Instance.RankList != null && ABManager.Instance.RankList.EstimateAllianceItemInfo!=null)
             {
@@ -398,7 +396,7 @@ public class PageManager
     public static void ViewBattleList(int guildId = -1,bool isLast = false)
     {
         // isLast skips the battle-running check, so past results can be viewed at any time.
-        if (!isLast && ABManager.Instance.BattleState == AllianceBattleState.AB_Battle_None)
+        if (!isLast && ABManager.Instance.BattleState == AllianceBattleState.PREPARE)
         {
             UIManager.Instance.ShowConfirmWin(common.getLanguageString("@ABFightNoStart"));
             return;

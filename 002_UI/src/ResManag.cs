@@ -1,7 +1,6 @@
 using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
-using Welrovo.Network;
 using ProtoFiles;
 
 /// <summary>
@@ -21,6 +20,15 @@ public class ResInfo
 }
 public class ResManager
 {
+    /// <summary>
+    /// Item ids of the treasure boxes found in battle (bronze, silver, gold).
+    /// </summary>
+    public enum BoxType
+    {
+        tongBox = 40001,
+        yinBox = 40002,
+        jinBox = 40003,
+    }
 
     /// <summary>
     /// Maps a reward type to its main category through ResPropertyConfigData. Returns 0 when the
@@ -58,13 +66,13 @@ public class ResManager
         // equipment reuse the name as describe.
         switch ((itemType)resMainType)
         {
-            case ProtoFiles.itemType.IT_ROLE:
+            case ProtoFiles.itemType.ROLE:
                 resInfo.name = GameData<RoleData>.dataMap[resId].name;
                 resInfo.describe = GameData<RoleData>.dataMap[resId].name;
                 resInfo.icon = GameData<RoleData>.dataMap[resId].smallRoundFaceIcon;
                 resInfo.quality = 4;
                 break;
-            case ProtoFiles.itemType.IT_ITEM:
+            case ProtoFiles.itemType.TOOL:
                 if (GameData<ItemData>.dataMap.ContainsKey(resId))
                 {
                     resInfo.name = GameData<ItemData>.dataMap[resId].name;
@@ -73,13 +81,13 @@ public class ResManager
                     resInfo.quality = GameData<ItemData>.dataMap[resId].quality;
                 }
                 break;
-            case ProtoFiles.itemType.IT_EQUIP:
+            case ProtoFiles.itemType.EQUIP:
                 resInfo.name = GameData<EquipData>.dataMap[resId].name;
                 resInfo.describe = GameData<EquipData>.dataMap[resId].name;
                 resInfo.icon = GameData<EquipData>.dataMap[resId].equipIcon;
                 resInfo.quality = GameData<EquipData>.dataMap[resId].quality;
                 break;
-            case ProtoFiles.itemType.IT_MONEY:
+            case ProtoFiles.itemType.PLAYER_ATTR:
                 resInfo.name = GameData<UserPropertyData>.dataMap[resId].name;
                 resInfo.describe = GameData<UserPropertyData>.dataMap[resId].desc;
                 resInfo.icon = GameData<UserPropertyData>.dataMap[resId].path;

@@ -5,8 +5,6 @@ using Welrovo.Game;
 using Welrovo.GameData;
 using ProtoFiles;
 using Assets.Scripts.GameData;
-using GameMain.GlobalManager.SubSystem;
-using Common.Utils;
 
 public class RouletteGossipModel : BaseActivityModel
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
-using Welrovo.Network;
 using UI;
 using Welrovo.Util;
 using MiniJSON;

@@ -2,7 +2,6 @@ using System.Net.Sockets;
 using ProtoBuf;
 using UnityEngine;
 using ProtoFiles;
-using Socket;
 
 /// <summary>
 /// Registers item, equipment and skill syncs plus shop codes. 4001 (HPSkillCarry) is registered by

@@ -2,7 +2,6 @@ using System.Net.Sockets;
 using ProtoBuf;
 using UnityEngine;
 using ProtoFiles;
-using Socket;
 
 /// <summary>
 /// Registers mail, friends, chat, ranking, role creation, missions, notices and a few event codes.

@@ -2,7 +2,6 @@ using System.Net.Sockets;
 using ProtoBuf;
 using UnityEngine;
 using ProtoFiles;
-using Socket;
 
 /// <summary>
 /// Registers battle, error, arena, honor shop, activity, quest, message, team, faction war and

@@ -2,16 +2,14 @@ using UnityEngine;
 using System.Collections.Generic;
 using UI;
 using UI.zhandou;
-using GameLoader.Utils.CustomType;
 using System;
-using GameData;
 using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
 using ProtoBuf;
 using ProtoFiles;
 using FairyGUI;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Assets.Scripts.GameLogic;
 
 public class UI_chat {
@@ -43,17 +41,17 @@ public class UI_chat {
 		// the controller keeps its default page.
 		if (ChatManager.isOpenChat) {
 			switch (currentChatType) {
-			case chatType.ALLIANCE:
+			case chatType.CHAT_ALLIANCE:
 				chatPage.m_c1.SetSelectedIndex(3);
 				break;
-			case chatType.GROUP:
+			case chatType.CHAT_PERSONAL:
 				chatPage.m_c1.SetSelectedIndex(2);
 				// On reopening, the private tab shows the name of the current partner and starts
 				// with an empty list.
 				chatPage.m_n218.text = ChatManager.currentChatUnit.chatUnity.name;
 				chatPage.m_n207.RemoveChildrenToPool ();
 				break;
-			case chatType.WORLD:
+			case chatType.CHAT_WORLD:
 				chatPage.m_c1.SetSelectedIndex(1);
 				break;
 			}
@@ -100,7 +98,7 @@ public class UI_chat {
 		EventDispatcher.RemoveEventListener<HPPushChat>(UIEvents.OnPushChatRecv, OnPushChatRecv);
 		ChatManager.isOpenChat = false;
 		//关闭界面就清除掉当前的聊天状态
-		currentChatType = chatType.WORLD;
+		currentChatType = chatType.CHAT_WORLD;
 		chatPage.m_n218.text = common.getLanguageString ("@PersonalChannel");
 		RedPointMgr.SetRedIcon(RedType.liaotian, false);
 		// The page is cleared last, because the steps above still use it.
@@ -112,7 +110,7 @@ public class UI_chat {
 		LoggerHelper.Debug("personChat Click_________________________");
 		chatPage.m_n282.visible = false;
 		chatPage.m_c1.SetSelectedIndex(2);
-		currentChatType = chatType.GROUP;
+		currentChatType = chatType.CHAT_PERSONAL;
 		showPersonListOnPersonClick ();
 		ChatManager.isHaveNewPersonMsg = false;
 	}
@@ -121,7 +119,7 @@ public class UI_chat {
 	public static void OnGuildChatClick() {
 		// Clicking the guild tab again while it is already selected does nothing, so the state is
 		// not reset.
-		if(currentChatType == chatType.ALLIANCE)
+		if(currentChatType == chatType.CHAT_ALLIANCE)
 		{
 			return;
 		}
@@ -130,7 +128,7 @@ public class UI_chat {
 			UIManager.Instance.ShowFixText(common.getLanguageString("@joinGuildPlease"));
 			return;
 		}
-		currentChatType = chatType.ALLIANCE;
+		currentChatType = chatType.CHAT_ALLIANCE;
 		chatPage.m_c1.SetSelectedIndex(3);
 		if (chatPage.m_n283.visible) {
 			chatPage.m_n283.visible = false;
@@ -142,13 +140,13 @@ public class UI_chat {
 	//世界聊天
 	public static void OnWorldChatClick() {
 		LoggerHelper.Debug("WorldChat Click_________________________");
-		if(currentChatType == chatType.WORLD)
+		if(currentChatType == chatType.CHAT_WORLD)
 		{
 			return;
 		}
 		 
 		chatPage.m_c1.SetSelectedIndex (1);
-		currentChatType = chatType.WORLD;
+		currentChatType = chatType.CHAT_WORLD;
 	}
 
 	//战报
@@ -168,7 +166,7 @@ public class UI_chat {
 	//点击Title进行窥探
 	public static void OnPersonTitleClick() {
 		// Clicking the title opens the partner's player info, but only on the private tab.
-		if(currentChatType != chatType.GROUP) {
+		if(currentChatType != chatType.CHAT_PERSONAL) {
 			return ;
 		}
 		PageManager.ShowOtherPlayerInfo (ChatManager.GetCurrentChatId ());
@@ -220,13 +218,13 @@ public class UI_chat {
 			f.titleId = info.FriendMsgs [i].TitleId;
 			// Each offline message is also stored through ChatManager, keyed by its sender, so it
 			// is still available after the panel is rebuilt.
-			ChatManager.InsertPrivateMsg (info.FriendMsgs [i].SenderId, null, f);
+			ChatManager.InsertPrivateMsg (info.FriendMsgs [i].SenderId, null, f, true, false);
 
 			UI_liaotian2 a = chatPage.m_n207.AddItemFromPool () as UI_liaotian2;
 			string content = info.FriendMsgs [i].SenderName;
 			string sender = (FreeTypeData.GetContent(ushort.Parse("57"), content + ": "));
-			if (info.FriendMsgs [i].MsgType == FriendChatMsgType.NORMAL) {
-			} else if (info.FriendMsgs [i].MsgType == FriendChatMsgType.USER) {
+			if (info.FriendMsgs [i].MsgType == FriendChatMsgType.LEAVE_MSG) {
+			} else if (info.FriendMsgs [i].MsgType == FriendChatMsgType.PLAYER_MSG) {
 				string ss = (FreeTypeData.GetContent (ushort.Parse ("45"), info.FriendMsgs [i].Message));
 				// Text from the first '!' onward is removed. When there is no '!', the message is
 				// kept whole.
@@ -276,7 +274,7 @@ public class UI_chat {
 			chatPage.m_n237.visible = false;
 			// The message box opens only while the private tab is the current one and there is at
 			// least one conversation.
-			if (currentChatType == chatType.GROUP) {
+			if (currentChatType == chatType.CHAT_PERSONAL) {
 				UIManager.Instance.OpenWindow ("UI_XiaoXiHeZi_win", WindowType.CenterScreenWindow, null, false, false);
 			}
 		}
@@ -303,8 +301,8 @@ public class UI_chat {
 
 		UI_liaotian2 a = chatPage.m_n207.AddItemFromPool () as UI_liaotian2;
 		string content = msg.FriendMsg.SenderName;
-		if (msg.FriendMsg.MsgType == FriendChatMsgType.NORMAL) {
-		} else if (msg.FriendMsg.MsgType == FriendChatMsgType.USER) {
+		if (msg.FriendMsg.MsgType == FriendChatMsgType.LEAVE_MSG) {
+		} else if (msg.FriendMsg.MsgType == FriendChatMsgType.PLAYER_MSG) {
 			string ss = (FreeTypeData.GetContent (ushort.Parse ("45"), msg.FriendMsg.Message));
 			if (ss.Contains("!")) {
 				int index = ss.IndexOf('!');
@@ -338,7 +336,7 @@ public class UI_chat {
 		LoggerHelper.Debug("____________________HPPushChat:" + msg);
 		// Pushed chat goes to the world list unless the guild tab is the current one. In that case
 		// every pushed message goes to the guild list.
-		if (currentChatType != chatType.ALLIANCE) {
+		if (currentChatType != chatType.CHAT_ALLIANCE) {
 			for (int i = 0; i < msg.ChatMsg.Count; ++i) {
 				//展现列表给Slidding标签准备
 				UI_liaotian2 a = chatPage.m_n206.AddItemFromPool () as UI_liaotian2;
@@ -420,7 +418,7 @@ public class UI_chat {
 
 	static void showText(string Name,string chatMsg,int playerId,chatType type) {
 		switch(type) {
-		case chatType.WORLD:
+		case chatType.CHAT_WORLD:
 			break;
 		}
 	}
@@ -574,14 +572,14 @@ public class UI_chat {
 			}
 		}
 
-		if (currentChatType == chatType.WORLD) {
+		if (currentChatType == chatType.CHAT_WORLD) {
 			HPSendChat request = new HPSendChat ();
 			request.ChatMsg = inputString;
 			request.ChatType = (int)currentChatType;
 			ServerProxy.Instance.SendPakcet (request);
 			LoggerHelper.Debug ("--------------------------------------send chatWorldMsg Success!");
 		}
-		if (currentChatType == chatType.GROUP) {
+		if (currentChatType == chatType.CHAT_PERSONAL) {
 			// A current chat id of 0 means no conversation is selected. The prompt appears only
 			// when there are conversations to choose from; either way nothing is sent.
 			if (ChatManager.GetCurrentChatId() == 0) {
@@ -615,17 +613,17 @@ public class UI_chat {
 
 			ChatManager.FriendMsg f = new ChatManager.FriendMsg ();
 			f.message = text;
-			f.msgType = FriendChatMsgType.USER;
+			f.msgType = FriendChatMsgType.PLAYER_MSG;
 			f.senderId = ServerDataManager.instance.mUserPlayerInfo.PlayerId;
 			f.senderName = ServerDataManager.instance.mUserRoleInfo.Name;
 			ChatManager.MsgBoxUnit m = new ChatManager.MsgBoxUnit ();
 			m.playerId = ServerDataManager.instance.mUserPlayerInfo.PlayerId;
 			m.name = ServerDataManager.instance.mUserRoleInfo.Name;
-			ChatManager.InsertPrivateMsg (ChatManager.GetCurrentChatId (), m, f);
+			ChatManager.InsertPrivateMsg (ChatManager.GetCurrentChatId (), m, f, false, false);
 
 		}
 
-		if (currentChatType == chatType.ALLIANCE) {
+		if (currentChatType == chatType.CHAT_ALLIANCE) {
 			HPSendChat request = new HPSendChat ();
 			request.ChatMsg = inputString;
 			request.ChatType = (int)currentChatType;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Code.Game.Entities;
 using Welrovo.Game;
 using ProtoFiles;
 using Assets.Scripts.GameLogic;
@@ -1813,7 +1812,7 @@ public class UserEquipManager
                 exp = userEquip.StarExp + 1;
                 for (int i = 1; i < userEquip.StarLevel - 1; i++)
                 {
-                    exp = exp + EquipManager.getExpNeedForLevelUp(i);
+                    exp = exp + EquipManager.getExpNeedForLevelUp(i, false);
                 }
             }
             if (userEquip.GodlyAttrId2 > 0)

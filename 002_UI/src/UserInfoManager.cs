@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 
 using Welrovo.Game;
-using Game.UI.UIComponent;
 using Welrovo.Util;
 using ProtoFiles;
 

@@ -7,8 +7,6 @@ using System.IO;
 using System.Net;
 using System.Text;
 using UI;
-using UI.Select;
-using UI.SelectRole;
 using UnityEngine;
 
 public class WinLoginService

@@ -1,4 +1,3 @@
-using Game.Setting;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
@@ -6,7 +5,6 @@ using ProtoFiles;
 using System;
 using System.Collections.Generic;
 using UI;
-using UI.Prompt;
 using UnityEngine;
 using Events = Welrovo.Util.Events;
 
@@ -224,7 +222,7 @@ public class WorldBossManager
         // shown instead.
         switch (_bossState)
         {
-            case BossState.FIGHT:
+            case BossState.SHOWING:
                 if (_isBossDead)
                 {
                     if (Instance.LastRankList.Count < 1 || Instance.LastRankList[0] == null)
@@ -244,10 +242,10 @@ public class WorldBossManager
                     UIManager.Instance.ShowConfirmWin(common.getLanguageString("@WorldBossFirstStar"));
                 }
                 break;
-            case BossState.NO_BREGIN:
+            case BossState.NO_SHOW:
                 UIManager.Instance.ShowConfirmWin(common.getLanguageString("@WorldBoss30minBefore"));
                 break;
-            case BossState.AWARDING:
+            case BossState.LAST_RESULT_SHOW:
                 UIManager.Instance.OpenWindow("UI_MoHuaRuQin_win");
                 break;
             default:
@@ -265,7 +263,7 @@ public class WorldBossManager
     {
         _isInit = isInit;
 
-        ServerProxy.Instance.SendEmptyPakcet(code.OPENENTERINFO);
+        ServerProxy.Instance.SendEmptyPakcet(code.FETCH_WORLD_BOSS_INFO_C);
     }
 
     private void RecvBossInfo(HPWorldBossInfo msg)
@@ -335,7 +333,7 @@ public class WorldBossManager
         }
         // HP, timers and rankings are copied only in AWARDING. In other states the window choice
         // uses _isBossDead from an earlier message.
-        if (_bossState == BossState.AWARDING)
+        if (_bossState == BossState.LAST_RESULT_SHOW)
         {
             RecvHPWorldBossInfo(msg);
         }
@@ -421,7 +419,7 @@ public class WorldBossManager
     /// </summary>
     private void ReqWorldBossBanner()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.OPENBOSSBANNER);
+        ServerProxy.Instance.SendEmptyPakcet(code.FETCH_WORLD_BOSS_BANNER_C);
     }
 
     /// <summary>
@@ -449,7 +447,7 @@ public class WorldBossManager
             return;
         }
 
-        ServerProxy.Instance.SendEmptyPakcet(code.OPENAUTOBOSSFIGHT);
+        ServerProxy.Instance.SendEmptyPakcet(code.WORLD_BOSS_AUTO_JOIN_C);
     }
 
     /// <summary>
@@ -501,7 +499,7 @@ public class WorldBossManager
     /// </summary>
     private void ReqWorldBossRank()
     {
-        ServerProxy.Instance.SendEmptyPakcet(code.OPENATTACKRANK);
+        ServerProxy.Instance.SendEmptyPakcet(code.WORLD_BOSS_RANK_C);
     }
 
     /// <summary>

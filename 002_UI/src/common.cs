@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using Assets.Scripts.Common;
 using Welrovo.Util;
 using Assets.Scripts.GameLogic;
 using UI;
@@ -71,7 +70,7 @@ public class common
     /// </summary>
     /// <param name="totalseconds"></param>
     /// <returns></returns>
-    public static string second2DateString(int totalseconds, bool withSecond)
+    public static string second2DateString(int totalseconds, bool withSecond = false)
     {
         // Zero parts are left out. 90061 gives 1 day, 1 hour, 1 minute and 1 second, and 3600
         // gives only the hour part. An input of 0, or one under 60 with withSecond false, gives an

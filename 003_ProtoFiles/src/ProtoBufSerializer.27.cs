@@ -18,20 +18,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     // ends in ThrowEnumException.
     var returnValue = default(global::ProtoFiles.playerAttr);
     int num = source.ReadInt32();
-    if (num == 1001) returnValue = global::ProtoFiles.playerAttr.playerLevel;
-    else if (num == 1002) returnValue = global::ProtoFiles.playerAttr.playerGold;
-    else if (num == 1003) returnValue = global::ProtoFiles.playerAttr.playerCoin;
-    else if (num == 1004) returnValue = global::ProtoFiles.playerAttr.playerRecharge;
-    else if (num == 1005) returnValue = global::ProtoFiles.playerAttr.playerVipLevel;
-    else if (num == 1006) returnValue = global::ProtoFiles.playerAttr.playerSmeltValue;
-    else if (num == 1007) returnValue = global::ProtoFiles.playerAttr.playerSignature;
-    else if (num == 1008) returnValue = global::ProtoFiles.playerAttr.playerHonorValue;
-    else if (num == 1009) returnValue = global::ProtoFiles.playerAttr.playerReputationValue;
-    else if (num == 1010) returnValue = global::ProtoFiles.playerAttr.playerSiegeValue;
-    else if (num == 1011) returnValue = global::ProtoFiles.playerAttr.playerFlagonValue;
-    else if (num == 1012) returnValue = global::ProtoFiles.playerAttr.playerStarsoulValue;
-    else if (num == 1013) returnValue = global::ProtoFiles.playerAttr.playerVenerationValue;
-    else if (num == 2001) returnValue = global::ProtoFiles.playerAttr.roleAttackValue;
+    if (num == 1001) returnValue = global::ProtoFiles.playerAttr.GOLD;
+    else if (num == 1002) returnValue = global::ProtoFiles.playerAttr.COIN;
+    else if (num == 1003) returnValue = global::ProtoFiles.playerAttr.LEVEL;
+    else if (num == 1004) returnValue = global::ProtoFiles.playerAttr.EXP;
+    else if (num == 1005) returnValue = global::ProtoFiles.playerAttr.VIPLEVEL;
+    else if (num == 1006) returnValue = global::ProtoFiles.playerAttr.SMELT_VALUE;
+    else if (num == 1007) returnValue = global::ProtoFiles.playerAttr.CONTRIBUTION;
+    else if (num == 1008) returnValue = global::ProtoFiles.playerAttr.ALLIANCE_EXP;
+    else if (num == 1009) returnValue = global::ProtoFiles.playerAttr.BOSS_TIMES;
+    else if (num == 1010) returnValue = global::ProtoFiles.playerAttr.HONOR_VALUE;
+    else if (num == 1011) returnValue = global::ProtoFiles.playerAttr.REPUTATION_VALUE;
+    else if (num == 1012) returnValue = global::ProtoFiles.playerAttr.ELITE_MAP_TIMES;
+    else if (num == 1013) returnValue = global::ProtoFiles.playerAttr.MULTI_ELITE_SCORE;
+    else if (num == 2001) returnValue = global::ProtoFiles.playerAttr.ALLIANCE_VITALITY;
     else source.ThrowEnumException(typeof(global::ProtoFiles.playerAttr), num);
     return returnValue;
   }
@@ -456,15 +456,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(global::ProtoFiles.prof instance, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (instance == global::ProtoFiles.prof.proShouXiZhe) ProtoWriter.WriteInt32(1, dest);
-    else if (instance == global::ProtoFiles.prof.proLieShou) ProtoWriter.WriteInt32(2, dest);
-    else if (instance == global::ProtoFiles.prof.proXiaoHun) ProtoWriter.WriteInt32(3, dest);
-    else if (instance == global::ProtoFiles.prof.proAdvanced1) ProtoWriter.WriteInt32(1001, dest);
-    else if (instance == global::ProtoFiles.prof.proAdvanced2) ProtoWriter.WriteInt32(1002, dest);
-    else if (instance == global::ProtoFiles.prof.proAdvanced3) ProtoWriter.WriteInt32(1003, dest);
-    else if (instance == global::ProtoFiles.prof.proMaster1) ProtoWriter.WriteInt32(2001, dest);
-    else if (instance == global::ProtoFiles.prof.proMaster2) ProtoWriter.WriteInt32(2002, dest);
-    else if (instance == global::ProtoFiles.prof.proMaster3) ProtoWriter.WriteInt32(2003, dest);
+    if (instance == global::ProtoFiles.prof.WARRIOR) ProtoWriter.WriteInt32(1, dest);
+    else if (instance == global::ProtoFiles.prof.HUNTER) ProtoWriter.WriteInt32(2, dest);
+    else if (instance == global::ProtoFiles.prof.MAGIC) ProtoWriter.WriteInt32(3, dest);
+    else if (instance == global::ProtoFiles.prof.MERCENARY_WARRIOR) ProtoWriter.WriteInt32(1001, dest);
+    else if (instance == global::ProtoFiles.prof.MERCENARY_HUNTER) ProtoWriter.WriteInt32(1002, dest);
+    else if (instance == global::ProtoFiles.prof.MERCENARY_MAGIC) ProtoWriter.WriteInt32(1003, dest);
+    else if (instance == global::ProtoFiles.prof.MONSTER_WARRIOR) ProtoWriter.WriteInt32(2001, dest);
+    else if (instance == global::ProtoFiles.prof.MONSTER_HUNTER) ProtoWriter.WriteInt32(2002, dest);
+    else if (instance == global::ProtoFiles.prof.MONSTER_MAGIC) ProtoWriter.WriteInt32(2003, dest);
     else ProtoWriter.ThrowEnumException(dest, instance);
   }
 
@@ -476,15 +476,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
   {
     var returnValue = default(global::ProtoFiles.prof);
     int num = source.ReadInt32();
-    if (num == 1) returnValue = global::ProtoFiles.prof.proShouXiZhe;
-    else if (num == 2) returnValue = global::ProtoFiles.prof.proLieShou;
-    else if (num == 3) returnValue = global::ProtoFiles.prof.proXiaoHun;
-    else if (num == 1001) returnValue = global::ProtoFiles.prof.proAdvanced1;
-    else if (num == 1002) returnValue = global::ProtoFiles.prof.proAdvanced2;
-    else if (num == 1003) returnValue = global::ProtoFiles.prof.proAdvanced3;
-    else if (num == 2001) returnValue = global::ProtoFiles.prof.proMaster1;
-    else if (num == 2002) returnValue = global::ProtoFiles.prof.proMaster2;
-    else if (num == 2003) returnValue = global::ProtoFiles.prof.proMaster3;
+    if (num == 1) returnValue = global::ProtoFiles.prof.WARRIOR;
+    else if (num == 2) returnValue = global::ProtoFiles.prof.HUNTER;
+    else if (num == 3) returnValue = global::ProtoFiles.prof.MAGIC;
+    else if (num == 1001) returnValue = global::ProtoFiles.prof.MERCENARY_WARRIOR;
+    else if (num == 1002) returnValue = global::ProtoFiles.prof.MERCENARY_HUNTER;
+    else if (num == 1003) returnValue = global::ProtoFiles.prof.MERCENARY_MAGIC;
+    else if (num == 2001) returnValue = global::ProtoFiles.prof.MONSTER_WARRIOR;
+    else if (num == 2002) returnValue = global::ProtoFiles.prof.MONSTER_HUNTER;
+    else if (num == 2003) returnValue = global::ProtoFiles.prof.MONSTER_MAGIC;
     else source.ThrowEnumException(typeof(global::ProtoFiles.prof), num);
     return returnValue;
   }

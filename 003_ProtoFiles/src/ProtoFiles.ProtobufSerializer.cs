@@ -16,27 +16,27 @@ using ProtoFiles;
         global::System.Int32 x0 = a.Id;
                 // A value of 0 is still written as a header plus a single zero byte, which costs
                 // two bytes per required field.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.AllianceId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.PlayerId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Contribution;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Postion;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       // Skipping zero is lossless only because the reader leaves an absent field at the type's
@@ -44,12 +44,12 @@ using ProtoFiles;
       // would read back as that starting value.
       if(a.AutoFight != default(global::System.Int32)) {
         global::System.Int32 x0 = a.AutoFight;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.TotalVitality != default(global::System.Int32)) {
         global::System.Int32 x0 = a.TotalVitality;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       // Unknown fields captured on read are written back after the known ones. A message can then
@@ -180,7 +180,7 @@ using ProtoFiles;
       if(((object)a).GetType() != typeof(AllianceItemInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceItemInfo), ((object)a).GetType());
       {
         global::System.Int32 x0 = a.Id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       // A null Name is omitted entirely. On read, the property keeps whatever value the target
@@ -192,7 +192,7 @@ using ProtoFiles;
             }
       {
         global::System.Int32 x0 = a.Level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.CaptainName != null) {
@@ -202,29 +202,29 @@ using ProtoFiles;
             }
       {
         global::System.Int32 x0 = a.Vitality;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.MemSize;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       // Result, LastResult and BuffTimes read back as 0 when absent. That matches the skip only
       // while the object's own defaults are 0.
       if(a.Result != default(global::System.Int32)) {
         global::System.Int32 x0 = a.Result;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.LastResult != default(global::System.Int32)) {
         global::System.Int32 x0 = a.LastResult;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.BuffTimes != default(global::System.Int32)) {
         global::System.Int32 x0 = a.BuffTimes;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -364,7 +364,7 @@ using ProtoFiles;
       if(((object)a).GetType() != typeof(AllianceMember)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceMember), ((object)a).GetType());
       {
         global::System.Int32 x0 = a.Level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.Name != null) {
@@ -374,56 +374,56 @@ using ProtoFiles;
             }
       {
         global::System.Int32 x0 = a.BattlePoint;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Contribution;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Postion;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         // HasReported is always written, so a false value still costs a header and a zero byte.
         // This differs from the optional int fields further down.
         global::System.Boolean x0 = a.HasReported;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(x0, b);
             }
       {
         global::System.Int32 x0 = a.Profession;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       // AutoFight here is field 9, while in AllianceInfo it is field 6. Field numbers are per
       // message and must match the peer's schema for this type, not for another type.
       if(a.AutoFight != default(global::System.Int32)) {
         global::System.Int32 x0 = a.AutoFight;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.RoleItemId != default(global::System.Int32)) {
         global::System.Int32 x0 = a.RoleItemId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.LeftLogoutTime != default(global::System.Int32)) {
         global::System.Int32 x0 = a.LeftLogoutTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.TotalVitality != default(global::System.Int32)) {
         global::System.Int32 x0 = a.TotalVitality;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -595,17 +595,17 @@ using ProtoFiles;
       if(((object)a).GetType() != typeof(AllianceRanking)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceRanking), ((object)a).GetType());
       {
         global::System.Int32 x0 = a.Sort;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       if(a.Name != null) {
@@ -620,12 +620,12 @@ using ProtoFiles;
             }
       {
         global::System.Int32 x0 = a.CurrnetPop;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.MaxPoj;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -743,22 +743,22 @@ using ProtoFiles;
       if(((object)a).GetType() != typeof(AllianceShopItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceShopItem), ((object)a).GetType());
       {
         global::System.Int32 x0 = a.Type;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.RemTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       {
         global::System.Int32 x0 = a.Contribution;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(x0, b);
             }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

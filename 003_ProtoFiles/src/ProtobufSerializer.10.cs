@@ -13,11 +13,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// </summary>
 	private static void Write(FightGroup value,ProtoWriter writer){
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
-		if(value == FightGroup.fgBlack){ProtoWriter.WriteInt32(1,writer);}
-		else if(value == FightGroup.fgCyan){ProtoWriter.WriteInt32(2,writer);}
-		else if(value == FightGroup.fgGreen){ProtoWriter.WriteInt32(3,writer);}
-		else if(value == FightGroup.fgRed){ProtoWriter.WriteInt32(4,writer);}
-		else if(value == FightGroup.fgYellow){ProtoWriter.WriteInt32(5,writer);}
+		if(value == FightGroup.GROUP_32){ProtoWriter.WriteInt32(1,writer);}
+		else if(value == FightGroup.GROUP_16){ProtoWriter.WriteInt32(2,writer);}
+		else if(value == FightGroup.GROUP_8){ProtoWriter.WriteInt32(3,writer);}
+		else if(value == FightGroup.GROUP_4){ProtoWriter.WriteInt32(4,writer);}
+		else if(value == FightGroup.GROUP_2){ProtoWriter.WriteInt32(5,writer);}
 		else{ProtoWriter.ThrowEnumException(writer,value);}
 	}
 	/// <summary>
@@ -29,19 +29,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int number = reader.ReadInt32();
 		switch (number){
 		case 1:
-		result = FightGroup.fgBlack;
+		result = FightGroup.GROUP_32;
 		break;
 		case 2:
-		result = FightGroup.fgCyan;
+		result = FightGroup.GROUP_16;
 		break;
 		case 3:
-		result = FightGroup.fgGreen;
+		result = FightGroup.GROUP_8;
 		break;
 		case 4:
-		result = FightGroup.fgRed;
+		result = FightGroup.GROUP_4;
 		break;
 		case 5:
-		result = FightGroup.fgYellow;
+		result = FightGroup.GROUP_2;
 		break;
 		default:
 		reader.ThrowEnumException(typeof(FightGroup),number);
@@ -55,9 +55,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// </summary>
 	private static void Write(FriendChatMsgType value,ProtoWriter writer){
 		ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
-		if(value == FriendChatMsgType.Normal){ProtoWriter.WriteInt32(0,writer);}
-		else if(value == FriendChatMsgType.Robot){ProtoWriter.WriteInt32(2,writer);}
-		else if(value == FriendChatMsgType.Strike){ProtoWriter.WriteInt32(3,writer);}
+		if(value == FriendChatMsgType.LEAVE_MSG){ProtoWriter.WriteInt32(0,writer);}
+		else if(value == FriendChatMsgType.SYSTEM_MSG){ProtoWriter.WriteInt32(2,writer);}
+		else if(value == FriendChatMsgType.PLAYER_MSG){ProtoWriter.WriteInt32(3,writer);}
 		else{ProtoWriter.ThrowEnumException(writer,value);}
 	}
 	/// <summary>
@@ -69,13 +69,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int number = reader.ReadInt32();
 		switch (number){
 		case 0:
-		result = FriendChatMsgType.Normal;
+		result = FriendChatMsgType.LEAVE_MSG;
 		break;
 		case 2:
-		result = FriendChatMsgType.Robot;
+		result = FriendChatMsgType.SYSTEM_MSG;
 		break;
 		case 3:
-		result = FriendChatMsgType.Strike;
+		result = FriendChatMsgType.PLAYER_MSG;
 		break;
 		default:
 		reader.ThrowEnumException(typeof(FriendChatMsgType),number);
@@ -250,9 +250,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// writer. Keep the two in step if members change.
 		FriendChatMsgType msgType = value.MsgType;
 		ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
-		if(msgType == FriendChatMsgType.Normal){ProtoWriter.WriteInt32(0,writer);}
-		else if(msgType == FriendChatMsgType.Robot){ProtoWriter.WriteInt32(2,writer);}
-		else if(msgType == FriendChatMsgType.Strike){ProtoWriter.WriteInt32(3,writer);}
+		if(msgType == FriendChatMsgType.LEAVE_MSG){ProtoWriter.WriteInt32(0,writer);}
+		else if(msgType == FriendChatMsgType.SYSTEM_MSG){ProtoWriter.WriteInt32(2,writer);}
+		else if(msgType == FriendChatMsgType.PLAYER_MSG){ProtoWriter.WriteInt32(3,writer);}
 		else{ProtoWriter.ThrowEnumException(writer,msgType);}
 		string message = value.Message;
 		if(message != null){
@@ -340,13 +340,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// members.
 				switch ((number = reader.ReadInt32())){
 				case 0:
-				msgType = FriendChatMsgType.Normal;
+				msgType = FriendChatMsgType.LEAVE_MSG;
 				break;
 				case 2:
-				msgType = FriendChatMsgType.Robot;
+				msgType = FriendChatMsgType.SYSTEM_MSG;
 				break;
 				case 3:
-				msgType = FriendChatMsgType.Strike;
+				msgType = FriendChatMsgType.PLAYER_MSG;
 				break;
 				default:
 				reader.ThrowEnumException(typeof(FriendChatMsgType),number);

@@ -48,7 +48,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // OperType is written even when it is zero, so field 1 is always present on the wire.
         int val = obj.OperType;
         // The header for field 1 as a varint is the single byte 0x08, that is (1 << 3) | 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative Int32 is sign-extended to 64 bits: 1 takes one byte, while -1 takes ten.
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         // Unknown fields kept from an earlier read go out after the known ones, so a relayed
@@ -108,7 +108,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         // Value is written even when it is zero.
         int val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         // HasAlliance is always written, false included.
         bool hasAlliance = obj.HasAlliance;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(hasAlliance, dest);
         // MyInfo goes out as a length-delimited nested message. Its header byte is (2 << 3) | 2 =
         // 0x12.
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         bool isInBattle = obj.IsInBattle;
         if (isInBattle)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(isInBattle, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 
         int val = obj.Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -476,7 +476,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // ShowTag is always written, false included, and it follows all the harm entries.
         bool showTag = obj.ShowTag;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(showTag, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -564,40 +564,40 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         // Fields 1 to 9 are written even when zero. A reader therefore always overwrites these.
         int val = obj.Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         int val2 = obj.Level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         int val3 = obj.CurrentExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         int val4 = obj.NextExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         int val5 = obj.CurrentPop;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         int val6 = obj.MaxPop;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         // Fields 1 to 15 have header tags under 128, so each header is a single byte. From field
         // 16 on, headers take two bytes.
         int val7 = obj.BossFunRemSize;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         int val8 = obj.BossState;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
         int val9 = obj.BossId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
         // BossTime, BossPropAdd and BossHp are omitted when zero. A reader merging into an
         // existing instance keeps its old value for these when the sender held zero.
         long bossTime = obj.BossTime;
         if (bossTime != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             // BossTime is a 64-bit varint. For example, 4294967296 (2^32) has 33 significant bits
             // and needs five bytes.
             ProtoBuf.ProtoWriter.WriteInt64(bossTime, dest);
@@ -605,13 +605,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int bossPropAdd = obj.BossPropAdd;
         if (bossPropAdd != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(bossPropAdd, dest);
         }
         int bossHp = obj.BossHp;
         if (bossHp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(bossHp, dest);
         }
         // Annoucement is omitted when null and written otherwise.
@@ -623,13 +623,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // BattleLimit, BossGold and RemGold are always written, even when zero.
         int val10 = obj.BattleLimit;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
         int val11 = obj.BossGold;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
         int val12 = obj.RemGold;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
         // Name is omitted when null. Its header is (17 << 3) | 2 = 138, which is above 127 and
         // takes two bytes.
@@ -642,10 +642,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // CurBossVitality and OpenBossVitality are always written. The header for field 19 is (19
         // << 3) | 0 = 152, which takes two bytes.
         int val13 = obj.CurBossVitality;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
         int val14 = obj.OpenBossVitality;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -971,7 +971,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 
         int val = obj.ReqPage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

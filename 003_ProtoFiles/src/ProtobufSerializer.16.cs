@@ -14,13 +14,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (instance.GetType() != typeof(ProtoFiles.HPEliteRoomListInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.HPEliteRoomListInfo), instance.GetType());
 		int val1 = instance.EliteId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val1, dest);
 		int val2 = instance.PageNum;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val2, dest);
 		int val3 = instance.PageSize;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val3, dest);
 		// Unknown fields kept from an earlier read are sent again after the known ones, so a
 		// relayed message keeps data this model does not map.
@@ -122,7 +122,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 
 		int val = instance.TotalPage;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.HPEnterBattleFieldRet), instance.GetType());
 		// Always written, so false is sent explicitly as varint 0 and true as 1.
 		bool val = instance.IsEnterSucc;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(val, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -242,7 +242,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// keeps the value it was constructed with.
 		int num = instance.Version;
 		if (num != 1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.HPEquipBagExtendRet), instance.GetType());
 		int num = instance.Version;
 		if (num != 1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// EquipId is a 64-bit varint. Ids 0 to 127 take one byte, 128 takes two, and any negative
 		// id takes ten.
 		long val = instance.EquipId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -370,7 +370,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (instance.GetType() != typeof(ProtoFiles.HPEquipBaptizeRet))
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.HPEquipBaptizeRet), instance.GetType());
 		long val = instance.EquipId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -412,12 +412,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Both ids are always written, field 1 before field 2. Readers accept them in either
 		// order.
 		long val1 = instance.FromEquipId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val1, dest);
 		// A ToEquipId of 0 is still written, so the receiver sees an explicit 0 rather than a
 		// missing field.
 		long val2 = instance.ToEquipId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val2, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -468,10 +468,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.HPEquipCompoundRet), instance.GetType());
 		// Same layout as HPEquipCompound, so the two messages share one wire shape.
 		long val1 = instance.FromEquipId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val1, dest);
 		long val2 = instance.ToEquipId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val2, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -523,7 +523,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// As with the other Version fields, the value 1 is skipped when writing.
 		int num = instance.Version;
 		if (num != 1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -566,7 +566,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// Same rule: only a Version other than 1 is written.
 		int num = instance.Version;
 		if (num != 1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -664,7 +664,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (list != null) {
 			using (List<long>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt64(enumerator.Current, dest);
 				}
 			}
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Reads varints until the packed block's length prefix is used up.
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 							list.Add(source.ReadInt64());
 						ProtoReader.EndSubItem(token, source);
 					}
@@ -725,7 +725,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (list != null) {
 			using (List<long>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt64(enumerator.Current, dest);
 				}
 			}

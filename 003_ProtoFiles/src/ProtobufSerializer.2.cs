@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                                     // exactly at the element's end, so each must pair with its own
                                     // token.
                                     token = ProtoReader.StartSubItem(source);
-                                    global::ProtoFiles.AFUnit aFUnit = Read(null, source);
+                                    global::ProtoFiles.AFUnit aFUnit = Read((global::ProtoFiles.AFUnit)null, source);
                                     ProtoReader.EndSubItem(token, source);
                                     list2.Add(aFUnit);
                                 }
@@ -180,7 +180,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             {
                                 List<global::ProtoFiles.AFUnit> list4 = list3;
                                 token = ProtoReader.StartSubItem(source);
-                                global::ProtoFiles.AFUnit aFUnit2 = Read(null, source);
+                                global::ProtoFiles.AFUnit aFUnit2 = Read((global::ProtoFiles.AFUnit)null, source);
                                 ProtoReader.EndSubItem(token, source);
                                 list4.Add(aFUnit2);
                             }
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         {
                             List<global::ProtoFiles.AFUnit> list6 = list5;
                             token = ProtoReader.StartSubItem(source);
-                            global::ProtoFiles.AFUnit aFUnit3 = Read(null, source);
+                            global::ProtoFiles.AFUnit aFUnit3 = Read((global::ProtoFiles.AFUnit)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list6.Add(aFUnit3);
                         }
@@ -230,7 +230,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         List<global::ProtoFiles.AFUnit> list8 = list7;
                         token = ProtoReader.StartSubItem(source);
-                        global::ProtoFiles.AFUnit aFUnit4 = Read(null, source);
+                        global::ProtoFiles.AFUnit aFUnit4 = Read((global::ProtoFiles.AFUnit)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list8.Add(aFUnit4);
                     }
@@ -255,7 +255,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     List<global::ProtoFiles.AFUnit> list10 = list9;
                     token = ProtoReader.StartSubItem(source);
-                    global::ProtoFiles.AFUnit aFUnit5 = Read(null, source);
+                    global::ProtoFiles.AFUnit aFUnit5 = Read((global::ProtoFiles.AFUnit)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list10.Add(aFUnit5);
                 }
@@ -448,7 +448,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     List<global::ProtoFiles.AllianceItemInfo> list2 = list;
                     token = ProtoReader.StartSubItem(source);
-                    global::ProtoFiles.AllianceItemInfo allianceItemInfo4 = Read(null, source);
+                    global::ProtoFiles.AllianceItemInfo allianceItemInfo4 = Read((global::ProtoFiles.AllianceItemInfo)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list2.Add(allianceItemInfo4);
                 }

@@ -105,13 +105,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(ProtoFiles.MultiEliteBattleState value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case ProtoFiles.MultiEliteBattleState.None:
+      case ProtoFiles.MultiEliteBattleState.UNSTART:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case ProtoFiles.MultiEliteBattleState.Started:
+      case ProtoFiles.MultiEliteBattleState.COUNTDOWN:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case ProtoFiles.MultiEliteBattleState.Ended:
+      case ProtoFiles.MultiEliteBattleState.FIGHTING:
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
@@ -127,11 +127,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int raw = reader.ReadInt32();
     switch (raw) {
       case 0:
-        return ProtoFiles.MultiEliteBattleState.None;
+        return ProtoFiles.MultiEliteBattleState.UNSTART;
       case 1:
-        return ProtoFiles.MultiEliteBattleState.Started;
+        return ProtoFiles.MultiEliteBattleState.COUNTDOWN;
       case 2:
-        return ProtoFiles.MultiEliteBattleState.Ended;
+        return ProtoFiles.MultiEliteBattleState.FIGHTING;
     }
     reader.ThrowEnumException(typeof(ProtoFiles.MultiEliteBattleState), raw);
     // ThrowEnumException throws, so this return exists only to satisfy the compiler.
@@ -343,25 +343,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(ProtoFiles.NoticeType value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case ProtoFiles.NoticeType.Type1:
+      case ProtoFiles.NoticeType.NEW_MAIL:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case ProtoFiles.NoticeType.Type2:
+      case ProtoFiles.NoticeType.NEW_MSG:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case ProtoFiles.NoticeType.Type3:
+      case ProtoFiles.NoticeType.GIFT_NEW_MSG:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case ProtoFiles.NoticeType.Type4:
+      case ProtoFiles.NoticeType.ALLIANCE_BOSS_OPEN:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case ProtoFiles.NoticeType.Type5:
+      case ProtoFiles.NoticeType.TEAM_BATTLE_SIGNUP:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case ProtoFiles.NoticeType.Type6:
+      case ProtoFiles.NoticeType.ARENA_ALL_SIGNUP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case ProtoFiles.NoticeType.Type7:
+      case ProtoFiles.NoticeType.MULTI_ELITE_AVALIABLE:
         ProtoWriter.WriteInt32(7, writer);
         break;
       default:
@@ -375,19 +375,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     int raw = reader.ReadInt32();
     switch (raw) {
       case 1:
-        return ProtoFiles.NoticeType.Type1;
+        return ProtoFiles.NoticeType.NEW_MAIL;
       case 2:
-        return ProtoFiles.NoticeType.Type2;
+        return ProtoFiles.NoticeType.NEW_MSG;
       case 3:
-        return ProtoFiles.NoticeType.Type3;
+        return ProtoFiles.NoticeType.GIFT_NEW_MSG;
       case 4:
-        return ProtoFiles.NoticeType.Type4;
+        return ProtoFiles.NoticeType.ALLIANCE_BOSS_OPEN;
       case 5:
-        return ProtoFiles.NoticeType.Type5;
+        return ProtoFiles.NoticeType.TEAM_BATTLE_SIGNUP;
       case 6:
-        return ProtoFiles.NoticeType.Type6;
+        return ProtoFiles.NoticeType.ARENA_ALL_SIGNUP;
       case 7:
-        return ProtoFiles.NoticeType.Type7;
+        return ProtoFiles.NoticeType.MULTI_ELITE_AVALIABLE;
     }
     reader.ThrowEnumException(typeof(ProtoFiles.NoticeType), raw);
     return default(ProtoFiles.NoticeType);
@@ -395,7 +395,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
   private static void Write(ProtoFiles.notifyType value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    if (value == ProtoFiles.notifyType.Type1) {
+    if (value == ProtoFiles.notifyType.NOTIFY_RECHARGE) {
       ProtoWriter.WriteInt32(1, writer);
     } else {
       // Any value other than Type1, including 0, throws.
@@ -406,7 +406,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static ProtoFiles.notifyType Read(ProtoFiles.notifyType value, ProtoReader reader) {
     int raw = reader.ReadInt32();
     if (raw == 1) {
-      return ProtoFiles.notifyType.Type1;
+      return ProtoFiles.notifyType.NOTIFY_RECHARGE;
     }
     reader.ThrowEnumException(typeof(ProtoFiles.notifyType), raw);
     return default(ProtoFiles.notifyType);

@@ -740,7 +740,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Only Arena has a wire value, 12. Any other value throws through ThrowEnumException,
         // including an integer cast to the enum that names no member.
-        if(instance != ProtoFiles.OpenLevelType.Arena)
+        if(instance != ProtoFiles.OpenLevelType.ALLIANCE_OPEN_LEVEL)
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) instance);
         else
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
@@ -759,7 +759,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(num != 12)
             source.ThrowEnumException(typeof(ProtoFiles.OpenLevelType), num);
         else
-            openLevelType = ProtoFiles.OpenLevelType.Arena;
+            openLevelType = ProtoFiles.OpenLevelType.ALLIANCE_OPEN_LEVEL;
         return openLevelType;
     }
 

@@ -13,95 +13,95 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(QuestEventType obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == QuestEventType.Init)
+		if (obj == QuestEventType.KILL_BOSS)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == QuestEventType.MainBaseLevelUp)
+		else if (obj == QuestEventType.ADD_FRIEND)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (obj == QuestEventType.PlayerInstantNoDefeated)
+		else if (obj == QuestEventType.JOIN_ALLIANCE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (obj == QuestEventType.PlayerInstantStar)
+		else if (obj == QuestEventType.MODIFY_SIN)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (obj == QuestEventType.ResUpgrade)
+		else if (obj == QuestEventType.MAKE_EQUIP)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (obj == QuestEventType.BuildingUpgrade)
+		else if (obj == QuestEventType.QUICK_BATTLE)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (obj == QuestEventType.BuildingCreate)
+		else if (obj == QuestEventType.SMELT_EQUIP)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (obj == QuestEventType.PlayerLevelUp)
+		else if (obj == QuestEventType.WORLD_SPEAK)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (obj == QuestEventType.PlayerVipLevelUp)
+		else if (obj == QuestEventType.ARENA_BATTLE)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 		}
-		else if (obj == QuestEventType.TechResearch)
+		else if (obj == QuestEventType.HERO_FOSTER)
 		{
 			ProtoWriter.WriteInt32(10, writer);
 		}
-		else if (obj == QuestEventType.UnitTraining)
+		else if (obj == QuestEventType.ELITE_STATE)
 		{
 			ProtoWriter.WriteInt32(11, writer);
 		}
-		else if (obj == QuestEventType.UnitLevelUp)
+		else if (obj == QuestEventType.GU_BAO_SHAN)
 		{
 			ProtoWriter.WriteInt32(12, writer);
 		}
-		else if (obj == QuestEventType.CampaignPass)
+		else if (obj == QuestEventType.JI_LIU_GU)
 		{
 			ProtoWriter.WriteInt32(13, writer);
 		}
-		else if (obj == QuestEventType.PlayerArenaNpcDefeated)
+		else if (obj == QuestEventType.MO_HUA_RU_QIN)
 		{
 			ProtoWriter.WriteInt32(14, writer);
 		}
-		else if (obj == QuestEventType.PlayerArenaPkDefeated)
+		else if (obj == QuestEventType.DUO_REN_FU_BEN)
 		{
 			ProtoWriter.WriteInt32(15, writer);
 		}
-		else if (obj == QuestEventType.PlayerArenaRankUpdate)
+		else if (obj == QuestEventType.GONG_HUI_ZHENG_BA)
 		{
 			ProtoWriter.WriteInt32(16, writer);
 		}
-		else if (obj == QuestEventType.GetItemRed)
+		else if (obj == QuestEventType.GONG_HUI_BOSS)
 		{
 			ProtoWriter.WriteInt32(17, writer);
 		}
-		else if (obj == QuestEventType.UseItem)
+		else if (obj == QuestEventType.HERO_LEVEL)
 		{
 			ProtoWriter.WriteInt32(18, writer);
 		}
-		else if (obj == QuestEventType.JoinAlliance)
+		else if (obj == QuestEventType.GEM_LEVEL)
 		{
 			ProtoWriter.WriteInt32(19, writer);
 		}
-		else if (obj == QuestEventType.BuildingSuccess)
+		else if (obj == QuestEventType.EQUIP_ENHANCE_LEVEL)
 		{
 			ProtoWriter.WriteInt32(20, writer);
 		}
-		else if (obj == QuestEventType.EquipEnhance)
+		else if (obj == QuestEventType.COMMON_GOD_EQUIP_LEVEL)
 		{
 			ProtoWriter.WriteInt32(21, writer);
 		}
-		else if (obj == QuestEventType.UnitDeadCountUpdate)
+		else if (obj == QuestEventType.HOUNOR_GOD_EQUIP_LEVEL)
 		{
 			ProtoWriter.WriteInt32(22, writer);
 		}
-		else if (obj == QuestEventType.NewDay)
+		else if (obj == QuestEventType.SKILL_ENHANCE_LEVEL)
 		{
 			ProtoWriter.WriteInt32(23, writer);
 		}
@@ -125,95 +125,95 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			result = QuestEventType.Init;
+			result = QuestEventType.KILL_BOSS;
 		}
 		else if (num == 2)
 		{
-			result = QuestEventType.MainBaseLevelUp;
+			result = QuestEventType.ADD_FRIEND;
 		}
 		else if (num == 3)
 		{
-			result = QuestEventType.PlayerInstantNoDefeated;
+			result = QuestEventType.JOIN_ALLIANCE;
 		}
 		else if (num == 4)
 		{
-			result = QuestEventType.PlayerInstantStar;
+			result = QuestEventType.MODIFY_SIN;
 		}
 		else if (num == 5)
 		{
-			result = QuestEventType.ResUpgrade;
+			result = QuestEventType.MAKE_EQUIP;
 		}
 		else if (num == 6)
 		{
-			result = QuestEventType.BuildingUpgrade;
+			result = QuestEventType.QUICK_BATTLE;
 		}
 		else if (num == 7)
 		{
-			result = QuestEventType.BuildingCreate;
+			result = QuestEventType.SMELT_EQUIP;
 		}
 		else if (num == 8)
 		{
-			result = QuestEventType.PlayerLevelUp;
+			result = QuestEventType.WORLD_SPEAK;
 		}
 		else if (num == 9)
 		{
-			result = QuestEventType.PlayerVipLevelUp;
+			result = QuestEventType.ARENA_BATTLE;
 		}
 		else if (num == 10)
 		{
-			result = QuestEventType.TechResearch;
+			result = QuestEventType.HERO_FOSTER;
 		}
 		else if (num == 11)
 		{
-			result = QuestEventType.UnitTraining;
+			result = QuestEventType.ELITE_STATE;
 		}
 		else if (num == 12)
 		{
-			result = QuestEventType.UnitLevelUp;
+			result = QuestEventType.GU_BAO_SHAN;
 		}
 		else if (num == 13)
 		{
-			result = QuestEventType.CampaignPass;
+			result = QuestEventType.JI_LIU_GU;
 		}
 		else if (num == 14)
 		{
-			result = QuestEventType.PlayerArenaNpcDefeated;
+			result = QuestEventType.MO_HUA_RU_QIN;
 		}
 		else if (num == 15)
 		{
-			result = QuestEventType.PlayerArenaPkDefeated;
+			result = QuestEventType.DUO_REN_FU_BEN;
 		}
 		else if (num == 16)
 		{
-			result = QuestEventType.PlayerArenaRankUpdate;
+			result = QuestEventType.GONG_HUI_ZHENG_BA;
 		}
 		else if (num == 17)
 		{
-			result = QuestEventType.GetItemRed;
+			result = QuestEventType.GONG_HUI_BOSS;
 		}
 		else if (num == 18)
 		{
-			result = QuestEventType.UseItem;
+			result = QuestEventType.HERO_LEVEL;
 		}
 		else if (num == 19)
 		{
-			result = QuestEventType.JoinAlliance;
+			result = QuestEventType.GEM_LEVEL;
 		}
 		else if (num == 20)
 		{
-			result = QuestEventType.BuildingSuccess;
+			result = QuestEventType.EQUIP_ENHANCE_LEVEL;
 		}
 		else if (num == 21)
 		{
-			result = QuestEventType.EquipEnhance;
+			result = QuestEventType.COMMON_GOD_EQUIP_LEVEL;
 		}
 		else if (num == 22)
 		{
-			result = QuestEventType.UnitDeadCountUpdate;
+			result = QuestEventType.HOUNOR_GOD_EQUIP_LEVEL;
 		}
 		else if (num == 23)
 		{
-			result = QuestEventType.NewDay;
+			result = QuestEventType.SKILL_ENHANCE_LEVEL;
 		}
 		else
 		{
@@ -333,19 +333,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(QuestState obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == QuestState.NotStarted)
+		if (obj == QuestState.UNACTIVE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (obj == QuestState.Accepted)
+		else if (obj == QuestState.ING)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == QuestState.Processing)
+		else if (obj == QuestState.FINISHED)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (obj == QuestState.Finished)
+		else if (obj == QuestState.REWARD)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
@@ -361,19 +361,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = QuestState.NotStarted;
+			result = QuestState.UNACTIVE;
 		}
 		else if (num == 1)
 		{
-			result = QuestState.Accepted;
+			result = QuestState.ING;
 		}
 		else if (num == 2)
 		{
-			result = QuestState.Processing;
+			result = QuestState.FINISHED;
 		}
 		else if (num == 3)
 		{
-			result = QuestState.Finished;
+			result = QuestState.REWARD;
 		}
 		else
 		{
@@ -388,47 +388,47 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(QuestStep obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == QuestStep.ForceGuildCampaign)
+		if (obj == QuestStep.FIRST)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == QuestStep.GuildCampaignReward)
+		else if (obj == QuestStep.SECOND)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (obj == QuestStep.GuildSkillLevel)
+		else if (obj == QuestStep.THIRD)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (obj == QuestStep.GuildDormantWarLvReward)
+		else if (obj == QuestStep.FOURTH)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (obj == QuestStep.UpdateConquestNode)
+		else if (obj == QuestStep.FIFTH)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (obj == QuestStep.DormantWarLvReward)
+		else if (obj == QuestStep.SIXTH)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (obj == QuestStep.UpgradeArmorLevel)
+		else if (obj == QuestStep.SEVENTH)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (obj == QuestStep.NewHearthReward)
+		else if (obj == QuestStep.EIGHTH)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (obj == QuestStep.NewHearthStarReward)
+		else if (obj == QuestStep.NINTH)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 		}
-		else if (obj == QuestStep.UpdatePlayerInstantStars)
+		else if (obj == QuestStep.TENTH)
 		{
 			ProtoWriter.WriteInt32(10, writer);
 		}
-		else if (obj == QuestStep.ReturnWorldQst)
+		else if (obj == QuestStep.ELEVENTH)
 		{
 			ProtoWriter.WriteInt32(11, writer);
 		}
@@ -447,47 +447,47 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			result = QuestStep.ForceGuildCampaign;
+			result = QuestStep.FIRST;
 		}
 		else if (num == 2)
 		{
-			result = QuestStep.GuildCampaignReward;
+			result = QuestStep.SECOND;
 		}
 		else if (num == 3)
 		{
-			result = QuestStep.GuildSkillLevel;
+			result = QuestStep.THIRD;
 		}
 		else if (num == 4)
 		{
-			result = QuestStep.GuildDormantWarLvReward;
+			result = QuestStep.FOURTH;
 		}
 		else if (num == 5)
 		{
-			result = QuestStep.UpdateConquestNode;
+			result = QuestStep.FIFTH;
 		}
 		else if (num == 6)
 		{
-			result = QuestStep.DormantWarLvReward;
+			result = QuestStep.SIXTH;
 		}
 		else if (num == 7)
 		{
-			result = QuestStep.UpgradeArmorLevel;
+			result = QuestStep.SEVENTH;
 		}
 		else if (num == 8)
 		{
-			result = QuestStep.NewHearthReward;
+			result = QuestStep.EIGHTH;
 		}
 		else if (num == 9)
 		{
-			result = QuestStep.NewHearthStarReward;
+			result = QuestStep.NINTH;
 		}
 		else if (num == 10)
 		{
-			result = QuestStep.UpdatePlayerInstantStars;
+			result = QuestStep.TENTH;
 		}
 		else if (num == 11)
 		{
-			result = QuestStep.ReturnWorldQst;
+			result = QuestStep.ELEVENTH;
 		}
 		else
 		{
@@ -502,11 +502,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(QuestType obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == QuestType.OldTutorial)
+		if (obj == QuestType.COUNT)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == QuestType.NormalQuest)
+		else if (obj == QuestType.STATEFUL)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
@@ -522,11 +522,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			result = QuestType.OldTutorial;
+			result = QuestType.COUNT;
 		}
 		else if (num == 2)
 		{
-			result = QuestType.NormalQuest;
+			result = QuestType.STATEFUL;
 		}
 		else
 		{
@@ -948,19 +948,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(reportType obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == reportType.ClanWar)
+		if (obj == reportType.CONTINUE_WIN_TYPE)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == reportType.Battle)
+		else if (obj == reportType.END_WIN_TYPE)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (obj == reportType.Exception)
+		else if (obj == reportType.PERSONAL_WIN_TYPE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (obj == reportType.RealTimeStuck)
+		else if (obj == reportType.PERSONAL_LOSE_TYPE)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -976,19 +976,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			result = reportType.ClanWar;
+			result = reportType.CONTINUE_WIN_TYPE;
 		}
 		else if (num == 2)
 		{
-			result = reportType.Battle;
+			result = reportType.END_WIN_TYPE;
 		}
 		else if (num == 3)
 		{
-			result = reportType.Exception;
+			result = reportType.PERSONAL_WIN_TYPE;
 		}
 		else if (num == 4)
 		{
-			result = reportType.RealTimeStuck;
+			result = reportType.PERSONAL_LOSE_TYPE;
 		}
 		else
 		{

@@ -22,52 +22,52 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       }
       // optional int32 Gold = 1
       if(a.Gold != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.Gold, b);
       }
       // optional int64 Coin = 2
       if(a.Coin != default(long)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt64(a.Coin, b);
       }
       // optional int32 Level = 3
       if(a.Level != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.Level, b);
       }
       // optional int32 Exp = 4
       if(a.Exp != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.Exp, b);
       }
       // optional int32 VipLevel = 5
       if(a.VipLevel != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.VipLevel, b);
       }
       // optional int32 SmeltValue = 6
       if(a.SmeltValue != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.SmeltValue, b);
       }
       // optional int32 Contribution = 7
       if(a.Contribution != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.Contribution, b);
       }
       // optional int32 BossFightTimes = 8
       if(a.BossFightTimes != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.BossFightTimes, b);
       }
       // optional int32 HonorValue = 9
       if(a.HonorValue != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.HonorValue, b);
       }
       // optional int32 ReputationValue = 10
       if(a.ReputationValue != default(int)) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.ReputationValue, b);
       }
       // repeated .ProtoFiles.RewardItem ShowItems = 11
@@ -231,24 +231,24 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
          // Required fields are written unconditionally, even when zero, so the reader always sees
          // ItemId, ItemType and ItemCount on the wire.
          int val = a.ItemId;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       // required int32 ItemType = 2
       {
          int val1 = a.ItemType;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val1, b);
       }
       // required int32 ItemCount = 3
       {
          int val2 = a.ItemCount;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
       }
       // optional int32 ItemStatus = 4
       if((a.ItemStatus != default(int))) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.ItemStatus, b);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -320,7 +320,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       // required int32 Part = 1
       {
          int val = a.Part;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       // required int64 EquipId = 2
@@ -328,19 +328,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
          // EquipId is a 64-bit value written as a varint, so negative ids take the full ten bytes
          // on the wire.
          long val1 = a.EquipId;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt64(val1, b);
       }
       // required int32 EquipItemId = 3
       {
          int val2 = a.EquipItemId;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
       }
       // required int32 Strength = 4
       {
          int val3 = a.Strength;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
       }
       // repeated .ProtoFiles.GemInfo GemInfo = 5
@@ -441,25 +441,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       // required int32 RoleId = 1
       {
          int val = a.RoleId;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
       }
       // required int32 Type = 2
       {
          int val1 = a.Type;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val1, b);
       }
       // required int32 ItemId = 3
       {
          int val2 = a.ItemId;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
       }
       // required int32 Prof = 4
       {
          int val3 = a.Prof;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
       }
       // optional string Name = 5
@@ -470,25 +470,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       // required int32 Level = 6
       {
          int val4 = a.Level;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val4, b);
       }
       // required int32 Exp = 7
       {
          int val5 = a.Exp;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val5, b);
       }
       // required int32 Fight = 8
       {
          int val6 = a.Fight;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val6, b);
       }
       // required int32 Status = 9
       {
          int val7 = a.Status;
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(val7, b);
       }
       // repeated .ProtoFiles.RoleEquip Equips = 10
@@ -559,12 +559,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       }
       // optional int32 StarLevel = 17
       if((a.StarLevel != default(int))) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.StarLevel, b);
       }
       // optional int32 StarExp = 18
       if((a.StarExp != default(int))) {
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, b);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
          global::ProtoBuf.ProtoWriter.WriteInt32(a.StarExp, b);
       }
       // Unknown fields that were captured on read are re-emitted here after all the known fields.

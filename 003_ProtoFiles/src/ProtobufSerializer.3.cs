@@ -15,18 +15,18 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // Fields 1, 2, 4, 6, 7 and 8 are written even when zero, so the reader always sees them
         // explicitly. The other numeric fields are left out when zero, and the reader then keeps
         // the object's existing or default value.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.IdentityType, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.CfgItemId, writer);
 
         // PlayerId 0 is not sent. A reader cannot tell "0" apart from "absent" for this field.
         if (obj.PlayerId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.PlayerId, writer);
         }
 
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.Level, writer);
 
 		// Name and RankAwardsStr are sent whenever they are non-null, including the empty string.
@@ -36,11 +36,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoWriter.WriteString(obj.Name, writer);
         }
 
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.Prof, writer);
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.Rank, writer);
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.FightValue, writer);
 		if (obj.RankAwardsStr != null) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
@@ -50,12 +50,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (obj.SurplusChallengeTimes != 0) {
             // Field 10 and up still use a single-byte tag up to field 15. For example, (10 << 3) |
             // 0 = 80 is below 128.
-            ProtoWriter.WriteFieldHeader(0xA, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0xA, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.SurplusChallengeTimes, writer);
         }
 
 		if (obj.NextBuyPrice != 0) {
-            ProtoWriter.WriteFieldHeader(0xB, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0xB, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.NextBuyPrice, writer);
         }
 
@@ -67,7 +67,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
 
 		if (obj.TitleId != 0) {
-            ProtoWriter.WriteFieldHeader(0xD, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0xD, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.TitleId, writer);
         }
 
@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
 
 		if (obj.AllianceId != 0) {
-            ProtoWriter.WriteFieldHeader(0xF, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(0xF, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.AllianceId, writer);
         }
 
@@ -333,15 +333,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void Write(ProtoFiles.attackResult enu, ProtoWriter writer) {
         // The header is written before the value is checked. An unmapped value therefore throws
         // after field 1's tag is already in the stream.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enu) {
-            case ProtoFiles.attackResult.BattleAttrAck:
+            case ProtoFiles.attackResult.RESULT_HIT:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case ProtoFiles.attackResult.BattleAttrSynAck:
+            case ProtoFiles.attackResult.RESULT_CRIT:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case ProtoFiles.attackResult.BattleAttrNotice:
+            case ProtoFiles.attackResult.RESULT_MISS:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
             default:
@@ -358,11 +358,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int value = reader.ReadInt32();
         switch (value) {
             case 1:
-                return ProtoFiles.attackResult.BattleAttrAck;
+                return ProtoFiles.attackResult.RESULT_HIT;
             case 2:
-                return ProtoFiles.attackResult.BattleAttrSynAck;
+                return ProtoFiles.attackResult.RESULT_CRIT;
             case 3:
-                return ProtoFiles.attackResult.BattleAttrNotice;
+                return ProtoFiles.attackResult.RESULT_MISS;
         }
 
         reader.ThrowEnumException(typeof(ProtoFiles.attackResult), value);
@@ -376,12 +376,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// code.
 	/// </summary>
 	private static void Write(ProtoFiles.attackType enu, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enu) {
-            case ProtoFiles.attackType.BattleAttrP:
+            case ProtoFiles.attackType.ATTACK_PHY:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case ProtoFiles.attackType.BattleAttrM:
+            case ProtoFiles.attackType.ATTACK_MAG:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
             default:
@@ -394,9 +394,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int value = reader.ReadInt32();
         switch (value) {
             case 1:
-                return ProtoFiles.attackType.BattleAttrP;
+                return ProtoFiles.attackType.ATTACK_PHY;
             case 2:
-                return ProtoFiles.attackType.BattleAttrM;
+                return ProtoFiles.attackType.ATTACK_MAG;
         }
 
         reader.ThrowEnumException(typeof(ProtoFiles.attackType), value);
@@ -409,128 +409,128 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// switch below.
 	/// </summary>
 	private static void Write(ProtoFiles.attr enu, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enu) {
-            case ProtoFiles.attr.MaxHp:
+            case ProtoFiles.attr.STRENGHT:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case ProtoFiles.attr.PhyAttack:
+            case ProtoFiles.attr.AGILITY:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case ProtoFiles.attr.MagicAttack:
+            case ProtoFiles.attr.INTELLECT:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case ProtoFiles.attr.MaxEnergy:
+            case ProtoFiles.attr.STAMINA:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case ProtoFiles.attr.Critical:
+            case ProtoFiles.attr.HP:
                 ProtoWriter.WriteInt32(101, writer);
                 return;
-            case ProtoFiles.attr.CritAddition:
+            case ProtoFiles.attr.MP:
                 ProtoWriter.WriteInt32(102, writer);
                 return;
-            case ProtoFiles.attr.CritResist:
+            case ProtoFiles.attr.MINDMG:
                 ProtoWriter.WriteInt32(103, writer);
                 return;
-            case ProtoFiles.attr.CritResistAdd:
+            case ProtoFiles.attr.MAXDMG:
                 ProtoWriter.WriteInt32(104, writer);
                 return;
-            case ProtoFiles.attr.Luck:
+            case ProtoFiles.attr.ARMOR:
                 ProtoWriter.WriteInt32(105, writer);
                 return;
-            case ProtoFiles.attr.Miss:
+            case ProtoFiles.attr.PHYDEF:
                 ProtoWriter.WriteInt32(106, writer);
                 return;
-            case ProtoFiles.attr.ParryAtk:
+            case ProtoFiles.attr.MAGDEF:
                 ProtoWriter.WriteInt32(107, writer);
                 return;
-            case ProtoFiles.attr.ParryDef:
+            case ProtoFiles.attr.CRITICAL:
                 ProtoWriter.WriteInt32(108, writer);
                 return;
-            case ProtoFiles.attr.PhyParryAdd:
+            case ProtoFiles.attr.HIT:
                 ProtoWriter.WriteInt32(109, writer);
                 return;
-            case ProtoFiles.attr.MagParryAdd:
+            case ProtoFiles.attr.DODGE:
                 ProtoWriter.WriteInt32(110, writer);
                 return;
-            case ProtoFiles.attr.Morale:
+            case ProtoFiles.attr.RESILIENCE:
                 ProtoWriter.WriteInt32(111, writer);
                 return;
-            case ProtoFiles.attr.Tenacity:
+            case ProtoFiles.attr.RECOVERMP:
                 ProtoWriter.WriteInt32(112, writer);
                 return;
-            case ProtoFiles.attr.AtkSpeed:
+            case ProtoFiles.attr.BUFF_COIN_DROP:
                 ProtoWriter.WriteInt32(1001, writer);
                 return;
-            case ProtoFiles.attr.CastSpeed:
+            case ProtoFiles.attr.BUFF_EXP_DROP:
                 ProtoWriter.WriteInt32(1002, writer);
                 return;
-            case ProtoFiles.attr.Rigor:
+            case ProtoFiles.attr.BUFF_EQUIP_DROP:
                 ProtoWriter.WriteInt32(1003, writer);
                 return;
-            case ProtoFiles.attr.CritEffect:
+            case ProtoFiles.attr.BUFF_MAX_HP:
                 ProtoWriter.WriteInt32(1004, writer);
                 return;
-            case ProtoFiles.attr.CritResistEffect:
+            case ProtoFiles.attr.BUFF_AVOID_CONTROL:
                 ProtoWriter.WriteInt32(1005, writer);
                 return;
-            case ProtoFiles.attr.PhyResist:
+            case ProtoFiles.attr.BUFF_REVERSE_DAMAGE:
                 ProtoWriter.WriteInt32(1006, writer);
                 return;
-            case ProtoFiles.attr.MagResist:
+            case ProtoFiles.attr.BUFF_AVOID_ARMOR:
                 ProtoWriter.WriteInt32(1007, writer);
                 return;
-            case ProtoFiles.attr.PhyAtkEnhance:
+            case ProtoFiles.attr.BUFF_SUCK_BLOOD:
                 ProtoWriter.WriteInt32(1008, writer);
                 return;
-            case ProtoFiles.attr.MagAtkEnhance:
+            case ProtoFiles.attr.BUFF_RETURN_BLOOD:
                 ProtoWriter.WriteInt32(1009, writer);
                 return;
-            case ProtoFiles.attr.PhyVamp:
+            case ProtoFiles.attr.BUFF_CRITICAL_DAMAGE:
                 ProtoWriter.WriteInt32(1010, writer);
                 return;
-            case ProtoFiles.attr.MagVamp:
+            case ProtoFiles.attr.BUFF_PHYDEF_ADD:
                 // The codes here must match the Read switch entry by entry. For example, MagVamp
                 // is written as 2001 and 2001 reads back as MagVamp.
                 ProtoWriter.WriteInt32(2001, writer);
                 return;
-            case ProtoFiles.attr.PhyAtkReduce:
+            case ProtoFiles.attr.BUFF_MAGDEF_ADD:
                 ProtoWriter.WriteInt32(2002, writer);
                 return;
-            case ProtoFiles.attr.MagAtkReduce:
+            case ProtoFiles.attr.BUFF_PHYDEF_PENETRATE:
                 // MagAtkReduce and CritHurtResist use 2103 and 2104, not 2003 and 2004. Read maps
                 // 2103 and 2104 back, and 2003 and 2004 are rejected.
                 ProtoWriter.WriteInt32(2103, writer);
                 return;
-            case ProtoFiles.attr.CritHurtResist:
+            case ProtoFiles.attr.BUFF_MAGDEF_PENETRATE:
                 ProtoWriter.WriteInt32(2104, writer);
                 return;
-            case ProtoFiles.attr.ParryIngore:
+            case ProtoFiles.attr.BUFF_CRITICAL_ADD:
                 ProtoWriter.WriteInt32(2005, writer);
                 return;
-            case ProtoFiles.attr.HpAdd:
+            case ProtoFiles.attr.BUFF_RESILIENCE_ADD:
                 ProtoWriter.WriteInt32(2006, writer);
                 return;
-            case ProtoFiles.attr.HpAddRate:
+            case ProtoFiles.attr.BUFF_DODGE_ADD:
                 ProtoWriter.WriteInt32(2007, writer);
                 return;
-            case ProtoFiles.attr.PkAdd:
+            case ProtoFiles.attr.BUFF_ARMOR_ADD:
                 ProtoWriter.WriteInt32(2008, writer);
                 return;
-            case ProtoFiles.attr.PkAddRate:
+            case ProtoFiles.attr.BUFF_SKILL_DAMAGE_ADD:
                 ProtoWriter.WriteInt32(2009, writer);
                 return;
-            case ProtoFiles.attr.MpAdd:
+            case ProtoFiles.attr.BUFF_HIT_ADD:
                 ProtoWriter.WriteInt32(2010, writer);
                 return;
-            case ProtoFiles.attr.ExtFightValue:
+            case ProtoFiles.attr.BUFF_WARRIOR:
                 // Codes 1001 and up take two varint bytes. For example, 3001 encodes as 0xB9 0x17.
                 ProtoWriter.WriteInt32(3001, writer);
                 return;
-            case ProtoFiles.attr.LvFightValue:
+            case ProtoFiles.attr.BUFF_HUNTER:
                 ProtoWriter.WriteInt32(3002, writer);
                 return;
-            case ProtoFiles.attr.GodmagicFightValue:
+            case ProtoFiles.attr.BUFF_MAGE:
                 ProtoWriter.WriteInt32(3003, writer);
                 return;
             default:
@@ -546,83 +546,83 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int value = reader.ReadInt32();
         switch (value) {
             case 1:
-                return ProtoFiles.attr.MaxHp;
+                return ProtoFiles.attr.STRENGHT;
             case 2:
-                return ProtoFiles.attr.PhyAttack;
+                return ProtoFiles.attr.AGILITY;
             case 3:
-                return ProtoFiles.attr.MagicAttack;
+                return ProtoFiles.attr.INTELLECT;
             case 4:
-                return ProtoFiles.attr.MaxEnergy;
+                return ProtoFiles.attr.STAMINA;
             case 101:
-                return ProtoFiles.attr.Critical;
+                return ProtoFiles.attr.HP;
             case 102:
-                return ProtoFiles.attr.CritAddition;
+                return ProtoFiles.attr.MP;
             case 103:
-                return ProtoFiles.attr.CritResist;
+                return ProtoFiles.attr.MINDMG;
             case 104:
-                return ProtoFiles.attr.CritResistAdd;
+                return ProtoFiles.attr.MAXDMG;
             case 105:
-                return ProtoFiles.attr.Luck;
+                return ProtoFiles.attr.ARMOR;
             case 106:
-                return ProtoFiles.attr.Miss;
+                return ProtoFiles.attr.PHYDEF;
             case 107:
-                return ProtoFiles.attr.ParryAtk;
+                return ProtoFiles.attr.MAGDEF;
             case 108:
-                return ProtoFiles.attr.ParryDef;
+                return ProtoFiles.attr.CRITICAL;
             case 109:
-                return ProtoFiles.attr.PhyParryAdd;
+                return ProtoFiles.attr.HIT;
             case 110:
-                return ProtoFiles.attr.MagParryAdd;
+                return ProtoFiles.attr.DODGE;
             case 111:
-                return ProtoFiles.attr.Morale;
+                return ProtoFiles.attr.RESILIENCE;
             case 112:
-                return ProtoFiles.attr.Tenacity;
+                return ProtoFiles.attr.RECOVERMP;
             case 1001:
-                return ProtoFiles.attr.AtkSpeed;
+                return ProtoFiles.attr.BUFF_COIN_DROP;
             case 1002:
-                return ProtoFiles.attr.CastSpeed;
+                return ProtoFiles.attr.BUFF_EXP_DROP;
             case 1003:
-                return ProtoFiles.attr.Rigor;
+                return ProtoFiles.attr.BUFF_EQUIP_DROP;
             case 1004:
-                return ProtoFiles.attr.CritEffect;
+                return ProtoFiles.attr.BUFF_MAX_HP;
             case 1005:
-                return ProtoFiles.attr.CritResistEffect;
+                return ProtoFiles.attr.BUFF_AVOID_CONTROL;
             case 1006:
-                return ProtoFiles.attr.PhyResist;
+                return ProtoFiles.attr.BUFF_REVERSE_DAMAGE;
             case 1007:
-                return ProtoFiles.attr.MagResist;
+                return ProtoFiles.attr.BUFF_AVOID_ARMOR;
             case 1008:
-                return ProtoFiles.attr.PhyAtkEnhance;
+                return ProtoFiles.attr.BUFF_SUCK_BLOOD;
             case 1009:
-                return ProtoFiles.attr.MagAtkEnhance;
+                return ProtoFiles.attr.BUFF_RETURN_BLOOD;
             case 1010:
-                return ProtoFiles.attr.PhyVamp;
+                return ProtoFiles.attr.BUFF_CRITICAL_DAMAGE;
             case 2001:
-                return ProtoFiles.attr.MagVamp;
+                return ProtoFiles.attr.BUFF_PHYDEF_ADD;
             case 2002:
-                return ProtoFiles.attr.PhyAtkReduce;
+                return ProtoFiles.attr.BUFF_MAGDEF_ADD;
             case 2103:
-                return ProtoFiles.attr.MagAtkReduce;
+                return ProtoFiles.attr.BUFF_PHYDEF_PENETRATE;
             case 2104:
-                return ProtoFiles.attr.CritHurtResist;
+                return ProtoFiles.attr.BUFF_MAGDEF_PENETRATE;
             case 2005:
-                return ProtoFiles.attr.ParryIngore;
+                return ProtoFiles.attr.BUFF_CRITICAL_ADD;
             case 2006:
-                return ProtoFiles.attr.HpAdd;
+                return ProtoFiles.attr.BUFF_RESILIENCE_ADD;
             case 2007:
-                return ProtoFiles.attr.HpAddRate;
+                return ProtoFiles.attr.BUFF_DODGE_ADD;
             case 2008:
-                return ProtoFiles.attr.PkAdd;
+                return ProtoFiles.attr.BUFF_ARMOR_ADD;
             case 2009:
-                return ProtoFiles.attr.PkAddRate;
+                return ProtoFiles.attr.BUFF_SKILL_DAMAGE_ADD;
             case 2010:
-                return ProtoFiles.attr.MpAdd;
+                return ProtoFiles.attr.BUFF_HIT_ADD;
             case 3001:
-                return ProtoFiles.attr.ExtFightValue;
+                return ProtoFiles.attr.BUFF_WARRIOR;
             case 3002:
-                return ProtoFiles.attr.LvFightValue;
+                return ProtoFiles.attr.BUFF_HUNTER;
             case 3003:
-                return ProtoFiles.attr.GodmagicFightValue;
+                return ProtoFiles.attr.BUFF_MAGE;
         }
 
         reader.ThrowEnumException(typeof(ProtoFiles.attr), value);
@@ -643,10 +643,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // AttrId is sent as a plain int, not through the attr enum mapping. Its value is not
         // checked against the known codes here.
         int attrId = obj.AttrId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attrId, writer);
         int attrValue = obj.AttrValue;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attrValue, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -703,15 +703,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
 	
 	private static void Write(ProtoFiles.attrCond enu, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enu) {
-            case ProtoFiles.attrCond.Allies:
+            case ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_1:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case ProtoFiles.attrCond.Watch:
+            case ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_2:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case ProtoFiles.attrCond.Team:
+            case ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_3:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
             default:
@@ -724,11 +724,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
         int value = reader.ReadInt32();
         switch (value) {
             case 1:
-                return ProtoFiles.attrCond.Allies;
+                return ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_1;
             case 2:
-                return ProtoFiles.attrCond.Watch;
+                return ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_2;
             case 3:
-                return ProtoFiles.attrCond.Team;
+                return ProtoFiles.attrCond.ALL_EQUIP_INTENSIFY_3;
         }
 
         reader.ThrowEnumException(typeof(ProtoFiles.attrCond), value);

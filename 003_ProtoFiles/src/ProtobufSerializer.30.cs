@@ -575,10 +575,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (kind)
         {
-            case ProtoFiles.roleStatus.ROLE_NORMAL:
+            case ProtoFiles.roleStatus.FIGHTING:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case ProtoFiles.roleStatus.ROLE_DEAD:
+            case ProtoFiles.roleStatus.RESTTING:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -598,9 +598,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (wireValue)
         {
             case 1:
-                return ProtoFiles.roleStatus.ROLE_NORMAL;
+                return ProtoFiles.roleStatus.FIGHTING;
             case 2:
-                return ProtoFiles.roleStatus.ROLE_DEAD;
+                return ProtoFiles.roleStatus.RESTTING;
             default:
                 source.ThrowEnumException(typeof(ProtoFiles.roleStatus), wireValue);
                 break;
@@ -618,13 +618,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (kind)
         {
-            case ProtoFiles.roleType.ROLE_MAIN:
+            case ProtoFiles.roleType.MAIN_ROLE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case ProtoFiles.roleType.ROLE_OUTER:
+            case ProtoFiles.roleType.MERCENARY:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case ProtoFiles.roleType.ROLE_TMP:
+            case ProtoFiles.roleType.MONSTER:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -642,11 +642,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (wireValue)
         {
             case 1:
-                return ProtoFiles.roleType.ROLE_MAIN;
+                return ProtoFiles.roleType.MAIN_ROLE;
             case 2:
-                return ProtoFiles.roleType.ROLE_OUTER;
+                return ProtoFiles.roleType.MERCENARY;
             case 3:
-                return ProtoFiles.roleType.ROLE_TMP;
+                return ProtoFiles.roleType.MONSTER;
             default:
                 source.ThrowEnumException(typeof(ProtoFiles.roleType), wireValue);
                 break;

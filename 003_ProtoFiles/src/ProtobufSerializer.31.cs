@@ -488,10 +488,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         switch (command) {
             // All declared members share this path. A new member must be listed here as well, or
             // writing it will throw.
-            case sys.C_SESS_KICK:
-            case sys.C_HANDSHAKE:
-            case sys.C_TIME:
-            case sys.C_TIMEOUT:
+            case sys.DATA_WRAPPER:
+            case sys.KEY_EXCHANGE:
+            case sys.HEART_BEAT:
+            case sys.ERROR_CODE:
                 ProtoWriter.WriteInt32((int)command, writer);
                 break;
             default:

@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// type, unboxing null throws. A key outside 0 to 582 matches no case, so nothing is written
 	/// and no error is raised.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		// Keys are contiguous and follow the alphabetical order of the type names, so a key is a
 		// position in that ordering. Adding or removing a type in the middle shifts every later
 		// key. A key already sent or stored would then pick a different writer, so new entries can

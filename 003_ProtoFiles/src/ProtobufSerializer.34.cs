@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// throwing, so a null value reaches Read unchanged. A non-null value of the wrong type for its
     /// key throws InvalidCastException at the cast, before anything is read from the stream.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each key maps to exactly one type, so keys must stay in step with the numbering this
         // model uses when it writes. In the shown cases the types run in name order
@@ -31,37 +31,37 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // The inline cases all follow one shape: cast the value to the key's type, then
                 // call the matching typed Read overload with the same reader. The result is boxed
                 // back to object for the caller.
-                return this.Read((global::ProtoFiles.ActivityRechargeItem)value, source);
+                return Read((global::ProtoFiles.ActivityRechargeItem)value, source);
             case 3:
-                return this.Read((global::ProtoFiles.AFDetailUnit)value, source);
+                return Read((global::ProtoFiles.AFDetailUnit)value, source);
             case 4:
-                return this.Read((global::ProtoFiles.AFFightList)value, source);
+                return Read((global::ProtoFiles.AFFightList)value, source);
             case 5:
                 // Nested types get their own keys, placed straight after their containing type.
                 // Here the entries under BattleInfo use keys 25 to 30, right after BattleInfo at
                 // 24. They are read separately from the outer message, and the key alone decides
                 // which one is meant.
-                return this.Read((global::ProtoFiles.AFRankList)value, source);
+                return Read((global::ProtoFiles.AFRankList)value, source);
             case 6:
-                return this.Read((global::ProtoFiles.AFUnit)value, source);
+                return Read((global::ProtoFiles.AFUnit)value, source);
             case 7:
                 return _7(value, source);
             case 8:
                 return _8(value, source);
             case 9:
-                return this.Read((global::ProtoFiles.AllianceHarm)value, source);
+                return Read((global::ProtoFiles.AllianceHarm)value, source);
             case 10:
-                return this.Read((global::ProtoFiles.AllianceInfo)value, source);
+                return Read((global::ProtoFiles.AllianceInfo)value, source);
             case 11:
-                return this.Read((global::ProtoFiles.AllianceItemInfo)value, source);
+                return Read((global::ProtoFiles.AllianceItemInfo)value, source);
             case 12:
-                return this.Read((global::ProtoFiles.AllianceMember)value, source);
+                return Read((global::ProtoFiles.AllianceMember)value, source);
             case 13:
-                return this.Read((global::ProtoFiles.AllianceRanking)value, source);
+                return Read((global::ProtoFiles.AllianceRanking)value, source);
             case 14:
-                return this.Read((global::ProtoFiles.AllianceShopItem)value, source);
+                return Read((global::ProtoFiles.AllianceShopItem)value, source);
             case 15:
-                return this.Read((global::ProtoFiles.ArenaItemInfo)value, source);
+                return Read((global::ProtoFiles.ArenaItemInfo)value, source);
             case 16:
                 return _16(value, source);
             case 17:
@@ -72,35 +72,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // The entries under DropAward take keys 53 to 56, right after DropAward at 52.
                 // Reading one of these keys decodes only that inner record, not the whole
                 // DropAward.
-                return this.Read((global::ProtoFiles.Attr)value, source);
+                return Read((global::ProtoFiles.Attr)value, source);
             case 20:
                 return _20(value, source);
             case 21:
-                return this.Read((global::ProtoFiles.AttrInfo)value, source);
+                return Read((global::ProtoFiles.AttrInfo)value, source);
             case 22:
-                return this.Read((global::ProtoFiles.AwardsCfg)value, source);
+                return Read((global::ProtoFiles.AwardsCfg)value, source);
             case 23:
-                return this.Read((global::ProtoFiles.BattleAward)value, source);
+                return Read((global::ProtoFiles.BattleAward)value, source);
             case 24:
-                return this.Read((global::ProtoFiles.BattleInfo)value, source);
+                return Read((global::ProtoFiles.BattleInfo)value, source);
             case 25:
-                return this.Read((global::ProtoFiles.BattleInfo.Action)value, source);
+                return Read((global::ProtoFiles.BattleInfo.Action)value, source);
             case 26:
-                return this.Read((global::ProtoFiles.BattleInfo.ActionEffect)value, source);
+                return Read((global::ProtoFiles.BattleInfo.ActionEffect)value, source);
             case 27:
-                return this.Read((global::ProtoFiles.BattleInfo.BuffInfo)value, source);
+                return Read((global::ProtoFiles.BattleInfo.BuffInfo)value, source);
             case 28:
-                return this.Read((global::ProtoFiles.BattleInfo.Character)value, source);
+                return Read((global::ProtoFiles.BattleInfo.Character)value, source);
             case 29:
-                return this.Read((global::ProtoFiles.BattleInfo.Person)value, source);
+                return Read((global::ProtoFiles.BattleInfo.Person)value, source);
             case 30:
-                return this.Read((global::ProtoFiles.BattleInfo.Versus)value, source);
+                return Read((global::ProtoFiles.BattleInfo.Versus)value, source);
             case 31:
                 return _31(value, source);
             case 32:
                 return _32(value, source);
             case 33:
-                return this.Read((global::ProtoFiles.BossRankItem)value, source);
+                return Read((global::ProtoFiles.BossRankItem)value, source);
             case 34:
                 return _34(value, source);
             case 35:
@@ -110,11 +110,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 37:
                 return _37(value, source);
             case 38:
-                return this.Read((global::ProtoFiles.CampInfo)value, source);
+                return Read((global::ProtoFiles.CampInfo)value, source);
             case 39:
-                return this.Read((global::ProtoFiles.CampMainInfo)value, source);
+                return Read((global::ProtoFiles.CampMainInfo)value, source);
             case 40:
-                return this.Read((global::ProtoFiles.CampReportInfo)value, source);
+                return Read((global::ProtoFiles.CampReportInfo)value, source);
             case 41:
                 return _41(value, source);
             case 42:
@@ -122,43 +122,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 43:
                 return _43(value, source);
             case 44:
-                return this.Read((global::ProtoFiles.ChooseTitleId)value, source);
+                return Read((global::ProtoFiles.ChooseTitleId)value, source);
             case 45:
                 return _45(value, source);
             case 46:
-                return this.Read((global::ProtoFiles.ConsumeItem)value, source);
+                return Read((global::ProtoFiles.ConsumeItem)value, source);
             case 47:
-                return this.Read((global::ProtoFiles.CS16PlayerInfo)value, source);
+                return Read((global::ProtoFiles.CS16PlayerInfo)value, source);
             case 48:
-                return this.Read((global::ProtoFiles.CSPlayerInfo)value, source);
+                return Read((global::ProtoFiles.CSPlayerInfo)value, source);
             case 49:
-                return this.Read((global::ProtoFiles.CSPlayerVSInfo)value, source);
+                return Read((global::ProtoFiles.CSPlayerVSInfo)value, source);
             case 50:
-                return this.Read((global::ProtoFiles.CSRewardCheck)value, source);
+                return Read((global::ProtoFiles.CSRewardCheck)value, source);
             case 51:
                 return _51(value, source);
             case 52:
-                return this.Read((global::ProtoFiles.DropAward)value, source);
+                return Read((global::ProtoFiles.DropAward)value, source);
             case 53:
-                return this.Read((global::ProtoFiles.DropAward.DetailEquip)value, source);
+                return Read((global::ProtoFiles.DropAward.DetailEquip)value, source);
             case 54:
-                return this.Read((global::ProtoFiles.DropAward.Equip)value, source);
+                return Read((global::ProtoFiles.DropAward.Equip)value, source);
             case 55:
-                return this.Read((global::ProtoFiles.DropAward.Item)value, source);
+                return Read((global::ProtoFiles.DropAward.Item)value, source);
             case 56:
-                return this.Read((global::ProtoFiles.DropAward.Treasure)value, source);
+                return Read((global::ProtoFiles.DropAward.Treasure)value, source);
             case 57:
                 return _57(value, source);
             case 58:
-                return this.Read((global::ProtoFiles.EliteMapInfo)value, source);
+                return Read((global::ProtoFiles.EliteMapInfo)value, source);
             case 59:
-                return this.Read((global::ProtoFiles.EquipAttr)value, source);
+                return Read((global::ProtoFiles.EquipAttr)value, source);
             case 60:
                 return _60(value, source);
             case 61:
                 return _61(value, source);
             case 62:
-                return this.Read((global::ProtoFiles.EquipInfo)value, source);
+                return Read((global::ProtoFiles.EquipInfo)value, source);
             case 63:
                 return _63(value, source);
             case 64:
@@ -168,801 +168,801 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 66:
                 return _66(value, source);
             case 67:
-                return this.Read((global::ProtoFiles.ExpeditionArmoryRankItem)value, source);
+                return Read((global::ProtoFiles.ExpeditionArmoryRankItem)value, source);
             case 68:
-                return this.Read((global::ProtoFiles.ExpeditionArmoryStage)value, source);
+                return Read((global::ProtoFiles.ExpeditionArmoryStage)value, source);
             case 69:
                 return _69(value, source);
             case 70:
                 return _70(value, source);
             case 71:
-                return this.Read((global::ProtoFiles.FriendItem)value, source);
+                return Read((global::ProtoFiles.FriendItem)value, source);
             case 72:
-                return this.Read((global::ProtoFiles.FriendMsg)value, source);
+                return Read((global::ProtoFiles.FriendMsg)value, source);
             case 73:
-                return this.Read((global::ProtoFiles.FriendRecommendItem)value, source);
+                return Read((global::ProtoFiles.FriendRecommendItem)value, source);
             case 74:
-                return this.Read((global::ProtoFiles.GemInfo)value, source);
+                return Read((global::ProtoFiles.GemInfo)value, source);
             case 75:
-                return this.Read((global::ProtoFiles.HonorShopItem)value, source);
+                return Read((global::ProtoFiles.HonorShopItem)value, source);
             case 76:
-                return this.Read((global::ProtoFiles.HPAccConsumeInfo)value, source);
+                return Read((global::ProtoFiles.HPAccConsumeInfo)value, source);
             case 77:
-                return this.Read((global::ProtoFiles.HPAccConsumeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPAccConsumeInfoRet)value, source);
             case 78:
-                return this.Read((global::ProtoFiles.HPAccLoginAwards)value, source);
+                return Read((global::ProtoFiles.HPAccLoginAwards)value, source);
             case 79:
-                return this.Read((global::ProtoFiles.HPAccLoginAwardsRet)value, source);
+                return Read((global::ProtoFiles.HPAccLoginAwardsRet)value, source);
             case 80:
-                return this.Read((global::ProtoFiles.HPAccLoginInfo)value, source);
+                return Read((global::ProtoFiles.HPAccLoginInfo)value, source);
             case 81:
-                return this.Read((global::ProtoFiles.HPAccLoginInfoRet)value, source);
+                return Read((global::ProtoFiles.HPAccLoginInfoRet)value, source);
             case 82:
-                return this.Read((global::ProtoFiles.HPAccRechargeInfo)value, source);
+                return Read((global::ProtoFiles.HPAccRechargeInfo)value, source);
             case 83:
-                return this.Read((global::ProtoFiles.HPAccRechargeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPAccRechargeInfoRet)value, source);
             case 84:
-                return this.Read((global::ProtoFiles.HPActiveMountReq)value, source);
+                return Read((global::ProtoFiles.HPActiveMountReq)value, source);
             case 85:
-                return this.Read((global::ProtoFiles.HPAddFriend)value, source);
+                return Read((global::ProtoFiles.HPAddFriend)value, source);
             case 86:
-                return this.Read((global::ProtoFiles.HPAFMainEnter)value, source);
+                return Read((global::ProtoFiles.HPAFMainEnter)value, source);
             case 87:
-                return this.Read((global::ProtoFiles.HPAFMainEnterSync)value, source);
+                return Read((global::ProtoFiles.HPAFMainEnterSync)value, source);
             case 88:
-                return this.Read((global::ProtoFiles.HPAlilianceShopRefresh)value, source);
+                return Read((global::ProtoFiles.HPAlilianceShopRefresh)value, source);
             case 89:
-                return this.Read((global::ProtoFiles.HPAllianceBossFunOpenC)value, source);
+                return Read((global::ProtoFiles.HPAllianceBossFunOpenC)value, source);
             case 90:
-                return this.Read((global::ProtoFiles.HPAllianceBossHarmS)value, source);
+                return Read((global::ProtoFiles.HPAllianceBossHarmS)value, source);
             case 91:
-                return this.Read((global::ProtoFiles.HPAllianceCreateC)value, source);
+                return Read((global::ProtoFiles.HPAllianceCreateC)value, source);
             case 92:
-                return this.Read((global::ProtoFiles.HPAllianceEnterC)value, source);
+                return Read((global::ProtoFiles.HPAllianceEnterC)value, source);
             case 93:
-                return this.Read((global::ProtoFiles.HPAllianceEnterS)value, source);
+                return Read((global::ProtoFiles.HPAllianceEnterS)value, source);
             case 94:
-                return this.Read((global::ProtoFiles.HPAllianceFindC)value, source);
+                return Read((global::ProtoFiles.HPAllianceFindC)value, source);
             case 95:
-                return this.Read((global::ProtoFiles.HPAllianceHarmSortC)value, source);
+                return Read((global::ProtoFiles.HPAllianceHarmSortC)value, source);
             case 96:
-                return this.Read((global::ProtoFiles.HPAllianceHarmSortS)value, source);
+                return Read((global::ProtoFiles.HPAllianceHarmSortS)value, source);
             case 97:
-                return this.Read((global::ProtoFiles.HPAllianceInfoS)value, source);
+                return Read((global::ProtoFiles.HPAllianceInfoS)value, source);
             case 98:
-                return this.Read((global::ProtoFiles.HPAllianceJoinListC)value, source);
+                return Read((global::ProtoFiles.HPAllianceJoinListC)value, source);
             case 99:
-                return this.Read((global::ProtoFiles.HPAllianceJoinListS)value, source);
+                return Read((global::ProtoFiles.HPAllianceJoinListS)value, source);
             case 100:
-                return this.Read((global::ProtoFiles.HPAllianceJoinSetC)value, source);
+                return Read((global::ProtoFiles.HPAllianceJoinSetC)value, source);
             case 101:
-                return this.Read((global::ProtoFiles.HPAllianceMemberC)value, source);
+                return Read((global::ProtoFiles.HPAllianceMemberC)value, source);
             case 102:
-                return this.Read((global::ProtoFiles.HPAllianceMemberS)value, source);
+                return Read((global::ProtoFiles.HPAllianceMemberS)value, source);
             case 103:
-                return this.Read((global::ProtoFiles.HPAllianceNoticeC)value, source);
+                return Read((global::ProtoFiles.HPAllianceNoticeC)value, source);
             case 104:
-                return this.Read((global::ProtoFiles.HPAllianceOperC)value, source);
+                return Read((global::ProtoFiles.HPAllianceOperC)value, source);
             case 105:
-                return this.Read((global::ProtoFiles.HPAllianceRankingC)value, source);
+                return Read((global::ProtoFiles.HPAllianceRankingC)value, source);
             case 106:
-                return this.Read((global::ProtoFiles.HPAllianceRankingS)value, source);
+                return Read((global::ProtoFiles.HPAllianceRankingS)value, source);
             case 107:
-                return this.Read((global::ProtoFiles.HPAllianceReportC)value, source);
+                return Read((global::ProtoFiles.HPAllianceReportC)value, source);
             case 108:
-                return this.Read((global::ProtoFiles.HPAllianceShopBuyC)value, source);
+                return Read((global::ProtoFiles.HPAllianceShopBuyC)value, source);
             case 109:
-                return this.Read((global::ProtoFiles.HPAllianceShopC)value, source);
+                return Read((global::ProtoFiles.HPAllianceShopC)value, source);
             case 110:
-                return this.Read((global::ProtoFiles.HPAllianceShopS)value, source);
+                return Read((global::ProtoFiles.HPAllianceShopS)value, source);
             case 111:
-                return this.Read((global::ProtoFiles.HPAllianceSwitch)value, source);
+                return Read((global::ProtoFiles.HPAllianceSwitch)value, source);
             case 112:
-                return this.Read((global::ProtoFiles.HPAllianceTeamDetail)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamDetail)value, source);
             case 113:
-                return this.Read((global::ProtoFiles.HPAllianceTeamDetailRet)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamDetailRet)value, source);
             case 114:
-                return this.Read((global::ProtoFiles.HPAllianceTeamEnter)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamEnter)value, source);
             case 115:
-                return this.Read((global::ProtoFiles.HPAllianceTeamEnterRet)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamEnterRet)value, source);
             case 116:
-                return this.Read((global::ProtoFiles.HPAllianceTeamFight)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamFight)value, source);
             case 117:
-                return this.Read((global::ProtoFiles.HPAllianceTeamFightReport)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamFightReport)value, source);
             case 118:
-                return this.Read((global::ProtoFiles.HPAllianceTeamFightReportRet)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamFightReportRet)value, source);
             case 119:
-                return this.Read((global::ProtoFiles.HPAllianceTeamFightRet)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamFightRet)value, source);
             case 120:
-                return this.Read((global::ProtoFiles.HPAllianceTeamJoin)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamJoin)value, source);
             case 121:
-                return this.Read((global::ProtoFiles.HPAllianceTeamSave)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamSave)value, source);
             case 122:
-                return this.Read((global::ProtoFiles.HPAllianceTeamUnit)value, source);
+                return Read((global::ProtoFiles.HPAllianceTeamUnit)value, source);
             case 123:
-                return this.Read((global::ProtoFiles.HPArenaDefenderList)value, source);
+                return Read((global::ProtoFiles.HPArenaDefenderList)value, source);
             case 124:
-                return this.Read((global::ProtoFiles.HPArenaDefenderListSyncS)value, source);
+                return Read((global::ProtoFiles.HPArenaDefenderListSyncS)value, source);
             case 125:
-                return this.Read((global::ProtoFiles.HPArenaMercenaryList)value, source);
+                return Read((global::ProtoFiles.HPArenaMercenaryList)value, source);
             case 126:
-                return this.Read((global::ProtoFiles.HPArenaRankingList)value, source);
+                return Read((global::ProtoFiles.HPArenaRankingList)value, source);
             case 127:
-                return this.Read((global::ProtoFiles.HPArenaRankingListRet)value, source);
+                return Read((global::ProtoFiles.HPArenaRankingListRet)value, source);
             case 128:
-                return this.Read((global::ProtoFiles.HPAssembleFinish)value, source);
+                return Read((global::ProtoFiles.HPAssembleFinish)value, source);
             case 129:
-                return this.Read((global::ProtoFiles.HPAttackPush)value, source);
+                return Read((global::ProtoFiles.HPAttackPush)value, source);
             case 130:
-                return this.Read((global::ProtoFiles.HPBattleInfoSync)value, source);
+                return Read((global::ProtoFiles.HPBattleInfoSync)value, source);
             case 131:
-                return this.Read((global::ProtoFiles.HPBattleNextInfo)value, source);
+                return Read((global::ProtoFiles.HPBattleNextInfo)value, source);
             case 132:
-                return this.Read((global::ProtoFiles.HPBattleRequest)value, source);
+                return Read((global::ProtoFiles.HPBattleRequest)value, source);
             case 133:
-                return this.Read((global::ProtoFiles.HPBossHarmRank)value, source);
+                return Read((global::ProtoFiles.HPBossHarmRank)value, source);
             case 134:
-                return this.Read((global::ProtoFiles.HPBossStatePush)value, source);
+                return Read((global::ProtoFiles.HPBossStatePush)value, source);
             case 135:
-                return this.Read((global::ProtoFiles.HPBossVitalitySyncS)value, source);
+                return Read((global::ProtoFiles.HPBossVitalitySyncS)value, source);
             case 136:
-                return this.Read((global::ProtoFiles.HPBossWipe)value, source);
+                return Read((global::ProtoFiles.HPBossWipe)value, source);
             case 137:
-                return this.Read((global::ProtoFiles.HPBossWipeRet)value, source);
+                return Read((global::ProtoFiles.HPBossWipeRet)value, source);
             case 138:
-                return this.Read((global::ProtoFiles.HPBuybeastRet)value, source);
+                return Read((global::ProtoFiles.HPBuybeastRet)value, source);
             case 139:
-                return this.Read((global::ProtoFiles.HPBuyBossFightTimes)value, source);
+                return Read((global::ProtoFiles.HPBuyBossFightTimes)value, source);
             case 140:
-                return this.Read((global::ProtoFiles.HPBuyBossFightTimesRet)value, source);
+                return Read((global::ProtoFiles.HPBuyBossFightTimesRet)value, source);
             case 141:
-                return this.Read((global::ProtoFiles.HPBuyChallengeTimes)value, source);
+                return Read((global::ProtoFiles.HPBuyChallengeTimes)value, source);
             case 142:
-                return this.Read((global::ProtoFiles.HPBuyChallengeTimesRet)value, source);
+                return Read((global::ProtoFiles.HPBuyChallengeTimesRet)value, source);
             case 143:
-                return this.Read((global::ProtoFiles.HPBuyEliteFightTimes)value, source);
+                return Read((global::ProtoFiles.HPBuyEliteFightTimes)value, source);
             case 144:
-                return this.Read((global::ProtoFiles.HPBuyEliteFightTimesRet)value, source);
+                return Read((global::ProtoFiles.HPBuyEliteFightTimesRet)value, source);
             case 145:
-                return this.Read((global::ProtoFiles.HPBuyFastFightTimes)value, source);
+                return Read((global::ProtoFiles.HPBuyFastFightTimes)value, source);
             case 146:
-                return this.Read((global::ProtoFiles.HPBuyFastFightTimesRet)value, source);
+                return Read((global::ProtoFiles.HPBuyFastFightTimesRet)value, source);
             case 147:
-                return this.Read((global::ProtoFiles.HPBuyMultiEliteTimes)value, source);
+                return Read((global::ProtoFiles.HPBuyMultiEliteTimes)value, source);
             case 148:
-                return this.Read((global::ProtoFiles.HPBuyMultiEliteTimesRet)value, source);
+                return Read((global::ProtoFiles.HPBuyMultiEliteTimesRet)value, source);
             case 149:
-                return this.Read((global::ProtoFiles.HPCampWarInfo)value, source);
+                return Read((global::ProtoFiles.HPCampWarInfo)value, source);
             case 150:
-                return this.Read((global::ProtoFiles.HPCampWarInfoSyncS)value, source);
+                return Read((global::ProtoFiles.HPCampWarInfoSyncS)value, source);
             case 151:
-                return this.Read((global::ProtoFiles.HPCampWarStateSyncS)value, source);
+                return Read((global::ProtoFiles.HPCampWarStateSyncS)value, source);
             case 152:
-                return this.Read((global::ProtoFiles.HPChallengeDefender)value, source);
+                return Read((global::ProtoFiles.HPChallengeDefender)value, source);
             case 153:
-                return this.Read((global::ProtoFiles.HPChallengeDefenderRet)value, source);
+                return Read((global::ProtoFiles.HPChallengeDefenderRet)value, source);
             case 154:
-                return this.Read((global::ProtoFiles.HPChangeRoleName)value, source);
+                return Read((global::ProtoFiles.HPChangeRoleName)value, source);
             case 155:
-                return this.Read((global::ProtoFiles.HPChangeRoleNameRet)value, source);
+                return Read((global::ProtoFiles.HPChangeRoleNameRet)value, source);
             case 156:
-                return this.Read((global::ProtoFiles.HPChangeSignature)value, source);
+                return Read((global::ProtoFiles.HPChangeSignature)value, source);
             case 157:
-                return this.Read((global::ProtoFiles.HPChangeSignatureRet)value, source);
+                return Read((global::ProtoFiles.HPChangeSignatureRet)value, source);
             case 158:
-                return this.Read((global::ProtoFiles.HPChatMsg)value, source);
+                return Read((global::ProtoFiles.HPChatMsg)value, source);
             case 159:
-                return this.Read((global::ProtoFiles.HPClientSetting)value, source);
+                return Read((global::ProtoFiles.HPClientSetting)value, source);
             case 160:
-                return this.Read((global::ProtoFiles.HPCloseFirstRecharge)value, source);
+                return Read((global::ProtoFiles.HPCloseFirstRecharge)value, source);
             case 161:
-                return this.Read((global::ProtoFiles.HPCommendationTribe)value, source);
+                return Read((global::ProtoFiles.HPCommendationTribe)value, source);
             case 162:
-                return this.Read((global::ProtoFiles.HPCommendationTribeLuck)value, source);
+                return Read((global::ProtoFiles.HPCommendationTribeLuck)value, source);
             case 163:
-                return this.Read((global::ProtoFiles.HPConsumeInfo)value, source);
+                return Read((global::ProtoFiles.HPConsumeInfo)value, source);
             case 164:
-                return this.Read((global::ProtoFiles.HPContinueRechargeInfo)value, source);
+                return Read((global::ProtoFiles.HPContinueRechargeInfo)value, source);
             case 165:
-                return this.Read((global::ProtoFiles.HPContinueRechargeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPContinueRechargeInfoRet)value, source);
             case 166:
-                return this.Read((global::ProtoFiles.HPCreateEliteRoom)value, source);
+                return Read((global::ProtoFiles.HPCreateEliteRoom)value, source);
             case 167:
-                return this.Read((global::ProtoFiles.HPCreateTeam)value, source);
+                return Read((global::ProtoFiles.HPCreateTeam)value, source);
             case 168:
-                return this.Read((global::ProtoFiles.HPCS16PlayerInfo)value, source);
+                return Read((global::ProtoFiles.HPCS16PlayerInfo)value, source);
             case 169:
-                return this.Read((global::ProtoFiles.HPCS16PlayerInfoRet)value, source);
+                return Read((global::ProtoFiles.HPCS16PlayerInfoRet)value, source);
             case 170:
-                return this.Read((global::ProtoFiles.HPDataNotify)value, source);
+                return Read((global::ProtoFiles.HPDataNotify)value, source);
             case 171:
-                return this.Read((global::ProtoFiles.HPDataWarpper)value, source);
+                return Read((global::ProtoFiles.HPDataWarpper)value, source);
             case 172:
-                return this.Read((global::ProtoFiles.HPDeleteAllMsg)value, source);
+                return Read((global::ProtoFiles.HPDeleteAllMsg)value, source);
             case 173:
-                return this.Read((global::ProtoFiles.HPDeleteOnePlayerMsg)value, source);
+                return Read((global::ProtoFiles.HPDeleteOnePlayerMsg)value, source);
             case 174:
-                return this.Read((global::ProtoFiles.HPDoubleRecharge)value, source);
+                return Read((global::ProtoFiles.HPDoubleRecharge)value, source);
             case 175:
-                return this.Read((global::ProtoFiles.HPDoubleRechargeRet)value, source);
+                return Read((global::ProtoFiles.HPDoubleRechargeRet)value, source);
             case 176:
-                return this.Read((global::ProtoFiles.HPEliteMapInfoSync)value, source);
+                return Read((global::ProtoFiles.HPEliteMapInfoSync)value, source);
             case 177:
-                return this.Read((global::ProtoFiles.HPEliteRoomListInfo)value, source);
+                return Read((global::ProtoFiles.HPEliteRoomListInfo)value, source);
             case 178:
-                return this.Read((global::ProtoFiles.HPEliteRoomListSync)value, source);
+                return Read((global::ProtoFiles.HPEliteRoomListSync)value, source);
             case 179:
-                return this.Read((global::ProtoFiles.HPEnterBattleFieldRet)value, source);
+                return Read((global::ProtoFiles.HPEnterBattleFieldRet)value, source);
             case 180:
-                return this.Read((global::ProtoFiles.HPEquipBagExtend)value, source);
+                return Read((global::ProtoFiles.HPEquipBagExtend)value, source);
             case 181:
-                return this.Read((global::ProtoFiles.HPEquipBagExtendRet)value, source);
+                return Read((global::ProtoFiles.HPEquipBagExtendRet)value, source);
             case 182:
-                return this.Read((global::ProtoFiles.HPEquipBaptize)value, source);
+                return Read((global::ProtoFiles.HPEquipBaptize)value, source);
             case 183:
-                return this.Read((global::ProtoFiles.HPEquipBaptizeRet)value, source);
+                return Read((global::ProtoFiles.HPEquipBaptizeRet)value, source);
             case 184:
-                return this.Read((global::ProtoFiles.HPEquipCompound)value, source);
+                return Read((global::ProtoFiles.HPEquipCompound)value, source);
             case 185:
-                return this.Read((global::ProtoFiles.HPEquipCompoundRet)value, source);
+                return Read((global::ProtoFiles.HPEquipCompoundRet)value, source);
             case 186:
-                return this.Read((global::ProtoFiles.HPEquipCreate)value, source);
+                return Read((global::ProtoFiles.HPEquipCreate)value, source);
             case 187:
-                return this.Read((global::ProtoFiles.HPEquipCreateAvailableRefresh)value, source);
+                return Read((global::ProtoFiles.HPEquipCreateAvailableRefresh)value, source);
             case 188:
-                return this.Read((global::ProtoFiles.HPEquipCreateRet)value, source);
+                return Read((global::ProtoFiles.HPEquipCreateRet)value, source);
             case 189:
-                return this.Read((global::ProtoFiles.HPEquipDecompose)value, source);
+                return Read((global::ProtoFiles.HPEquipDecompose)value, source);
             case 190:
-                return this.Read((global::ProtoFiles.HPEquipDecomposeRet)value, source);
+                return Read((global::ProtoFiles.HPEquipDecomposeRet)value, source);
             case 191:
-                return this.Read((global::ProtoFiles.HPEquipDress)value, source);
+                return Read((global::ProtoFiles.HPEquipDress)value, source);
             case 192:
-                return this.Read((global::ProtoFiles.HPEquipDressRet)value, source);
+                return Read((global::ProtoFiles.HPEquipDressRet)value, source);
             case 193:
-                return this.Read((global::ProtoFiles.HPEquipEnhance)value, source);
+                return Read((global::ProtoFiles.HPEquipEnhance)value, source);
             case 194:
-                return this.Read((global::ProtoFiles.HPEquipEnhanceRet)value, source);
+                return Read((global::ProtoFiles.HPEquipEnhanceRet)value, source);
             case 195:
-                return this.Read((global::ProtoFiles.HPEquipEvolution)value, source);
+                return Read((global::ProtoFiles.HPEquipEvolution)value, source);
             case 196:
-                return this.Read((global::ProtoFiles.HPEquipEvolutionRet)value, source);
+                return Read((global::ProtoFiles.HPEquipEvolutionRet)value, source);
             case 197:
-                return this.Read((global::ProtoFiles.HPEquipExtend)value, source);
+                return Read((global::ProtoFiles.HPEquipExtend)value, source);
             case 198:
-                return this.Read((global::ProtoFiles.HPEquipExtendRet)value, source);
+                return Read((global::ProtoFiles.HPEquipExtendRet)value, source);
             case 199:
-                return this.Read((global::ProtoFiles.HPEquipInfoSync)value, source);
+                return Read((global::ProtoFiles.HPEquipInfoSync)value, source);
             case 200:
-                return this.Read((global::ProtoFiles.HPEquipLock)value, source);
+                return Read((global::ProtoFiles.HPEquipLock)value, source);
             case 201:
-                return this.Read((global::ProtoFiles.HPEquipLockRet)value, source);
+                return Read((global::ProtoFiles.HPEquipLockRet)value, source);
             case 202:
-                return this.Read((global::ProtoFiles.HPEquipPunch)value, source);
+                return Read((global::ProtoFiles.HPEquipPunch)value, source);
             case 203:
-                return this.Read((global::ProtoFiles.HPEquipPunchRet)value, source);
+                return Read((global::ProtoFiles.HPEquipPunchRet)value, source);
             case 204:
-                return this.Read((global::ProtoFiles.HPEquipSell)value, source);
+                return Read((global::ProtoFiles.HPEquipSell)value, source);
             case 205:
-                return this.Read((global::ProtoFiles.HPEquipSellRet)value, source);
+                return Read((global::ProtoFiles.HPEquipSellRet)value, source);
             case 206:
-                return this.Read((global::ProtoFiles.HPEquipSmelt)value, source);
+                return Read((global::ProtoFiles.HPEquipSmelt)value, source);
             case 207:
-                return this.Read((global::ProtoFiles.HPEquipSmeltInfo)value, source);
+                return Read((global::ProtoFiles.HPEquipSmeltInfo)value, source);
             case 208:
-                return this.Read((global::ProtoFiles.HPEquipSmeltInfoRet)value, source);
+                return Read((global::ProtoFiles.HPEquipSmeltInfoRet)value, source);
             case 209:
-                return this.Read((global::ProtoFiles.HPEquipSmeltRet)value, source);
+                return Read((global::ProtoFiles.HPEquipSmeltRet)value, source);
             case 210:
-                return this.Read((global::ProtoFiles.HPEquipSpecialCreate)value, source);
+                return Read((global::ProtoFiles.HPEquipSpecialCreate)value, source);
             case 211:
-                return this.Read((global::ProtoFiles.HPEquipSpecialCreateRet)value, source);
+                return Read((global::ProtoFiles.HPEquipSpecialCreateRet)value, source);
             case 212:
-                return this.Read((global::ProtoFiles.HPEquipStoneDress)value, source);
+                return Read((global::ProtoFiles.HPEquipStoneDress)value, source);
             case 213:
-                return this.Read((global::ProtoFiles.HPEquipStoneDressRet)value, source);
+                return Read((global::ProtoFiles.HPEquipStoneDressRet)value, source);
             case 214:
-                return this.Read((global::ProtoFiles.HPEquipStoneUndress)value, source);
+                return Read((global::ProtoFiles.HPEquipStoneUndress)value, source);
             case 215:
-                return this.Read((global::ProtoFiles.HPEquipStoneUndressRet)value, source);
+                return Read((global::ProtoFiles.HPEquipStoneUndressRet)value, source);
             case 216:
-                return this.Read((global::ProtoFiles.HPEquipSuperBaptize)value, source);
+                return Read((global::ProtoFiles.HPEquipSuperBaptize)value, source);
             case 217:
-                return this.Read((global::ProtoFiles.HPEquipSwallow)value, source);
+                return Read((global::ProtoFiles.HPEquipSwallow)value, source);
             case 218:
-                return this.Read((global::ProtoFiles.HPEquipSwallowRet)value, source);
+                return Read((global::ProtoFiles.HPEquipSwallowRet)value, source);
             case 219:
-                return this.Read((global::ProtoFiles.HPEquipSyncFinish)value, source);
+                return Read((global::ProtoFiles.HPEquipSyncFinish)value, source);
             case 220:
-                return this.Read((global::ProtoFiles.HPErrorCode)value, source);
+                return Read((global::ProtoFiles.HPErrorCode)value, source);
             case 221:
-                return this.Read((global::ProtoFiles.HPExchangeInviteCode)value, source);
+                return Read((global::ProtoFiles.HPExchangeInviteCode)value, source);
             case 222:
-                return this.Read((global::ProtoFiles.HPExchangeInviteCodeRet)value, source);
+                return Read((global::ProtoFiles.HPExchangeInviteCodeRet)value, source);
             case 223:
-                return this.Read((global::ProtoFiles.HPExchangeTaxiCode)value, source);
+                return Read((global::ProtoFiles.HPExchangeTaxiCode)value, source);
             case 224:
-                return this.Read((global::ProtoFiles.HPExchangeTaxiCodeRet)value, source);
+                return Read((global::ProtoFiles.HPExchangeTaxiCodeRet)value, source);
             case 225:
-                return this.Read((global::ProtoFiles.HPExitMultiEliteRoom)value, source);
+                return Read((global::ProtoFiles.HPExitMultiEliteRoom)value, source);
             case 226:
-                return this.Read((global::ProtoFiles.HPExitMultiEliteRoomRet)value, source);
+                return Read((global::ProtoFiles.HPExitMultiEliteRoomRet)value, source);
             case 227:
-                return this.Read((global::ProtoFiles.HPExpeditionArmoryInfo)value, source);
+                return Read((global::ProtoFiles.HPExpeditionArmoryInfo)value, source);
             case 228:
-                return this.Read((global::ProtoFiles.HPExpeditionArmoryInfoRet)value, source);
+                return Read((global::ProtoFiles.HPExpeditionArmoryInfoRet)value, source);
             case 229:
-                return this.Read((global::ProtoFiles.HPExpeditionArmoryItemUse)value, source);
+                return Read((global::ProtoFiles.HPExpeditionArmoryItemUse)value, source);
             case 230:
-                return this.Read((global::ProtoFiles.HPExpeditionArmoryRanking)value, source);
+                return Read((global::ProtoFiles.HPExpeditionArmoryRanking)value, source);
             case 231:
-                return this.Read((global::ProtoFiles.HPExpeditionArmoryRankingRet)value, source);
+                return Read((global::ProtoFiles.HPExpeditionArmoryRankingRet)value, source);
             case 232:
-                return this.Read((global::ProtoFiles.HPFastBattle)value, source);
+                return Read((global::ProtoFiles.HPFastBattle)value, source);
             case 233:
-                return this.Read((global::ProtoFiles.HPFastBattleRet)value, source);
+                return Read((global::ProtoFiles.HPFastBattleRet)value, source);
             case 234:
-                return this.Read((global::ProtoFiles.HPFetchGift)value, source);
+                return Read((global::ProtoFiles.HPFetchGift)value, source);
             case 235:
-                return this.Read((global::ProtoFiles.HPFetchShopList)value, source);
+                return Read((global::ProtoFiles.HPFetchShopList)value, source);
             case 236:
-                return this.Read((global::ProtoFiles.HPFindTreasureInfoRet)value, source);
+                return Read((global::ProtoFiles.HPFindTreasureInfoRet)value, source);
             case 237:
-                return this.Read((global::ProtoFiles.HPFindTreasureLight)value, source);
+                return Read((global::ProtoFiles.HPFindTreasureLight)value, source);
             case 238:
-                return this.Read((global::ProtoFiles.HPFindTreasureLightRet)value, source);
+                return Read((global::ProtoFiles.HPFindTreasureLightRet)value, source);
             case 239:
-                return this.Read((global::ProtoFiles.HPFortuneDraw)value, source);
+                return Read((global::ProtoFiles.HPFortuneDraw)value, source);
             case 240:
-                return this.Read((global::ProtoFiles.HPFortuneInfo)value, source);
+                return Read((global::ProtoFiles.HPFortuneInfo)value, source);
             case 241:
-                return this.Read((global::ProtoFiles.HPFriendAdd)value, source);
+                return Read((global::ProtoFiles.HPFriendAdd)value, source);
             case 242:
-                return this.Read((global::ProtoFiles.HPFriendAddRet)value, source);
+                return Read((global::ProtoFiles.HPFriendAddRet)value, source);
             case 243:
-                return this.Read((global::ProtoFiles.HPFriendDel)value, source);
+                return Read((global::ProtoFiles.HPFriendDel)value, source);
             case 244:
-                return this.Read((global::ProtoFiles.HPFriendDelRet)value, source);
+                return Read((global::ProtoFiles.HPFriendDelRet)value, source);
             case 245:
-                return this.Read((global::ProtoFiles.HPFriendListRet)value, source);
+                return Read((global::ProtoFiles.HPFriendListRet)value, source);
             case 246:
-                return this.Read((global::ProtoFiles.HPFriendRecommend)value, source);
+                return Read((global::ProtoFiles.HPFriendRecommend)value, source);
             case 247:
-                return this.Read((global::ProtoFiles.HPFriendRecommendRet)value, source);
+                return Read((global::ProtoFiles.HPFriendRecommendRet)value, source);
             case 248:
-                return this.Read((global::ProtoFiles.HPFriendSearch)value, source);
+                return Read((global::ProtoFiles.HPFriendSearch)value, source);
             case 249:
-                return this.Read((global::ProtoFiles.HPFriendSearchRet)value, source);
+                return Read((global::ProtoFiles.HPFriendSearchRet)value, source);
             case 250:
-                return this.Read((global::ProtoFiles.HPGemCompound)value, source);
+                return Read((global::ProtoFiles.HPGemCompound)value, source);
             case 251:
-                return this.Read((global::ProtoFiles.HPGemCompoundInfo)value, source);
+                return Read((global::ProtoFiles.HPGemCompoundInfo)value, source);
             case 252:
-                return this.Read((global::ProtoFiles.HPGemCompoundInfoRet)value, source);
+                return Read((global::ProtoFiles.HPGemCompoundInfoRet)value, source);
             case 253:
-                return this.Read((global::ProtoFiles.HPGemCompoundRet)value, source);
+                return Read((global::ProtoFiles.HPGemCompoundRet)value, source);
             case 254:
-                return this.Read((global::ProtoFiles.HPGetAccConsumeAward)value, source);
+                return Read((global::ProtoFiles.HPGetAccConsumeAward)value, source);
             case 255:
-                return this.Read((global::ProtoFiles.HPGetAccConsumeAwardRet)value, source);
+                return Read((global::ProtoFiles.HPGetAccConsumeAwardRet)value, source);
             case 256:
-                return this.Read((global::ProtoFiles.HPGetAccRechargeAward)value, source);
+                return Read((global::ProtoFiles.HPGetAccRechargeAward)value, source);
             case 257:
-                return this.Read((global::ProtoFiles.HPGetAccRechargeAwardRet)value, source);
+                return Read((global::ProtoFiles.HPGetAccRechargeAwardRet)value, source);
             case 258:
-                return this.Read((global::ProtoFiles.HPGetActivityList)value, source);
+                return Read((global::ProtoFiles.HPGetActivityList)value, source);
             case 259:
-                return this.Read((global::ProtoFiles.HPGetContinueRechargeAward)value, source);
+                return Read((global::ProtoFiles.HPGetContinueRechargeAward)value, source);
             case 260:
-                return this.Read((global::ProtoFiles.HPGetContinueRechargeAwardRet)value, source);
+                return Read((global::ProtoFiles.HPGetContinueRechargeAwardRet)value, source);
             case 261:
-                return this.Read((global::ProtoFiles.HPGetQuestList)value, source);
+                return Read((global::ProtoFiles.HPGetQuestList)value, source);
             case 262:
-                return this.Read((global::ProtoFiles.HPGetQuestListRet)value, source);
+                return Read((global::ProtoFiles.HPGetQuestListRet)value, source);
             case 263:
-                return this.Read((global::ProtoFiles.HPGetSingeQuestReward)value, source);
+                return Read((global::ProtoFiles.HPGetSingeQuestReward)value, source);
             case 264:
-                return this.Read((global::ProtoFiles.HPGiveRedEnvelope)value, source);
+                return Read((global::ProtoFiles.HPGiveRedEnvelope)value, source);
             case 265:
-                return this.Read((global::ProtoFiles.HPGiveRedEnvelopeRet)value, source);
+                return Read((global::ProtoFiles.HPGiveRedEnvelopeRet)value, source);
             case 266:
-                return this.Read((global::ProtoFiles.HPGoldClubGetWelfareRet)value, source);
+                return Read((global::ProtoFiles.HPGoldClubGetWelfareRet)value, source);
             case 267:
-                return this.Read((global::ProtoFiles.HPGoldClubInfoRet)value, source);
+                return Read((global::ProtoFiles.HPGoldClubInfoRet)value, source);
             case 268:
-                return this.Read((global::ProtoFiles.HPGongceWordCycle)value, source);
+                return Read((global::ProtoFiles.HPGongceWordCycle)value, source);
             case 269:
-                return this.Read((global::ProtoFiles.HPGrabFreeRedEnvelopeRet)value, source);
+                return Read((global::ProtoFiles.HPGrabFreeRedEnvelopeRet)value, source);
             case 270:
-                return this.Read((global::ProtoFiles.HPGrabRedEnvelopeRet)value, source);
+                return Read((global::ProtoFiles.HPGrabRedEnvelopeRet)value, source);
             case 271:
-                return this.Read((global::ProtoFiles.HPHeartBeat)value, source);
+                return Read((global::ProtoFiles.HPHeartBeat)value, source);
             case 272:
-                return this.Read((global::ProtoFiles.HPHolidayTreasure)value, source);
+                return Read((global::ProtoFiles.HPHolidayTreasure)value, source);
             case 273:
-                return this.Read((global::ProtoFiles.HPHolidayTreasureRet)value, source);
+                return Read((global::ProtoFiles.HPHolidayTreasureRet)value, source);
             case 274:
-                return this.Read((global::ProtoFiles.HPHonorBuy)value, source);
+                return Read((global::ProtoFiles.HPHonorBuy)value, source);
             case 275:
-                return this.Read((global::ProtoFiles.HPHonorBuyRet)value, source);
+                return Read((global::ProtoFiles.HPHonorBuyRet)value, source);
             case 276:
-                return this.Read((global::ProtoFiles.HPHonorShopListRet)value, source);
+                return Read((global::ProtoFiles.HPHonorShopListRet)value, source);
             case 277:
-                return this.Read((global::ProtoFiles.HPInspireCampWar)value, source);
+                return Read((global::ProtoFiles.HPInspireCampWar)value, source);
             case 278:
-                return this.Read((global::ProtoFiles.HPInspireRet)value, source);
+                return Read((global::ProtoFiles.HPInspireRet)value, source);
             case 279:
-                return this.Read((global::ProtoFiles.HPInvest)value, source);
+                return Read((global::ProtoFiles.HPInvest)value, source);
             case 280:
-                return this.Read((global::ProtoFiles.HPInvestRet)value, source);
+                return Read((global::ProtoFiles.HPInvestRet)value, source);
             case 281:
-                return this.Read((global::ProtoFiles.HPInviteFriendGetRewardInfo)value, source);
+                return Read((global::ProtoFiles.HPInviteFriendGetRewardInfo)value, source);
             case 282:
-                return this.Read((global::ProtoFiles.HPInviteFriendGetRewardInfoRet)value, source);
+                return Read((global::ProtoFiles.HPInviteFriendGetRewardInfoRet)value, source);
             case 283:
-                return this.Read((global::ProtoFiles.HPInviteFriendInfo)value, source);
+                return Read((global::ProtoFiles.HPInviteFriendInfo)value, source);
             case 284:
-                return this.Read((global::ProtoFiles.HPInviteFriendInfoRet)value, source);
+                return Read((global::ProtoFiles.HPInviteFriendInfoRet)value, source);
             case 285:
-                return this.Read((global::ProtoFiles.HPInviteInRoom)value, source);
+                return Read((global::ProtoFiles.HPInviteInRoom)value, source);
             case 286:
-                return this.Read((global::ProtoFiles.HPInviteInRoomRet)value, source);
+                return Read((global::ProtoFiles.HPInviteInRoomRet)value, source);
             case 287:
-                return this.Read((global::ProtoFiles.HPIsAutoStartSync)value, source);
+                return Read((global::ProtoFiles.HPIsAutoStartSync)value, source);
             case 288:
-                return this.Read((global::ProtoFiles.HPItemInfoSync)value, source);
+                return Read((global::ProtoFiles.HPItemInfoSync)value, source);
             case 289:
-                return this.Read((global::ProtoFiles.HPItemSell)value, source);
+                return Read((global::ProtoFiles.HPItemSell)value, source);
             case 290:
-                return this.Read((global::ProtoFiles.HPItemUse)value, source);
+                return Read((global::ProtoFiles.HPItemUse)value, source);
             case 291:
-                return this.Read((global::ProtoFiles.HPItemUseRet)value, source);
+                return Read((global::ProtoFiles.HPItemUseRet)value, source);
             case 292:
-                return this.Read((global::ProtoFiles.HPJoinMultiEliteRoom)value, source);
+                return Read((global::ProtoFiles.HPJoinMultiEliteRoom)value, source);
             case 293:
-                return this.Read((global::ProtoFiles.HPJoinTeam)value, source);
+                return Read((global::ProtoFiles.HPJoinTeam)value, source);
             case 294:
-                return this.Read((global::ProtoFiles.HPKeyExchange)value, source);
+                return Read((global::ProtoFiles.HPKeyExchange)value, source);
             case 295:
-                return this.Read((global::ProtoFiles.HPKickMember)value, source);
+                return Read((global::ProtoFiles.HPKickMember)value, source);
             case 296:
-                return this.Read((global::ProtoFiles.HPLastBattleFightInfo)value, source);
+                return Read((global::ProtoFiles.HPLastBattleFightInfo)value, source);
             case 297:
-                return this.Read((global::ProtoFiles.HPLastBattleFightInfoRet)value, source);
+                return Read((global::ProtoFiles.HPLastBattleFightInfoRet)value, source);
             case 298:
-                return this.Read((global::ProtoFiles.HPLastCampWarRankInfoSyncS)value, source);
+                return Read((global::ProtoFiles.HPLastCampWarRankInfoSyncS)value, source);
             case 299:
-                return this.Read((global::ProtoFiles.HPLogin)value, source);
+                return Read((global::ProtoFiles.HPLogin)value, source);
             case 300:
-                return this.Read((global::ProtoFiles.HPLoginRet)value, source);
+                return Read((global::ProtoFiles.HPLoginRet)value, source);
             case 301:
-                return this.Read((global::ProtoFiles.HPLuckBoxExchange)value, source);
+                return Read((global::ProtoFiles.HPLuckBoxExchange)value, source);
             case 302:
-                return this.Read((global::ProtoFiles.HPLuckBoxExchangeRet)value, source);
+                return Read((global::ProtoFiles.HPLuckBoxExchangeRet)value, source);
             case 303:
-                return this.Read((global::ProtoFiles.HPLuckyBoxRet)value, source);
+                return Read((global::ProtoFiles.HPLuckyBoxRet)value, source);
             case 304:
-                return this.Read((global::ProtoFiles.HPManageMember)value, source);
+                return Read((global::ProtoFiles.HPManageMember)value, source);
             case 305:
-                return this.Read((global::ProtoFiles.HPMapStatisticsSync)value, source);
+                return Read((global::ProtoFiles.HPMapStatisticsSync)value, source);
             case 306:
-                return this.Read((global::ProtoFiles.HPMissionBonusC)value, source);
+                return Read((global::ProtoFiles.HPMissionBonusC)value, source);
             case 307:
-                return this.Read((global::ProtoFiles.HPMissionInfo)value, source);
+                return Read((global::ProtoFiles.HPMissionInfo)value, source);
             case 308:
-                return this.Read((global::ProtoFiles.HPMissionListC)value, source);
+                return Read((global::ProtoFiles.HPMissionListC)value, source);
             case 309:
-                return this.Read((global::ProtoFiles.HPMissionListS)value, source);
+                return Read((global::ProtoFiles.HPMissionListS)value, source);
             case 310:
-                return this.Read((global::ProtoFiles.HPMonthCardInfoRet)value, source);
+                return Read((global::ProtoFiles.HPMonthCardInfoRet)value, source);
             case 311:
-                return this.Read((global::ProtoFiles.HPMountsInfoSync)value, source);
+                return Read((global::ProtoFiles.HPMountsInfoSync)value, source);
             case 312:
-                return this.Read((global::ProtoFiles.HPMsgBoxInfo)value, source);
+                return Read((global::ProtoFiles.HPMsgBoxInfo)value, source);
             case 313:
-                return this.Read((global::ProtoFiles.HPMsgList)value, source);
+                return Read((global::ProtoFiles.HPMsgList)value, source);
             case 314:
-                return this.Read((global::ProtoFiles.HPMsgListInfo)value, source);
+                return Read((global::ProtoFiles.HPMsgListInfo)value, source);
             case 315:
-                return this.Read((global::ProtoFiles.HPMsgPlayerList)value, source);
+                return Read((global::ProtoFiles.HPMsgPlayerList)value, source);
             case 316:
-                return this.Read((global::ProtoFiles.HPMsgPlayerListRet)value, source);
+                return Read((global::ProtoFiles.HPMsgPlayerListRet)value, source);
             case 317:
-                return this.Read((global::ProtoFiles.HPMsgPush)value, source);
+                return Read((global::ProtoFiles.HPMsgPush)value, source);
             case 318:
-                return this.Read((global::ProtoFiles.HPMsgShield)value, source);
+                return Read((global::ProtoFiles.HPMsgShield)value, source);
             case 319:
-                return this.Read((global::ProtoFiles.HPMultiEliteBattleReport)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteBattleReport)value, source);
             case 320:
-                return this.Read((global::ProtoFiles.HPMultiEliteBattleReportRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteBattleReportRet)value, source);
             case 321:
-                return this.Read((global::ProtoFiles.HPMultiEliteBattleStateSync)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteBattleStateSync)value, source);
             case 322:
-                return this.Read((global::ProtoFiles.HPMultiEliteHire)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteHire)value, source);
             case 323:
-                return this.Read((global::ProtoFiles.HPMultiEliteHireList)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteHireList)value, source);
             case 324:
-                return this.Read((global::ProtoFiles.HPMultiEliteHireListRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteHireListRet)value, source);
             case 325:
-                return this.Read((global::ProtoFiles.HPMultiEliteHireRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteHireRet)value, source);
             case 326:
-                return this.Read((global::ProtoFiles.HPMultiEliteKickRoomMember)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteKickRoomMember)value, source);
             case 327:
-                return this.Read((global::ProtoFiles.HPMultiEliteListInfo)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteListInfo)value, source);
             case 328:
-                return this.Read((global::ProtoFiles.HPMultiEliteListInfoRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteListInfoRet)value, source);
             case 329:
-                return this.Read((global::ProtoFiles.HPMultiEliteRoomMemberSync)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteRoomMemberSync)value, source);
             case 330:
-                return this.Read((global::ProtoFiles.HPMultiEliteShopBuy)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteShopBuy)value, source);
             case 331:
-                return this.Read((global::ProtoFiles.HPMultiEliteShopBuyRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteShopBuyRet)value, source);
             case 332:
-                return this.Read((global::ProtoFiles.HPMultiEliteShopInfo)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteShopInfo)value, source);
             case 333:
-                return this.Read((global::ProtoFiles.HPMultiEliteShopInfoRet)value, source);
+                return Read((global::ProtoFiles.HPMultiEliteShopInfoRet)value, source);
             case 334:
-                return this.Read((global::ProtoFiles.HPNewMsgSyncS)value, source);
+                return Read((global::ProtoFiles.HPNewMsgSyncS)value, source);
             case 335:
-                return this.Read((global::ProtoFiles.HPNotice)value, source);
+                return Read((global::ProtoFiles.HPNotice)value, source);
             case 336:
-                return this.Read((global::ProtoFiles.HPOfflineAccount)value, source);
+                return Read((global::ProtoFiles.HPOfflineAccount)value, source);
             case 337:
-                return this.Read((global::ProtoFiles.HPOpenActivitySyncS)value, source);
+                return Read((global::ProtoFiles.HPOpenActivitySyncS)value, source);
             case 338:
-                return this.Read((global::ProtoFiles.HPPlayerAreaSync)value, source);
+                return Read((global::ProtoFiles.HPPlayerAreaSync)value, source);
             case 339:
-                return this.Read((global::ProtoFiles.HPPlayerInfoSync)value, source);
+                return Read((global::ProtoFiles.HPPlayerInfoSync)value, source);
             case 340:
-                return this.Read((global::ProtoFiles.HPPlayerKickout)value, source);
+                return Read((global::ProtoFiles.HPPlayerKickout)value, source);
             case 341:
-                return this.Read((global::ProtoFiles.HPPlayerReward)value, source);
+                return Read((global::ProtoFiles.HPPlayerReward)value, source);
             case 342:
-                return this.Read((global::ProtoFiles.HPPlayerStateSync)value, source);
+                return Read((global::ProtoFiles.HPPlayerStateSync)value, source);
             case 343:
-                return this.Read((global::ProtoFiles.HPProfRankingList)value, source);
+                return Read((global::ProtoFiles.HPProfRankingList)value, source);
             case 344:
-                return this.Read((global::ProtoFiles.HPProfRankingListRet)value, source);
+                return Read((global::ProtoFiles.HPProfRankingListRet)value, source);
             case 345:
-                return this.Read((global::ProtoFiles.HPPushChat)value, source);
+                return Read((global::ProtoFiles.HPPushChat)value, source);
             case 346:
-                return this.Read((global::ProtoFiles.HPPushChatLuck)value, source);
+                return Read((global::ProtoFiles.HPPushChatLuck)value, source);
             case 347:
-                return this.Read((global::ProtoFiles.HPQuestUpdate)value, source);
+                return Read((global::ProtoFiles.HPQuestUpdate)value, source);
             case 348:
-                return this.Read((global::ProtoFiles.HPRankGift)value, source);
+                return Read((global::ProtoFiles.HPRankGift)value, source);
             case 349:
-                return this.Read((global::ProtoFiles.HPRankGiftInfo)value, source);
+                return Read((global::ProtoFiles.HPRankGiftInfo)value, source);
             case 350:
-                return this.Read((global::ProtoFiles.HPRankGiftItem)value, source);
+                return Read((global::ProtoFiles.HPRankGiftItem)value, source);
             case 351:
-                return this.Read((global::ProtoFiles.HPRankGiftRet)value, source);
+                return Read((global::ProtoFiles.HPRankGiftRet)value, source);
             case 352:
-                return this.Read((global::ProtoFiles.HPRebateAward)value, source);
+                return Read((global::ProtoFiles.HPRebateAward)value, source);
             case 353:
-                return this.Read((global::ProtoFiles.HPRebateAwardRet)value, source);
+                return Read((global::ProtoFiles.HPRebateAwardRet)value, source);
             case 354:
-                return this.Read((global::ProtoFiles.HPRebateInfo)value, source);
+                return Read((global::ProtoFiles.HPRebateInfo)value, source);
             case 355:
-                return this.Read((global::ProtoFiles.HPRebateInfoRet)value, source);
+                return Read((global::ProtoFiles.HPRebateInfoRet)value, source);
             case 356:
-                return this.Read((global::ProtoFiles.HPRebirth)value, source);
+                return Read((global::ProtoFiles.HPRebirth)value, source);
             case 357:
-                return this.Read((global::ProtoFiles.HPRebirthRet)value, source);
+                return Read((global::ProtoFiles.HPRebirthRet)value, source);
             case 358:
-                return this.Read((global::ProtoFiles.HPRecharge)value, source);
+                return Read((global::ProtoFiles.HPRecharge)value, source);
             case 359:
-                return this.Read((global::ProtoFiles.HPRechargeRet)value, source);
+                return Read((global::ProtoFiles.HPRechargeRet)value, source);
             case 360:
-                return this.Read((global::ProtoFiles.HPRedEnvelopeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPRedEnvelopeInfoRet)value, source);
             case 361:
-                return this.Read((global::ProtoFiles.HPRefreshFriend)value, source);
+                return Read((global::ProtoFiles.HPRefreshFriend)value, source);
             case 362:
-                return this.Read((global::ProtoFiles.HPRefreshMember)value, source);
+                return Read((global::ProtoFiles.HPRefreshMember)value, source);
             case 363:
-                return this.Read((global::ProtoFiles.HPRegisterCycleRet)value, source);
+                return Read((global::ProtoFiles.HPRegisterCycleRet)value, source);
             case 364:
-                return this.Read((global::ProtoFiles.HPReplaceDefenderList)value, source);
+                return Read((global::ProtoFiles.HPReplaceDefenderList)value, source);
             case 365:
-                return this.Read((global::ProtoFiles.HPReplaceDefenderListRet)value, source);
+                return Read((global::ProtoFiles.HPReplaceDefenderListRet)value, source);
             case 366:
-                return this.Read((global::ProtoFiles.HPRoleAttrReplace)value, source);
+                return Read((global::ProtoFiles.HPRoleAttrReplace)value, source);
             case 367:
-                return this.Read((global::ProtoFiles.HPRoleAttrReplaceRet)value, source);
+                return Read((global::ProtoFiles.HPRoleAttrReplaceRet)value, source);
             case 368:
-                return this.Read((global::ProtoFiles.HPRoleBaptize)value, source);
+                return Read((global::ProtoFiles.HPRoleBaptize)value, source);
             case 369:
-                return this.Read((global::ProtoFiles.HPRoleBaptizeRet)value, source);
+                return Read((global::ProtoFiles.HPRoleBaptizeRet)value, source);
             case 370:
-                return this.Read((global::ProtoFiles.HPRoleBuy)value, source);
+                return Read((global::ProtoFiles.HPRoleBuy)value, source);
             case 371:
-                return this.Read((global::ProtoFiles.HPRoleCreate)value, source);
+                return Read((global::ProtoFiles.HPRoleCreate)value, source);
             case 372:
-                return this.Read((global::ProtoFiles.HPRoleCreateRet)value, source);
+                return Read((global::ProtoFiles.HPRoleCreateRet)value, source);
             case 373:
-                return this.Read((global::ProtoFiles.HPRoleFight)value, source);
+                return Read((global::ProtoFiles.HPRoleFight)value, source);
             case 374:
-                return this.Read((global::ProtoFiles.HPRoleFightRet)value, source);
+                return Read((global::ProtoFiles.HPRoleFightRet)value, source);
             case 375:
-                return this.Read((global::ProtoFiles.HPRoleIncStarExp)value, source);
+                return Read((global::ProtoFiles.HPRoleIncStarExp)value, source);
             case 376:
-                return this.Read((global::ProtoFiles.HPRoleInfoSync)value, source);
+                return Read((global::ProtoFiles.HPRoleInfoSync)value, source);
             case 377:
-                return this.Read((global::ProtoFiles.HPRoleRingActive)value, source);
+                return Read((global::ProtoFiles.HPRoleRingActive)value, source);
             case 378:
-                return this.Read((global::ProtoFiles.HPRoleRingIncExp)value, source);
+                return Read((global::ProtoFiles.HPRoleRingIncExp)value, source);
             case 379:
-                return this.Read((global::ProtoFiles.HPRoleRingInfoSync)value, source);
+                return Read((global::ProtoFiles.HPRoleRingInfoSync)value, source);
             case 380:
-                return this.Read((global::ProtoFiles.HPRouletteCreditsExchange)value, source);
+                return Read((global::ProtoFiles.HPRouletteCreditsExchange)value, source);
             case 381:
-                return this.Read((global::ProtoFiles.HPRouletteCreditsExchangeRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteCreditsExchangeRet)value, source);
             case 382:
-                return this.Read((global::ProtoFiles.HPRouletteGossipInfo)value, source);
+                return Read((global::ProtoFiles.HPRouletteGossipInfo)value, source);
             case 383:
-                return this.Read((global::ProtoFiles.HPRouletteGossipInfoRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteGossipInfoRet)value, source);
             case 384:
-                return this.Read((global::ProtoFiles.HPRouletteGossipRefresh)value, source);
+                return Read((global::ProtoFiles.HPRouletteGossipRefresh)value, source);
             case 385:
-                return this.Read((global::ProtoFiles.HPRouletteGossipRotate)value, source);
+                return Read((global::ProtoFiles.HPRouletteGossipRotate)value, source);
             case 386:
-                return this.Read((global::ProtoFiles.HPRouletteGossipRotateRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteGossipRotateRet)value, source);
             case 387:
-                return this.Read((global::ProtoFiles.HPRouletteInfo)value, source);
+                return Read((global::ProtoFiles.HPRouletteInfo)value, source);
             case 388:
-                return this.Read((global::ProtoFiles.HPRouletteInfoRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteInfoRet)value, source);
             case 389:
-                return this.Read((global::ProtoFiles.HPRouletteMoneyInfo)value, source);
+                return Read((global::ProtoFiles.HPRouletteMoneyInfo)value, source);
             case 390:
-                return this.Read((global::ProtoFiles.HPRouletteMoneyInfoRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteMoneyInfoRet)value, source);
             case 391:
-                return this.Read((global::ProtoFiles.HPRouletteMoneyRotate)value, source);
+                return Read((global::ProtoFiles.HPRouletteMoneyRotate)value, source);
             case 392:
-                return this.Read((global::ProtoFiles.HPRouletteMoneyRotateRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteMoneyRotateRet)value, source);
             case 393:
-                return this.Read((global::ProtoFiles.HPRouletteRotate)value, source);
+                return Read((global::ProtoFiles.HPRouletteRotate)value, source);
             case 394:
-                return this.Read((global::ProtoFiles.HPRouletteRotateRet)value, source);
+                return Read((global::ProtoFiles.HPRouletteRotateRet)value, source);
             case 395:
-                return this.Read((global::ProtoFiles.HPSeeMercenaryInfo)value, source);
+                return Read((global::ProtoFiles.HPSeeMercenaryInfo)value, source);
             case 396:
-                return this.Read((global::ProtoFiles.HPSeeMercenaryInfoRet)value, source);
+                return Read((global::ProtoFiles.HPSeeMercenaryInfoRet)value, source);
             case 397:
-                return this.Read((global::ProtoFiles.HPSeeOtherPlayerInfo)value, source);
+                return Read((global::ProtoFiles.HPSeeOtherPlayerInfo)value, source);
             case 398:
-                return this.Read((global::ProtoFiles.HPSeeOtherPlayerInfoRet)value, source);
+                return Read((global::ProtoFiles.HPSeeOtherPlayerInfoRet)value, source);
             case 399:
-                return this.Read((global::ProtoFiles.HPSeePlayerMsg)value, source);
+                return Read((global::ProtoFiles.HPSeePlayerMsg)value, source);
             case 400:
-                return this.Read((global::ProtoFiles.HPSeePlayerMsgRet)value, source);
+                return Read((global::ProtoFiles.HPSeePlayerMsgRet)value, source);
             case 401:
-                return this.Read((global::ProtoFiles.HPSendChat)value, source);
+                return Read((global::ProtoFiles.HPSendChat)value, source);
             case 402:
-                return this.Read((global::ProtoFiles.HPSendMessage)value, source);
+                return Read((global::ProtoFiles.HPSendMessage)value, source);
             case 403:
-                return this.Read((global::ProtoFiles.HPSendMsgToOthers)value, source);
+                return Read((global::ProtoFiles.HPSendMsgToOthers)value, source);
             case 404:
-                return this.Read((global::ProtoFiles.HPSetContinueSearchMode)value, source);
+                return Read((global::ProtoFiles.HPSetContinueSearchMode)value, source);
             case 405:
-                return this.Read((global::ProtoFiles.HPSetContinueSearchModeRet)value, source);
+                return Read((global::ProtoFiles.HPSetContinueSearchModeRet)value, source);
             case 406:
-                return this.Read((global::ProtoFiles.HPSetIsAutoStart)value, source);
+                return Read((global::ProtoFiles.HPSetIsAutoStart)value, source);
             case 407:
-                return this.Read((global::ProtoFiles.HPSetMultiEliteBattleState)value, source);
+                return Read((global::ProtoFiles.HPSetMultiEliteBattleState)value, source);
             case 408:
-                return this.Read((global::ProtoFiles.HPShieldList)value, source);
+                return Read((global::ProtoFiles.HPShieldList)value, source);
             case 409:
-                return this.Read((global::ProtoFiles.HPShopListSync)value, source);
+                return Read((global::ProtoFiles.HPShopListSync)value, source);
             case 410:
-                return this.Read((global::ProtoFiles.HPSingleRechargeAwards)value, source);
+                return Read((global::ProtoFiles.HPSingleRechargeAwards)value, source);
             case 411:
-                return this.Read((global::ProtoFiles.HPSingleRechargeAwardsRet)value, source);
+                return Read((global::ProtoFiles.HPSingleRechargeAwardsRet)value, source);
             case 412:
-                return this.Read((global::ProtoFiles.HPSingleRechargeInfo)value, source);
+                return Read((global::ProtoFiles.HPSingleRechargeInfo)value, source);
             case 413:
-                return this.Read((global::ProtoFiles.HPSingleRechargeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPSingleRechargeInfoRet)value, source);
             case 414:
-                return this.Read((global::ProtoFiles.HPSkillCarry)value, source);
+                return Read((global::ProtoFiles.HPSkillCarry)value, source);
             case 415:
-                return this.Read((global::ProtoFiles.HPSkillCarryRet)value, source);
+                return Read((global::ProtoFiles.HPSkillCarryRet)value, source);
             case 416:
-                return this.Read((global::ProtoFiles.HPSkillChangeOrder)value, source);
+                return Read((global::ProtoFiles.HPSkillChangeOrder)value, source);
             case 417:
-                return this.Read((global::ProtoFiles.HPSkillChangeOrderRet)value, source);
+                return Read((global::ProtoFiles.HPSkillChangeOrderRet)value, source);
             case 418:
-                return this.Read((global::ProtoFiles.HPSkillEnhanceOpen)value, source);
+                return Read((global::ProtoFiles.HPSkillEnhanceOpen)value, source);
             case 419:
-                return this.Read((global::ProtoFiles.HPSkillEnhanceOpenState)value, source);
+                return Read((global::ProtoFiles.HPSkillEnhanceOpenState)value, source);
             case 420:
-                return this.Read((global::ProtoFiles.HPSkillInfo)value, source);
+                return Read((global::ProtoFiles.HPSkillInfo)value, source);
             case 421:
-                return this.Read((global::ProtoFiles.HPSkillInfoSync)value, source);
+                return Read((global::ProtoFiles.HPSkillInfoSync)value, source);
             case 422:
-                return this.Read((global::ProtoFiles.HPSkillLevelup)value, source);
+                return Read((global::ProtoFiles.HPSkillLevelup)value, source);
             case 423:
-                return this.Read((global::ProtoFiles.HPSkillLevelupRet)value, source);
+                return Read((global::ProtoFiles.HPSkillLevelupRet)value, source);
             case 424:
-                return this.Read((global::ProtoFiles.HPSkipArenaFight)value, source);
+                return Read((global::ProtoFiles.HPSkipArenaFight)value, source);
             case 425:
-                return this.Read((global::ProtoFiles.HPSkipArenaFightRet)value, source);
+                return Read((global::ProtoFiles.HPSkipArenaFightRet)value, source);
             case 426:
-                return this.Read((global::ProtoFiles.HPSnowfieldBuyPhyc)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldBuyPhyc)value, source);
             case 427:
-                return this.Read((global::ProtoFiles.HPSnowfieldExchange)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldExchange)value, source);
             case 428:
-                return this.Read((global::ProtoFiles.HPSnowfieldExchangeRet)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldExchangeRet)value, source);
             case 429:
-                return this.Read((global::ProtoFiles.HPSnowfieldPhycSyncS)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldPhycSyncS)value, source);
             case 430:
-                return this.Read((global::ProtoFiles.HPSnowfieldSearch)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldSearch)value, source);
             case 431:
-                return this.Read((global::ProtoFiles.HPSnowfieldSearchRet)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldSearchRet)value, source);
             case 432:
-                return this.Read((global::ProtoFiles.HPSnowfieldTreasureInfo)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldTreasureInfo)value, source);
             case 433:
-                return this.Read((global::ProtoFiles.HPSnowfieldTreasureInfoRet)value, source);
+                return Read((global::ProtoFiles.HPSnowfieldTreasureInfoRet)value, source);
             case 434:
-                return this.Read((global::ProtoFiles.HPStarEvaluation)value, source);
+                return Read((global::ProtoFiles.HPStarEvaluation)value, source);
             case 435:
-                return this.Read((global::ProtoFiles.HPStarEvaluationClick)value, source);
+                return Read((global::ProtoFiles.HPStarEvaluationClick)value, source);
             case 436:
-                return this.Read((global::ProtoFiles.HPStarEvaluationRet)value, source);
+                return Read((global::ProtoFiles.HPStarEvaluationRet)value, source);
             case 437:
-                return this.Read((global::ProtoFiles.HPStarEvaluationReward)value, source);
+                return Read((global::ProtoFiles.HPStarEvaluationReward)value, source);
             case 438:
-                return this.Read((global::ProtoFiles.HPSysSetting)value, source);
+                return Read((global::ProtoFiles.HPSysSetting)value, source);
             case 439:
-                return this.Read((global::ProtoFiles.HPTaxiCodeInfo)value, source);
+                return Read((global::ProtoFiles.HPTaxiCodeInfo)value, source);
             case 440:
-                return this.Read((global::ProtoFiles.HPTaxiCodeInfoRet)value, source);
+                return Read((global::ProtoFiles.HPTaxiCodeInfoRet)value, source);
             case 441:
-                return this.Read((global::ProtoFiles.HPTeamBattleInfo)value, source);
+                return Read((global::ProtoFiles.HPTeamBattleInfo)value, source);
             case 442:
-                return this.Read((global::ProtoFiles.HPTeamBattleSyncS)value, source);
+                return Read((global::ProtoFiles.HPTeamBattleSyncS)value, source);
             case 443:
-                return this.Read((global::ProtoFiles.HPTeamMemberSyncS)value, source);
+                return Read((global::ProtoFiles.HPTeamMemberSyncS)value, source);
             case 444:
-                return this.Read((global::ProtoFiles.HPTimeLimitBuy)value, source);
+                return Read((global::ProtoFiles.HPTimeLimitBuy)value, source);
             case 445:
-                return this.Read((global::ProtoFiles.HPTitleInfoSyncS)value, source);
+                return Read((global::ProtoFiles.HPTitleInfoSyncS)value, source);
             case 446:
-                return this.Read((global::ProtoFiles.HPTreasureBoxConfirmRet)value, source);
+                return Read((global::ProtoFiles.HPTreasureBoxConfirmRet)value, source);
             case 447:
-                return this.Read((global::ProtoFiles.HPTreasureRaiderInfoSync)value, source);
+                return Read((global::ProtoFiles.HPTreasureRaiderInfoSync)value, source);
             case 448:
-                return this.Read((global::ProtoFiles.HPTreasureRaiderSearch)value, source);
+                return Read((global::ProtoFiles.HPTreasureRaiderSearch)value, source);
             case 449:
-                return this.Read((global::ProtoFiles.HPUndoSignUp)value, source);
+                return Read((global::ProtoFiles.HPUndoSignUp)value, source);
             case 450:
-                return this.Read((global::ProtoFiles.HPUpgradeMountReq)value, source);
+                return Read((global::ProtoFiles.HPUpgradeMountReq)value, source);
             case 451:
-                return this.Read((global::ProtoFiles.HPUseCdk)value, source);
+                return Read((global::ProtoFiles.HPUseCdk)value, source);
             case 452:
-                return this.Read((global::ProtoFiles.HPUseCdkRet)value, source);
+                return Read((global::ProtoFiles.HPUseCdkRet)value, source);
             case 453:
-                return this.Read((global::ProtoFiles.HPUserKickOut)value, source);
+                return Read((global::ProtoFiles.HPUserKickOut)value, source);
             case 454:
-                return this.Read((global::ProtoFiles.HPVipWelfareInfoRet)value, source);
+                return Read((global::ProtoFiles.HPVipWelfareInfoRet)value, source);
             case 455:
-                return this.Read((global::ProtoFiles.HPVipWelfareRewardRet)value, source);
+                return Read((global::ProtoFiles.HPVipWelfareRewardRet)value, source);
             case 456:
-                return this.Read((global::ProtoFiles.HPWeekCardInfo)value, source);
+                return Read((global::ProtoFiles.HPWeekCardInfo)value, source);
             case 457:
-                return this.Read((global::ProtoFiles.HPWeekCardInfoRet)value, source);
+                return Read((global::ProtoFiles.HPWeekCardInfoRet)value, source);
             case 458:
-                return this.Read((global::ProtoFiles.HPWeekCardLevelUp)value, source);
+                return Read((global::ProtoFiles.HPWeekCardLevelUp)value, source);
             case 459:
-                return this.Read((global::ProtoFiles.HPWeekCardReward)value, source);
+                return Read((global::ProtoFiles.HPWeekCardReward)value, source);
             case 460:
-                return this.Read((global::ProtoFiles.HPWordsExchange)value, source);
+                return Read((global::ProtoFiles.HPWordsExchange)value, source);
             case 461:
-                return this.Read((global::ProtoFiles.HPWordsExchangeInfo)value, source);
+                return Read((global::ProtoFiles.HPWordsExchangeInfo)value, source);
             case 462:
-                return this.Read((global::ProtoFiles.HPWorldBossBannerInfo)value, source);
+                return Read((global::ProtoFiles.HPWorldBossBannerInfo)value, source);
             case 463:
-                return this.Read((global::ProtoFiles.HPWorldBossInfo)value, source);
+                return Read((global::ProtoFiles.HPWorldBossInfo)value, source);
             case 464:
-                return this.Read((global::ProtoFiles.ItemInfo)value, source);
+                return Read((global::ProtoFiles.ItemInfo)value, source);
             case 465:
                 // The keys handled by helper methods are spread through the range rather than
                 // grouped at one end, so no range of keys can be assumed to be inline reads.
@@ -970,179 +970,179 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 466:
                 return _466(value, source);
             case 467:
-                return this.Read((global::ProtoFiles.MailInfo)value, source);
+                return Read((global::ProtoFiles.MailInfo)value, source);
             case 468:
                 return _468(value, source);
             case 469:
-                return this.Read((global::ProtoFiles.MEMailViewBattle)value, source);
+                return Read((global::ProtoFiles.MEMailViewBattle)value, source);
             case 470:
-                return this.Read((global::ProtoFiles.MEMailViewBattleRet)value, source);
+                return Read((global::ProtoFiles.MEMailViewBattleRet)value, source);
             case 471:
-                return this.Read((global::ProtoFiles.MemberInfo)value, source);
+                return Read((global::ProtoFiles.MemberInfo)value, source);
             case 472:
                 return _472(value, source);
             case 473:
-                return this.Read((global::ProtoFiles.MountInfo)value, source);
+                return Read((global::ProtoFiles.MountInfo)value, source);
             case 474:
-                return this.Read((global::ProtoFiles.MsgBoxUnit)value, source);
+                return Read((global::ProtoFiles.MsgBoxUnit)value, source);
             case 475:
-                return this.Read((global::ProtoFiles.MsgInfo)value, source);
+                return Read((global::ProtoFiles.MsgInfo)value, source);
             case 476:
-                return this.Read((global::ProtoFiles.MsgPlayerItemInfo)value, source);
+                return Read((global::ProtoFiles.MsgPlayerItemInfo)value, source);
             case 477:
-                return this.Read((global::ProtoFiles.MultiEliteBattleResult)value, source);
+                return Read((global::ProtoFiles.MultiEliteBattleResult)value, source);
             case 478:
                 return _478(value, source);
             case 479:
-                return this.Read((global::ProtoFiles.MultiEliteGoodsItem)value, source);
+                return Read((global::ProtoFiles.MultiEliteGoodsItem)value, source);
             case 480:
-                return this.Read((global::ProtoFiles.MultiKillRankInfo)value, source);
+                return Read((global::ProtoFiles.MultiKillRankInfo)value, source);
             case 481:
-                return this.Read((global::ProtoFiles.NoticeItem)value, source);
+                return Read((global::ProtoFiles.NoticeItem)value, source);
             case 482:
                 return _482(value, source);
             case 483:
                 return _483(value, source);
             case 484:
-                return this.Read((global::ProtoFiles.OfflineResult)value, source);
+                return Read((global::ProtoFiles.OfflineResult)value, source);
             case 485:
-                return this.Read((global::ProtoFiles.OPBuyCoin)value, source);
+                return Read((global::ProtoFiles.OPBuyCoin)value, source);
             case 486:
-                return this.Read((global::ProtoFiles.OPBuyCoinRet)value, source);
+                return Read((global::ProtoFiles.OPBuyCoinRet)value, source);
             case 487:
-                return this.Read((global::ProtoFiles.OPCSBattleArrayInfo)value, source);
+                return Read((global::ProtoFiles.OPCSBattleArrayInfo)value, source);
             case 488:
-                return this.Read((global::ProtoFiles.OPCSBattleArrayInfoRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleArrayInfoRet)value, source);
             case 489:
-                return this.Read((global::ProtoFiles.OPCSBattleBetPlayer)value, source);
+                return Read((global::ProtoFiles.OPCSBattleBetPlayer)value, source);
             case 490:
-                return this.Read((global::ProtoFiles.OPCSBattleBetPlayerRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleBetPlayerRet)value, source);
             case 491:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchAward)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchAward)value, source);
             case 492:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchAwardRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchAwardRet)value, source);
             case 493:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchBetAward)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchBetAward)value, source);
             case 494:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchBetAwardRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchBetAwardRet)value, source);
             case 495:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchMyBattle)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchMyBattle)value, source);
             case 496:
-                return this.Read((global::ProtoFiles.OPCSBattleFetchMyBattleRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleFetchMyBattleRet)value, source);
             case 497:
-                return this.Read((global::ProtoFiles.OPCSBattleNotifyBattleAwardState)value, source);
+                return Read((global::ProtoFiles.OPCSBattleNotifyBattleAwardState)value, source);
             case 498:
-                return this.Read((global::ProtoFiles.OPCSBattleNotifyBetAwardState)value, source);
+                return Read((global::ProtoFiles.OPCSBattleNotifyBetAwardState)value, source);
             case 499:
-                return this.Read((global::ProtoFiles.OPCSBattleNotifyGSRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleNotifyGSRet)value, source);
             case 500:
-                return this.Read((global::ProtoFiles.OPCSBattleNotifyNationalAward)value, source);
+                return Read((global::ProtoFiles.OPCSBattleNotifyNationalAward)value, source);
             case 501:
-                return this.Read((global::ProtoFiles.OPCSBattleNotifyParticipationAward)value, source);
+                return Read((global::ProtoFiles.OPCSBattleNotifyParticipationAward)value, source);
             case 502:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestAwardInfo)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestAwardInfo)value, source);
             case 503:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet)value, source);
             case 504:
                 // AwardInfo and BetAward are nested under OPCSBattleRequestAwardInfoRet. They take
                 // the two keys right after it and are decoded on their own when asked for by key.
-                return this.Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet.AwardInfo)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet.AwardInfo)value, source);
             case 505:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet.BetAward)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestAwardInfoRet.BetAward)value, source);
             case 506:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestRule)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestRule)value, source);
             case 507:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestRuleRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestRuleRet)value, source);
             case 508:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestStageInfo)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestStageInfo)value, source);
             case 509:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestStageInfoRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestStageInfoRet)value, source);
             case 510:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestVsInfo)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestVsInfo)value, source);
             case 511:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestVsInfoRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestVsInfoRet)value, source);
             case 512:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestWorship)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestWorship)value, source);
             case 513:
-                return this.Read((global::ProtoFiles.OPCSBattleRequestWorshipRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleRequestWorshipRet)value, source);
             case 514:
-                return this.Read((global::ProtoFiles.OPCSBattleSignup)value, source);
+                return Read((global::ProtoFiles.OPCSBattleSignup)value, source);
             case 515:
-                return this.Read((global::ProtoFiles.OPCSBattleSignupRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleSignupRet)value, source);
             case 516:
-                return this.Read((global::ProtoFiles.OPCSBattleState)value, source);
+                return Read((global::ProtoFiles.OPCSBattleState)value, source);
             case 517:
-                return this.Read((global::ProtoFiles.OPCSBattleStateRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleStateRet)value, source);
             case 518:
                 // CloseState and OpenState are nested under OPCSBattleStateRet and follow it at
                 // keys 518 and 519.
-                return this.Read((global::ProtoFiles.OPCSBattleStateRet.CloseState)value, source);
+                return Read((global::ProtoFiles.OPCSBattleStateRet.CloseState)value, source);
             case 519:
-                return this.Read((global::ProtoFiles.OPCSBattleStateRet.OpenState)value, source);
+                return Read((global::ProtoFiles.OPCSBattleStateRet.OpenState)value, source);
             case 520:
-                return this.Read((global::ProtoFiles.OPCSBattleUpdateBattleArray)value, source);
+                return Read((global::ProtoFiles.OPCSBattleUpdateBattleArray)value, source);
             case 521:
-                return this.Read((global::ProtoFiles.OPCSBattleUpdateBattleArrayRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleUpdateBattleArrayRet)value, source);
             case 522:
-                return this.Read((global::ProtoFiles.OPCSBattleViewBattle)value, source);
+                return Read((global::ProtoFiles.OPCSBattleViewBattle)value, source);
             case 523:
-                return this.Read((global::ProtoFiles.OPCSBattleViewBattleRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleViewBattleRet)value, source);
             case 524:
-                return this.Read((global::ProtoFiles.OPCSBattleWorship)value, source);
+                return Read((global::ProtoFiles.OPCSBattleWorship)value, source);
             case 525:
-                return this.Read((global::ProtoFiles.OPCSBattleWorshipRet)value, source);
+                return Read((global::ProtoFiles.OPCSBattleWorshipRet)value, source);
             case 526:
-                return this.Read((global::ProtoFiles.OPCSRegisterGS)value, source);
+                return Read((global::ProtoFiles.OPCSRegisterGS)value, source);
             case 527:
-                return this.Read((global::ProtoFiles.OPCSServerErrorReporter)value, source);
+                return Read((global::ProtoFiles.OPCSServerErrorReporter)value, source);
             case 528:
-                return this.Read((global::ProtoFiles.OPCSWinnerIdentify)value, source);
+                return Read((global::ProtoFiles.OPCSWinnerIdentify)value, source);
             case 529:
-                return this.Read((global::ProtoFiles.OPCSWinnerOnlineCallCs)value, source);
+                return Read((global::ProtoFiles.OPCSWinnerOnlineCallCs)value, source);
             case 530:
-                return this.Read((global::ProtoFiles.OPCSWinnerOnlineNotifyGs)value, source);
+                return Read((global::ProtoFiles.OPCSWinnerOnlineNotifyGs)value, source);
             case 531:
-                return this.Read((global::ProtoFiles.OpenActivity)value, source);
+                return Read((global::ProtoFiles.OpenActivity)value, source);
             case 532:
                 return _532(value, source);
             case 533:
-                return this.Read((global::ProtoFiles.OPMailGet)value, source);
+                return Read((global::ProtoFiles.OPMailGet)value, source);
             case 534:
-                return this.Read((global::ProtoFiles.OPMailGetRet)value, source);
+                return Read((global::ProtoFiles.OPMailGetRet)value, source);
             case 535:
-                return this.Read((global::ProtoFiles.OPMailInfo)value, source);
+                return Read((global::ProtoFiles.OPMailInfo)value, source);
             case 536:
-                return this.Read((global::ProtoFiles.OPMailInfoRet)value, source);
+                return Read((global::ProtoFiles.OPMailInfoRet)value, source);
             case 537:
-                return this.Read((global::ProtoFiles.OPMailViewTeam)value, source);
+                return Read((global::ProtoFiles.OPMailViewTeam)value, source);
             case 538:
-                return this.Read((global::ProtoFiles.OPMailViewTeamRet)value, source);
+                return Read((global::ProtoFiles.OPMailViewTeamRet)value, source);
             case 539:
-                return this.Read((global::ProtoFiles.OPShopInfo)value, source);
+                return Read((global::ProtoFiles.OPShopInfo)value, source);
             case 540:
-                return this.Read((global::ProtoFiles.OPShopInfoRet)value, source);
+                return Read((global::ProtoFiles.OPShopInfoRet)value, source);
             case 541:
-                return this.Read((global::ProtoFiles.Params)value, source);
+                return Read((global::ProtoFiles.Params)value, source);
             case 542:
-                return this.Read((global::ProtoFiles.PersonalCampWarInfo)value, source);
+                return Read((global::ProtoFiles.PersonalCampWarInfo)value, source);
             case 543:
                 return _543(value, source);
             case 544:
                 return _544(value, source);
             case 545:
-                return this.Read((global::ProtoFiles.PlayerInfo)value, source);
+                return Read((global::ProtoFiles.PlayerInfo)value, source);
             case 546:
-                return this.Read((global::ProtoFiles.PlayerSnapshotInfo)value, source);
+                return Read((global::ProtoFiles.PlayerSnapshotInfo)value, source);
             case 547:
                 return _547(value, source);
             case 548:
-                return this.Read((global::ProtoFiles.ProfFirstItem)value, source);
+                return Read((global::ProtoFiles.ProfFirstItem)value, source);
             case 549:
-                return this.Read((global::ProtoFiles.ProfFirstList)value, source);
+                return Read((global::ProtoFiles.ProfFirstList)value, source);
             case 550:
                 return _550(value, source);
             case 551:
-                return this.Read((global::ProtoFiles.QuestInfo)value, source);
+                return Read((global::ProtoFiles.QuestInfo)value, source);
             case 552:
                 return _552(value, source);
             case 553:
@@ -1150,55 +1150,55 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 554:
                 return _554(value, source);
             case 555:
-                return this.Read((global::ProtoFiles.RankItemInfo)value, source);
+                return Read((global::ProtoFiles.RankItemInfo)value, source);
             case 556:
-                return this.Read((global::ProtoFiles.RechargeParam)value, source);
+                return Read((global::ProtoFiles.RechargeParam)value, source);
             case 557:
                 return _557(value, source);
             case 558:
-                return this.Read((global::ProtoFiles.RewardInfo)value, source);
+                return Read((global::ProtoFiles.RewardInfo)value, source);
             case 559:
-                return this.Read((global::ProtoFiles.RewardItem)value, source);
+                return Read((global::ProtoFiles.RewardItem)value, source);
             case 560:
-                return this.Read((global::ProtoFiles.RoleEquip)value, source);
+                return Read((global::ProtoFiles.RoleEquip)value, source);
             case 561:
-                return this.Read((global::ProtoFiles.RoleInfo)value, source);
+                return Read((global::ProtoFiles.RoleInfo)value, source);
             case 562:
-                return this.Read((global::ProtoFiles.RoleRingInfo)value, source);
+                return Read((global::ProtoFiles.RoleRingInfo)value, source);
             case 563:
-                return this.Read((global::ProtoFiles.RoleSkill)value, source);
+                return Read((global::ProtoFiles.RoleSkill)value, source);
             case 564:
                 return _564(value, source);
             case 565:
                 return _565(value, source);
             case 566:
-                return this.Read((global::ProtoFiles.RoomItem)value, source);
+                return Read((global::ProtoFiles.RoomItem)value, source);
             case 567:
-                return this.Read((global::ProtoFiles.RoomMember)value, source);
+                return Read((global::ProtoFiles.RoomMember)value, source);
             case 568:
-                return this.Read((global::ProtoFiles.ShopItem)value, source);
+                return Read((global::ProtoFiles.ShopItem)value, source);
             case 569:
-                return this.Read((global::ProtoFiles.ShopItemInfo)value, source);
+                return Read((global::ProtoFiles.ShopItemInfo)value, source);
             case 570:
-                return this.Read((global::ProtoFiles.SkillInfo)value, source);
+                return Read((global::ProtoFiles.SkillInfo)value, source);
             case 571:
-                return this.Read((global::ProtoFiles.SnowfieldCell)value, source);
+                return Read((global::ProtoFiles.SnowfieldCell)value, source);
             case 572:
-                return this.Read((global::ProtoFiles.SyncAttrInfo)value, source);
+                return Read((global::ProtoFiles.SyncAttrInfo)value, source);
             case 573:
                 return _573(value, source);
             case 574:
-                return this.Read((global::ProtoFiles.TbPlayerInfo)value, source);
+                return Read((global::ProtoFiles.TbPlayerInfo)value, source);
             case 575:
-                return this.Read((global::ProtoFiles.TbPlayerVSInfo)value, source);
+                return Read((global::ProtoFiles.TbPlayerVSInfo)value, source);
             case 576:
-                return this.Read((global::ProtoFiles.TeamRoundInfo)value, source);
+                return Read((global::ProtoFiles.TeamRoundInfo)value, source);
             case 577:
-                return this.Read((global::ProtoFiles.TimeLimitItem)value, source);
+                return Read((global::ProtoFiles.TimeLimitItem)value, source);
             case 578:
-                return this.Read((global::ProtoFiles.TimeLimitPurchase)value, source);
+                return Read((global::ProtoFiles.TimeLimitPurchase)value, source);
             case 579:
-                return this.Read((global::ProtoFiles.TitleInfo)value, source);
+                return Read((global::ProtoFiles.TitleInfo)value, source);
             case 580:
                 return _580(value, source);
             case 581:
@@ -1206,7 +1206,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 582:
                 // 582 is the highest key handled, so the valid keys run from 0 to 582. A negative
                 // key or one above 582 falls through to the null return below.
-                return this.Read((global::ProtoFiles.WorldBossInfo)value, source);
+                return Read((global::ProtoFiles.WorldBossInfo)value, source);
         }
         // An unknown key reads nothing from the stream and returns null rather than throwing. The
         // reader is left where it was, so the caller must treat null as "type not handled" rather

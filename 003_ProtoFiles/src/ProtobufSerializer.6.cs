@@ -28,1517 +28,1517 @@ public sealed partial class ProtobufSerializer : TypeModel
 		{
 		// The 100-127 block is contiguous, so every value in that range maps to a member.
 		case 100:
-			result = ProtoFiles.code.OPUS_CONNECTED;
+			result = ProtoFiles.code.PLAYER_KICKOUT_S;
 			break;
 		case 101:
-			result = ProtoFiles.code.OPUS_DOWN;
+			result = ProtoFiles.code.PUSH_CHAT_S;
 			break;
 		case 102:
-			result = ProtoFiles.code.OPUS_INIT;
+			result = ProtoFiles.code.PLAYER_INFO_SYNC_S;
 			break;
 		case 103:
-			result = ProtoFiles.code.OPUS_NOT_SUPPORT;
+			result = ProtoFiles.code.ROLE_INFO_SYNC_S;
 			break;
 		case 104:
-			result = ProtoFiles.code.OPUS_POINTLESS;
+			result = ProtoFiles.code.ITEM_INFO_SYNC_S;
 			break;
 		case 105:
-			result = ProtoFiles.code.OPUS_PONG;
+			result = ProtoFiles.code.EQUIP_INFO_SYNC_S;
 			break;
 		case 106:
-			result = ProtoFiles.code.OPUS_REJECT;
+			result = ProtoFiles.code.SKILL_INFO_SYNC_S;
 			break;
 		case 107:
-			result = ProtoFiles.code.OPUS_REPEAT_LOGIN;
+			result = ProtoFiles.code.STATE_INFO_SYNC_S;
 			break;
 		case 108:
-			result = ProtoFiles.code.OPUS_RES;
+			result = ProtoFiles.code.ASSEMBLE_FINISH_S;
 			break;
 		case 109:
-			result = ProtoFiles.code.OPUS_GAME_OVER;
+			result = ProtoFiles.code.PLAYER_AWARD_S;
 			break;
 		case 110:
-			result = ProtoFiles.code.OPUS_UP;
+			result = ProtoFiles.code.PLAYER_CONSUME_S;
 			break;
 		case 111:
-			result = ProtoFiles.code.OPUS_GM;
+			result = ProtoFiles.code.BATTLE_INFO_SYNC_S;
 			break;
 		case 112:
-			result = ProtoFiles.code.OPUS_LOGIN;
+			result = ProtoFiles.code.BATTLE_OFFLINE_ACCOUNT_S;
 			break;
 		case 113:
-			result = ProtoFiles.code.OPUS_OPERATION;
+			result = ProtoFiles.code.MAP_STATISTICS_SYNC_S;
 			break;
 		case 114:
-			result = ProtoFiles.code.OPUS_SYNC;
+			result = ProtoFiles.code.ALLIANCE_SWITCH_S;
 			break;
 		case 115:
-			result = ProtoFiles.code.OPUS_REGAIN_OTHER_ONLINE_PLAYER;
+			result = ProtoFiles.code.SYSTEM_PROMPT;
 			break;
 		case 116:
-			result = ProtoFiles.code.OPUS_INIT_TRANSCRIPT;
+			result = ProtoFiles.code.NOTICE_PUSH;
 			break;
 		case 117:
-			result = ProtoFiles.code.OPUS_RESULT_TRANSCRIPT;
+			result = ProtoFiles.code.ATTRIBUTE_CHANGE_NOTICE;
 			break;
 		case 118:
-			result = ProtoFiles.code.OPUS_IDENTIFY_TRANSCRIPT;
+			result = ProtoFiles.code.NEXT_BATTLE_TYPE_S;
 			break;
 		case 119:
-			result = ProtoFiles.code.OPUS_LOGIN_TRYOUT;
+			result = ProtoFiles.code.DATA_NOTIFY_S;
 			break;
 		case 120:
-			result = ProtoFiles.code.OPUS_INIT_PVE;
+			result = ProtoFiles.code.SKILL_BAG_S;
 			break;
 		case 121:
-			result = ProtoFiles.code.OPUS_INIT_PVP;
+			result = ProtoFiles.code.TITLE_SYNC_S;
 			break;
 		case 122:
-			result = ProtoFiles.code.OPUS_INIT_BOSS;
+			result = ProtoFiles.code.EQUIP_SYNC_FINISH_S;
 			break;
 		case 123:
-			result = ProtoFiles.code.OPUS_RESULT_PVE;
+			result = ProtoFiles.code.ROLE_RING_INFO_S;
 			break;
 		case 124:
-			result = ProtoFiles.code.OPUS_RESULT_PVP;
+			result = ProtoFiles.code.ELITE_MAP_INFO_SYNC_S;
 			break;
 		case 125:
-			result = ProtoFiles.code.OPUS_RESULT_BOSS_HURT;
+			result = ProtoFiles.code.CLIENT_SETTING_PUSH;
 			break;
 		case 126:
-			result = ProtoFiles.code.OPUS_RESULT_BOSS_STOP;
+			result = ProtoFiles.code.PLAYER_AREA_SYNC;
 			break;
 		case 127:
-			result = ProtoFiles.code.OPUS_RESULT_BOSS_TIMEOUT;
+			result = ProtoFiles.code.PLAYER_MOUNTS_SYNC;
 			break;
 		// 202 and 203 have no case and are rejected as unknown, even though 201 and 204 are
 		// accepted.
 		case 200:
-			result = ProtoFiles.code.CREED_CONNECTED;
+			result = ProtoFiles.code.SEND_CHAT_C;
 			break;
 		case 201:
-			result = ProtoFiles.code.CREED_UP;
+			result = ProtoFiles.code.SYS_SETTING_C;
 			break;
 		case 204:
-			result = ProtoFiles.code.CREED_REGISTER;
+			result = ProtoFiles.code.BATTLE_REQUEST_C;
 			break;
 		case 205:
-			result = ProtoFiles.code.CREED_AUTH;
+			result = ProtoFiles.code.FETCH_GIFT_C;
 			break;
 		case 206:
-			result = ProtoFiles.code.CREED_INFO;
+			result = ProtoFiles.code.CHANGE_TITLE_C;
 			break;
 		case 207:
-			result = ProtoFiles.code.CREED_POINTLESS;
+			result = ProtoFiles.code.ROLE_RING_ACTIVE_C;
 			break;
 		case 208:
-			result = ProtoFiles.code.CREED_INIT;
+			result = ProtoFiles.code.ROLE_INC_STAR_EXP_C;
 			break;
 		case 209:
-			result = ProtoFiles.code.CREED_RECONNECT;
+			result = ProtoFiles.code.ROLE_RING_INC_EXP_C;
 			break;
 		case 210:
-			result = ProtoFiles.code.CREED_DOWN;
+			result = ProtoFiles.code.ROLE_BUY_C;
 			break;
 		// This case is listed ahead of 302 without changing the lookup. Placement within the
 		// switch is free, but a value may appear only once, or the switch fails to compile.
 		case 404:
-			result = ProtoFiles.code.PING;
+			result = ProtoFiles.code.RECHARGE_REQUEST_S;
 			break;
 		case 302:
-			result = ProtoFiles.code.NEXT_LEVEL;
+			result = ProtoFiles.code.RECHARGE_REPLY_S;
 			break;
 		// 1000 and 1001 are the only accepted codes between 404 and 3001.
 		case 1000:
-			result = ProtoFiles.code.QUERY_RES;
+			result = ProtoFiles.code.LOGIN_C;
 			break;
 		case 1001:
-			result = ProtoFiles.code.QUERY_RES_SUCCESSED;
+			result = ProtoFiles.code.LOGIN_S;
 			break;
 		case 3001:
-			result = ProtoFiles.code.DEBUG_GM_UP;
+			result = ProtoFiles.code.ITEM_USE_C;
 			break;
 		case 3002:
-			result = ProtoFiles.code.DEBUG_QUERY_INFO;
+			result = ProtoFiles.code.ITEM_USE_S;
 			break;
 		case 3003:
-			result = ProtoFiles.code.DEBUG_QUERY_WAIT_INFO;
+			result = ProtoFiles.code.ITEM_SELL_C;
 			break;
 		case 3004:
-			result = ProtoFiles.code.DEBUG_QUERY_WAITTING_ROOM_INFO;
+			result = ProtoFiles.code.GEM_RESOLVE_C;
 			break;
 		case 3005:
-			result = ProtoFiles.code.DEBUG_QUERY_ALL_INFO;
+			result = ProtoFiles.code.GEM_RESOLVE_S;
 			break;
 		case 4001:
-			result = ProtoFiles.code.GAME_COIN_CHANGE;
+			result = ProtoFiles.code.ROLE_CARRY_SKILL_C;
 			break;
 		case 4002:
-			result = ProtoFiles.code.GAME_DIAMOND_CHANGE;
+			result = ProtoFiles.code.ROLE_CARRY_SKILL_S;
 			break;
 		case 4003:
-			result = ProtoFiles.code.GAME_REFRESH_CHANGE;
+			result = ProtoFiles.code.SKILL_CHANGE_ORDER_C;
 			break;
 		case 4004:
-			result = ProtoFiles.code.GAME_ADD_HERO;
+			result = ProtoFiles.code.SKILL_CHANGE_ORDER_S;
 			break;
 		case 4005:
-			result = ProtoFiles.code.GAME_DELETE_HERO;
+			result = ProtoFiles.code.SKILL_ENHANCE_OPEN_STATE_S;
 			break;
 		case 4006:
-			result = ProtoFiles.code.GAME_UPDATE_HERO;
+			result = ProtoFiles.code.SKILL_ENHANCE_OPEN_C;
 			break;
 		case 4007:
-			result = ProtoFiles.code.GAME_ADD_EQUIPMENT;
+			result = ProtoFiles.code.SKILL_LEVELUP_C;
 			break;
 		case 4008:
-			result = ProtoFiles.code.GAME_DELETE_EQUIPMENT;
+			result = ProtoFiles.code.SKILL_LEVELUP_S;
 			break;
 		case 4009:
-			result = ProtoFiles.code.GAME_UPDATE_EQUIPMENT;
+			result = ProtoFiles.code.ROLE_PROMOTE_C;
 			break;
 		case 4010:
-			result = ProtoFiles.code.GAME_ADD_SOUL;
+			result = ProtoFiles.code.ROLE_PROMOTE_S;
 			break;
 		case 4011:
-			result = ProtoFiles.code.GAME_DELETE_SOUL;
+			result = ProtoFiles.code.PROF_RANK_FIRST_C;
 			break;
 		case 4012:
-			result = ProtoFiles.code.GAME_UPDATE_SOUL;
+			result = ProtoFiles.code.PROF_RANK_FIRST_S;
 			break;
 		// After 4012 the accepted codes jump to 4101 and 4102, then to 4107 and 4108. Values
 		// 4013-4100 and 4103-4106 throw.
 		case 4101:
-			result = ProtoFiles.code.GAME_UPDATE_LADDER;
+			result = ProtoFiles.code.ROLE_BUY_MOUNTS_C;
 			break;
 		case 4102:
-			result = ProtoFiles.code.GAME_ADD_RUNE;
+			result = ProtoFiles.code.ROLE_BUY_MOUNTS_S;
 			break;
 		case 4107:
-			result = ProtoFiles.code.GAME_ADD_SPIRIT;
+			result = ProtoFiles.code.MOUNTS_LEVELUP_C;
 			break;
 		case 4108:
-			result = ProtoFiles.code.GAME_DELETE_SPIRIT;
+			result = ProtoFiles.code.MOUNTS_LEVELUP_S;
 			break;
 		case 5001:
-			result = ProtoFiles.code.FRIEND_ADD_SUCCESS;
+			result = ProtoFiles.code.EQUIP_DRESS_C;
 			break;
 		case 5002:
-			result = ProtoFiles.code.FRIEND_REQUEST_SUCCESS;
+			result = ProtoFiles.code.EQUIP_DRESS_S;
 			break;
 		case 5003:
-			result = ProtoFiles.code.FRIEND_ACCEPT_SUCCESS;
+			result = ProtoFiles.code.EQUIP_ENHANCE_C;
 			break;
 		case 5004:
-			result = ProtoFiles.code.FRIEND_REJECT_SUCCESS;
+			result = ProtoFiles.code.EQUIP_ENHANCE_S;
 			break;
 		case 5005:
-			result = ProtoFiles.code.FRIEND_DELETE_SUCCESS;
+			result = ProtoFiles.code.EQUIP_SWALLOW_C;
 			break;
 		case 5006:
-			result = ProtoFiles.code.FRIEND_FETCH_SUCCESS;
+			result = ProtoFiles.code.EQUIP_SWALLOW_S;
 			break;
 		case 5007:
-			result = ProtoFiles.code.FRIEND_SEARCH_SUCCESS;
+			result = ProtoFiles.code.EQUIP_EXTEND_C;
 			break;
 		case 5008:
-			result = ProtoFiles.code.FRIEND_OFFLINE_MSG_RETURN;
+			result = ProtoFiles.code.EQUIP_EXTEND_S;
 			break;
 		case 5009:
-			result = ProtoFiles.code.FRIEND_BLOCK_SUCCESS;
+			result = ProtoFiles.code.EQUIP_BAPTIZE_C;
 			break;
 		case 5010:
-			result = ProtoFiles.code.FRIEND_ADD;
+			result = ProtoFiles.code.EQUIP_BAPTIZE_S;
 			break;
 		case 5011:
-			result = ProtoFiles.code.FRIEND_REQUEST;
+			result = ProtoFiles.code.EQUIP_PUNCH_C;
 			break;
 		case 5012:
-			result = ProtoFiles.code.FRIEND_ACCEPT;
+			result = ProtoFiles.code.EQUIP_PUNCH_S;
 			break;
 		case 5013:
-			result = ProtoFiles.code.FRIEND_REJECT;
+			result = ProtoFiles.code.EQUIP_STONE_DRESS_C;
 			break;
 		case 5014:
-			result = ProtoFiles.code.FRIEND_DELETE;
+			result = ProtoFiles.code.EQUIP_STONE_DRESS_S;
 			break;
 		case 5015:
-			result = ProtoFiles.code.FRIEND_FETCH;
+			result = ProtoFiles.code.EQUIP_SMELT_INFO_C;
 			break;
 		case 5016:
-			result = ProtoFiles.code.FRIEND_SEARCH;
+			result = ProtoFiles.code.EQUIP_SMELT_INFO_S;
 			break;
 		case 5017:
-			result = ProtoFiles.code.FRIEND_OFFLINE_MSG_SYNC;
+			result = ProtoFiles.code.EQUIP_SMELT_REFRESH_C;
 			break;
 		case 5018:
-			result = ProtoFiles.code.FRIEND_BLOCK;
+			result = ProtoFiles.code.EQUIP_SMELT_REFRESH_S;
 			break;
 		case 5019:
-			result = ProtoFiles.code.FRIEND_UPDATE;
+			result = ProtoFiles.code.EQUIP_SMELT_C;
 			break;
 		case 5020:
-			result = ProtoFiles.code.FRIEND_CONFRIM_OFFLINE_MSG;
+			result = ProtoFiles.code.EQUIP_SMELT_S;
 			break;
 		case 5021:
-			result = ProtoFiles.code.FRIEND_SET_SHOW_SAME_GAME;
+			result = ProtoFiles.code.EQUIP_SMELT_CREATE_C;
 			break;
 		case 5022:
-			result = ProtoFiles.code.FRIEND_LIKE;
+			result = ProtoFiles.code.EQUIP_SMELT_CREATE_S;
 			break;
 		case 5023:
-			result = ProtoFiles.code.FRIEND_OFFLINE_MSG;
+			result = ProtoFiles.code.EQUIP_STONE_UNDRESS_C;
 			break;
 		case 5024:
-			result = ProtoFiles.code.FRIEND_ONLINE_SWITCH;
+			result = ProtoFiles.code.EQUIP_STONE_UNDRESS_S;
 			break;
 		case 5025:
-			result = ProtoFiles.code.FRIEND_GAME_PAIRED;
+			result = ProtoFiles.code.EQUIP_SELL_C;
 			break;
 		case 5026:
-			result = ProtoFiles.code.FRIEND_GAME_NP;
+			result = ProtoFiles.code.EQUIP_SELL_S;
 			break;
 		case 5027:
-			result = ProtoFiles.code.FRIEND_GAME_LATEST;
+			result = ProtoFiles.code.EQUIP_BAG_EXTEND_C;
 			break;
 		case 5028:
-			result = ProtoFiles.code.FRIEND_GAME_LONG_NP;
+			result = ProtoFiles.code.EQUIP_BAG_EXTEND_S;
 			break;
 		case 5029:
-			result = ProtoFiles.code.FRIEND_GAME_WIN;
+			result = ProtoFiles.code.EQUIP_SPECIAL_CREATE_C;
 			break;
 		case 5030:
-			result = ProtoFiles.code.FRIEND_GAME_LOSE;
+			result = ProtoFiles.code.EQUIP_SPECIAL_CREATE_S;
 			break;
 		case 5031:
-			result = ProtoFiles.code.FRIEND_GAME_VITALITY;
+			result = ProtoFiles.code.EQUIP_COMPOUND_C;
 			break;
 		// 5032 maps to a FEEDBACK member inside the FRIEND run. 5034 has no case, so the FEEDBACK
 		// codes continue at 5035.
 		case 5032:
-			result = ProtoFiles.code.FEEDBACK_SUCCESS;
+			result = ProtoFiles.code.EQUIP_COMPOUND_S;
 			break;
 		case 5033:
-			result = ProtoFiles.code.FRIEND_GAME_WINNING;
+			result = ProtoFiles.code.EQUIP_SUPER_BAPTIZE_C;
 			break;
 		case 5035:
-			result = ProtoFiles.code.FEEDBACK;
+			result = ProtoFiles.code.EQUIP_DECOMPOSE_C;
 			break;
 		case 5036:
-			result = ProtoFiles.code.FEEDBACK_SYSTEM;
+			result = ProtoFiles.code.EQUIP_DECOMPOSE_S;
 			break;
 		case 5037:
-			result = ProtoFiles.code.FEEDBACK_QUESTION;
+			result = ProtoFiles.code.EQUIP_EVOLUTION_C;
 			break;
 		case 5038:
-			result = ProtoFiles.code.FEEDBACK_QUESTION_DESC;
+			result = ProtoFiles.code.EQUIP_EVOLUTION_S;
 			break;
 		// Guild codes start at 6002. 6001 and 6004 are not accepted.
 		case 6002:
-			result = ProtoFiles.code.GUILD_CREATE_SUCCESS;
+			result = ProtoFiles.code.ROLE_CREATE_C;
 			break;
 		case 6003:
-			result = ProtoFiles.code.GUILD_SEARCH_SUCCESS;
+			result = ProtoFiles.code.ROLE_CREATE_S;
 			break;
 		case 6005:
-			result = ProtoFiles.code.GUILD_APPLY_LIST_SUCCESS;
+			result = ProtoFiles.code.ROLE_FIGHT_C;
 			break;
 		case 6006:
-			result = ProtoFiles.code.GUILD_INFO_SUCCESS;
+			result = ProtoFiles.code.ROLE_FIGHT_S;
 			break;
 		case 6007:
-			result = ProtoFiles.code.GUILD_IN_SUCCESS;
+			result = ProtoFiles.code.ROLE_BAPTIZE_C;
 			break;
 		case 6008:
-			result = ProtoFiles.code.GUILD_AGREE_SUCCESS;
+			result = ProtoFiles.code.ROLE_BAPTIZE_S;
 			break;
 		case 6009:
-			result = ProtoFiles.code.GUILD_DISAGREE_SUCCESS;
+			result = ProtoFiles.code.ROLE_REPLACE_C;
 			break;
 		case 6010:
-			result = ProtoFiles.code.GUILD_OUT_SUCCESS;
+			result = ProtoFiles.code.ROLE_REPLACE_S;
 			break;
 		case 6011:
-			result = ProtoFiles.code.GUILD_UPLOAD_SUCCESS;
+			result = ProtoFiles.code.ROLE_CHANGE_SIGNATURE_C;
 			break;
 		case 6012:
-			result = ProtoFiles.code.GUILD_MEMBER_INFO_SUCCESS;
+			result = ProtoFiles.code.ROLE_CHANGE_SIGNATURE_S;
 			break;
 		case 6013:
-			result = ProtoFiles.code.GUILD_LIST_SUCCESS;
+			result = ProtoFiles.code.ROLE_CHANGE_NAME_C;
 			break;
 		case 6014:
-			result = ProtoFiles.code.GUILD_SHOUT_SUCCESS;
+			result = ProtoFiles.code.ROLE_CHANGE_NAME_S;
 			break;
 		case 8001:
-			result = ProtoFiles.code.STORE_FETCH;
+			result = ProtoFiles.code.ARENA_DEFENDER_LIST_C;
 			break;
 		case 8002:
-			result = ProtoFiles.code.STORE_MANUAL_REFRESH;
+			result = ProtoFiles.code.ARENA_DEFENDER_LIST_SYNC_S;
 			break;
 		case 8003:
-			result = ProtoFiles.code.STORE_COIN_BUY;
+			result = ProtoFiles.code.REPLACE_DEFENDER_LIST_C;
 			break;
 		case 8004:
-			result = ProtoFiles.code.STORE_BAG_FETCH;
+			result = ProtoFiles.code.REPLACE_DEFENDER_LIST_S;
 			break;
 		case 8005:
-			result = ProtoFiles.code.STORE_DIAMOND_BUY;
+			result = ProtoFiles.code.BUY_CHALLENGE_TIMES_C;
 			break;
 		case 8006:
-			result = ProtoFiles.code.STORE_CLAIM_NEXT_SOULSHRINE;
+			result = ProtoFiles.code.BUY_CHALLENGE_TIMES_S;
 			break;
 		case 8007:
-			result = ProtoFiles.code.STORE_FETCH_SERVICE;
+			result = ProtoFiles.code.ARENA_RANKING_LIST_C;
 			break;
 		case 8008:
-			result = ProtoFiles.code.STORE_NEW_MARK_DEAL;
+			result = ProtoFiles.code.ARENA_RANKING_LIST_S;
 			break;
 		case 8009:
-			result = ProtoFiles.code.STORE_NEW_MARK_SERVICE;
+			result = ProtoFiles.code.CHALLENGE_DEFENDER_C;
 			break;
 		case 8010:
-			result = ProtoFiles.code.STORE_DEAL_CHANGE;
+			result = ProtoFiles.code.CHALLENGE_DEFENDER_S;
 			break;
 		case 8011:
-			result = ProtoFiles.code.STORE_VITALITY_BUY;
+			result = ProtoFiles.code.SEE_OTHER_PLAYER_INFO_C;
 			break;
 		case 8012:
-			result = ProtoFiles.code.STORE_DELETE_BAG_RECORD;
+			result = ProtoFiles.code.SEE_OTHER_PLAYER_INFO_S;
 			break;
 		case 8013:
-			result = ProtoFiles.code.STORE_SERVICE_TIME;
+			result = ProtoFiles.code.SEE_MERCENARY_INFO_C;
 			break;
 		case 8014:
-			result = ProtoFiles.code.STORE_SERVICE_CHANGE;
+			result = ProtoFiles.code.SEE_MERCENARY_INFO_S;
 			break;
 		case 9001:
-			result = ProtoFiles.code.FETCH_STAGE_COMPLETE;
+			result = ProtoFiles.code.ALLIANCE_CREATE_C;
 			break;
 		case 9002:
-			result = ProtoFiles.code.FETCH_EXP_ALL;
+			result = ProtoFiles.code.ALLIANCE_CREATE_S;
 			break;
 		case 9003:
-			result = ProtoFiles.code.FETCH_STAGE_REWARD_LIST;
+			result = ProtoFiles.code.ALLIANCE_OPER_C;
 			break;
 		case 9004:
-			result = ProtoFiles.code.FETCH_CALCULATE_SKIP_COMPLETE_TIMES;
+			result = ProtoFiles.code.ALLIANCE_OPER_S;
 			break;
 		case 9005:
-			result = ProtoFiles.code.FETCH_COMPLETE_ELITE_STAGE_STAR;
+			result = ProtoFiles.code.ALLIANCE_MEMBER_C;
 			break;
 		case 9006:
-			result = ProtoFiles.code.FETCH_EQUIPMENT_RUNE_MATERIAL_SELL_LIST;
+			result = ProtoFiles.code.ALLIANCE_MEMBER_S;
 			break;
 		case 9007:
-			result = ProtoFiles.code.FETCH_EQUIPMENT_RUNE_DUN;
+			result = ProtoFiles.code.ALLIANCE_HARMSORT_C;
 			break;
 		case 9008:
-			result = ProtoFiles.code.FETCH_HERO_COMPOUND_PRICE_LIST;
+			result = ProtoFiles.code.ALLIANCE_HARMSORT_S;
 			break;
 		case 9009:
-			result = ProtoFiles.code.FETCH_EQUIPMENT_EVOLVE_PRICE_LIST;
+			result = ProtoFiles.code.ALLIANCE_JOINSET_C;
 			break;
 		case 9010:
-			result = ProtoFiles.code.FETCH_EQUIPMENT_DUN;
+			result = ProtoFiles.code.ALLIANCE_NOTICE_C;
 			break;
 		case 9011:
-			result = ProtoFiles.code.STAGE_COMPLETE;
+			result = ProtoFiles.code.ALLIANCE_BOSSFUNOPEN_C;
 			break;
 		case 9012:
-			result = ProtoFiles.code.FETCH_CLAIM_SKIP_COMPLETE_TIMES;
+			result = ProtoFiles.code.ALLIANCE_REPORT_C;
 			break;
 		case 9013:
-			result = ProtoFiles.code.SKIP_COMPLETE_ELITE_STAGE;
+			result = ProtoFiles.code.ALLIANCE_SHOP_C;
 			break;
 		case 9014:
-			result = ProtoFiles.code.FETCH_CHAPTER_PASS;
+			result = ProtoFiles.code.ALLIANCE_SHOP_S;
 			break;
 		case 9015:
-			result = ProtoFiles.code.HANG_UP_REWARD_TIME;
+			result = ProtoFiles.code.ALLIANCE_SHOP_BUY_C;
 			break;
 		case 9016:
-			result = ProtoFiles.code.FETCH_GOLD_LIST;
+			result = ProtoFiles.code.ALLIANCE_JOIN_LIST_C;
 			break;
 		case 9017:
-			result = ProtoFiles.code.FETCH_CHAPTER_INFO;
+			result = ProtoFiles.code.ALLIANCE_JOIN_LIST_S;
 			break;
 		case 9018:
-			result = ProtoFiles.code.FETCH_SUN_MOON_STAR;
+			result = ProtoFiles.code.ALLIANCE_RANKING_C;
 			break;
 		case 9019:
-			result = ProtoFiles.code.FETCH_SUN_MOON_STAR_SELL_PRICE;
+			result = ProtoFiles.code.ALLIANCE_RANKING_S;
 			break;
 		case 9020:
-			result = ProtoFiles.code.FETCH_HAMMER;
+			result = ProtoFiles.code.ALLIANCE_ENTER_C;
 			break;
 		case 9021:
-			result = ProtoFiles.code.FETCH_RUNE_PHASE_LIST_PRICE;
+			result = ProtoFiles.code.ALLIANCE_ENTER_S;
 			break;
 		case 9022:
-			result = ProtoFiles.code.FETCH_DIAMOND;
+			result = ProtoFiles.code.ALLIANCE_BOSSHARM_S;
 			break;
 		case 9023:
-			result = ProtoFiles.code.FETCH_STAGE_COMPLETE_LIST;
+			result = ProtoFiles.code.ALLIANCE_FIND_C;
 			break;
 		// 9024, 9026 and 9027 have no case and are rejected.
 		case 9025:
-			result = ProtoFiles.code.UNLOCK_CHAPTER_CONTINUE_NEED_TIME;
+			result = ProtoFiles.code.ALLIANCE_AUTO_FIGHT_C;
 			break;
 		case 9028:
-			result = ProtoFiles.code.FETCH_STAGE_COMPLETE_LIST_PARTIAL;
+			result = ProtoFiles.code.BOSS_VITALITY_SYNC_S;
 			break;
 		case 9029:
-			result = ProtoFiles.code.FETCH_CHAPTER_INFO_PARTIAL;
+			result = ProtoFiles.code.ALLIANCE_SHOP_REFRESH_C;
 			break;
 		case 9101:
-			result = ProtoFiles.code.FETCH_FRIEND_LIST;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_ENTER_C;
 			break;
 		case 9102:
-			result = ProtoFiles.code.FETCH_FRIEND_REQUEST_LIST;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_ENTER_S;
 			break;
 		case 9103:
-			result = ProtoFiles.code.FETCH_FRIEND_MESSAGE;
+			result = ProtoFiles.code.ALLIANCE_TEAM_BASIC_INFO_C;
 			break;
 		case 9104:
-			result = ProtoFiles.code.FETCH_FRIEND_STRANGER;
+			result = ProtoFiles.code.ALLIANCE_TEAM_BASIC_INFO_S;
 			break;
 		case 9105:
-			result = ProtoFiles.code.FETCH_FRIEND_WELCOME_LIST;
+			result = ProtoFiles.code.ALLIANCE_TEAM_JOIN_INFO_C;
 			break;
 		case 9106:
-			result = ProtoFiles.code.FETCH_FRIEND_INFORMATION;
+			result = ProtoFiles.code.ALLIANCE_TEAM_JOIN_INFO_S;
 			break;
 		case 9107:
-			result = ProtoFiles.code.UPDATE_LAST_SHARE_GAME_TIME;
+			result = ProtoFiles.code.ALLIANCE_TEAM_DETAIL_INFO_C;
 			break;
 		case 9108:
-			result = ProtoFiles.code.FETCH_FRIEND_ACCU_DETAIL;
+			result = ProtoFiles.code.ALLIANCE_TEAM_DETAIL_INFO_S;
 			break;
 		case 9109:
-			result = ProtoFiles.code.FETCH_FRIEND_ACCU_RANK;
+			result = ProtoFiles.code.ALLIANCE_TEAM_SAVE_C;
 			break;
 		// 9110 has no case and is rejected.
 		case 9111:
-			result = ProtoFiles.code.FETCH_BLACKLIST;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_TEAM_FIGHT_INFO_C;
 			break;
 		case 9112:
-			result = ProtoFiles.code.FRIEND_KEEP_IN_TOUCH;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S;
 			break;
 		case 9113:
-			result = ProtoFiles.code.FETCH_RANK_REWARDS;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_REPORT_C;
 			break;
 		case 9114:
-			result = ProtoFiles.code.FETCH_LAST_FRIENDSHIP_RANK_PROGRESS;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_REPORT_S;
 			break;
 		case 9115:
-			result = ProtoFiles.code.CL_READ_PLATFORM_FRIEND;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_BET_C;
 			break;
 		case 9116:
-			result = ProtoFiles.code.FETCH_PLATFORM_FRIEND;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_FIGHT_BET_S;
 			break;
 		case 9117:
-			result = ProtoFiles.code.CL_FETCH_PLATFORM_FRIEND;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C;
 			break;
 		case 9118:
-			result = ProtoFiles.code.CL_REWARDS_PLATFORM_FRIEND;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S;
 			break;
 		case 9119:
-			result = ProtoFiles.code.CL_UNREW_PLATFORM_FRIEND;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_INSPIRE_C;
 			break;
 		case 9120:
-			result = ProtoFiles.code.CL_FETCH_PLATFORM_FRIEND_RED;
+			result = ProtoFiles.code.ALLIANCE_BATTLE_INSPIRE_S;
 			break;
 		case 10001:
-			result = ProtoFiles.code.WORD_CLEAR_LEVEL;
+			result = ProtoFiles.code.SHOP_C;
 			break;
 		case 10002:
-			result = ProtoFiles.code.WORD_STAR;
+			result = ProtoFiles.code.SHOP_S;
 			break;
 		case 10003:
-			result = ProtoFiles.code.WORD_INIT;
+			result = ProtoFiles.code.SHOP_COIN_C;
 			break;
 		case 10004:
-			result = ProtoFiles.code.WORD_RESULT;
+			result = ProtoFiles.code.SHOP_COIN_S;
 			break;
 		case 11001:
-			result = ProtoFiles.code.QA_REPLY_SUCCEED;
+			result = ProtoFiles.code.BATTLE_FAST_FIGHT_C;
 			break;
 		case 11002:
-			result = ProtoFiles.code.QA_POSE_FAIL;
+			result = ProtoFiles.code.BATTLE_FAST_FIGHT_S;
 			break;
 		case 11003:
-			result = ProtoFiles.code.QA_POSE_SUCCEED;
+			result = ProtoFiles.code.BUY_FAST_FIGHT_TIMES_C;
 			break;
 		case 11004:
-			result = ProtoFiles.code.QA_REPLY_FAIL;
+			result = ProtoFiles.code.BUY_FAST_FIGHT_TIMES_S;
 			break;
 		case 11005:
-			result = ProtoFiles.code.QA_REPLY;
+			result = ProtoFiles.code.BUY_BOSS_FIGHT_TIMES_C;
 			break;
 		case 11006:
-			result = ProtoFiles.code.QA_POSE;
+			result = ProtoFiles.code.BUY_BOSS_FIGHT_TIMES_S;
 			break;
 		case 11007:
-			result = ProtoFiles.code.QA_CLOSE_QUESTION;
+			result = ProtoFiles.code.BOSS_WIPE_C;
 			break;
 		case 11008:
-			result = ProtoFiles.code.QA_FETCH_QUESTION;
+			result = ProtoFiles.code.BOSS_WIPE_S;
 			break;
 		case 11009:
-			result = ProtoFiles.code.FETCH_QUESTION_SUCCEED;
+			result = ProtoFiles.code.BUY_ELITE_FIGHT_TIMES_C;
 			break;
 		case 11010:
-			result = ProtoFiles.code.QA_REPLY_STICK;
+			result = ProtoFiles.code.BUY_ELITE_FIGHT_TIMES_S;
 			break;
 		case 11011:
-			result = ProtoFiles.code.QA_FETCH_QUESTION_DATA;
+			result = ProtoFiles.code.PASS_ARENA_FIGHT_C;
 			break;
 		case 11012:
-			result = ProtoFiles.code.CHANGE_CAMP_COUNT;
+			result = ProtoFiles.code.PASS_ARENA_FIGHT_S;
 			break;
 		case 12001:
-			result = ProtoFiles.code.CORP_CREATE_SUCCESS;
+			result = ProtoFiles.code.MISSION_LIST_C;
 			break;
 		case 12002:
-			result = ProtoFiles.code.CORP_EXIT_SUCCESS;
+			result = ProtoFiles.code.MISSION_LIST_S;
 			break;
 		case 12003:
-			result = ProtoFiles.code.CORP_COPY_LEADER_ID;
+			result = ProtoFiles.code.MISSION_BONUS_C;
 			break;
 		case 12004:
-			result = ProtoFiles.code.CORP_KICK_THIS_MEMBER;
+			result = ProtoFiles.code.MISSION_BONUS_S;
 			break;
 		case 13001:
-			result = ProtoFiles.code.CORP_CLAN_CREATE_SUCCESS;
+			result = ProtoFiles.code.MAIL_INFO_C;
 			break;
 		case 13002:
-			result = ProtoFiles.code.CORP_CLAN_EXIT_SUCCESS;
+			result = ProtoFiles.code.MAIL_INFO_S;
 			break;
 		case 13003:
-			result = ProtoFiles.code.CORP_CLAN_COPY_ID;
+			result = ProtoFiles.code.MAIL_GET_C;
 			break;
 		case 13004:
-			result = ProtoFiles.code.CORP_CLAN_EDIT_INTRODUCE;
+			result = ProtoFiles.code.MAIL_GET_S;
 			break;
 		case 13005:
-			result = ProtoFiles.code.CORP_CLAN_EDIT_NUTS;
+			result = ProtoFiles.code.MAIL_BATTLE_C;
 			break;
 		case 13006:
-			result = ProtoFiles.code.CORP_CLAN_EDIT_AGREE;
+			result = ProtoFiles.code.MAIL_BATTLE_S;
 			break;
 		case 14001:
-			result = ProtoFiles.code.FETCH_ACTIVITY_CONFIG;
+			result = ProtoFiles.code.MSG_PLAYER_LIST_C;
 			break;
 		case 14002:
-			result = ProtoFiles.code.CL_ACTIVITY_RECEIVE_REWARD;
+			result = ProtoFiles.code.MSG_PLAYER_LIST_S;
 			break;
 		case 14003:
-			result = ProtoFiles.code.CL_ACTIVITY_RECEIVE_ACHIEVEMENT;
+			result = ProtoFiles.code.SEE_PLAYER_MSG_C;
 			break;
 		case 14004:
-			result = ProtoFiles.code.CL_ACTIVITY_GET_WELCOME_CODE;
+			result = ProtoFiles.code.SEE_PLAYER_MSG_S;
 			break;
 		case 14005:
-			result = ProtoFiles.code.CL_ACTIVITY_FETCH_LIST;
+			result = ProtoFiles.code.SEND_PLAYER_MSG_C;
 			break;
 		case 14006:
-			result = ProtoFiles.code.CL_ACTIVITY_FETCH_ACHIEVEMENT_LIST;
+			result = ProtoFiles.code.NEW_MSG_SYNC_S;
 			break;
 		case 14007:
-			result = ProtoFiles.code.CL_ACTIVITY_CLAIM_POINT_REWARD;
+			result = ProtoFiles.code.DEL_ONE_PLAYER_MSGS_C;
 			break;
 		case 14008:
-			result = ProtoFiles.code.CL_ACTIVITY_CLAIM_HOT_REWARD;
+			result = ProtoFiles.code.DEL_ALL_PLAYER_MSGS_C;
 			break;
 		case 15001:
-			result = ProtoFiles.code.VIDEO_OVER;
+			result = ProtoFiles.code.TEAM_BATTLE_INFO_C;
 			break;
 		case 15002:
-			result = ProtoFiles.code.VIDEO_VIR;
+			result = ProtoFiles.code.TEAM_BATTLE_SYNC_S;
 			break;
 		case 15003:
-			result = ProtoFiles.code.VIDEO_START;
+			result = ProtoFiles.code.JOIN_TEAM_C;
 			break;
 		case 15004:
-			result = ProtoFiles.code.VIDEO_CLIENT_VERSION;
+			result = ProtoFiles.code.UNDO_SIGN_UP_C;
 			break;
 		case 15005:
-			result = ProtoFiles.code.VIDEO_FETCH;
+			result = ProtoFiles.code.CREATE_TEAM_C;
 			break;
 		case 15006:
-			result = ProtoFiles.code.VIDEO_LIKE;
+			result = ProtoFiles.code.MANAGE_MEMBER_C;
 			break;
 		case 15007:
-			result = ProtoFiles.code.VIDEO_DELETE;
+			result = ProtoFiles.code.TEAM_MEMBER_SYNC_S;
 			break;
 		case 15008:
-			result = ProtoFiles.code.VIDEO_FETCH_RECORD_NUM;
+			result = ProtoFiles.code.REFRESH_MEMBER_C;
 			break;
 		case 15009:
-			result = ProtoFiles.code.VIDEO_FETCH_OL;
+			result = ProtoFiles.code.KICK_MEMBER_C;
 			break;
 		case 16001:
-			result = ProtoFiles.code.NEWBIE_LEAP_COMPLETE;
+			result = ProtoFiles.code.USE_CDK_C;
 			break;
 		case 16002:
-			result = ProtoFiles.code.NEWBIE_LEAP_FETCH;
+			result = ProtoFiles.code.USE_CDK_S;
 			break;
 		case 16003:
-			result = ProtoFiles.code.NEWBIE_REWARD;
+			result = ProtoFiles.code.FETCH_SHOP_LIST_C;
 			break;
 		case 16004:
-			result = ProtoFiles.code.NEWBIE_STEP_COMPLETE;
+			result = ProtoFiles.code.FETCH_SHOP_LIST_S;
 			break;
 		case 17001:
-			result = ProtoFiles.code.CONTENT_REWARD_LIST;
+			result = ProtoFiles.code.FRIEND_SHIELD_LIST_C;
 			break;
 		case 17002:
-			result = ProtoFiles.code.CONTENT_REWARD_CLAIM;
+			result = ProtoFiles.code.FRIEND_SHIELD_LIST_S;
 			break;
 		case 17003:
-			result = ProtoFiles.code.DAILY_MISSION_COMPLETE;
+			result = ProtoFiles.code.FRIEND_ADD_C;
 			break;
 		case 17004:
-			result = ProtoFiles.code.DAILY_MISSION_LIST;
+			result = ProtoFiles.code.FRIEND_ADD_S;
 			break;
 		case 17005:
-			result = ProtoFiles.code.DAILY_MISSION_REWARD_REQUIRE;
+			result = ProtoFiles.code.FRIEND_DELETE_C;
 			break;
 		case 17006:
-			result = ProtoFiles.code.DAILY_MISSION_FRESH;
+			result = ProtoFiles.code.FRIEND_DELETE_S;
 			break;
 		case 17007:
-			result = ProtoFiles.code.DAILY_MISSION_DIAMOND;
+			result = ProtoFiles.code.FRIEND_LIST_C;
 			break;
 		case 17008:
-			result = ProtoFiles.code.MAIN_MISSION_LIST;
+			result = ProtoFiles.code.FRIEND_LIST_S;
 			break;
 		case 17009:
-			result = ProtoFiles.code.MAIN_MISSION_REWARD_TRACK;
+			result = ProtoFiles.code.MESSAGE_SEND_C;
 			break;
 		case 17010:
-			result = ProtoFiles.code.MAIN_MISSION_TRACK;
+			result = ProtoFiles.code.MESSAGE_PUSH_S;
 			break;
 		case 17011:
-			result = ProtoFiles.code.MAIN_MISSION_TRACK_LIST;
+			result = ProtoFiles.code.MESSAGE_BOX_INFO_C;
 			break;
 		case 17012:
-			result = ProtoFiles.code.MAIN_MISSION_COMPLETE;
+			result = ProtoFiles.code.MESSAGE_BOX_INFO_S;
 			break;
 		case 17013:
-			result = ProtoFiles.code.REWARD_QUEST_READ_CLIENT;
+			result = ProtoFiles.code.MESSAGE_LIST_C;
 			break;
 		case 17014:
-			result = ProtoFiles.code.ONE_DAY_RECEIVE_CHECK;
+			result = ProtoFiles.code.MESSAGE_LIST_S;
 			break;
 		case 17015:
-			result = ProtoFiles.code.ONE_DAY_RECEIVE;
+			result = ProtoFiles.code.MESSAGE_SHIELD_C;
 			break;
 		case 17016:
-			result = ProtoFiles.code.CL_SEASON_LIFE_REWARD_LIST;
+			result = ProtoFiles.code.MESSAGE_SHIELD_S;
 			break;
 		case 17017:
-			result = ProtoFiles.code.CL_SEASON_LIFE_CURRENCY_REWARD_END;
+			result = ProtoFiles.code.MESSAGE_CANCEL_SHIELD_C;
 			break;
 		case 17018:
-			result = ProtoFiles.code.CL_SEASON_LIFE_INFO;
+			result = ProtoFiles.code.MESSAGE_CANCEL_SHIELD_S;
 			break;
 		case 17019:
-			result = ProtoFiles.code.CL_SEASON_LIFE_COMPLETE;
+			result = ProtoFiles.code.RECOMMEND_FRIEND_LIST_C;
 			break;
 		case 17020:
-			result = ProtoFiles.code.CL_SEASON_ATLAS_COMPLETE_REWARD_LIST;
+			result = ProtoFiles.code.RECOMMEND_FRIEND_LIST_S;
 			break;
 		case 17021:
-			result = ProtoFiles.code.CL_SEASON_ATLAS_COMPLETE_REWARD_END;
+			result = ProtoFiles.code.RECOMMEND_FRIEND_ADD_C;
 			break;
 		case 17022:
-			result = ProtoFiles.code.CL_SEASON_ATLAS_INFO;
+			result = ProtoFiles.code.RECOMMEND_FRIEND_ADD_S;
 			break;
 		case 18001:
-			result = ProtoFiles.code.CHAT_SEND;
+			result = ProtoFiles.code.PROF_RANK_LIST_C;
 			break;
 		case 18002:
-			result = ProtoFiles.code.CHAT;
+			result = ProtoFiles.code.PROF_RANK_LIST_S;
 			break;
 		case 19001:
-			result = ProtoFiles.code.CHALLENGE_MANA_INIT;
+			result = ProtoFiles.code.HONOR_SHOP_LIST_C;
 			break;
 		case 19002:
-			result = ProtoFiles.code.USE_HERO_TOGETHER;
+			result = ProtoFiles.code.HONOR_SHOP_LIST_S;
 			break;
 		case 19003:
-			result = ProtoFiles.code.FETCH_INIT_BOSS;
+			result = ProtoFiles.code.HONOR_SHOP_BUY_C;
 			break;
 		case 19004:
-			result = ProtoFiles.code.FETCH_BOSS_HIT;
+			result = ProtoFiles.code.HONOR_SHOP_BUY_S;
 			break;
 		case 19005:
-			result = ProtoFiles.code.FETCH_PVP_FIRST_CHECK;
+			result = ProtoFiles.code.HONOR_SHOP_REFRESH_C;
 			break;
 		case 19006:
-			result = ProtoFiles.code.PVP_FIRST_CHECK;
+			result = ProtoFiles.code.HONOR_SHOP_REFRESH_S;
 			break;
 		case 21001:
-			result = ProtoFiles.code.TRAINING_ROOMS;
+			result = ProtoFiles.code.GET_CAMPWAR_STATE_C;
 			break;
 		case 21002:
-			result = ProtoFiles.code.REMOVE_TRAINING_ROOM;
+			result = ProtoFiles.code.CAMPWAR_STATE_SYNC_S;
 			break;
 		case 21003:
-			result = ProtoFiles.code.PREPARE_EQUIP_CHANGE;
+			result = ProtoFiles.code.UPDATE_AUTO_CAMPWAR_STATE_C;
 			break;
 		case 21004:
-			result = ProtoFiles.code.PREPARE_HERO_CHANGE;
+			result = ProtoFiles.code.ENTER_BATTLEFIELD_C;
 			break;
 		case 21005:
-			result = ProtoFiles.code.PREPARE_SPIRIT_CHANGE;
+			result = ProtoFiles.code.ENTER_BATTLEFIELD_S;
 			break;
 		case 21006:
-			result = ProtoFiles.code.TRAINING_PRACTICE_START;
+			result = ProtoFiles.code.CAMPWAR_INFO_C;
 			break;
 		case 21007:
-			result = ProtoFiles.code.TRAINING_PRACTICE_OVER;
+			result = ProtoFiles.code.CAMPWAR_INFO_SYNC_S;
 			break;
 		case 21008:
-			result = ProtoFiles.code.UPDATE_STEER_STATE;
+			result = ProtoFiles.code.CAMPWAR_INSPIRE_C;
 			break;
 		case 21009:
-			result = ProtoFiles.code.TRAINING_INFO;
+			result = ProtoFiles.code.LAST_CAMPWAR_RANK_SYNC_S;
 			break;
 		// The arena block starts at 22000 rather than 22001, and it skips 22026, 22031,
 		// 22038-22039, 22043, 22047 and 22049.
 		case 22000:
-			result = ProtoFiles.code.ARENA;
+			result = ProtoFiles.code.OPCODE_CS_USER_KICKOUT;
 			break;
 		case 22001:
-			result = ProtoFiles.code.ARENA_DETAIL_RANK;
+			result = ProtoFiles.code.OPCODE_CS_BATTLESTATE_C;
 			break;
 		case 22002:
-			result = ProtoFiles.code.ARENA_DETAIL_PROGRESS;
+			result = ProtoFiles.code.OPCODE_CS_BATTLESTATE_S;
 			break;
 		case 22003:
-			result = ProtoFiles.code.ARENA_SHOP_LIST;
+			result = ProtoFiles.code.OPCODE_CS_WORSHIPSTATE_C;
 			break;
 		case 22004:
-			result = ProtoFiles.code.ARENA_OPEN_HERO_EXPLAIN;
+			result = ProtoFiles.code.OPCODE_CS_WORSHIPSTATE_S;
 			break;
 		case 22005:
-			result = ProtoFiles.code.ARENA_START;
+			result = ProtoFiles.code.OPCODE_CS_WORSHIPGET_C;
 			break;
 		case 22006:
-			result = ProtoFiles.code.ARENA_END;
+			result = ProtoFiles.code.OPCODE_CS_WORSHIPGET_S;
 			break;
 		case 22007:
-			result = ProtoFiles.code.ARENA_MATCH_OPPONENT;
+			result = ProtoFiles.code.OPCODE_CS_SIGNUP_C;
 			break;
 		case 22008:
-			result = ProtoFiles.code.ARENA_MATCH_AGAIN;
+			result = ProtoFiles.code.OPCODE_CS_SIGNUP_S;
 			break;
 		case 22009:
-			result = ProtoFiles.code.ARENA_RECALCULATE_RANK;
+			result = ProtoFiles.code.OPCODE_CS_SHOW_REWARDS_C;
 			break;
 		case 22010:
-			result = ProtoFiles.code.ARENA_FETCH_AWARD;
+			result = ProtoFiles.code.OPCODE_CS_SHOW_REWARDS_S;
 			break;
 		case 22011:
-			result = ProtoFiles.code.ARENA_FETCH_OPPONENT_LIST;
+			result = ProtoFiles.code.OPCODE_CS_GET_REWARD_RANK_C;
 			break;
 		case 22012:
-			result = ProtoFiles.code.ARENA_POINT_AWARD;
+			result = ProtoFiles.code.OPCODE_CS_GET_REWARD_RANK_S;
 			break;
 		case 22013:
-			result = ProtoFiles.code.ARENA_POINT_CHANGE;
+			result = ProtoFiles.code.OPCODE_CS_GET_REWARD_BET_C;
 			break;
 		case 22014:
-			result = ProtoFiles.code.ARENA_BUY_FORCEMATCH;
+			result = ProtoFiles.code.OPCODE_CS_GET_REWARD_BET_S;
 			break;
 		case 22015:
-			result = ProtoFiles.code.ARENA_OPEN_RANK_VIEW;
+			result = ProtoFiles.code.OPCODE_CS_WARINFO_C;
 			break;
 		case 22016:
-			result = ProtoFiles.code.AREANA_CLOSE;
+			result = ProtoFiles.code.OPCODE_CS_WARINFO_S;
 			break;
 		case 22017:
-			result = ProtoFiles.code.ARENA_CLOSE_ALL_VIEW;
+			result = ProtoFiles.code.OPCODE_CS_BET_CLICK_C;
 			break;
 		case 22018:
-			result = ProtoFiles.code.ARENA_POINT;
+			result = ProtoFiles.code.OPCODE_CS_BET_CLICK_S;
 			break;
 		case 22019:
-			result = ProtoFiles.code.ARENA_WEEKLY_BUFF;
+			result = ProtoFiles.code.OPCODE_CS_WARPLAYBACK_LISTSTATE_C;
 			break;
 		case 22020:
-			result = ProtoFiles.code.ARENA_JOIN;
+			result = ProtoFiles.code.OPCODE_CS_WARPLAYBACK_LISTSTATE_S;
 			break;
 		case 22021:
-			result = ProtoFiles.code.ARENA_PREPARE_HERO_CHANGE;
+			result = ProtoFiles.code.OPCODE_CS_WARPLAYBACK_C;
 			break;
 		case 22022:
-			result = ProtoFiles.code.ARENA_PREPARE_SPIRIT_CHANGE;
+			result = ProtoFiles.code.OPCODE_CS_WARPLAYBACK_S;
 			break;
 		case 22023:
-			result = ProtoFiles.code.ARENA_LOAD_OPP_RECORD;
+			result = ProtoFiles.code.OPCODE_CS_MYPLAYBACK_C;
 			break;
 		case 22024:
-			result = ProtoFiles.code.ARENA_RANK_REWARD;
+			result = ProtoFiles.code.OPCODE_CS_MYPLAYBACK_S;
 			break;
 		case 22025:
-			result = ProtoFiles.code.ARENA_SEND_REVEVGE;
+			result = ProtoFiles.code.OPCODE_CS_REGISTER_C;
 			break;
 		case 22027:
-			result = ProtoFiles.code.ARENAINFO;
+			result = ProtoFiles.code.OPCODE_CS_BATTLEARRAY_INFO_C;
 			break;
 		case 22028:
-			result = ProtoFiles.code.RANKGOLDSHOP;
+			result = ProtoFiles.code.OPCODE_CS_BATTLEARRAY_INFO_S;
 			break;
 		case 22029:
-			result = ProtoFiles.code.ARENAGOLDBUY;
+			result = ProtoFiles.code.OPCODE_CS_REFRESH_BATTLEARRAY_C;
 			break;
 		case 22030:
-			result = ProtoFiles.code.ARENAPOINTSHOP;
+			result = ProtoFiles.code.OPCODE_CS_REFRESH_BATTLEARRAY_S;
 			break;
 		case 22032:
-			result = ProtoFiles.code.DEFENSE;
+			result = ProtoFiles.code.OPCODE_CS_SERVER_ERROR_S;
 			break;
 		case 22033:
-			result = ProtoFiles.code.HIS_RES;
+			result = ProtoFiles.code.OPCODE_CS_BATTLE_REWARD_NOTIFY;
 			break;
 		case 22034:
-			result = ProtoFiles.code.PRESCRIPTION;
+			result = ProtoFiles.code.OPCODE_CS_BET_REWARD_NOTIFY;
 			break;
 		case 22035:
-			result = ProtoFiles.code.PVP_RANK;
+			result = ProtoFiles.code.OPCODE_CS_PARTICIPATION_REWARD_NOTIFY;
 			break;
 		case 22036:
-			result = ProtoFiles.code.RANK_DISTINCTION;
+			result = ProtoFiles.code.OPCODE_CS_NATIONAL_REWARD_NOTIFY;
 			break;
 		case 22037:
-			result = ProtoFiles.code.REWARD;
+			result = ProtoFiles.code.OPCODE_CS_NOTIFY_GS_S;
 			break;
 		case 22040:
-			result = ProtoFiles.code.ROULETTE_DATA;
+			result = ProtoFiles.code.OPCODE_NOTIFY_NEW_SYSMSG_S;
 			break;
 		case 22041:
-			result = ProtoFiles.code.ROULETTE_WHEEL;
+			result = ProtoFiles.code.OPCODE_CS_RULE_C;
 			break;
 		case 22042:
-			result = ProtoFiles.code.ROULETTE_PURCHASE;
+			result = ProtoFiles.code.OPCODE_CS_RULE_S;
 			break;
 		case 22044:
-			result = ProtoFiles.code.CL_ARENA_CLASS_REWARD_LIST;
+			result = ProtoFiles.code.OPCODE_CS_WINNER_IDENTIFY_S;
 			break;
 		case 22045:
-			result = ProtoFiles.code.CL_ARENA_CLASS_EXCHANGE;
+			result = ProtoFiles.code.OPCODE_CS_WINNER_ONLINE_CALL_CS_C;
 			break;
 		case 22046:
-			result = ProtoFiles.code.CL_ARENA_CLASS_REFRESH_PRICE;
+			result = ProtoFiles.code.OPCODE_CS_WINNER_ONLINE_NOTIFY_GS_S;
 			break;
 		case 22048:
-			result = ProtoFiles.code.CL_ARENA_CLASS_REFRESH_OPPONENT;
+			result = ProtoFiles.code.OPCODE_ANIMATION_BOARDCAST_S;
 			break;
 		case 22050:
-			result = ProtoFiles.code.SL_DAILY_LIMIT;
+			result = ProtoFiles.code.CROSS_SERVER_FIGHT_S;
 			break;
 		case 22051:
-			result = ProtoFiles.code.SL_PURCHASE_LIMIT;
+			result = ProtoFiles.code.CS_REWARD_CHECK_C;
 			break;
 		case 22052:
-			result = ProtoFiles.code.CL_FETCH_RANK_SEASON_DATA;
+			result = ProtoFiles.code.CS_REWARD_CHECK_S;
 			break;
 		case 22053:
-			result = ProtoFiles.code.CL_ARENA_CLASS_REWARD_LIST_END;
+			result = ProtoFiles.code.CS_16_INFO_C;
 			break;
 		case 22054:
-			result = ProtoFiles.code.CL_ARENA_CLASS_SKIP_END;
+			result = ProtoFiles.code.CS_16_INFO_S;
 			break;
 		case 23001:
-			result = ProtoFiles.code.ARTIFACT;
+			result = ProtoFiles.code.FETCH_WORLD_BOSS_BANNER_C;
 			break;
 		case 23002:
-			result = ProtoFiles.code.ARTIFACT_DEVOUR;
+			result = ProtoFiles.code.FETCH_WORLD_BOSS_BANNER_S;
 			break;
 		case 23003:
-			result = ProtoFiles.code.ARTIFACT_HISTORY;
+			result = ProtoFiles.code.FETCH_WORLD_BOSS_INFO_C;
 			break;
 		case 23004:
-			result = ProtoFiles.code.ARTIFACT_HISTORY_FETCH;
+			result = ProtoFiles.code.FETCH_WORLD_BOSS_INFO_S;
 			break;
 		case 23005:
-			result = ProtoFiles.code.ARTIFACT_NEW_MARK;
+			result = ProtoFiles.code.WORLD_BOSS_RANK_C;
 			break;
 		case 23006:
-			result = ProtoFiles.code.ARTIFACT_PRIVILEGE_PROGRESS;
+			result = ProtoFiles.code.WORLD_BOSS_RANK_S;
 			break;
 		case 23007:
-			result = ProtoFiles.code.ARTIFACT_SCAN;
+			result = ProtoFiles.code.WORLD_BOSS_REBIRTH_C;
 			break;
 		case 23008:
-			result = ProtoFiles.code.ARTIFACT_RPM;
+			result = ProtoFiles.code.WORLD_BOSS_REBIRTH_S;
 			break;
 		case 23009:
-			result = ProtoFiles.code.ARTIFACT_RESCUE;
+			result = ProtoFiles.code.WORLD_BOSS_AUTO_JOIN_C;
 			break;
 		case 23010:
-			result = ProtoFiles.code.ARTIFACT_UPDATE_CHANGE;
+			result = ProtoFiles.code.WORLD_BOSS_AUTO_JOIN_S;
 			break;
 		// 23011 and 23013 have no case and are rejected.
 		case 23012:
-			result = ProtoFiles.code.ARTIFACT_DELETE_RPM;
+			result = ProtoFiles.code.WORLD_BOSS_ATTACK_PUSH_S;
 			break;
 		case 23014:
-			result = ProtoFiles.code.ARTIFACT_POINT_FETCH;
+			result = ProtoFiles.code.WORLD_BOSS_STATE_PUSH;
 			break;
 		case 25001:
-			result = ProtoFiles.code.HEXAGONAL_INSTANCE_FETCH;
+			result = ProtoFiles.code.MULTIELITE_LIST_INFO_C;
 			break;
 		case 25002:
-			result = ProtoFiles.code.HEXAGONAL_BLOCK_CLICK;
+			result = ProtoFiles.code.MULTIELITE_LIST_INFO_S;
 			break;
 		case 25003:
-			result = ProtoFiles.code.HEXAGONAL_BLOCK_PLAY;
+			result = ProtoFiles.code.BUY_MULTIELITE_TIMES_C;
 			break;
 		case 25004:
-			result = ProtoFiles.code.HEXAGONAL_STEP_END;
+			result = ProtoFiles.code.BUY_MULTIELITE_TIMES_S;
 			break;
 		case 25005:
-			result = ProtoFiles.code.HEXAGONAL_START_TIMER;
+			result = ProtoFiles.code.MULTIELITE_SHOP_INFO_C;
 			break;
 		case 25006:
-			result = ProtoFiles.code.HEXAGONAL_BUFF_SELECT;
+			result = ProtoFiles.code.MULTIELITE_SHOP_INFO_S;
 			break;
 		case 25007:
-			result = ProtoFiles.code.HEXAGONAL_FETCH_REWARD;
+			result = ProtoFiles.code.MULTIELITE_SHOP_BUY_C;
 			break;
 		case 25008:
-			result = ProtoFiles.code.HEXAGONAL_RESET;
+			result = ProtoFiles.code.MULTIELITE_SHOP_BUY_S;
 			break;
 		case 25009:
-			result = ProtoFiles.code.HEXAGONAL_OPEN_BLOCK_PICK;
+			result = ProtoFiles.code.ELITE_ROOM_LIST_INFO_C;
 			break;
 		case 25010:
-			result = ProtoFiles.code.HEXAGONAL_BLOCK_PICK_REWARD;
+			result = ProtoFiles.code.ELITE_ROOM_LIST_SYNC_S;
 			break;
 		case 25011:
-			result = ProtoFiles.code.HEXAGONAL_BLOCK_PICK_YES;
+			result = ProtoFiles.code.CREATE_ELITE_ROOM_C;
 			break;
 		case 25013:
-			result = ProtoFiles.code.HEXAGONAL_FETCH_HISTORY;
+			result = ProtoFiles.code.JOIN_MULTIELITE_ROOM_C;
 			break;
 		case 25014:
-			result = ProtoFiles.code.HEXAGONAL_HISTORY_FETCH;
+			result = ProtoFiles.code.MULTIELITE_ROOM_MEMBER_SYNC_S;
 			break;
 		case 25015:
-			result = ProtoFiles.code.HEXAGONAL_CHANGE;
+			result = ProtoFiles.code.KICK_MULTIELITE_ROOM_MEMBER_C;
 			break;
 		case 25017:
-			result = ProtoFiles.code.HEXAGONAL_FETCH_HISTORY_EVENT;
+			result = ProtoFiles.code.EXIT_MULTIELITE_ROOM_C;
 			break;
 		case 25018:
-			result = ProtoFiles.code.HEXAGONAL_BLOCK_ACTION_INFO;
+			result = ProtoFiles.code.EXIT_MULTIELITE_ROOM_S;
 			break;
 		case 25019:
-			result = ProtoFiles.code.HEXAGONAL_HISTORY_EVENT_FETCH;
+			result = ProtoFiles.code.SET_IS_AUTO_START_C;
 			break;
 		case 25020:
-			result = ProtoFiles.code.HEXAGONAL_HISTORY_EVENT_BACK;
+			result = ProtoFiles.code.SET_IS_AUTO_START_SYNC_S;
 			break;
 		case 25021:
-			result = ProtoFiles.code.HEXAGONAL_PATH_TO_END;
+			result = ProtoFiles.code.INVITE_IN_ROOM_C;
 			break;
 		case 25022:
-			result = ProtoFiles.code.HEXAGONAL_HISTORY_PERFORMANCE;
+			result = ProtoFiles.code.INVITE_IN_ROOM_S;
 			break;
 		case 25023:
-			result = ProtoFiles.code.HEXAGONAL_ROLL_BACK;
+			result = ProtoFiles.code.SET_MULTIELITE_BATTLE_STATE_C;
 			break;
 		case 25024:
-			result = ProtoFiles.code.HEXAGONAL_REWARD_ONE_KEY_GET;
+			result = ProtoFiles.code.MULTIELITE_BATTLE_STATE_SYNC_S;
 			break;
 		// After 25024 the next accepted hexagonal codes are 25035 and 25037. Everything between
 		// them throws.
 		case 25035:
-			result = ProtoFiles.code.HEXAGONAL_ACTIVITY_START;
+			result = ProtoFiles.code.BATTLE_END_RESULT_CONFIRM_C;
 			break;
 		case 25037:
-			result = ProtoFiles.code.HEXAGONAL_PERFORMANCE_EXCHANGE;
+			result = ProtoFiles.code.MAIL_SEE_MULTIELITE_BATTLE_REPORT_C;
 			break;
 		case 25038:
-			result = ProtoFiles.code.HEXAGONAL_PERFORMANCE_EXCHANGE_INFO;
+			result = ProtoFiles.code.MAIL_SEE_MULTIELITE_BATTLE_REPORT_S;
 			break;
 		case 25039:
-			result = ProtoFiles.code.HEXAGONAL_VE_BONUS_INFO;
+			result = ProtoFiles.code.MULTIELITE_HIRE_LIST_C;
 			break;
 		case 25040:
-			result = ProtoFiles.code.HEXAGONAL_VE_REWARD_INFO;
+			result = ProtoFiles.code.MULTIELITE_HIRE_LIST_S;
 			break;
 		case 25041:
-			result = ProtoFiles.code.HEXAGONAL_VE_REWARD_GET;
+			result = ProtoFiles.code.MULTIELITE_HIRE_C;
 			break;
 		case 25042:
-			result = ProtoFiles.code.HEXAGONAL_RESET_AUTO;
+			result = ProtoFiles.code.MULTIELITE_HIRE_S;
 			break;
 		case 26001:
-			result = ProtoFiles.code.CORP_FOREST_FETCH_DATA;
+			result = ProtoFiles.code.QUEST_GET_QUEST_LIST_C;
 			break;
 		case 26002:
-			result = ProtoFiles.code.CORP_FOREST_REMOVE_SELF;
+			result = ProtoFiles.code.QUEST_GET_QUEST_LIST_S;
 			break;
 		case 26003:
-			result = ProtoFiles.code.CORP_FOREST_UNLOCK_BLOCK;
+			result = ProtoFiles.code.QUEST_GET_SINGLE_QUEST_REWARD_C;
 			break;
 		case 26004:
-			result = ProtoFiles.code.CORP_FOREST_FETCH_SELF_RECOVER;
+			result = ProtoFiles.code.QUEST_GET_STEP_QUEST_REWARD_C;
 			break;
 		case 26005:
-			result = ProtoFiles.code.CORP_FOREST_FETCH_BLOCK_DELETE;
+			result = ProtoFiles.code.QUEST_SINGLE_UPDATE_S;
 			break;
 		// From here the codes have five digits at 80000 and above. The int32 read handles them
 		// without any special treatment.
 		case 80001:
-			result = ProtoFiles.code.INIT_END;
+			result = ProtoFiles.code.GET_ACTIVITY_LIST_C;
 			break;
 		case 80002:
-			result = ProtoFiles.code.INIT_CHALLENGE;
+			result = ProtoFiles.code.OPEN_ACTIVITY_SYNC_S;
 			break;
 		case 80101:
-			result = ProtoFiles.code.PRACTICE_START;
+			result = ProtoFiles.code.MONTHCARD_INFO_C;
 			break;
 		case 80102:
-			result = ProtoFiles.code.PRACTICE_END;
+			result = ProtoFiles.code.MONTHCARD_INFO_S;
 			break;
 		case 80103:
-			result = ProtoFiles.code.PRACTICE_FETCH_LIST;
+			result = ProtoFiles.code.MONTHCARD_AWARD_C;
 			break;
 		case 80104:
-			result = ProtoFiles.code.PRACTICE_FETCH_AWARD;
+			result = ProtoFiles.code.MONTHCARD_AWARD_S;
 			break;
 		case 80105:
-			result = ProtoFiles.code.PRACTICE_UPDATE;
+			result = ProtoFiles.code.MONTHCARD_PREPARE_BUY;
 			break;
 		case 80201:
-			result = ProtoFiles.code.LESTRADE_HQ_FETCH_BUILDING;
+			result = ProtoFiles.code.ACC_RECHARGE_INFO_C;
 			break;
 		case 80202:
-			result = ProtoFiles.code.LESTRADE_HQ_FETCH_DEVOTION;
+			result = ProtoFiles.code.ACC_RECHARGE_INFO_S;
 			break;
 		case 80203:
-			result = ProtoFiles.code.LESTRADE_HQ_FETCH_CRIME_PROGRESS;
+			result = ProtoFiles.code.GET_ACC_RECHARGE_AWARD_C;
 			break;
 		case 80204:
-			result = ProtoFiles.code.LESTRADE_HQ_UNLOCK_PROGRESS_NODE;
+			result = ProtoFiles.code.GET_ACC_RECHARGE_AWARD_S;
 			break;
 		case 80301:
-			result = ProtoFiles.code.CRIME_SCENE_FETCH_LIST;
+			result = ProtoFiles.code.CONTINUE_RECHARGE_INFO_C;
 			break;
 		case 80302:
-			result = ProtoFiles.code.CRIME_SCENE_FETCH_AWARD;
+			result = ProtoFiles.code.CONTINUE_RECHARGE_INFO_S;
 			break;
 		case 80303:
-			result = ProtoFiles.code.CRIME_SCENE_INTEL_APPEND;
+			result = ProtoFiles.code.GET_CONTINUE_RECHARGE_AWARD_C;
 			break;
 		case 80304:
-			result = ProtoFiles.code.CRIME_SCENE_UNLOCK_TARGET;
+			result = ProtoFiles.code.GET_CONTINUE_RECHARGE_AWARD_S;
 			break;
 		case 80401:
-			result = ProtoFiles.code.CASE_FILES_FETCH_TIMESTAMP;
+			result = ProtoFiles.code.ACC_CONSUME_INFO_C;
 			break;
 		case 80402:
-			result = ProtoFiles.code.CASE_FILES_FETCH_USER;
+			result = ProtoFiles.code.ACC_CONSUME_INFO_S;
 			break;
 		case 80403:
-			result = ProtoFiles.code.CASE_FILES_UPDATE_USER;
+			result = ProtoFiles.code.GET_ACC_CONSUME_AWARD_C;
 			break;
 		case 80404:
-			result = ProtoFiles.code.CASE_FILES_UPDATE_TIMESTAMP;
+			result = ProtoFiles.code.GET_ACC_CONSUME_AWARD_S;
 			break;
 		case 80501:
-			result = ProtoFiles.code.RETAIL_ENTRANCE_FETCH;
+			result = ProtoFiles.code.WORDS_EXCHANGE_INFO_C;
 			break;
 		case 80502:
-			result = ProtoFiles.code.RETAIL_ENTRANCE_BUY;
+			result = ProtoFiles.code.WORDS_EXCHANGE_INFO_S;
 			break;
 		case 80503:
-			result = ProtoFiles.code.RETAIL_ENTRANCE_USE_ITEM;
+			result = ProtoFiles.code.WORDS_EXCHANGE_C;
 			break;
 		case 80504:
-			result = ProtoFiles.code.RETAIL_ENTRANCE_REQUEST;
+			result = ProtoFiles.code.WORDS_EXCHANGE_S;
 			break;
 		case 80601:
-			result = ProtoFiles.code.FETCH_GCP_QUEST_LIST;
+			result = ProtoFiles.code.WORDS_EXHCNAGE_CYCLE_C;
 			break;
 		case 80602:
-			result = ProtoFiles.code.FETCH_GCP_REWARD;
+			result = ProtoFiles.code.WORDS_EXHCNAGE_CYCLE_S;
 			break;
 		case 80701:
-			result = ProtoFiles.code.LESTRADE_OFFICE_FETCH_LIST;
+			result = ProtoFiles.code.RECHARGE_DOUBLE_C;
 			break;
 		case 80702:
-			result = ProtoFiles.code.LESTRADE_OFFICE_REWARD;
+			result = ProtoFiles.code.RECHARGE_DOUBLE_S;
 			break;
 		case 80801:
-			result = ProtoFiles.code.FETCH_BBS_INFO;
+			result = ProtoFiles.code.HOLIDAY_TREASURE_C;
 			break;
 		case 80802:
-			result = ProtoFiles.code.BBS_READ_ARTICLE;
+			result = ProtoFiles.code.HOLIDAY_TREASURE_S;
 			break;
 		case 80901:
-			result = ProtoFiles.code.RP_RENT;
+			result = ProtoFiles.code.REGISTER_CYCLE_INFO_C;
 			break;
 		case 80902:
-			result = ProtoFiles.code.RP_RENT_INFO;
+			result = ProtoFiles.code.REGISTER_CYCLE_INFO_S;
 			break;
 		case 81001:
-			result = ProtoFiles.code.CNS_FIND;
+			result = ProtoFiles.code.SINGLE_RECHARGE_INFO_C;
 			break;
 		case 81002:
-			result = ProtoFiles.code.CNS_FORCE_SUCCESS;
+			result = ProtoFiles.code.SINGLE_RECHARGE_INFO_S;
 			break;
 		case 81003:
-			result = ProtoFiles.code.CNS_FETCH_LIST;
+			result = ProtoFiles.code.SINGLE_RECHARGE_AWARD_C;
 			break;
 		case 81004:
-			result = ProtoFiles.code.CNS_LOOK;
+			result = ProtoFiles.code.SINGLE_RECHARGE_AWARD_S;
 			break;
 		case 81101:
-			result = ProtoFiles.code.STAR_TOWER_FETCH_BUFF_LIST;
+			result = ProtoFiles.code.RECHARGE_REBATE_INFO_C;
 			break;
 		case 81102:
-			result = ProtoFiles.code.STAR_TOWER_RISE;
+			result = ProtoFiles.code.RECHARGE_REBATE_INFO_S;
 			break;
 		case 81103:
-			result = ProtoFiles.code.STAR_TOWER_UPDATE_LIST;
+			result = ProtoFiles.code.RECHARGE_REBATE_AWARD_C;
 			break;
 		case 81104:
-			result = ProtoFiles.code.STAR_TOWER_PURCHASE_BUFF;
+			result = ProtoFiles.code.RECHARGE_REBATE_AWARD_S;
 			break;
 		case 81201:
-			result = ProtoFiles.code.NEW_BIE_GUIDE_BUY;
+			result = ProtoFiles.code.VIP_WELFARE_INFO_C;
 			break;
 		case 81202:
-			result = ProtoFiles.code.NEW_BIE_GUIDE_EQUIP;
+			result = ProtoFiles.code.VIP_WELFARE_INFO_S;
 			break;
 		case 81203:
-			result = ProtoFiles.code.NEW_BIE_GUIDE_FIND_TARGET;
+			result = ProtoFiles.code.VIP_WELFARE_AWARD_C;
 			break;
 		case 81204:
-			result = ProtoFiles.code.NEW_BIE_GUIDE_INFO;
+			result = ProtoFiles.code.VIP_WELFARE_AWARD_S;
 			break;
 		case 81301:
-			result = ProtoFiles.code.YIJING_UPDATE_CHAPTER;
+			result = ProtoFiles.code.WEEK_CARD_INFO_C;
 			break;
 		case 81302:
-			result = ProtoFiles.code.YIJING_UPDATE_RESULT;
+			result = ProtoFiles.code.WEEK_CARD_INFO_S;
 			break;
 		case 81303:
-			result = ProtoFiles.code.YIJING_STORE;
+			result = ProtoFiles.code.WEEK_CARD_REWARD_C;
 			break;
 		case 81304:
-			result = ProtoFiles.code.YIJING_INFO;
+			result = ProtoFiles.code.WEEK_CARD_REWARD_S;
 			break;
 		// 81406 is written before 81401-81405, but since matching is by value, this order does not
 		// matter.
 		case 81406:
-			result = ProtoFiles.code.POST_OFFICE_LETTER_FETCH;
+			result = ProtoFiles.code.WEEK_CARD_LEVEL_UP;
 			break;
 		case 81401:
-			result = ProtoFiles.code.POST_OFFICE_READ;
+			result = ProtoFiles.code.EXPEDITION_ARMORY_INFO_C;
 			break;
 		case 81402:
-			result = ProtoFiles.code.POST_OFFICE_REWARD_COLLECT;
+			result = ProtoFiles.code.EXPEDITION_ARMORY_INFO_S;
 			break;
 		case 81403:
-			result = ProtoFiles.code.POST_OFFICE_CLEAR;
+			result = ProtoFiles.code.EXPEDITION_ARMORY_RANKING_C;
 			break;
 		case 81404:
-			result = ProtoFiles.code.POST_OFFICE_SYNC_UNREAD;
+			result = ProtoFiles.code.EXPEDITION_ARMORY_RANKING_S;
 			break;
 		case 81405:
-			result = ProtoFiles.code.POST_OFFICE_READ_ALL;
+			result = ProtoFiles.code.EXPEDITION_ARMORY_USE_ITEM_C;
 			break;
 		case 81501:
-			result = ProtoFiles.code.POST_OFFICE_LETTER;
+			result = ProtoFiles.code.TIME_LIMIT_PURCHASE_INFO_C;
 			break;
 		case 81502:
-			result = ProtoFiles.code.POST_OFFICE_MAIL_LIST;
+			result = ProtoFiles.code.TIME_LIMIT_PURCHASE_INFO_S;
 			break;
 		case 81503:
-			result = ProtoFiles.code.POST_OFFICE_MAIL;
+			result = ProtoFiles.code.TIME_LIMIT_BUY_C;
 			break;
 		case 81504:
-			result = ProtoFiles.code.POST_OFFICE_MAIL_NEED_SYNC;
+			result = ProtoFiles.code.TIME_LIMIT_BUY_S;
 			break;
 		case 81601:
-			result = ProtoFiles.code.BLOOD_STAIN_LIFT_OFF;
+			result = ProtoFiles.code.ACC_LOGIN_INFO_C;
 			break;
 		case 81602:
-			result = ProtoFiles.code.BLOOD_STAIN_PLAY;
+			result = ProtoFiles.code.ACC_LOGIN_INFO_S;
 			break;
 		case 81603:
-			result = ProtoFiles.code.BLOOD_STAIN_LOSS_PROGRESS;
+			result = ProtoFiles.code.ACC_LOGIN_AWARDS_C;
 			break;
 		case 81604:
-			result = ProtoFiles.code.BLOOD_STAIN_STATUS_LOOK_BACK;
+			result = ProtoFiles.code.ACC_LOGIN_AWARDS_S;
 			break;
 		case 81701:
-			result = ProtoFiles.code.NANNAN_PLAY;
+			result = ProtoFiles.code.GEM_COMPOUND_INFO_C;
 			break;
 		case 81702:
-			result = ProtoFiles.code.NANNAN_END;
+			result = ProtoFiles.code.GEM_COMPOUND_INFO_S;
 			break;
 		case 81703:
-			result = ProtoFiles.code.NANNAN_LOSS_PROGRESS;
+			result = ProtoFiles.code.GEM_COMPOUND_C;
 			break;
 		case 81704:
-			result = ProtoFiles.code.NANNAN_STATUS_LOOK_BACK;
+			result = ProtoFiles.code.GEM_COMPOUND_S;
 			break;
 		case 81801:
-			result = ProtoFiles.code.BIRTHDAY_LIST_FETCH;
+			result = ProtoFiles.code.ROULETTE_INFO_C;
 			break;
 		case 81802:
-			result = ProtoFiles.code.BIRTHDAY_FETCH;
+			result = ProtoFiles.code.ROULETTE_INFO_S;
 			break;
 		case 81803:
-			result = ProtoFiles.code.BIRTHDAY_DEBOUGH;
+			result = ProtoFiles.code.ROULETTE_CREDITS_EXCHANGE_C;
 			break;
 		case 81804:
-			result = ProtoFiles.code.BIRTHDAY_CONTINUE;
+			result = ProtoFiles.code.ROULETTE_CREDITS_EXCHANGE_S;
 			break;
 		case 81805:
-			result = ProtoFiles.code.BIRTHDAY_TEAM;
+			result = ProtoFiles.code.ROULETTE_ROTATE_C;
 			break;
 		case 81806:
-			result = ProtoFiles.code.HAPPY_BIRTHDAY_OPEN;
+			result = ProtoFiles.code.ROULETTE_ROTATE_S;
 			break;
 		case 81901:
-			result = ProtoFiles.code.WATCHER_COLLECT_LIST;
+			result = ProtoFiles.code.LUCKBOX_INFO_C;
 			break;
 		case 81902:
-			result = ProtoFiles.code.WATCHER_REVIEW_LIST;
+			result = ProtoFiles.code.LUCKBOX_INFO_S;
 			break;
 		case 81903:
-			result = ProtoFiles.code.WATCHER_SELECT_REVIEW;
+			result = ProtoFiles.code.LUCKBOX_EXCHANGE_C;
 			break;
 		case 81904:
-			result = ProtoFiles.code.WATCHER_COMMIT;
+			result = ProtoFiles.code.LUCKBOX_EXCHANGE_S;
 			break;
 		case 82001:
-			result = ProtoFiles.code.NIGHTLY_TALK_REPLY;
+			result = ProtoFiles.code.STAR_EVALUATION_INFO_C;
 			break;
 		case 82002:
-			result = ProtoFiles.code.NIGHTLY_TALK_EVENT_FETCH;
+			result = ProtoFiles.code.STAR_EVALUATION_INFO_S;
 			break;
 		case 82003:
-			result = ProtoFiles.code.NIGHTLY_TALK_INFORMATION_FETCH;
+			result = ProtoFiles.code.STAR_EVALUATION_INFO_CLICK_C;
 			break;
 		case 82004:
-			result = ProtoFiles.code.NIGHTLY_TALK_INFORMATION_ALL;
+			result = ProtoFiles.code.STAR_EVALUATION_INFO_CLICK_S;
 			break;
 		case 82005:
-			result = ProtoFiles.code.NIGHTLY_TALK_EVENT_OPEN;
+			result = ProtoFiles.code.STAR_EVALUATION_REWARD_C;
 			break;
 		case 82006:
-			result = ProtoFiles.code.NIGHTLY_TALK_OPEN;
+			result = ProtoFiles.code.STAR_EVALUATION_REWARD_S;
 			break;
 		case 82101:
-			result = ProtoFiles.code.WORK_DATA;
+			result = ProtoFiles.code.INVITE_FRIEND_INFO_C;
 			break;
 		case 82102:
-			result = ProtoFiles.code.WORK_HIT_THE_CLOCK_IN;
+			result = ProtoFiles.code.INVITE_FRIEND_INFO_S;
 			break;
 		case 82103:
-			result = ProtoFiles.code.WORK_CLICK;
+			result = ProtoFiles.code.EXCHANGE_INVITE_CODE_C;
 			break;
 		case 82104:
-			result = ProtoFiles.code.WORK_TASK_CLICK;
+			result = ProtoFiles.code.EXCHANGE_INVITE_CODE_S;
 			break;
 		case 82105:
-			result = ProtoFiles.code.WORK_DATA_ALL;
+			result = ProtoFiles.code.INVITE_FRIEND_REWARD_C;
 			break;
 		case 82106:
-			result = ProtoFiles.code.PAPER_OPEN;
+			result = ProtoFiles.code.INVITE_FRIEND_REWARD_S;
 			break;
 		case 82201:
-			result = ProtoFiles.code.LUCK_NUT_INFORMATION;
+			result = ProtoFiles.code.TAXI_CODE_INFO_C;
 			break;
 		case 82202:
-			result = ProtoFiles.code.LUCK_NUT_BET;
+			result = ProtoFiles.code.TAXI_CODE_INFO_S;
 			break;
 		case 82203:
-			result = ProtoFiles.code.LUCK_NUT_DATA_FETCH;
+			result = ProtoFiles.code.EXCHANGE_TAXI_CODE_C;
 			break;
 		case 82204:
-			result = ProtoFiles.code.LUCK_NUT_RELEASE;
+			result = ProtoFiles.code.EXCHANGE_TAXI_CODE_S;
 			break;
 		case 82301:
-			result = ProtoFiles.code.GREESE_NUT_LIFT_OFF;
+			result = ProtoFiles.code.SNOWFIELD_TREASURE_INFO_C;
 			break;
 		case 82302:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_BASIC_INFORMATION;
+			result = ProtoFiles.code.SNOWFIELD_TREASURE_INFO_S;
 			break;
 		case 82303:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_EVENT;
+			result = ProtoFiles.code.SNOWFIELD_BUY_PHYC_C;
 			break;
 		case 82304:
-			result = ProtoFiles.code.GREESE_NUT_DELETE_EVENT;
+			result = ProtoFiles.code.SNOWFIELD_PHYC_SYNC_S;
 			break;
 		case 82305:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_BACKGROUND;
+			result = ProtoFiles.code.SNOWFIELD_EXCHANGE_C;
 			break;
 		case 82306:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_ACV_REWARD;
+			result = ProtoFiles.code.SNOWFIELD_EXCHANGE_S;
 			break;
 		case 82307:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_PERSON;
+			result = ProtoFiles.code.SNOWFIELD_SEARCH_C;
 			break;
 		case 82308:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_FAMILY_ACTION;
+			result = ProtoFiles.code.SNOWFIELD_SEARCH_S;
 			break;
 		case 82309:
-			result = ProtoFiles.code.GREESE_NUT_FETCH_COPYWRITING;
+			result = ProtoFiles.code.SET_CONTINUE_SEARCH_MODE_C;
 			break;
 		case 82310:
-			result = ProtoFiles.code.GREESE_NUT_DO_ACTION;
+			result = ProtoFiles.code.SET_CONTINUE_SEARCH_MODE_S;
 			break;
 		case 82401:
-			result = ProtoFiles.code.HIRING_NOTICE_OPEN;
+			result = ProtoFiles.code.TREASURE_RAIDER_INFO_C;
 			break;
 		case 82402:
-			result = ProtoFiles.code.HIRING_NOTICE_BASE_FETCH;
+			result = ProtoFiles.code.TREASURE_RAIDER_INFO_S;
 			break;
 		case 82403:
-			result = ProtoFiles.code.HIRING_NOTICE_PROGRESS_FETCH;
+			result = ProtoFiles.code.TREASURE_RAIDER_SEARCH_C;
 			break;
 		case 82404:
-			result = ProtoFiles.code.HIRING_NOTICE_RECRUIT;
+			result = ProtoFiles.code.TREASURE_RAIDER_SEARCH_S;
 			break;
 		case 82405:
-			result = ProtoFiles.code.HIRING_NOTICE_FETCH_CLUE;
+			result = ProtoFiles.code.TREASURE_RAIDER_CONFIRM_C;
 			break;
 		case 82406:
-			result = ProtoFiles.code.HIRING_NOTICE_SURE_ANSWER;
+			result = ProtoFiles.code.TREASURE_RAIDER_CONFIRM_S;
 			break;
 		case 82501:
-			result = ProtoFiles.code.JUDGEMENT_GAME_INFO;
+			result = ProtoFiles.code.COMMENDATION_TRIBE_INFO_C;
 			break;
 		case 82502:
-			result = ProtoFiles.code.JUDGEMENT_GAME_READY;
+			result = ProtoFiles.code.COMMENDATION_TRIBE_INFO_S;
 			break;
 		case 82503:
-			result = ProtoFiles.code.JUDGEMENT_GAME_BUY;
+			result = ProtoFiles.code.COMMENDATION_TRIBE_LUCK_C;
 			break;
 		case 82504:
-			result = ProtoFiles.code.JGGAME_NUMBER_FINAL;
+			result = ProtoFiles.code.COMMENDATION_TRIBE_LUCK_S;
 			break;
 		case 82601:
-			result = ProtoFiles.code.LANDING_PATH_OPEN;
+			result = ProtoFiles.code.FORTUNE_INFO_C;
 			break;
 		case 82602:
-			result = ProtoFiles.code.LANDING_PATH_FETCH;
+			result = ProtoFiles.code.FORTUNE_INFO_S;
 			break;
 		case 82603:
-			result = ProtoFiles.code.LANDING_PATH_SELECT;
+			result = ProtoFiles.code.FORTUNE_REWARD_C;
 			break;
 		case 82604:
-			result = ProtoFiles.code.LANDING_PATH_PICK;
+			result = ProtoFiles.code.FORTUNE_REWARD_S;
 			break;
 		case 82701:
-			result = ProtoFiles.code.NEW_REGISTER_OPEN;
+			result = ProtoFiles.code.FIND_TREASURE_INFO_C;
 			break;
 		case 82702:
-			result = ProtoFiles.code.NEW_REGISTER_FETCH;
+			result = ProtoFiles.code.FIND_TREASURE_INFO_S;
 			break;
 		case 82703:
-			result = ProtoFiles.code.NEW_REGISTER_START;
+			result = ProtoFiles.code.FIND_TREASURE_SEARCH_C;
 			break;
 		case 82704:
-			result = ProtoFiles.code.NEW_REGISTER_OPEN_CARD;
+			result = ProtoFiles.code.FIND_TREASURE_SEARCH_S;
 			break;
 		case 82801:
-			result = ProtoFiles.code.BIRTHDAY_GIFT_TAKE;
+			result = ProtoFiles.code.GOLD_CLUB_INFO_C;
 			break;
 		case 82802:
-			result = ProtoFiles.code.BIRTHDAY_GIFT_SUCCEED;
+			result = ProtoFiles.code.GOLD_CLUB_INFO_S;
 			break;
 		case 82803:
-			result = ProtoFiles.code.BIRTHDAY_GIFT_COMPLETE;
+			result = ProtoFiles.code.GET_GOLD_CLUB_WELFARE_C;
 			break;
 		case 82804:
-			result = ProtoFiles.code.BIRTHDAY_GIFT_OPEN;
+			result = ProtoFiles.code.GET_GOLD_CLUB_WELFARE_S;
 			break;
 		case 82901:
-			result = ProtoFiles.code.NEWBEAR_OPEN;
+			result = ProtoFiles.code.RED_ENVELOPE_INFO_C;
 			break;
 		case 82902:
-			result = ProtoFiles.code.NEWBEAR_FETCH_DATA_ALL;
+			result = ProtoFiles.code.RED_ENVELOPE_INFO_S;
 			break;
 		case 82903:
-			result = ProtoFiles.code.NEWBEAR_FETCH_DATA_ONE;
+			result = ProtoFiles.code.GIVE_RED_ENVELOPE_C;
 			break;
 		case 82904:
-			result = ProtoFiles.code.NEWBEAR_BUY;
+			result = ProtoFiles.code.GIVE_RED_ENVELOPE_S;
 			break;
 		case 82905:
-			result = ProtoFiles.code.NEWBEAR_SOLICIT;
+			result = ProtoFiles.code.GRAB_RED_ENVELOPE_C;
 			break;
 		case 82906:
-			result = ProtoFiles.code.NEWBEAR_CLOSE_UNLOCK;
+			result = ProtoFiles.code.GRAB_RED_ENVELOPE_S;
 			break;
 		// 82907 falls inside the NEWBEAR run of 829xx codes but maps to a GREESE_NUT member. The
 		// wire number alone decides the member.
 		case 82907:
-			result = ProtoFiles.code.GREESE_NUT_CONFIRM_EVENT;
+			result = ProtoFiles.code.GRAB_FREE_RED_ENVELOPE_C;
 			break;
 		case 82908:
-			result = ProtoFiles.code.NEWBEAR_FETCH_RESIDENT_NEWS;
+			result = ProtoFiles.code.GRAB_FREE_RED_ENVELOPE_S;
 			break;
 		case 83001:
-			result = ProtoFiles.code.AJISAI_EMERGENCY_DEATH_NOTICE;
+			result = ProtoFiles.code.CHAT_LUCK_PUSH_S;
 			break;
 		case 83101:
-			result = ProtoFiles.code.AJISAI_FAREWELL_IN_TEARS;
+			result = ProtoFiles.code.RANK_GIFT_INFO_C;
 			break;
 		case 83102:
-			result = ProtoFiles.code.AJISAI_FAREWELL_BURN_IN_FAITH;
+			result = ProtoFiles.code.RANK_GIFT_INFO_S;
 			break;
 		case 84001:
-			result = ProtoFiles.code.MUSIC_BOX_FINISHI;
+			result = ProtoFiles.code.ROULETTE_MONEY_INFO_C;
 			break;
 		case 84002:
-			result = ProtoFiles.code.MUSIC_BOX_COMPLETED;
+			result = ProtoFiles.code.ROULETTE_MONEY_INFO_S;
 			break;
 		case 84003:
-			result = ProtoFiles.code.MUSIC_BOX_GO_FINISH;
+			result = ProtoFiles.code.ROULETTE_MONEY_ROTATE_C;
 			break;
 		case 84004:
-			result = ProtoFiles.code.MUSIC_BOX_CLOCK;
+			result = ProtoFiles.code.ROULETTE_MONEY_ROTATE_S;
 			break;
 		case 84005:
-			result = ProtoFiles.code.MUSIC_BOX_CHECKOUT;
+			result = ProtoFiles.code.ROULETTE_EIGHT_INFO_C;
 			break;
 		case 84006:
-			result = ProtoFiles.code.MUSIC_BOX_LOCK;
+			result = ProtoFiles.code.ROULETTE_EIGHT_INFO_S;
 			break;
 		case 84007:
-			result = ProtoFiles.code.MUSIC_BOX_REMOVE;
+			result = ProtoFiles.code.ROULETTE_EIGHT_ROTATE_C;
 			break;
 		case 84008:
-			result = ProtoFiles.code.MUSIC_BOX_BALL;
+			result = ProtoFiles.code.ROULETTE_EIGHT_ROTATE_S;
 			break;
 		case 84009:
-			result = ProtoFiles.code.MUSIC_BOX_SOLUTION;
+			result = ProtoFiles.code.ROULETTE_EIGHT_ROTATE_REFRESH_C;
 			break;
 		// This case and the two after it match the six-digit values 840010-840012 exactly. A code
 		// of 84010, 84011 or 84012 has no case and throws.
 		case 840010:
-			result = ProtoFiles.code.MUSIC_BOX_OPEN;
+			result = ProtoFiles.code.CLOSE_FIRST_RECHARGE_S;
 			break;
 		case 840011:
-			result = ProtoFiles.code.MUSIC_BOX_RP_AFTERSHOCK;
+			result = ProtoFiles.code.BUY_BEAST_C;
 			break;
 		case 840012:
-			result = ProtoFiles.code.MUSIC_BOX_RESULT;
+			result = ProtoFiles.code.BUY_BEAST_S;
 			break;
 		// Any value without a case lands here, including codes the server adds before this table
 		// is extended.

@@ -16,34 +16,34 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The header is written before the value is checked, so an unmapped value fails after
 			// the header is already in the output.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case ProtoFiles.actionType.COLLECT:
+				case ProtoFiles.actionType.ACTION_RECOVERMP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case ProtoFiles.actionType.SING:
+				case ProtoFiles.actionType.ACTION_RECOVERHP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case ProtoFiles.actionType.BUILD:
+				case ProtoFiles.actionType.ACTION_SKILL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case ProtoFiles.actionType.DISMANTLE:
+				case ProtoFiles.actionType.ACTION_BUFF_SKIP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case ProtoFiles.actionType.UPGRADE:
+				case ProtoFiles.actionType.ACTION_BUFF_REDUCE_HP:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case ProtoFiles.actionType.DEBAR:
+				case ProtoFiles.actionType.ACTION_REVERSE_DAMAGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
-				case ProtoFiles.actionType.REPORT:
+				case ProtoFiles.actionType.ACTION_AVOID_BUFF:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
-				case ProtoFiles.actionType.COLLECT_PAUSE:
+				case ProtoFiles.actionType.ACTION_RAGE_DAMAGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
-				case ProtoFiles.actionType.COLLECT_CONTINUE:
+				case ProtoFiles.actionType.ACTION_DISPEL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
 				// Any value outside the nine mapped members throws instead of writing a number the
@@ -66,31 +66,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (wireValue)
 			{
 				case 1:
-					result = ProtoFiles.actionType.COLLECT;
+					result = ProtoFiles.actionType.ACTION_RECOVERMP;
 					break;
 				case 2:
-					result = ProtoFiles.actionType.SING;
+					result = ProtoFiles.actionType.ACTION_RECOVERHP;
 					break;
 				case 3:
-					result = ProtoFiles.actionType.BUILD;
+					result = ProtoFiles.actionType.ACTION_SKILL;
 					break;
 				case 4:
-					result = ProtoFiles.actionType.DISMANTLE;
+					result = ProtoFiles.actionType.ACTION_BUFF_SKIP;
 					break;
 				case 5:
-					result = ProtoFiles.actionType.UPGRADE;
+					result = ProtoFiles.actionType.ACTION_BUFF_REDUCE_HP;
 					break;
 				case 6:
-					result = ProtoFiles.actionType.DEBAR;
+					result = ProtoFiles.actionType.ACTION_REVERSE_DAMAGE;
 					break;
 				case 7:
-					result = ProtoFiles.actionType.REPORT;
+					result = ProtoFiles.actionType.ACTION_AVOID_BUFF;
 					break;
 				case 8:
-					result = ProtoFiles.actionType.COLLECT_PAUSE;
+					result = ProtoFiles.actionType.ACTION_RAGE_DAMAGE;
 					break;
 				case 9:
-					result = ProtoFiles.actionType.COLLECT_CONTINUE;
+					result = ProtoFiles.actionType.ACTION_DISPEL;
 					break;
 				// Wire 0 and anything above 9 throw, so an unknown action is never turned into a
 				// default member.
@@ -107,151 +107,151 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static void Write(ProtoFiles.ActivityId value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case ProtoFiles.ActivityId.CONSUME_RANK:
+				case ProtoFiles.ActivityId.MONTH_CARD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case ProtoFiles.ActivityId.REGISTER:
+				case ProtoFiles.ActivityId.ACCUMULATIVE_RECHARGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case ProtoFiles.ActivityId.REWARD_WEEK:
+				case ProtoFiles.ActivityId.CONTINUE_RECHARGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
-				case ProtoFiles.ActivityId.TREASURE_FUND:
+				case ProtoFiles.ActivityId.RECHARGE_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 					break;
-				case ProtoFiles.ActivityId.DOUBLE_RECHARGE:
+				case ProtoFiles.ActivityId.WECHAT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 					break;
-				case ProtoFiles.ActivityId.RECHARGE_LOTTERY:
+				case ProtoFiles.ActivityId.ACCUMULATIVE_CONSUME:
 					ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
 					break;
-				case ProtoFiles.ActivityId.DEDICATE:
+				case ProtoFiles.ActivityId.WORDS_EXCHANGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
 					break;
-				case ProtoFiles.ActivityId.LUCK_COIN:
+				case ProtoFiles.ActivityId.MAP_DROP_REWARD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
 					break;
-				case ProtoFiles.ActivityId.CALL_TOGETHER:
+				case ProtoFiles.ActivityId.DOUBLE_RECHARGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
 					break;
-				case ProtoFiles.ActivityId.RECHARGE_FANLI:
+				case ProtoFiles.ActivityId.HOLIDAY_TREASURE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
 					break;
-				case ProtoFiles.ActivityId.RECHARGE_FIRST:
+				case ProtoFiles.ActivityId.BETA_TEST_WORDS:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
 					break;
-				case ProtoFiles.ActivityId.CASTLE_SWORD:
+				case ProtoFiles.ActivityId.COINS_MAP_DROP_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
 					break;
-				case ProtoFiles.ActivityId.DEBAR:
+				case ProtoFiles.ActivityId.EXP_MAP_DROP_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
 					break;
-				case ProtoFiles.ActivityId.DIAMOND:
+				case ProtoFiles.ActivityId.ARENA_REWARD_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_FOOD:
+				case ProtoFiles.ActivityId.EQUIP_MAP_DROP_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_WOOD:
+				case ProtoFiles.ActivityId.QUICK_REWARD_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_ASSIST:
+				case ProtoFiles.ActivityId.SMELT_VALUE_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_CLOTH:
+				case ProtoFiles.ActivityId.EQUIP_SELL_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_IRON:
+				case ProtoFiles.ActivityId.QUICK_COST_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_WARNING:
+				case ProtoFiles.ActivityId.REGISTER_CYCLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_GOLD:
+				case ProtoFiles.ActivityId.SINGLE_RECHARGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_GEM:
+				case ProtoFiles.ActivityId.RECHARGE_REBATE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_HERO_POINT:
+				case ProtoFiles.ActivityId.VIP_WELFARE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_WEAPON_POINT:
+				case ProtoFiles.ActivityId.WEEK_CARD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_CLAIM_POINT:
+				case ProtoFiles.ActivityId.EXPEDITION_ARMORY:
 					ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_EXP:
+				case ProtoFiles.ActivityId.TIME_LIMIT_PURCHASE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_MONEY:
+				case ProtoFiles.ActivityId.ACCUMULATIVE_LOGIN:
 					ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TREASURE_COIN:
+				case ProtoFiles.ActivityId.RECHARGE_REBATE2:
 					ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_COLLECT_POINT:
+				case ProtoFiles.ActivityId.GEM_COMPOUND:
 					ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_LADDER_POINT:
+				case ProtoFiles.ActivityId.CRAZY_ROULETTE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_SHIP_A:
+				case ProtoFiles.ActivityId.LUCK_BOX:
 					ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_SHIP_B:
+				case ProtoFiles.ActivityId.STAR_EVALUATION:
 					ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_SHIP_C:
+				case ProtoFiles.ActivityId.FRIEND_INVITE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_SHIP_D:
+				case ProtoFiles.ActivityId.TAXI_CODE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TORPEDO_A:
+				case ProtoFiles.ActivityId.SNOWFIELD_TREASURE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_HERO:
+				case ProtoFiles.ActivityId.TREASURE_RAIDER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TREASURE:
+				case ProtoFiles.ActivityId.COMMENDATION_TRIBE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_GOOD:
+				case ProtoFiles.ActivityId.FORTUNE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_ASSULT_POINT:
+				case ProtoFiles.ActivityId.SHOP_REFRESH_PRICE_RATIO:
 					ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TORPEDO_B:
+				case ProtoFiles.ActivityId.FIND_TREASURE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TORPEDO_C:
+				case ProtoFiles.ActivityId.GOLD_CLUB:
 					ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_TORPEDO_D:
+				case ProtoFiles.ActivityId.GRAB_RED_ENVELOPE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_LIGHTNING:
+				case ProtoFiles.ActivityId.CHAT_LUCK:
 					ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_EXCLUSIVE_TORPEDO:
+				case ProtoFiles.ActivityId.RANK_GIFT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_FEUD_POINT:
+				case ProtoFiles.ActivityId.MONEY_ROULETTE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_EQUIP:
+				case ProtoFiles.ActivityId.EIGHT_ROULETTE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_BONUS:
+				case ProtoFiles.ActivityId.FIRST_RECHARGE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
 					break;
-				case ProtoFiles.ActivityId.ADD_PERSONAL_BONUS:
+				case ProtoFiles.ActivityId.FIRST_BUYMOUNT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
 					break;
 				default:
@@ -270,148 +270,148 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (wireValue)
 			{
 				case 1:
-					result = ProtoFiles.ActivityId.CONSUME_RANK;
+					result = ProtoFiles.ActivityId.MONTH_CARD;
 					break;
 				case 2:
-					result = ProtoFiles.ActivityId.REGISTER;
+					result = ProtoFiles.ActivityId.ACCUMULATIVE_RECHARGE;
 					break;
 				case 3:
-					result = ProtoFiles.ActivityId.REWARD_WEEK;
+					result = ProtoFiles.ActivityId.CONTINUE_RECHARGE;
 					break;
 				case 4:
-					result = ProtoFiles.ActivityId.TREASURE_FUND;
+					result = ProtoFiles.ActivityId.RECHARGE_RATIO;
 					break;
 				case 5:
-					result = ProtoFiles.ActivityId.DOUBLE_RECHARGE;
+					result = ProtoFiles.ActivityId.WECHAT;
 					break;
 				case 6:
-					result = ProtoFiles.ActivityId.RECHARGE_LOTTERY;
+					result = ProtoFiles.ActivityId.ACCUMULATIVE_CONSUME;
 					break;
 				case 7:
-					result = ProtoFiles.ActivityId.DEDICATE;
+					result = ProtoFiles.ActivityId.WORDS_EXCHANGE;
 					break;
 				case 8:
-					result = ProtoFiles.ActivityId.LUCK_COIN;
+					result = ProtoFiles.ActivityId.MAP_DROP_REWARD;
 					break;
 				case 9:
-					result = ProtoFiles.ActivityId.CALL_TOGETHER;
+					result = ProtoFiles.ActivityId.DOUBLE_RECHARGE;
 					break;
 				case 10:
-					result = ProtoFiles.ActivityId.RECHARGE_FANLI;
+					result = ProtoFiles.ActivityId.HOLIDAY_TREASURE;
 					break;
 				case 11:
-					result = ProtoFiles.ActivityId.RECHARGE_FIRST;
+					result = ProtoFiles.ActivityId.BETA_TEST_WORDS;
 					break;
 				case 12:
-					result = ProtoFiles.ActivityId.CASTLE_SWORD;
+					result = ProtoFiles.ActivityId.COINS_MAP_DROP_RATIO;
 					break;
 				case 13:
-					result = ProtoFiles.ActivityId.DEBAR;
+					result = ProtoFiles.ActivityId.EXP_MAP_DROP_RATIO;
 					break;
 				case 14:
-					result = ProtoFiles.ActivityId.DIAMOND;
+					result = ProtoFiles.ActivityId.ARENA_REWARD_RATIO;
 					break;
 				case 15:
-					result = ProtoFiles.ActivityId.ADD_FOOD;
+					result = ProtoFiles.ActivityId.EQUIP_MAP_DROP_RATIO;
 					break;
 				case 16:
-					result = ProtoFiles.ActivityId.ADD_WOOD;
+					result = ProtoFiles.ActivityId.QUICK_REWARD_RATIO;
 					break;
 				case 17:
-					result = ProtoFiles.ActivityId.ADD_ASSIST;
+					result = ProtoFiles.ActivityId.SMELT_VALUE_RATIO;
 					break;
 				case 18:
-					result = ProtoFiles.ActivityId.ADD_CLOTH;
+					result = ProtoFiles.ActivityId.EQUIP_SELL_RATIO;
 					break;
 				case 19:
-					result = ProtoFiles.ActivityId.ADD_IRON;
+					result = ProtoFiles.ActivityId.QUICK_COST_RATIO;
 					break;
 				case 20:
-					result = ProtoFiles.ActivityId.ADD_WARNING;
+					result = ProtoFiles.ActivityId.REGISTER_CYCLE;
 					break;
 				case 21:
-					result = ProtoFiles.ActivityId.ADD_GOLD;
+					result = ProtoFiles.ActivityId.SINGLE_RECHARGE;
 					break;
 				case 22:
-					result = ProtoFiles.ActivityId.ADD_GEM;
+					result = ProtoFiles.ActivityId.RECHARGE_REBATE;
 					break;
 				case 23:
-					result = ProtoFiles.ActivityId.ADD_HERO_POINT;
+					result = ProtoFiles.ActivityId.VIP_WELFARE;
 					break;
 				case 24:
-					result = ProtoFiles.ActivityId.ADD_WEAPON_POINT;
+					result = ProtoFiles.ActivityId.WEEK_CARD;
 					break;
 				case 25:
-					result = ProtoFiles.ActivityId.ADD_CLAIM_POINT;
+					result = ProtoFiles.ActivityId.EXPEDITION_ARMORY;
 					break;
 				case 26:
-					result = ProtoFiles.ActivityId.ADD_EXP;
+					result = ProtoFiles.ActivityId.TIME_LIMIT_PURCHASE;
 					break;
 				case 27:
-					result = ProtoFiles.ActivityId.ADD_MONEY;
+					result = ProtoFiles.ActivityId.ACCUMULATIVE_LOGIN;
 					break;
 				case 28:
-					result = ProtoFiles.ActivityId.ADD_TREASURE_COIN;
+					result = ProtoFiles.ActivityId.RECHARGE_REBATE2;
 					break;
 				case 29:
-					result = ProtoFiles.ActivityId.ADD_COLLECT_POINT;
+					result = ProtoFiles.ActivityId.GEM_COMPOUND;
 					break;
 				case 30:
-					result = ProtoFiles.ActivityId.ADD_LADDER_POINT;
+					result = ProtoFiles.ActivityId.CRAZY_ROULETTE;
 					break;
 				case 31:
-					result = ProtoFiles.ActivityId.ADD_SHIP_A;
+					result = ProtoFiles.ActivityId.LUCK_BOX;
 					break;
 				case 32:
-					result = ProtoFiles.ActivityId.ADD_SHIP_B;
+					result = ProtoFiles.ActivityId.STAR_EVALUATION;
 					break;
 				case 33:
-					result = ProtoFiles.ActivityId.ADD_SHIP_C;
+					result = ProtoFiles.ActivityId.FRIEND_INVITE;
 					break;
 				case 34:
-					result = ProtoFiles.ActivityId.ADD_SHIP_D;
+					result = ProtoFiles.ActivityId.TAXI_CODE;
 					break;
 				case 35:
-					result = ProtoFiles.ActivityId.ADD_TORPEDO_A;
+					result = ProtoFiles.ActivityId.SNOWFIELD_TREASURE;
 					break;
 				case 36:
-					result = ProtoFiles.ActivityId.ADD_HERO;
+					result = ProtoFiles.ActivityId.TREASURE_RAIDER;
 					break;
 				case 37:
-					result = ProtoFiles.ActivityId.ADD_TREASURE;
+					result = ProtoFiles.ActivityId.COMMENDATION_TRIBE;
 					break;
 				case 38:
-					result = ProtoFiles.ActivityId.ADD_GOOD;
+					result = ProtoFiles.ActivityId.FORTUNE;
 					break;
 				case 39:
-					result = ProtoFiles.ActivityId.ADD_ASSULT_POINT;
+					result = ProtoFiles.ActivityId.SHOP_REFRESH_PRICE_RATIO;
 					break;
 				case 40:
-					result = ProtoFiles.ActivityId.ADD_TORPEDO_B;
+					result = ProtoFiles.ActivityId.FIND_TREASURE;
 					break;
 				case 41:
-					result = ProtoFiles.ActivityId.ADD_TORPEDO_C;
+					result = ProtoFiles.ActivityId.GOLD_CLUB;
 					break;
 				case 42:
-					result = ProtoFiles.ActivityId.ADD_TORPEDO_D;
+					result = ProtoFiles.ActivityId.GRAB_RED_ENVELOPE;
 					break;
 				case 43:
-					result = ProtoFiles.ActivityId.ADD_LIGHTNING;
+					result = ProtoFiles.ActivityId.CHAT_LUCK;
 					break;
 				case 44:
-					result = ProtoFiles.ActivityId.ADD_EXCLUSIVE_TORPEDO;
+					result = ProtoFiles.ActivityId.RANK_GIFT;
 					break;
 				case 45:
-					result = ProtoFiles.ActivityId.ADD_FEUD_POINT;
+					result = ProtoFiles.ActivityId.MONEY_ROULETTE;
 					break;
 				case 46:
-					result = ProtoFiles.ActivityId.ADD_EQUIP;
+					result = ProtoFiles.ActivityId.EIGHT_ROULETTE;
 					break;
 				case 47:
-					result = ProtoFiles.ActivityId.ADD_BONUS;
+					result = ProtoFiles.ActivityId.FIRST_RECHARGE;
 					break;
 				case 48:
-					result = ProtoFiles.ActivityId.ADD_PERSONAL_BONUS;
+					result = ProtoFiles.ActivityId.FIRST_BUYMOUNT;
 					break;
 				// Wire 0 and numbers above 48 throw. A message carrying an activity number not
 				// listed here makes the whole read fail.
@@ -431,15 +431,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			// no field numbers here.
 			if (value.GetType() != typeof(ProtoFiles.ActivityRechargeItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.ActivityRechargeItem), value.GetType());
 			int goodsId = (int)value.GoodsId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// A negative value goes out as a 10-byte varint, because int32 is sign-extended to 64
 			// bits on the wire.
 			ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
 			int type = (int)value.Type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 			int ratio = (int)value.Ratio;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(ratio, writer);
 			// Extension data comes after the known fields, so the preserved unknown fields follow
 			// fields 1 to 3 in the output.
@@ -501,26 +501,26 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (value.GetType() != typeof(ProtoFiles.AFDetailUnit)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoFiles.AFDetailUnit), value.GetType());
 			int id = (int)value.Id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 			int leftTeamIndex = (int)value.LeftTeamIndex;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(leftTeamIndex, writer);
 			int rightTeamIndex = (int)value.RightTeamIndex;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(rightTeamIndex, writer);
 			int leftTime = (int)value.LeftTime;
 			// A zero LeftTime takes no bytes at all. A nonzero one costs a header byte (0x20) plus
 			// the varint.
 			if (leftTime != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(leftTime, writer);
 			}
 			int winId = (int)value.WinId;
 			if (winId != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(winId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -665,26 +665,26 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoFiles.FightGroup failureGroup = value.FailureGroup;
 			// A FailureGroup of THIS_TEAM (wire 1) is not written, so a reader sees no field 6 for
 			// it. Any other value costs header byte 0x30 ((6 << 3) | 0) plus one byte.
-			if (failureGroup != ProtoFiles.FightGroup.THIS_TEAM)
+			if (failureGroup != ProtoFiles.FightGroup.GROUP_32)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				// The wire numbers 1 to 5 are fixed per member, independent of the enum's own
 				// numbers. An unmapped value throws after the header has been written.
 				switch (failureGroup)
 				{
-					case ProtoFiles.FightGroup.THIS_TEAM:
+					case ProtoFiles.FightGroup.GROUP_32:
 						ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 						break;
-					case ProtoFiles.FightGroup.OCCUPY_TEAM:
+					case ProtoFiles.FightGroup.GROUP_16:
 						ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 						break;
-					case ProtoFiles.FightGroup.DEFENCE_TEAM:
+					case ProtoFiles.FightGroup.GROUP_8:
 						ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 						break;
-					case ProtoFiles.FightGroup.LEFT_TEAM:
+					case ProtoFiles.FightGroup.GROUP_4:
 						ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
 						break;
-					case ProtoFiles.FightGroup.RIGHT_TEAM:
+					case ProtoFiles.FightGroup.GROUP_2:
 						ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
 						break;
 					default:

@@ -16,13 +16,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     // would decode to the wrong state.
     switch (bossState)
     {
-      case ProtoFiles.BossState.BossPreBegin:
+      case ProtoFiles.BossState.LAST_RESULT_SHOW:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case ProtoFiles.BossState.BossOn:
+      case ProtoFiles.BossState.NO_SHOW:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case ProtoFiles.BossState.BossRest:
+      case ProtoFiles.BossState.SHOWING:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
       default:
@@ -112,13 +112,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           switch (stateValue)
           {
             case 1:
-              obj.BossState = ProtoFiles.BossState.BossPreBegin;
+              obj.BossState = ProtoFiles.BossState.LAST_RESULT_SHOW;
               break;
             case 2:
-              obj.BossState = ProtoFiles.BossState.BossOn;
+              obj.BossState = ProtoFiles.BossState.NO_SHOW;
               break;
             case 3:
-              obj.BossState = ProtoFiles.BossState.BossRest;
+              obj.BossState = ProtoFiles.BossState.SHOWING;
               break;
             default:
               // An unknown state number throws rather than being kept as a raw value, so a newer
@@ -349,19 +349,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
-      case ProtoFiles.itemType.PackItemMoney:
+      case ProtoFiles.itemType.PLAYER_ATTR:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case ProtoFiles.itemType.PackItemYuanBao:
+      case ProtoFiles.itemType.ROLE:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case ProtoFiles.itemType.PackItemExp:
+      case ProtoFiles.itemType.TOOL:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case ProtoFiles.itemType.PackItemObj:
+      case ProtoFiles.itemType.EQUIP:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case ProtoFiles.itemType.PackItemElite:
+      case ProtoFiles.itemType.SKILL:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -379,19 +379,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 1:
-        result = ProtoFiles.itemType.PackItemMoney;
+        result = ProtoFiles.itemType.PLAYER_ATTR;
         break;
       case 2:
-        result = ProtoFiles.itemType.PackItemYuanBao;
+        result = ProtoFiles.itemType.ROLE;
         break;
       case 3:
-        result = ProtoFiles.itemType.PackItemExp;
+        result = ProtoFiles.itemType.TOOL;
         break;
       case 4:
-        result = ProtoFiles.itemType.PackItemObj;
+        result = ProtoFiles.itemType.EQUIP;
         break;
       case 5:
-        result = ProtoFiles.itemType.PackItemElite;
+        result = ProtoFiles.itemType.SKILL;
         break;
       default:
         source.ThrowEnumException(typeof (ProtoFiles.itemType), value);
@@ -407,19 +407,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
-      case ProtoFiles.kickReason.kr_ForbiddenWords:
+      case ProtoFiles.kickReason.DUPLICATE_LOGIN:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case ProtoFiles.kickReason.kr_Notice:
+      case ProtoFiles.kickReason.SERVER_SHUTDOWN:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case ProtoFiles.kickReason.kr_MiBao:
+      case ProtoFiles.kickReason.LOGIN_FORBIDEN:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case ProtoFiles.kickReason.kr_Login:
+      case ProtoFiles.kickReason.KICKED_OUT:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case ProtoFiles.kickReason.kr_ShortConnection:
+      case ProtoFiles.kickReason.SERVER_RESTART:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -435,19 +435,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 1:
-        result = ProtoFiles.kickReason.kr_ForbiddenWords;
+        result = ProtoFiles.kickReason.DUPLICATE_LOGIN;
         break;
       case 2:
-        result = ProtoFiles.kickReason.kr_Notice;
+        result = ProtoFiles.kickReason.SERVER_SHUTDOWN;
         break;
       case 3:
-        result = ProtoFiles.kickReason.kr_MiBao;
+        result = ProtoFiles.kickReason.LOGIN_FORBIDEN;
         break;
       case 4:
-        result = ProtoFiles.kickReason.kr_Login;
+        result = ProtoFiles.kickReason.KICKED_OUT;
         break;
       case 5:
-        result = ProtoFiles.kickReason.kr_ShortConnection;
+        result = ProtoFiles.kickReason.SERVER_RESTART;
         break;
       default:
         source.ThrowEnumException(typeof (ProtoFiles.kickReason), value);
@@ -470,19 +470,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     switch (type)
     {
-      case ProtoFiles.MailType.MT_System:
+      case ProtoFiles.MailType.Normal:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case ProtoFiles.MailType.MT_Notice:
+      case ProtoFiles.MailType.Reward:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case ProtoFiles.MailType.MT_Player:
+      case ProtoFiles.MailType.Battle:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case ProtoFiles.MailType.MT_BroadCast:
+      case ProtoFiles.MailType.ARENA:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case ProtoFiles.MailType.MT_CmdSend:
+      case ProtoFiles.MailType.ARENA_ALL:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -577,19 +577,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           switch (fieldNumber)
           {
             case 1:
-              obj.Type = ProtoFiles.MailType.MT_System;
+              obj.Type = ProtoFiles.MailType.Normal;
               break;
             case 2:
-              obj.Type = ProtoFiles.MailType.MT_Notice;
+              obj.Type = ProtoFiles.MailType.Reward;
               break;
             case 3:
-              obj.Type = ProtoFiles.MailType.MT_Player;
+              obj.Type = ProtoFiles.MailType.Battle;
               break;
             case 4:
-              obj.Type = ProtoFiles.MailType.MT_BroadCast;
+              obj.Type = ProtoFiles.MailType.ARENA;
               break;
             case 5:
-              obj.Type = ProtoFiles.MailType.MT_CmdSend;
+              obj.Type = ProtoFiles.MailType.ARENA_ALL;
               break;
             default:
               source.ThrowEnumException(typeof (ProtoFiles.MailType), fieldNumber);
@@ -715,19 +715,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
-      case ProtoFiles.MailType.MT_System:
+      case ProtoFiles.MailType.Normal:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case ProtoFiles.MailType.MT_Notice:
+      case ProtoFiles.MailType.Reward:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case ProtoFiles.MailType.MT_Player:
+      case ProtoFiles.MailType.Battle:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case ProtoFiles.MailType.MT_BroadCast:
+      case ProtoFiles.MailType.ARENA:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case ProtoFiles.MailType.MT_CmdSend:
+      case ProtoFiles.MailType.ARENA_ALL:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -743,19 +743,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 1:
-        result = ProtoFiles.MailType.MT_System;
+        result = ProtoFiles.MailType.Normal;
         break;
       case 2:
-        result = ProtoFiles.MailType.MT_Notice;
+        result = ProtoFiles.MailType.Reward;
         break;
       case 3:
-        result = ProtoFiles.MailType.MT_Player;
+        result = ProtoFiles.MailType.Battle;
         break;
       case 4:
-        result = ProtoFiles.MailType.MT_BroadCast;
+        result = ProtoFiles.MailType.ARENA;
         break;
       case 5:
-        result = ProtoFiles.MailType.MT_CmdSend;
+        result = ProtoFiles.MailType.ARENA_ALL;
         break;
       default:
         source.ThrowEnumException(typeof (ProtoFiles.MailType), value);

@@ -8,7 +8,7 @@ using UnityEngine;
 using ProtoFiles;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.Game;
 
 namespace GameLogic
@@ -118,7 +118,7 @@ namespace GameLogic
         void OnChallengeBossReq(Int32 mapID)
         {
             HPBattleRequest boss = new HPBattleRequest();
-            boss.battleType = (int)battleType.CHALLENGE_BOSS;
+            boss.battleType = (int)battleType.BATTLE_PVE_BOSS;
             boss.battleArgs = mapID;
             ServerProxy.Instance.SendPakcet(boss);
         }
@@ -476,7 +476,7 @@ namespace GameLogic
                     AddDropItemBattleLog(BattleDataHelper.Instance.BattleDataSequence.award);
                 }
             }
-            if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.GOD_EQUIP)
+            if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.BATTLE_PVE_ELITE_BOSS)
             {
                 if (BattleDataHelper.Instance.BattleDataSequence.fightResult == 0)
                 {
@@ -488,7 +488,7 @@ namespace GameLogic
                     EventDispatcher.TriggerEvent(BattleEvents.EliteBattleWinNotice);
                 }
             }
-            if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.ARENA)
+            if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.BATTLE_PVP_ARENA)
             {
                 EventDispatcher.TriggerEvent(UIEvents.BattleEvents.ShowOrHideSkipBattle, false);
             }
@@ -650,7 +650,7 @@ namespace GameLogic
         {
             switch((actionType)action.type)
             {
-                case actionType.EnumChangeBuff:
+                case actionType.ACTION_AVOID_BUFF:
                     if (action.buffId > 0)
                     {
                         // Buff-change actions are logged only for buffId 1, 2 or 3, and SkipBattle
@@ -662,16 +662,16 @@ namespace GameLogic
                         }
                     }
                     break;
-                case actionType.EnumDispelBuff:
+                case actionType.ACTION_DISPEL:
                     if (action.buffId > 0)
                     {
                         AddDispeoBuffLog(action);
                     }
                     break;
-                case actionType.EnumRageDamage:
+                case actionType.ACTION_RAGE_DAMAGE:
                     AddRageDamageLog(action);
                     break;
-                case actionType.EnumSkipBattle:
+                case actionType.ACTION_BUFF_SKIP:
                     if (action.buffId > 0)
                     {
                         if (action.buffId == 1 || action.buffId == 2 )
@@ -680,7 +680,7 @@ namespace GameLogic
                         }
                     }
                     break;
-                case actionType.EnumUseSkill:
+                case actionType.ACTION_SKILL:
                     AddAttackLog(action);
                     break;
                 default:
@@ -1297,7 +1297,7 @@ namespace GameLogic
                 }
                 // The skip button is shown only for arena fights and is hidden again in
                 // doFightEnd.
-                if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.ARENA)
+                if (BattleDataHelper.Instance.BattleDataSequence.battleType == (int)battleType.BATTLE_PVP_ARENA)
                 {
                     EventDispatcher.TriggerEvent(UIEvents.BattleEvents.ShowOrHideSkipBattle, true);
                 }

@@ -5,24 +5,17 @@ using System.Text;
 
 using FairyGUI;
 
-using GameMain.GlobalManager;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
 using MG = Welrovo.GameData;
-using Welrovo.GameData.Helper;
-using WelrovoEffect;
 using ProtoBuf;
 using ProtoFiles;
+using UI;
 using SevenZip;
 using UnityEngine;
-using Alridex.Tween;
-using Assets.Scripts.Common;
 using Assets.Scripts.GameLogic;
 using GameLogic;
-using Hero = GameLogic.Hero;
-using PlayerAvatar = GameLogic.PlayerAvatar;
-using Entity = Welrovo.Game.Entity;
 
 namespace GameLogic
 {
@@ -309,7 +302,7 @@ namespace GameLogic
             // logs only buff ids 1 to 3, and BUFF_ATTACK only 1 and 2.
             switch (action.type)
             {
-                case (int)ProtoFiles.actionType.BATTLE_ACTION_BUFF_CAST:
+                case (int)ProtoFiles.actionType.ACTION_AVOID_BUFF:
                     {
                         if (action.buffId != 0)
                         {
@@ -320,7 +313,7 @@ namespace GameLogic
                         }
                     }
                     break;
-                case (int)ProtoFiles.actionType.BATTLE_ACTION_BUFF_REMOVE:
+                case (int)ProtoFiles.actionType.ACTION_DISPEL:
                     {
                         if (action.buffId != 0)
                         {
@@ -328,12 +321,12 @@ namespace GameLogic
                         }
                     }
                     break;
-                case (int)ProtoFiles.actionType.BATTLE_ACTION_EXPLODE:
+                case (int)ProtoFiles.actionType.ACTION_RAGE_DAMAGE:
                     {
                         AddRageDamageLog(action);
                     }
                     break;
-                case (int)ProtoFiles.actionType.BATTLE_ACTION_BUFF_ATTACK:
+                case (int)ProtoFiles.actionType.ACTION_BUFF_SKIP:
                     {
                         if (action.buffId != 0)
                         {
@@ -344,7 +337,7 @@ namespace GameLogic
                         }
                     }
                     break;
-                case (int)ProtoFiles.actionType.BATTLE_ACTION_AOE:
+                case (int)ProtoFiles.actionType.ACTION_SKILL:
                     {
                         AddAttackLog(action);
                     }
@@ -384,7 +377,7 @@ namespace GameLogic
             string keyStr = string.Empty;
             string avoidStr = string.Empty;
             // Any nonzero avoidType other than RAGE gets the @AvoidGodEquip text.
-            if (action.avoidType == (int)GameData.avoidType.RAGE)
+            if (action.avoidType == (int)buffAvoidReason.AVOID_REASON_RAGE)
             {
                 avoidStr = MG.Language.instance.getString("@AvoidRage");
             }

@@ -1,10 +1,7 @@
-using ClientProtoBuf;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-namespace ClientProtoBuf
-{
 	public sealed partial class ProtobufSerializer : TypeModel {
 		/// <summary>
 		/// Decodes one HPPlayerKickout. The instance is created on the first field when none is
@@ -59,7 +56,7 @@ namespace ClientProtoBuf
 			// Zero is omitted. The reader's default of 0 restores it, so Flag 0 round-trips with
 			// no bytes.
 			if (flag != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(flag, dest);
 			}
 			ProtoFiles.RewardInfo rewards = instance.Rewards;
@@ -132,138 +129,138 @@ namespace ClientProtoBuf
 			}
 			int buyCoinTimes = instance.BuyCoinTimes;
 			if (buyCoinTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Values go out as two's-complement varints: 0 to 127 takes one byte, while any
 				// negative value sign-extends to ten bytes.
 				ProtoBuf.ProtoWriter.WriteInt32(buyCoinTimes, dest);
 			}
 			int currentEquipBagSize = instance.CurrentEquipBagSize;
 			if (currentEquipBagSize != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(currentEquipBagSize, dest);
 			}
 			int leftEquipBagExtendTimes = instance.LeftEquipBagExtendTimes;
 			if (leftEquipBagExtendTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(leftEquipBagExtendTimes, dest);
 			}
 			int autoSellEquip = instance.AutoSellEquip;
 			if (autoSellEquip != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(autoSellEquip, dest);
 			}
 			int chatClose = instance.ChatClose;
 			if (chatClose != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(chatClose, dest);
 			}
 			int fastFightTimes = instance.FastFightTimes;
 			if (fastFightTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(fastFightTimes, dest);
 			}
 			int fastFightBuyTimes = instance.FastFightBuyTimes;
 			if (fastFightBuyTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(fastFightBuyTimes, dest);
 			}
 			int bossFightTimes = instance.BossFightTimes;
 			if (bossFightTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(bossFightTimes, dest);
 			}
 			int bossFightBuyTimes = instance.BossFightBuyTimes;
 			if (bossFightBuyTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(bossFightBuyTimes, dest);
 			}
 			int nextBattleTime = instance.NextBattleTime;
 			if (nextBattleTime != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(nextBattleTime, dest);
 			}
 			int curBattleMap = instance.CurBattleMap;
 			if (curBattleMap != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(curBattleMap, dest);
 			}
 			int passMapId = instance.PassMapId;
 			if (passMapId != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(passMapId, dest);
 			}
 			int giftStatus = instance.GiftStatus;
 			if (giftStatus != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(giftStatus, dest);
 			}
 			int bossWipe = instance.BossWipe;
 			if (bossWipe != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(bossWipe, dest);
 			}
 			int equipSmeltRefesh = instance.EquipSmeltRefesh;
 			if (equipSmeltRefesh != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(equipSmeltRefesh, dest);
 			}
 			int gongceCompleteDays = instance.GongceCompleteDays;
 			if (gongceCompleteDays != 0) {
 				// Field 16 header is 16 << 3 = 128, which is two varint bytes (0x80 0x01). Fields
 				// 16 to 26 all pay this extra byte.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(gongceCompleteDays, dest);
 			}
 			int musicOn = instance.MusicOn;
 			if (musicOn != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(musicOn, dest);
 			}
 			int soundOn = instance.SoundOn;
 			if (soundOn != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(soundOn, dest);
 			}
 			int showArea = instance.ShowArea;
 			if (showArea != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(showArea, dest);
 			}
 			int passEliteMapId = instance.PassEliteMapId;
 			if (passEliteMapId != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(passEliteMapId, dest);
 			}
 			int starStoneTimes = instance.StarStoneTimes;
 			if (starStoneTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(starStoneTimes, dest);
 			}
 			int eliteFightTimes = instance.EliteFightTimes;
 			if (eliteFightTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(eliteFightTimes, dest);
 			}
 			int eliteFightBuyTimes = instance.EliteFightBuyTimes;
 			if (eliteFightBuyTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(eliteFightBuyTimes, dest);
 			}
 			int onlyText = instance.OnlyText;
 			if (onlyText != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(onlyText, dest);
 			}
 			bool isCSOPen = instance.IsCSOPen;
 			// Written only when true. The header is 25 << 3 = 200, two bytes (0xC8 0x01), followed
 			// by the value 0x01.
 			if (isCSOPen) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(isCSOPen, dest);
 			}
 			int questStep = instance.QuestStep;
 			if (questStep != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(questStep, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -512,7 +509,7 @@ namespace ClientProtoBuf
 			}
 			int profType = instance.ProfType;
 			// No zero check here: ProfType 0 is sent explicitly as 0x08 0x00.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(profType, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -549,7 +546,7 @@ namespace ClientProtoBuf
 			}
 			int selfRank = instance.SelfRank;
 			if (selfRank != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(selfRank, dest);
 			}
 			System.Collections.Generic.List<ProtoFiles.RankItemInfo> rankInfo = instance.RankInfo;
@@ -568,7 +565,7 @@ namespace ClientProtoBuf
 			int version = instance.Version;
 			// Version is written unconditionally, so even 0 appears on the wire as 0x18 0x00
 			// (header 3 << 3 = 24).
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(version, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -714,7 +711,7 @@ namespace ClientProtoBuf
 			// The skip value is 1, not 0, matching the class default. Version 1 writes nothing,
 			// Version 2 writes 0x08 0x02, and Version 0 writes 0x08 0x00.
 			if (version != 1) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(version, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -750,4 +747,3 @@ namespace ClientProtoBuf
 			return instance;
 		}
 	}
-}

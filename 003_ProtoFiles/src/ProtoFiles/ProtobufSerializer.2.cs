@@ -1,4 +1,3 @@
-namespace ProtoFiles {
 	using ProtoBuf;
 	using ProtoBuf.Meta;
 	using System;
@@ -134,7 +133,7 @@ namespace ProtoFiles {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes the element reader build a fresh MailInfo for each
 						// entry instead of filling an existing one.
-						ProtoFiles.MailInfo mail = ProtoFiles.ProtobufSerializer.Read((ProtoFiles.MailInfo)null, source);
+						ProtoFiles.MailInfo mail = ProtobufSerializer.Read((ProtoFiles.MailInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						mails.Add(mail);
 					} while (source.TryReadFieldHeader(fieldNumber));
@@ -252,7 +251,7 @@ namespace ProtoFiles {
 						int fieldNumber = source.FieldNumber;
 						do {
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-							ProtoFiles.TeamRoundInfo round = ProtoFiles.ProtobufSerializer.Read((ProtoFiles.TeamRoundInfo)null, source);
+							ProtoFiles.TeamRoundInfo round = ProtobufSerializer.Read((ProtoFiles.TeamRoundInfo)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							rounds.Add(round);
 						} while (source.TryReadFieldHeader(fieldNumber));
@@ -456,7 +455,7 @@ namespace ProtoFiles {
 					int fieldNumber = source.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						ProtoFiles.ShopItemInfo shopItem = ProtoFiles.ProtobufSerializer.Read((ProtoFiles.ShopItemInfo)null, source);
+						ProtoFiles.ShopItemInfo shopItem = ProtobufSerializer.Read((ProtoFiles.ShopItemInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						shopItems.Add(shopItem);
 					} while (source.TryReadFieldHeader(fieldNumber));
@@ -762,19 +761,19 @@ namespace ProtoFiles {
 		/// </summary>
 		private static void Write(ProtoFiles.personState value, ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (value == ProtoFiles.personState.PointJoin)
+			if (value == ProtoFiles.personState.PERSON_FIGHT)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			}
 			else
 			{
-				if (value == ProtoFiles.personState.Combat)
+				if (value == ProtoFiles.personState.PERSON_ESCAPE)
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				}
 				else
 				{
-					if (value == ProtoFiles.personState.PointEscape)
+					if (value == ProtoFiles.personState.PERSON_DEAD)
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					}
@@ -794,13 +793,13 @@ namespace ProtoFiles {
 			int num = source.ReadInt32();
 			switch (num) {
 				case 0:
-					value = ProtoFiles.personState.PointJoin;
+					value = ProtoFiles.personState.PERSON_FIGHT;
 					break;
 				case 1:
-					value = ProtoFiles.personState.Combat;
+					value = ProtoFiles.personState.PERSON_ESCAPE;
 					break;
 				case 2:
-					value = ProtoFiles.personState.PointEscape;
+					value = ProtoFiles.personState.PERSON_DEAD;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ProtoFiles.personState), num);
@@ -915,4 +914,3 @@ namespace ProtoFiles {
 			}
 		}
 	}
-}

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoFiles.BattleInfo;
-namespace ProtoFiles
-{
+using static ProtoFiles.BattleInfo;
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -477,18 +475,18 @@ namespace ProtoFiles
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-            case global::ProtoFiles.BattleLevel.idle:
+            case global::ProtoFiles.BattleLevel.C:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
-            case global::ProtoFiles.BattleLevel.init:
+            case global::ProtoFiles.BattleLevel.B:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 return;
-            case global::ProtoFiles.BattleLevel.battle:
+            case global::ProtoFiles.BattleLevel.A:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 return;
             default:
                 // end is matched here instead of in its own case. It still maps to 4.
-                if (instance == global::ProtoFiles.BattleLevel.end)
+                if (instance == global::ProtoFiles.BattleLevel.S)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     return;
@@ -512,18 +510,18 @@ namespace ProtoFiles
             switch (num)
             {
             case 1:
-                tmp2B1 = global::ProtoFiles.BattleLevel.idle;
+                tmp2B1 = global::ProtoFiles.BattleLevel.C;
                 return tmp2B1;
             case 2:
-                tmp2B1 = global::ProtoFiles.BattleLevel.init;
+                tmp2B1 = global::ProtoFiles.BattleLevel.B;
                 return tmp2B1;
             case 3:
-                tmp2B1 = global::ProtoFiles.BattleLevel.battle;
+                tmp2B1 = global::ProtoFiles.BattleLevel.A;
                 return tmp2B1;
             }
             if (num == 4)
             {
-                tmp2B1 = global::ProtoFiles.BattleLevel.end;
+                tmp2B1 = global::ProtoFiles.BattleLevel.S;
                 return tmp2B1;
             }
             // Unknown wire numbers raise an enum error instead of producing an undefined
@@ -542,32 +540,32 @@ namespace ProtoFiles
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-            case global::ProtoFiles.battleType.bt_pve:
+            case global::ProtoFiles.battleType.BATTLE_PVE_MONSTER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_pvp:
+            case global::ProtoFiles.battleType.BATTLE_PVE_BOSS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_trial:
+            case global::ProtoFiles.battleType.BATTLE_PVP_ARENA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_challenge:
+            case global::ProtoFiles.battleType.BATTLE_PVP_TEAM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_horn:
+            case global::ProtoFiles.battleType.BATTLE_PVP_CAMP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_guard:
+            case global::ProtoFiles.battleType.BATTLE_PVE_ELITE_BOSS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_dex:
+            case global::ProtoFiles.battleType.BATTLE_ALLIANCE_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 return;
-            case global::ProtoFiles.battleType.bt_copper:
+            case global::ProtoFiles.battleType.BATTLE_CROSS_SERVER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 return;
             default:
-                if (instance == global::ProtoFiles.battleType.bt_worldboss)
+                if (instance == global::ProtoFiles.battleType.BATTLE_PVE_MULTI_ELITE)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     return;
@@ -589,35 +587,35 @@ namespace ProtoFiles
             switch (num)
             {
             case 1:
-                tmp1083 = global::ProtoFiles.battleType.bt_pve;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVE_MONSTER;
                 return tmp1083;
             case 2:
-                tmp1083 = global::ProtoFiles.battleType.bt_pvp;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVE_BOSS;
                 return tmp1083;
             case 3:
-                tmp1083 = global::ProtoFiles.battleType.bt_trial;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVP_ARENA;
                 return tmp1083;
             case 4:
-                tmp1083 = global::ProtoFiles.battleType.bt_challenge;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVP_TEAM;
                 return tmp1083;
             case 5:
-                tmp1083 = global::ProtoFiles.battleType.bt_horn;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVP_CAMP;
                 return tmp1083;
             case 6:
-                tmp1083 = global::ProtoFiles.battleType.bt_guard;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVE_ELITE_BOSS;
                 return tmp1083;
             case 7:
-                tmp1083 = global::ProtoFiles.battleType.bt_dex;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_ALLIANCE_BATTLE;
                 return tmp1083;
             case 8:
-                tmp1083 = global::ProtoFiles.battleType.bt_copper;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_CROSS_SERVER;
                 return tmp1083;
             }
             // 9 is checked apart from the switch, but it follows the same mapping as the other
             // cases.
             if (num == 9)
             {
-                tmp1083 = global::ProtoFiles.battleType.bt_worldboss;
+                tmp1083 = global::ProtoFiles.battleType.BATTLE_PVE_MULTI_ELITE;
                 return tmp1083;
             }
             source.ThrowEnumException(typeof(global::ProtoFiles.battleType), num);
@@ -770,14 +768,14 @@ namespace ProtoFiles
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-            case global::ProtoFiles.BossState.bs_waitAttack:
+            case global::ProtoFiles.BossState.LAST_RESULT_SHOW:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
-            case global::ProtoFiles.BossState.bs_attacked:
+            case global::ProtoFiles.BossState.NO_SHOW:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 return;
             default:
-                if (instance == global::ProtoFiles.BossState.bs_timeout)
+                if (instance == global::ProtoFiles.BossState.SHOWING)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     return;
@@ -798,15 +796,15 @@ namespace ProtoFiles
             switch (num)
             {
             case 1:
-                tmp9E0 = global::ProtoFiles.BossState.bs_waitAttack;
+                tmp9E0 = global::ProtoFiles.BossState.LAST_RESULT_SHOW;
                 return tmp9E0;
             case 2:
-                tmp9E0 = global::ProtoFiles.BossState.bs_attacked;
+                tmp9E0 = global::ProtoFiles.BossState.NO_SHOW;
                 return tmp9E0;
             }
             if (num == 3)
             {
-                tmp9E0 = global::ProtoFiles.BossState.bs_timeout;
+                tmp9E0 = global::ProtoFiles.BossState.SHOWING;
                 return tmp9E0;
             }
             source.ThrowEnumException(typeof(global::ProtoFiles.BossState), num);
@@ -823,90 +821,90 @@ namespace ProtoFiles
             switch (instance)
             {
             // multAtk through intt map to 1 to 24 in order.
-            case global::ProtoFiles.buff.multAtk:
+            case global::ProtoFiles.buff.DIZZINESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 return;
-            case global::ProtoFiles.buff.Atk:
+            case global::ProtoFiles.buff.FROST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 return;
-            case global::ProtoFiles.buff.Def:
+            case global::ProtoFiles.buff.SILENCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 return;
-            case global::ProtoFiles.buff.hpPre:
+            case global::ProtoFiles.buff.BLIND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 return;
-            case global::ProtoFiles.buff.mpPre:
+            case global::ProtoFiles.buff.GUARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 return;
-            case global::ProtoFiles.buff.Start:
+            case global::ProtoFiles.buff.INSPIRE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 return;
-            case global::ProtoFiles.buff.shield:
+            case global::ProtoFiles.buff.WEAKNESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 return;
-            case global::ProtoFiles.buff.firePro:
+            case global::ProtoFiles.buff.RAGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 return;
-            case global::ProtoFiles.buff.thunderPro:
+            case global::ProtoFiles.buff.POISON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 return;
-            case global::ProtoFiles.buff.icePro:
+            case global::ProtoFiles.buff.ARMOUR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 return;
-            case global::ProtoFiles.buff.spe:
+            case global::ProtoFiles.buff.BURN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 return;
-            case global::ProtoFiles.buff.multDef:
+            case global::ProtoFiles.buff.BEEN_FROZEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 return;
-            case global::ProtoFiles.buff.agi:
+            case global::ProtoFiles.buff.BLEED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 return;
-            case global::ProtoFiles.buff.str:
+            case global::ProtoFiles.buff.MAGIC_ATTACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 return;
-            case global::ProtoFiles.buff.stay:
+            case global::ProtoFiles.buff.ADDITION_DMG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 return;
-            case global::ProtoFiles.buff.numb:
+            case global::ProtoFiles.buff.CLOAKING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 return;
-            case global::ProtoFiles.buff.blind:
+            case global::ProtoFiles.buff.MAGIC_SHIELD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 return;
-            case global::ProtoFiles.buff.singPro:
+            case global::ProtoFiles.buff.SUPPLY_ENERGY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 return;
-            case global::ProtoFiles.buff.defPenetrate:
+            case global::ProtoFiles.buff.SNEER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 return;
-            case global::ProtoFiles.buff.evd:
+            case global::ProtoFiles.buff.RECKLESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 return;
-            case global::ProtoFiles.buff.abnormPro:
+            case global::ProtoFiles.buff.MARK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 return;
-            case global::ProtoFiles.buff.cri:
+            case global::ProtoFiles.buff.SPELL_WARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 return;
-            case global::ProtoFiles.buff.crin:
+            case global::ProtoFiles.buff.BARRIER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 return;
-            case global::ProtoFiles.buff.intt:
+            case global::ProtoFiles.buff.MISS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 return;
             // The numbering jumps from 24 to 100 here. turnPre through existCount use 100 to 103,
             // and 25 to 99 are not produced by this writer.
-            case global::ProtoFiles.buff.turnPre:
+            case global::ProtoFiles.buff.RAGE_DAMAGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 return;
-            case global::ProtoFiles.buff.revive:
+            case global::ProtoFiles.buff.WARRIOR_BUFF:
                 global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 return;
-            case global::ProtoFiles.buff.absorb:
+            case global::ProtoFiles.buff.HUNTER_BUFF:
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 return;
-            case global::ProtoFiles.buff.existCount:
+            case global::ProtoFiles.buff.MAGIC_BUFF:
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 return;
             default:
@@ -916,4 +914,3 @@ namespace ProtoFiles
             }
         }
     }
-}

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace ProtobufSerializer
-{
 	using global::ProtoBuf;
 
 	public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
@@ -1203,5 +1201,4 @@ namespace ProtobufSerializer
 		#endregion
 
 	}
-}
 #pragma warning restore 1591

@@ -14,7 +14,6 @@ using UI.Activity_accumulativeConsume;
 using UI.Activity_treasureRaider;
 using UI.Activity_gemCompound;
 using UI.Activity_mammonGift;
-using UI.Activity_findTreasure;
 using UI.Activity_LuckyBox;
 using UI.Activity_HolidayTreasure;
 using UI.Activity_buluojiajiang;
@@ -65,53 +64,53 @@ namespace UI.Activity
             // Keyed by activity type; a type shown as a tab must also have an entry here, or
             // showPage throws on the dictionary lookup.
             ui = new Dictionary<int, UiInfo>();
-            ui.Add((int)ActivityType.DailyLogin, new UiInfo("UI_dailyLogin", typeof(UI_dailyLogin), null));
-            ui.Add((int)ActivityType.VipWelfare, new UiInfo("UI_vipWelfare", typeof(UI_vipWelfare), null));
-            ui.Add((int)ActivityType.CumulativeLogin, new UiInfo("UI_cumulativeLogin", typeof(UI_cumulativeLogin), null));
-            ui.Add((int)ActivityType.AccumulativeRecharge, new UiInfo("UI_AccumulativeRecharge", typeof(UI_AccumulativeRecharge), null));
-            ui.Add((int)ActivityType.TimeLimitPurchasing, new UiInfo("UI_timeLimitPurchasing", typeof(UI_timeLimitPurchasing), null));
-            ui.Add((int)ActivityType.AccumulativeConsume, new UiInfo("UI_LeiJiXiaoHaoXiaoKuang", typeof(UI_accumulativeConsume), null));
-            ui.Add((int)ActivityType.TreasureRaider, new UiInfo("UI_treasureRaider", typeof(UI_treasureRaider), null));
-            ui.Add((int)ActivityType.GemCompound, new UiInfo("UI_gemCompound", typeof(UI_gemCompound), null));
-            ui.Add((int)ActivityType.MammonGift, new UiInfo("UI_mammonGift", typeof(UI_mammonGift), null));
-            ui.Add((int)ActivityType.FindTreasure, new UiInfo("UI_FindTreasure", typeof(UI_FindTreasure), null));
-            ui.Add((int)ActivityType.Roulette, new UiInfo("UI_RoulettePage", typeof(UI_RoulettePage), null));
-            ui.Add((int)ActivityType.Roulette_Money, new UiInfo("UI_xingyunluopanpage", typeof(UI_xingyunluopanpage), null));
-            ui.Add((int)ActivityType.Roulette_Gossip, new UiInfo("UI_qimendunjiapage", typeof(UI_qimendunjiapage), null));
-            ui.Add((int)ActivityType.LuckBoxExchange, new UiInfo("UI_LuckyBoxPage", typeof(UI_LuckyBoxPage), null));
-            ui.Add((int)ActivityType.HolidayTreasure, new UiInfo("UI_HolidayTreasure", typeof(UI_HolidayTreasure), null));
-            ui.Add((int)ActivityType.Buluojiajiang, new UiInfo("UI_BuLuoDeJiaJiang", typeof(UI_BuLuoDeJiaJiang), null));
-            ui.Add((int)ActivityType.WeeklyCard, new UiInfo("UI_ZhouKa", typeof(UI_ZhouKa), null));
-            ui.Add((int)ActivityType.Zhongqiu, new UiInfo("UI_ZhongQiuHuanLeSong", typeof(UI_ZhongQiuHuanLeSong), null));
-			ui.Add((int)ActivityType.RankGift, new UiInfo("UI_PaiXingXianLi", typeof(UI_PaiXingXianLi), null));
-			ui.Add((int)ActivityType.FirstFlush, new UiInfo("UI_ShouChongZengLi1", typeof(UI_ShouChongZengLi1), null));
-            ui.Add((int)ActivityType.BeastGift, new UiInfo("UI_ShenShouJiangLin1", typeof(UI_ShenShouJiangLin1), null));
-            ui.Add((int)ActivityType.ExpeditionMatColl, new UiInfo("UI_expeditionMatColl", typeof(UI_expeditionMatColl), null));
+            ui.Add((int)ActivityType.ACT_dailyLogin, new UiInfo("UI_dailyLogin", typeof(UI_dailyLogin), null));
+            ui.Add((int)ActivityType.ACT_vipWelfare, new UiInfo("UI_vipWelfare", typeof(UI_vipWelfare), null));
+            ui.Add((int)ActivityType.ACT_cumulativeLogin, new UiInfo("UI_cumulativeLogin", typeof(UI_cumulativeLogin), null));
+            ui.Add((int)ActivityType.ACT_accRechage, new UiInfo("UI_AccumulativeRecharge", typeof(UI_AccumulativeRecharge), null));
+            ui.Add((int)ActivityType.ACT_timeLimitPurchasing, new UiInfo("UI_timeLimitPurchasing", typeof(UI_timeLimitPurchasing), null));
+            ui.Add((int)ActivityType.ACT_accumulativeConsume, new UiInfo("UI_LeiJiXiaoHaoXiaoKuang", typeof(UI_accumulativeConsume), null));
+            ui.Add((int)ActivityType.ACT_treasureRaider, new UiInfo("UI_treasureRaider", typeof(UI_treasureRaider), null));
+            ui.Add((int)ActivityType.ACT_gemCompound, new UiInfo("UI_gemCompound", typeof(UI_gemCompound), null));
+            ui.Add((int)ActivityType.ACT_mammonGift, new UiInfo("UI_mammonGift", typeof(UI_mammonGift), null));
+            ui.Add((int)ActivityType.ACT_findTreasure, new UiInfo("UI_FindTreasure", typeof(UI_FindTreasure), null));
+            ui.Add((int)ActivityType.ACT_roulette, new UiInfo("UI_RoulettePage", typeof(UI_RoulettePage), null));
+            ui.Add((int)ActivityType.ACT_Moneyroulette, new UiInfo("UI_xingyunluopanpage", typeof(UI_xingyunluopanpage), null));
+            ui.Add((int)ActivityType.ACT_Gossiproulette, new UiInfo("UI_qimendunjiapage", typeof(UI_qimendunjiapage), null));
+            ui.Add((int)ActivityType.ACT_luckBox, new UiInfo("UI_LuckyBoxPage", typeof(UI_LuckyBoxPage), null));
+            ui.Add((int)ActivityType.ACT_holiday, new UiInfo("UI_HolidayTreasure", typeof(UI_HolidayTreasure), null));
+            ui.Add((int)ActivityType.ACT_buluojiajiang, new UiInfo("UI_BuLuoDeJiaJiang", typeof(UI_BuLuoDeJiaJiang), null));
+            ui.Add((int)ActivityType.ACT_zhouka, new UiInfo("UI_ZhouKa", typeof(UI_ZhouKa), null));
+            ui.Add((int)ActivityType.ACT_zhongqiu, new UiInfo("UI_ZhongQiuHuanLeSong", typeof(UI_ZhongQiuHuanLeSong), null));
+			ui.Add((int)ActivityType.ACT_RankModel, new UiInfo("UI_PaiXingXianLi", typeof(UI_PaiXingXianLi), null));
+			ui.Add((int)ActivityType.ACT_FirstFlush, new UiInfo("UI_ShouChongZengLi1", typeof(UI_ShouChongZengLi1), null));
+            ui.Add((int)ActivityType.ACT_BeastGift, new UiInfo("UI_ShenShouJiangLin1", typeof(UI_ShenShouJiangLin1), null));
+            ui.Add((int)ActivityType.ACT_expeditionMatColl, new UiInfo("UI_expeditionMatColl", typeof(UI_expeditionMatColl), null));
             // Tabs are built in the insertion order of this dictionary, so the order of these Add
             // calls is the order the tabs appear in.
             tab = new Dictionary<int, TabInfo>();
-            tab.Add((int)ActivityType.DailyLogin, new TabInfo("ui://s0o96h62wug616", ActivityModel.instance.dailyLoginModel, "@NewBieActivitiesExplain"));
-            tab.Add((int)ActivityType.VipWelfare, new TabInfo("ui://s0o96h62wug68", ActivityModel.instance.vipWelfareModel, "@ActivityVipWelf"));
-            tab.Add((int)ActivityType.CumulativeLogin, new TabInfo("ui://s0o96h62wug6u", ActivityModel.instance.cumulativeLoginModel, "@CumulativeLandingTitle"));
-            tab.Add((int)ActivityType.AccumulativeRecharge, new TabInfo("ui://s0o96h62opdz1f", ActivityModel.instance.accRechageModel, "@CumulativeRechargeTitle"));
-            tab.Add((int)ActivityType.TimeLimitPurchasing, new TabInfo("ui://s0o96h62wug612", ActivityModel.instance.timeLimitPurchasingModel, "@TimeLimitPurchase"));
-            tab.Add((int)ActivityType.AccumulativeConsume, new TabInfo("ui://s0o96h62wug6y", ActivityModel.instance.accumulativeConsume, "@CumulativeConsumptionTitle"));
-            tab.Add((int)ActivityType.TreasureRaider, new TabInfo(UI_DuoBaoQiBingAnNiu.URL, ActivityModel.instance.treasureRaiderModel, "@DuoBaoQiBing"));
-            tab.Add((int)ActivityType.GemCompound, new TabInfo(UI_BaoShiGongFangAnNiu.URL, ActivityModel.instance.gemCompoundModel, "@GemworkShopTitle"));
-            tab.Add((int)ActivityType.MammonGift, new TabInfo(UI_CaiShenXianLiAnNiu.URL, ActivityModel.instance.mammonGiftModel, "@ActivityMammon"));
-            tab.Add((int)ActivityType.FindTreasure, new TabInfo("ui://s0o96h62wug616", ActivityModel.instance.findTreasureModel, "@YinYueJiuGuan"));
-            tab.Add((int)ActivityType.LuckBoxExchange, new TabInfo("ui://s0o96h62k0jn1l", ActivityModel.instance.holidayTreasureModel, "@ActiveId_31"));
-            tab.Add((int)ActivityType.HolidayTreasure, new TabInfo(UI_BaoXiangAnNiu1.URL, ActivityModel.instance.luckBoxExchangeModel, "@ActiveId_10"));
-            tab.Add((int)ActivityType.Buluojiajiang, new TabInfo(UI_BuZu.URL, ActivityModel.instance.buluojiajiangModel, "@buluojiajiang"));
-            tab.Add((int)ActivityType.WeeklyCard, new TabInfo(UI_ChongZhiSongLi.URL, ActivityModel.instance.zhoukaModel, "@WeeklyCard"));
-            tab.Add((int)ActivityType.Zhongqiu, new TabInfo(UI_DuoBaoQiBingAnNiu.URL, ActivityModel.instance.zhongqiuModel, "@zhongqiu"));
-            tab.Add((int)ActivityType.Roulette, new TabInfo("ui://s0o96h62gxb41x", ActivityModel.instance.rouletteModel, "@ActiveId_xingyun"));
-            tab.Add((int)ActivityType.Roulette_Gossip, new TabInfo("ui://s0o96h62gxb423", ActivityModel.instance.rouletteGossipModel, "@qimendunjia"));
-            tab.Add((int)ActivityType.Roulette_Money, new TabInfo("ui://s0o96h62gxb420", ActivityModel.instance.rouletteMoneyModel, "@ActiveId_jubao"));
-			tab.Add((int)ActivityType.RankGift, new TabInfo("ui://s0o96h62xu7029", ActivityModel.instance.rankGiftModel, "@paihangxianli"));
-			tab.Add((int)ActivityType.FirstFlush, new TabInfo("ui://s0o96h62qg052k", ActivityModel.instance.firstFlushModel, "@Activityshoucong"));
-            tab.Add((int)ActivityType.BeastGift, new TabInfo("ui://s0o96h62qg052h", ActivityModel.instance.beastGiftModel, "@beastgift"));
-            tab.Add((int)ActivityType.ExpeditionMatColl, new TabInfo("ui://s0o96h62wug6q", ActivityModel.instance.expeditionMatCollModel, "@yuanzhengqishan"));
+            tab.Add((int)ActivityType.ACT_dailyLogin, new TabInfo("ui://s0o96h62wug616", ActivityModel.instance.dailyLoginModel, "@NewBieActivitiesExplain"));
+            tab.Add((int)ActivityType.ACT_vipWelfare, new TabInfo("ui://s0o96h62wug68", ActivityModel.instance.vipWelfareModel, "@ActivityVipWelf"));
+            tab.Add((int)ActivityType.ACT_cumulativeLogin, new TabInfo("ui://s0o96h62wug6u", ActivityModel.instance.cumulativeLoginModel, "@CumulativeLandingTitle"));
+            tab.Add((int)ActivityType.ACT_accRechage, new TabInfo("ui://s0o96h62opdz1f", ActivityModel.instance.accRechageModel, "@CumulativeRechargeTitle"));
+            tab.Add((int)ActivityType.ACT_timeLimitPurchasing, new TabInfo("ui://s0o96h62wug612", ActivityModel.instance.timeLimitPurchasingModel, "@TimeLimitPurchase"));
+            tab.Add((int)ActivityType.ACT_accumulativeConsume, new TabInfo("ui://s0o96h62wug6y", ActivityModel.instance.accumulativeConsume, "@CumulativeConsumptionTitle"));
+            tab.Add((int)ActivityType.ACT_treasureRaider, new TabInfo(UI_DuoBaoQiBingAnNiu.URL, ActivityModel.instance.treasureRaiderModel, "@DuoBaoQiBing"));
+            tab.Add((int)ActivityType.ACT_gemCompound, new TabInfo(UI_BaoShiGongFangAnNiu.URL, ActivityModel.instance.gemCompoundModel, "@GemworkShopTitle"));
+            tab.Add((int)ActivityType.ACT_mammonGift, new TabInfo(UI_CaiShenXianLiAnNiu.URL, ActivityModel.instance.mammonGiftModel, "@ActivityMammon"));
+            tab.Add((int)ActivityType.ACT_findTreasure, new TabInfo("ui://s0o96h62wug616", ActivityModel.instance.findTreasureModel, "@YinYueJiuGuan"));
+            tab.Add((int)ActivityType.ACT_luckBox, new TabInfo("ui://s0o96h62k0jn1l", ActivityModel.instance.holidayTreasureModel, "@ActiveId_31"));
+            tab.Add((int)ActivityType.ACT_holiday, new TabInfo(UI_BaoXiangAnNiu1.URL, ActivityModel.instance.luckBoxExchangeModel, "@ActiveId_10"));
+            tab.Add((int)ActivityType.ACT_buluojiajiang, new TabInfo(UI_BuZu.URL, ActivityModel.instance.buluojiajiangModel, "@buluojiajiang"));
+            tab.Add((int)ActivityType.ACT_zhouka, new TabInfo(UI_ChongZhiSongLi.URL, ActivityModel.instance.zhoukaModel, "@WeeklyCard"));
+            tab.Add((int)ActivityType.ACT_zhongqiu, new TabInfo(UI_DuoBaoQiBingAnNiu.URL, ActivityModel.instance.zhongqiuModel, "@zhongqiu"));
+            tab.Add((int)ActivityType.ACT_roulette, new TabInfo("ui://s0o96h62gxb41x", ActivityModel.instance.rouletteModel, "@ActiveId_xingyun"));
+            tab.Add((int)ActivityType.ACT_Gossiproulette, new TabInfo("ui://s0o96h62gxb423", ActivityModel.instance.rouletteGossipModel, "@qimendunjia"));
+            tab.Add((int)ActivityType.ACT_Moneyroulette, new TabInfo("ui://s0o96h62gxb420", ActivityModel.instance.rouletteMoneyModel, "@ActiveId_jubao"));
+			tab.Add((int)ActivityType.ACT_RankModel, new TabInfo("ui://s0o96h62xu7029", ActivityModel.instance.rankGiftModel, "@paihangxianli"));
+			tab.Add((int)ActivityType.ACT_FirstFlush, new TabInfo("ui://s0o96h62qg052k", ActivityModel.instance.firstFlushModel, "@Activityshoucong"));
+            tab.Add((int)ActivityType.ACT_BeastGift, new TabInfo("ui://s0o96h62qg052h", ActivityModel.instance.beastGiftModel, "@beastgift"));
+            tab.Add((int)ActivityType.ACT_expeditionMatColl, new TabInfo("ui://s0o96h62wug6q", ActivityModel.instance.expeditionMatCollModel, "@yuanzhengqishan"));
             UI_ZhuFuAnNiu1 preloadButton = UI_ZhuFuAnNiu1.CreateInstance();
             // Registered once here rather than in OnShown, so reopening the window does not add a
             // second handler.
@@ -145,7 +144,7 @@ namespace UI.Activity
         /// </summary>
         private void AddComponentSpecialRelation()
         {
-            UI_cumulativeLogin UI_cumulativeLogin = ui[(int)ActivityType.CumulativeLogin].view as UI_cumulativeLogin;
+            UI_cumulativeLogin UI_cumulativeLogin = ui[(int)ActivityType.ACT_cumulativeLogin].view as UI_cumulativeLogin;
             if (UI_cumulativeLogin != null)
             {
                 AddCommonRelation(UI_cumulativeLogin.m_n43, UI_cumulativeLogin);
@@ -153,7 +152,7 @@ namespace UI.Activity
 
             }
 
-            UI_vipWelfare UI_vipWelfare = ui[(int)ActivityType.VipWelfare].view as UI_vipWelfare;
+            UI_vipWelfare UI_vipWelfare = ui[(int)ActivityType.ACT_vipWelfare].view as UI_vipWelfare;
             if (UI_vipWelfare != null)
             {
                 AddCommonRelation(UI_vipWelfare.m_n50, UI_vipWelfare);
@@ -161,44 +160,44 @@ namespace UI.Activity
 
             }
 
-            UI_dailyLogin UI_dailyLogin = ui[(int)ActivityType.DailyLogin].view as UI_dailyLogin;
+            UI_dailyLogin UI_dailyLogin = ui[(int)ActivityType.ACT_dailyLogin].view as UI_dailyLogin;
             if (UI_dailyLogin != null)
             {
                 AddCommonRelation(UI_dailyLogin.m_n17, UI_dailyLogin);
                 UI_dailyLogin.m_n17.AddRelation(UI_dailyLogin, RelationType.Width);
             }
 
-            UI_mammonGift UI_mammonGift = ui[(int)ActivityType.MammonGift].view as UI_mammonGift;
+            UI_mammonGift UI_mammonGift = ui[(int)ActivityType.ACT_mammonGift].view as UI_mammonGift;
             if (UI_mammonGift != null)
             {
                 AddCommonRelation(UI_mammonGift.m_n41, UI_mammonGift);
                 UI_mammonGift.m_n41.AddRelation(UI_mammonGift, RelationType.Width);
             }
-            UI_timeLimitPurchasing UI_timeLimitPurchasing = ui[(int)ActivityType.TimeLimitPurchasing].view as UI_timeLimitPurchasing;
+            UI_timeLimitPurchasing UI_timeLimitPurchasing = ui[(int)ActivityType.ACT_timeLimitPurchasing].view as UI_timeLimitPurchasing;
             if (UI_timeLimitPurchasing != null)
             {
                 AddCommonRelation(UI_timeLimitPurchasing.m_n20, UI_timeLimitPurchasing);
                 UI_timeLimitPurchasing.m_n20.AddRelation(UI_timeLimitPurchasing, RelationType.Width);
             }
-            UI_treasureRaider UI_treasureRaider = ui[(int)ActivityType.TreasureRaider].view as UI_treasureRaider;
+            UI_treasureRaider UI_treasureRaider = ui[(int)ActivityType.ACT_treasureRaider].view as UI_treasureRaider;
             if (UI_treasureRaider != null)
             {
                 AddCommonRelation(UI_treasureRaider.m_n79, UI_treasureRaider);
                 UI_treasureRaider.m_n79.AddRelation(UI_treasureRaider, RelationType.Width);
             }
-            UI_accumulativeConsume UI_accumulativeConsume = ui[(int)ActivityType.AccumulativeConsume].view as UI_accumulativeConsume;
+            UI_accumulativeConsume UI_accumulativeConsume = ui[(int)ActivityType.ACT_accumulativeConsume].view as UI_accumulativeConsume;
             if (UI_accumulativeConsume != null)
             {
                 AddCommonRelation(UI_accumulativeConsume.m_n50, UI_accumulativeConsume);
                 UI_accumulativeConsume.m_n50.AddRelation(UI_accumulativeConsume, RelationType.Width);
             }
-            UI_AccumulativeRecharge UI_AccumulativeRecharge = ui[(int)ActivityType.AccumulativeRecharge].view as UI_AccumulativeRecharge;
+            UI_AccumulativeRecharge UI_AccumulativeRecharge = ui[(int)ActivityType.ACT_accRechage].view as UI_AccumulativeRecharge;
             if (UI_AccumulativeRecharge != null)
             {
                 AddCommonRelation(UI_AccumulativeRecharge.m_n9, UI_AccumulativeRecharge);
                 UI_AccumulativeRecharge.m_n9.AddRelation(UI_AccumulativeRecharge, RelationType.Width);
             }
-            UI_gemCompound UI_gemCompound = ui[(int)ActivityType.GemCompound].view as UI_gemCompound;
+            UI_gemCompound UI_gemCompound = ui[(int)ActivityType.ACT_gemCompound].view as UI_gemCompound;
             if (UI_gemCompound != null)
             {
                 AddCommonRelation(UI_gemCompound.m_n75, UI_gemCompound);
@@ -211,7 +210,7 @@ namespace UI.Activity
                 UI_gemCompound.m_n72.RemoveRelation(UI_gemCompound, RelationType.Center_Center);
             }
 
-            UI_LuckyBoxPage UI_LuckyBoxPage = ui[(int)ActivityType.LuckBoxExchange].view as UI_LuckyBoxPage;
+            UI_LuckyBoxPage UI_LuckyBoxPage = ui[(int)ActivityType.ACT_luckBox].view as UI_LuckyBoxPage;
             if(UI_LuckyBoxPage != null)
             {
                 AddCommonRelation(UI_LuckyBoxPage.m_n9, UI_LuckyBoxPage);
@@ -219,7 +218,7 @@ namespace UI.Activity
                 UI_LuckyBoxPage.m_n32.AddRelation(UI_LuckyBoxPage, RelationType.Width);
             }
 
-            UI_HolidayTreasure UI_HolidayTreasure = ui[(int)ActivityType.HolidayTreasure].view as UI_HolidayTreasure;
+            UI_HolidayTreasure UI_HolidayTreasure = ui[(int)ActivityType.ACT_holiday].view as UI_HolidayTreasure;
             if(UI_HolidayTreasure != null)
             {
                 AddCommonRelation(UI_HolidayTreasure.m_n9, UI_HolidayTreasure);
@@ -227,7 +226,7 @@ namespace UI.Activity
                 UI_HolidayTreasure.m_n47.AddRelation(UI_HolidayTreasure, RelationType.Width);
             }
 
-            UI_ZhouKa UI_ZhouKa = ui[(int)ActivityType.WeeklyCard].view as UI_ZhouKa;
+            UI_ZhouKa UI_ZhouKa = ui[(int)ActivityType.ACT_zhouka].view as UI_ZhouKa;
             if (UI_ZhouKa != null)
             {
                 AddCommonRelation(UI_ZhouKa.m_n7, UI_ZhouKa);

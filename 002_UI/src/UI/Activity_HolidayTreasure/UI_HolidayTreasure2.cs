@@ -63,7 +63,7 @@ namespace UI.Activity_HolidayTreasure
 
         void GetPageInfo()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HPLuckyBoxInfoReq);
+            ServerProxy.Instance.SendEmptyPakcet(code.LUCKBOX_INFO_C);
         }
 
         void InitUi()

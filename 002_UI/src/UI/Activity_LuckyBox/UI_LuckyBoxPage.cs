@@ -1,6 +1,6 @@
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.Game;
 using ProtoFiles;
 using Welrovo.GameData;

@@ -111,7 +111,7 @@ namespace UI.Activity_RoulettePage
             this.ShowGaoLiangImage(currentcfgId-1);
             // The server reply raises the events registered above, so the listeners must be in
             // place before this packet is sent.
-            ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.HP_ROULETTE_INFO_CS);//获取转盘信息
+            ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.ROULETTE_INFO_C);//获取转盘信息
             
         }
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.Game;
 using Welrovo.GameData;
 

@@ -263,7 +263,7 @@ namespace UI.Activity_buluojiajiang
 
         public static void GetInfo()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.code_get_tribe_award_info_req, false, 0);
+            ServerProxy.Instance.SendEmptyPakcet(code.COMMENDATION_TRIBE_INFO_C, false, 0);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace UI.Activity_buluojiajiang
                
                 return;
             }
-            ServerProxy.Instance.SendEmptyPakcet(code.code_lucky_in_tribe_award_req, false, 0);
+            ServerProxy.Instance.SendEmptyPakcet(code.COMMENDATION_TRIBE_LUCK_C, false, 0);
 
    
         }

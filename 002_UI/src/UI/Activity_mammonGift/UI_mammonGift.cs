@@ -1,7 +1,6 @@
 using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
-using UI.Scripts.Activity;
 using Welrovo.GameData;
 using UI.CommonUI;
 using ProtoFiles;
@@ -198,7 +197,7 @@ namespace UI.Activity_mammonGift
             }
             else
             {
-                ProtoFiles.code _code = ProtoFiles.code.REQ_FORTUNE_INFO;
+                ProtoFiles.code _code = ProtoFiles.code.FORTUNE_INFO_C;
                 ServerProxy.Instance.SendEmptyPakcet(_code);
                 LoggerHelper.Debug("_____________________send GetMammonInfo");
             }
@@ -206,7 +205,7 @@ namespace UI.Activity_mammonGift
 
         private void GetGift()
         {
-            ProtoFiles.code _code = ProtoFiles.code.REQ_GET_FORTUNE_GIFT;
+            ProtoFiles.code _code = ProtoFiles.code.FORTUNE_REWARD_C;
             ServerProxy.Instance.SendEmptyPakcet(_code);
             LoggerHelper.Debug("_____________________send GetGift");
             isGetGift = true;

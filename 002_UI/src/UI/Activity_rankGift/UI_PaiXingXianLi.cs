@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.Game;
 using ProtoFiles;
 using Welrovo.GameData;

@@ -1,7 +1,6 @@
 using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
-using UI.Scripts.Activity;
 using Welrovo.GameData;
 using UI.CommonUI;
 using Welrovo.Util;

@@ -108,7 +108,7 @@ namespace UI.Activity_vipWelfare
 
             // The info request goes out before the listeners below are registered, so a reply that
             // arrives before they are added is missed; InitUi also sends this request once more.
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_VIP_WELFARE_INFO);
+            ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_INFO_C);
 
             EventDispatcher.AddEventListener<HPVipWelfareInfoRet>(Events.ActivityEvents.VipWelfareInfo, OnVipWelfareInfoRet);
             EventDispatcher.AddEventListener<HPVipWelfareRewardRet>(Events.ActivityEvents.VipWelfareReward, OnVipWelfareRewardRet);
@@ -157,7 +157,7 @@ namespace UI.Activity_vipWelfare
             {
                 m_n20.ScrollToView(ServerDataManager.instance.mUserPlayerInfo.VipLevel - 1);
             }
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_VIP_WELFARE_INFO);
+            ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_INFO_C);
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace UI.Activity_vipWelfare
                 }
                 else
                 {
-                    ServerProxy.Instance.SendEmptyPakcet(code.HP_VIP_WELFARE_REWARD);
+                    ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_AWARD_C);
                 }
             }
             else

@@ -268,7 +268,7 @@ namespace UI.Activity_zhongqiu
         /// </summary>
         public static void GetInfo()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_WORDS_EXCHANGE_INFO);
+            ServerProxy.Instance.SendEmptyPakcet(code.WORDS_EXCHANGE_INFO_C);
         }
 
         /// <summary>

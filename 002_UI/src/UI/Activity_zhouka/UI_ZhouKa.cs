@@ -145,7 +145,7 @@ namespace UI.Activity_zhouka
 			this.m_n50.RemoveChildren();
 			this.m_n63.RemoveChildren();
 			GetInfo();
-			Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.CODE_CS_HP_SHOP_LIST_REQ,false);
+			Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.FETCH_SHOP_LIST_C,false);
 		}
 
 		public void OnExit()

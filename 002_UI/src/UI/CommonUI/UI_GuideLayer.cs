@@ -3,14 +3,9 @@ using FairyGUI;
 using Welrovo.Util;
 using Welrovo.Game;
 using Welrovo.GameData;
-using UI.Copy;
-using UI.Action;
 using UI.Info;
-using Welrovo.RPC;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Telnefen.Code.MainCityMap;
-using ACTSystem;
 
 namespace UI.CommonUI
 {

@@ -4,14 +4,8 @@ using Welrovo.Util;
 using Welrovo.Game;
 using Welrovo.GameData;
 using ProtoBuf;
-using Welrovo.RPC;
 using UnityEngine.UI;
 
-using UI.Copy;
-using UI.Social;
-using Telnefen.Core.Handler;
-using Telnefen.Code.Logic;
-using UI.Hall;
 
 
 namespace UI.CommonUI

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using UI.Copy;
-using Welrovo.RPC;
-using Telnefen.Code.MainCityMap;
 using Assets.Scripts.GameLogic.Skill;
 
 namespace UI.CommonUI

@@ -4,15 +4,10 @@ using FairyGUI.Utils;
 using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
-using UI.Copy;
 using System;
 using System.Text;
 using Assets.Scripts.GameLogic;
 using UI.wujiangshengxing;
-using Welrovo.RPC;
-using Telnefen.Code.MainCityMap;
-using ACTSystem;
-using DramerixSDK;
 
 namespace UI.CommonUI
 {

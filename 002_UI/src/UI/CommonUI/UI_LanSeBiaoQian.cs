@@ -2,7 +2,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using UI.CommonUI;
-using UI.BagUI;
 
 namespace UI.CommonUI
 {

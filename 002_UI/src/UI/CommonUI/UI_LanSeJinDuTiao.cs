@@ -2,8 +2,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using UI.CommonUI;
-using UI.BagUI;
-using UI.ShenQiUI;
 
 namespace UI.CommonUI
 {

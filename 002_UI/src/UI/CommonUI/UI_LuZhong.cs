@@ -2,8 +2,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using UI.CommonUI;
-using UI.BagUI;
-using UI.PVPUI;
 
 namespace UI.CommonUI
 {

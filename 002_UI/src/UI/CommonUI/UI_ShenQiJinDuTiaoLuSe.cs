@@ -2,9 +2,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using UI.CommonUI;
-using UI.BagUI;
-using UI.PetUI;
-using UI.ShenQiUI;
 
 namespace UI.CommonUI
 {

@@ -6,7 +6,6 @@ using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
 using ProtoBuf;
-using Welrovo.ResourceManage;
 using UnityEngine;
 using ProtoFiles;
 using UI.Info;

@@ -4,8 +4,6 @@ using MiniJSON;
 using Welrovo.GameData;
 using Welrovo.Util;
 using UI;
-using UI.Select;
-using UI.SelectRole;
 using UnityEngine;
 namespace UI.WinLogin
 { 

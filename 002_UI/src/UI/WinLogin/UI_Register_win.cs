@@ -4,7 +4,6 @@ using Welrovo.GameData;
 using System;
 using System.Text;
 using UI;
-using UI.Select;
 using UnityEngine;
 namespace UI.WinLogin{
 	/// <summary>

@@ -130,7 +130,7 @@ namespace UI.beibao
                 thisItemId = PageManager.sToShowGemID;
                 var item = ItemManager.getItemCfgById(thisItemId);
 
-                PageManager.ShowItem(m_n8, item);
+                PageManager.ShowItem(m_n8, item, 0);
 
                 thisItemType = item.type;
 

@@ -99,30 +99,30 @@ namespace UI.beibao
 
             // A type with no entry here keeps whatever labels and controller page were shown
             // before, because Refresh only updates on a hit.
-            InitButtonData(toolType.eToolNone, "@Cancel", string.Empty);
-            InitButtonData(toolType.eToolMerge, "@MergeFragment", string.Empty);
-            InitButtonData(toolType.eToolUpgrade, "@UpgradeGems", string.Empty);
-            InitButtonData(toolType.eToolOptional, "@Open", string.Empty);
+            InitButtonData(toolType.NORMAL, "@Cancel", string.Empty);
+            InitButtonData(toolType.FRAGMENT, "@MergeFragment", string.Empty);
+            InitButtonData(toolType.GEM, "@UpgradeGems", string.Empty);
+            InitButtonData(toolType.TREASURE, "@Open", string.Empty);
 
 
-            InitButtonData(toolType.eToolExp, "@Cancel", string.Empty);
-            InitButtonData(toolType.eToolCoin, "@Cancel", string.Empty);
-            InitButtonData(toolType.eToolDiamond, "@Cancel", string.Empty);
-            InitButtonData(toolType.eToolItem, "@Cancel", string.Empty);
+            InitButtonData(toolType.COMMON_GODLY_EXP, "@Cancel", string.Empty);
+            InitButtonData(toolType.HAMMER, "@Cancel", string.Empty);
+            InitButtonData(toolType.KEY, "@Cancel", string.Empty);
+            InitButtonData(toolType.ELITE, "@Cancel", string.Empty);
 
 
-            InitButtonData(toolType.eToolOptionalThree, "@OpenOne", "@OpenTen");
-            InitButtonData(toolType.toolType_eToolOptionalTwo, "@OpenOne", "@OpenTen");
-            InitButtonData(toolType.toolType_GoldFruit, "@Recycle", "@Exchange");
-            InitButtonData(toolType.toolType_TimedPackage, "@Recycle", "@Exchange");
-            InitButtonData(toolType.toolType_VipBox, "@OpenOne", "@OpenTen");
-            InitButtonData(toolType.MaterialCompoundable, "@Compound", "@Cancel");
-            InitButtonData(toolType.toolType_Package, "@OpenOne", "@OpenTen");
-            InitButtonData(toolType.toolType_ExpPar, "@Use", string.Empty);
-            InitButtonData(toolType.eToolBoss, "@Cancel", string.Empty);
-            InitButtonData(toolType.eToolPower, "@Cancel", string.Empty);
-            InitButtonData(toolType.toolType_Summon, "@MergeFragment", string.Empty);
-            InitButtonData(toolType.toolType_SuitCompensation, "@SuitExchange", string.Empty);
+            InitButtonData(toolType.GEM_PACKAGE, "@OpenOne", "@OpenTen");
+            InitButtonData(toolType.ELITE_MAP_BOOK, "@OpenOne", "@OpenTen");
+            InitButtonData(toolType.WORDS_EXCHANGE_NORMAL, "@Recycle", "@Exchange");
+            InitButtonData(toolType.WORDS_EXCHANGE_SPECIAL, "@Recycle", "@Exchange");
+            InitButtonData(toolType.LUCK_TREASURE, "@OpenOne", "@OpenTen");
+            InitButtonData(toolType.SUIT_FRAGMENT, "@Compound", "@Cancel");
+            InitButtonData(toolType.GIFT, "@OpenOne", "@OpenTen");
+            InitButtonData(toolType.REPUTATION_GODLY_EXP, "@Use", string.Empty);
+            InitButtonData(toolType.BOSS_CHALLENGE_TIMES, "@Cancel", string.Empty);
+            InitButtonData(toolType.ALLOANCE_VITALITY_PILL, "@Cancel", string.Empty);
+            InitButtonData(toolType.SOUL_STONE, "@MergeFragment", string.Empty);
+            InitButtonData(toolType.EQUIP_EXCHANGE, "@SuitExchange", string.Empty);
 
             // Raw numbers are used for types with no toolType name. Type 25 also has its own
             // branch in OnButtonLeft.
@@ -272,27 +272,27 @@ namespace UI.beibao
         /// </summary>
         private void OnButtonRight()
         {
-            if (thisItemType == (int)toolType.eToolUpgrade)
+            if (thisItemType == (int)toolType.GEM)
             {
                 PageManager.ShowGemUpdateInfo(PageManager.sToShowItemInfo.ItemId);
             }
-            else if (thisItemType == (int)toolType.eToolMerge || thisItemType == (int)toolType.toolType_Summon)
+            else if (thisItemType == (int)toolType.FRAGMENT || thisItemType == (int)toolType.SOUL_STONE)
             {
                 ItemOprHelper.useTenItem(thisItemId);
             }
-            else if (thisItemType == (int)toolType.eToolOptional)
+            else if (thisItemType == (int)toolType.TREASURE)
             {
                 ItemOprHelper.useTenItem(thisItemId);
             }
-            else if (thisItemType == (int)toolType.toolType_VipBox || thisItemType == (int)toolType.toolType_Package || thisItemType == (int)toolType.toolType_ExpPar)
+            else if (thisItemType == (int)toolType.LUCK_TREASURE || thisItemType == (int)toolType.GIFT || thisItemType == (int)toolType.REPUTATION_GODLY_EXP)
             {
                 ItemOprHelper.useTenItem(thisItemId);
             }
-            else if (thisItemType == (int)toolType.toolType_eToolOptionalTwo || thisItemType == (int)toolType.eToolOptionalThree || thisItemType == (int)toolType.toolType_VipBox || thisItemType == (int)toolType.toolType_Package)
+            else if (thisItemType == (int)toolType.ELITE_MAP_BOOK || thisItemType == (int)toolType.GEM_PACKAGE || thisItemType == (int)toolType.LUCK_TREASURE || thisItemType == (int)toolType.GIFT)
             {
                 ItemOprHelper.useTenItem(thisItemId);
             }
-            else if (thisItemType == (int)toolType.toolType_GoldFruit)
+            else if (thisItemType == (int)toolType.WORDS_EXCHANGE_NORMAL)
             {
                 Activity_zhongqiu.UI_ZhongQiuHuanLeSong.OnChange(thisItemId);
             }
@@ -308,19 +308,19 @@ namespace UI.beibao
         /// </summary>
         private void OnButtonLeft()
         {
-            if (thisItemType == (int)toolType.toolType_eToolOptionalTwo || thisItemType == (int)toolType.eToolOptionalThree || thisItemType == (int)toolType.toolType_VipBox || thisItemType == (int)toolType.toolType_Package || thisItemType == (int)toolType.eToolMerge || thisItemType == (int)toolType.toolType_Summon)
+            if (thisItemType == (int)toolType.ELITE_MAP_BOOK || thisItemType == (int)toolType.GEM_PACKAGE || thisItemType == (int)toolType.LUCK_TREASURE || thisItemType == (int)toolType.GIFT || thisItemType == (int)toolType.FRAGMENT || thisItemType == (int)toolType.SOUL_STONE)
             {
                 useItem();
             }
-            else if (thisItemType == (int)toolType.toolType_GoldFruit)
+            else if (thisItemType == (int)toolType.WORDS_EXCHANGE_NORMAL)
             {
                 sellItem();
             }
-            else if (thisItemType == (int)toolType.toolType_TimedPackage)
+            else if (thisItemType == (int)toolType.WORDS_EXCHANGE_SPECIAL)
             {
 
             }
-            else if (thisItemType == (int)toolType.MaterialCompoundable)
+            else if (thisItemType == (int)toolType.SUIT_FRAGMENT)
             {
                 // Opens the compound window first and then closes this popup.
                 UIManager.Instance.OpenWindow("UI_HeChengBingFa_win");
@@ -338,16 +338,16 @@ namespace UI.beibao
         /// </summary>
         private void OnButtonMiddle()
         {
-            if (thisItemType == (int)toolType.toolType_GoldFruit)
+            if (thisItemType == (int)toolType.WORDS_EXCHANGE_NORMAL)
             {
                 jumpPage();
             }
-            else if (thisItemType == (int)toolType.eToolUpgrade)
+            else if (thisItemType == (int)toolType.GEM)
             {
                 PageManager.ShowGemUpdateInfo(PageManager.sToShowItemInfo.ItemId);
                 Close();
             }
-            else if (thisItemType == (int)toolType.eToolMerge || thisItemType == (int)toolType.toolType_Summon || thisItemType == (int)toolType.eToolOptional)
+            else if (thisItemType == (int)toolType.FRAGMENT || thisItemType == (int)toolType.SOUL_STONE || thisItemType == (int)toolType.TREASURE)
             {
                 useItem();
             }

@@ -238,7 +238,7 @@ namespace UI.chengjiu
         protected override void OnShown()
         {
             base.OnShown();
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_GET_QUEST_LIST);
+            ServerProxy.Instance.SendEmptyPakcet(code.QUEST_GET_QUEST_LIST_C);
         }
 
         private void ResetUiData()

@@ -116,7 +116,7 @@ namespace UI.chengjiu
             // Without the flag the click only closes the popup and sends nothing.
             if (IsGetAward)
             {
-                ServerProxy.Instance.SendEmptyPakcet(code.HP_GET_QUEST_STEP_REWARD);
+                ServerProxy.Instance.SendEmptyPakcet(code.QUEST_GET_STEP_QUEST_REWARD_C);
             }
             OnExit();
         }

@@ -77,7 +77,7 @@ namespace UI.chengjiu
                 ServerProxy.Instance.SendPakcet(info);
 
                 // The flush request follows the claim so the list can refresh with the new states.
-                ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.HP_ACHIEVEMENT_FLUSH_CS);
+                ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.QUEST_GET_QUEST_LIST_C);
             }
             else if (this.Info.QuestState == 1)
             {

@@ -236,7 +236,7 @@ namespace UI.chibiaozhan
 
             InitUI();
 
-            ServerProxy.Instance.SendEmptyPakcet(code.CAMP_REQUEST_CAMP_WAR_DATA_SYNCC);
+            ServerProxy.Instance.SendEmptyPakcet(code.CAMPWAR_INFO_C);
         }
 
         private void InitLanguage()
@@ -416,7 +416,7 @@ namespace UI.chibiaozhan
                 UIManager.Instance.ShowConfirmWin(ConfirmType.ConfirmAndCancel, common.getLanguageString("@CampWarInspriteTitle"), common.getLanguageString("@CampWarFightInspirationHint"),
                     () =>
                     {
-                        ServerProxy.Instance.SendEmptyPakcet(code.CAMP_REQUEST_INSPIRE_SELF);
+                        ServerProxy.Instance.SendEmptyPakcet(code.CAMPWAR_INSPIRE_C);
                         _isInspire = true;
                     }, null);
                 return;

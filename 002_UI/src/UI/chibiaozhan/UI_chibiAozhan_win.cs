@@ -112,12 +112,12 @@ namespace UI.chibiaozhan
             set
             {
                 _campWarState = value;
-                if (value == CampStateType.CAMP_STATE_BEFORE_FIGHT || value == CampStateType.CAMP_STATE_AHEAD_FIGHT)
+                if (value == CampStateType.CAMP_WAR_CLOSED || value == CampStateType.CAMP_WAR_PREPARE)
                 {
                     m_n54.text = common.getLanguageString("@BeforeCampFightStart");
                     m_n54.visible = true;
                 }
-                else if (value == CampStateType.CAMP_STATE_AFTER_FIGHT)
+                else if (value == CampStateType.CAMP_WAR_SHOW_RESULT)
                 {
                     m_n54.text = common.getLanguageString("@BeforeCampFightEnd");
                     m_n54.visible = true;
@@ -169,7 +169,7 @@ namespace UI.chibiaozhan
             set
             {
                 _isJoinBattleOK = value;
-                if (CampWarState == CampStateType.CAMP_STATE_BEFORE_FIGHT)
+                if (CampWarState == CampStateType.CAMP_WAR_CLOSED)
                 {
                     m_n57.enabled = false;
                 }
@@ -323,14 +323,14 @@ namespace UI.chibiaozhan
         /// </summary>
         private void OnChooseGuaJiBtnClick()
         {
-            if (CampWarState != CampStateType.CAMP_STATE_AFTER_FIGHT)
+            if (CampWarState != CampStateType.CAMP_WAR_SHOW_RESULT)
             {
-                ServerProxy.Instance.SendEmptyPakcet(code.CAMP_CODE_REGISTER_AUTO_ENTER_REQS);
+                ServerProxy.Instance.SendEmptyPakcet(code.UPDATE_AUTO_CAMPWAR_STATE_C);
             }
         }
         private void OnJoinBattleBtnClick()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.CAMP_CODE_GO_FIGHT_REQS);
+            ServerProxy.Instance.SendEmptyPakcet(code.ENTER_BATTLEFIELD_C);
         }
         /// <summary>
         /// Opens the ranking only when last battle data exists; otherwise shows a notice.

@@ -149,7 +149,7 @@ namespace UI.daxinzhanchang
             m_n14.onClick.Add(OnReportBtnClick);
             EventDispatcher.AddEventListener<HPCampWarInfoSyncS>(Events.UIEvents.MultiEliteEvents.CampWarInfoSyncS, OnCampWarInfoSyncS);
             InitUI();
-            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.GetHPCampWarInfoCs, false);
+            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.CAMPWAR_INFO_C, false);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace UI.daxinzhanchang
                 UIManager.Instance.ShowConfirmWin(ConfirmType.ConfirmAndCancel, common.getLanguageString("@CampWarInspriteTitle"), common.getLanguageString("@CampWarFightInspirationHint"),
                     () =>
                     {
-                        Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.UseInspirationFightCs);
+                        Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.CAMPWAR_INSPIRE_C);
                     });
             }
             else

@@ -69,12 +69,12 @@ namespace UI.daxinzhanchang
             set
             {
                 _campWarState = value;
-                if (value == CampStateType.CST_NOT_START_KILL || value == CampStateType.CST_DELAY_START)
+                if (value == CampStateType.CAMP_WAR_CLOSED || value == CampStateType.CAMP_WAR_PREPARE)
                 {
                     m_n10.text = common.getLanguageString("@BeforeCampFightStart");
                     m_n10.visible = true;
                 }
-                else if (value == CampStateType.CST_KILL_END)
+                else if (value == CampStateType.CAMP_WAR_SHOW_RESULT)
                 {
                     m_n10.text = common.getLanguageString("@BeforeCampFightEnd");
                     m_n10.visible = true;
@@ -110,9 +110,9 @@ namespace UI.daxinzhanchang
                 (m_n8 as GButton).selected = value;
                 m_c1.SetSelectedIndex(value ? 1 : 0);
                 m_n6.enabled = !value;
-                if (CampWarState != CampStateType.CST_KILL_END && ServerDataManager.instance.mUserPlayerInfo.VipLevel >= Assets.Scripts.GameLogic.GameConfig.CampAutoRegisterVip)
+                if (CampWarState != CampStateType.CAMP_WAR_SHOW_RESULT && ServerDataManager.instance.mUserPlayerInfo.VipLevel >= Assets.Scripts.GameLogic.GameConfig.CampAutoRegisterVip)
                 {
-                    ServerProxy.Instance.SendEmptyPakcet(code.AutoRegisterReq);
+                    ServerProxy.Instance.SendEmptyPakcet(code.UPDATE_AUTO_CAMPWAR_STATE_C);
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace UI.daxinzhanchang
 
         private void OnJoinBattleBtnClick()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.EnterBattleFieldCs, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.ENTER_BATTLEFIELD_C, false);
         }
 
         /// <summary>

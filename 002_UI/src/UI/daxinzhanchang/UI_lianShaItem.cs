@@ -1,7 +1,6 @@
 using FairyGUI;
 using FairyGUI.Utils;
 using Welrovo.GameData;
-using Welrovo.UI;
 using Welrovo.Util;
 using ProtoFiles;
 using UI.CommonUI;

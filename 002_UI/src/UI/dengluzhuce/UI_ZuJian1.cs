@@ -59,11 +59,11 @@ namespace UI.dengluzhuce
             {
                 if (info1.State.Equals("new"))
                 {
-                    m_n2.text = info1.Name + UI.common.getLanguageString("@newservers");
+                    m_n2.text = info1.Name + common.getLanguageString("@newservers");
                 }
                 else if (info1.State.Equals("hot"))
                 {
-                    m_n2.text = info1.Name + UI.common.getLanguageString("@hotservers");
+                    m_n2.text = info1.Name + common.getLanguageString("@hotservers");
                 }
                 else
                 {
@@ -77,11 +77,11 @@ namespace UI.dengluzhuce
             {
                 if (info2.State.Equals("new"))
                 {
-                    m_n9.text = info2.Name + UI.common.getLanguageString("@newservers");
+                    m_n9.text = info2.Name + common.getLanguageString("@newservers");
                 }
                 else if (info2.State.Equals("hot"))
                 {
-                    m_n9.text = info2.Name + UI.common.getLanguageString("@hotservers");
+                    m_n9.text = info2.Name + common.getLanguageString("@hotservers");
                 }
                 else
                 {
@@ -115,11 +115,11 @@ namespace UI.dengluzhuce
             PlayerPrefs.SetInt("RecentlyID", serverInfo1.ID);
             if (serverInfo1.State.Equals("new"))
             {
-                UI_dengluzhuce.M_n9.text = serverInfo1.Name + UI.common.getLanguageString("@newservers");
+                UI_dengluzhuce.M_n9.text = serverInfo1.Name + common.getLanguageString("@newservers");
             }
             else if (serverInfo1.State.Equals("hot"))
             {
-                UI_dengluzhuce.M_n9.text = serverInfo1.Name + UI.common.getLanguageString("@hotservers");
+                UI_dengluzhuce.M_n9.text = serverInfo1.Name + common.getLanguageString("@hotservers");
             }
             else
             {
@@ -142,11 +142,11 @@ namespace UI.dengluzhuce
 
             if (serverInfo2.State.Equals("new"))
             {
-                UI_dengluzhuce.M_n9.text = serverInfo2.Name + UI.common.getLanguageString("@newservers");
+                UI_dengluzhuce.M_n9.text = serverInfo2.Name + common.getLanguageString("@newservers");
             }
             else if (serverInfo2.State.Equals("hot"))
             {
-                UI_dengluzhuce.M_n9.text = serverInfo2.Name + UI.common.getLanguageString("@hotservers");
+                UI_dengluzhuce.M_n9.text = serverInfo2.Name + common.getLanguageString("@hotservers");
             }
             else
             {

@@ -3,11 +3,7 @@ using Welrovo.Game;
 using ProtoFiles;
 using System;
 using System.Collections.Generic;
-using ClientData;
 using Welrovo.Util;
-using GameData;
-using GameMain.GlobalManager;
-using GameLoader.IO;
 /**This is an automatically generated class by FairyGUI. Please do not modify it.**/
 
 using UnityEngine;
@@ -73,7 +69,7 @@ namespace UI.dengluzhuce
         protected override void OnInit()
         {
             m_n1.url = "UI/Background/LoginBG";
-            m_n38.text = UI.common.getInitLanguageString("@LocalGameVersion", GameLogic.VersionManager.Instance.LocalVersion);
+            m_n38.text = common.getInitLanguageString("@LocalGameVersion", GameLogic.VersionManager.Instance.LocalVersion);
             base.OnInit();
             InitBuglySDK();
             _userName = this.m_n8.asTextInput;
@@ -90,7 +86,7 @@ namespace UI.dengluzhuce
             else
             {
                 this.m_n8.text = string.Empty;
-                this.m_n8.promptText = UI.common.getLanguageString("@inputZhangHao");
+                this.m_n8.promptText = common.getLanguageString("@inputZhangHao");
             }
             if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.WindowsPlayer)
             {
@@ -109,8 +105,8 @@ namespace UI.dengluzhuce
             EventDispatcher.AddEventListener<HPLoginRet>(Events.UIEvents.LoginRet, OnLoginRet);
             EventDispatcher.AddEventListener<String>(Events.UIEvents.LoginSuccess185, onLoginSuccess185);
 
-            m_n13.text = UI.common.getLanguageString("@click2select");
-            (this.m_n35 as UI_KaiShiYouXi).m_n6.text = UI.common.getLanguageString("@kaishiyouxi");
+            m_n13.text = common.getLanguageString("@click2select");
+            (this.m_n35 as UI_KaiShiYouXi).m_n6.text = common.getLanguageString("@kaishiyouxi");
 
         }
 

@@ -78,9 +78,9 @@ namespace UI.dengluzhuce
             this.m_n47.onClickItem.Add(OnClickAreaItem);
             this.m_n51.onClick.Add(OnMoveRightClick);
             this.m_n52.onClick.Add(OnMoveLeftClick);
-            m_n3.text = UI.common.getLanguageString("@ChooseServer");
-            m_n7.text = UI.common.getLanguageString("@LoadingFrameSeversRecent");
-            m_n10.text = UI.common.getLanguageString("@LoadingFrameSeversAll");
+            m_n3.text = common.getLanguageString("@ChooseServer");
+            m_n7.text = common.getLanguageString("@LoadingFrameSeversRecent");
+            m_n10.text = common.getLanguageString("@LoadingFrameSeversAll");
             LoggerHelper.Debug("PlayerPrefs.GetString____________" + PlayerPrefs.GetString("RecentlyName"));
             List<ServerInfo> infos = ServerDataManager.instance.ServerInfo;
             //查找记录的游戏服务器是否存在
@@ -138,11 +138,11 @@ namespace UI.dengluzhuce
                     }
                     if ((i) * serverCountPerArea + serverCountPerArea > infos.Count)
                     {
-                        item.m_n2.text = UI.common.getLanguageString("@AreaServer", (i) * serverCountPerArea + 1, infos.Count);
+                        item.m_n2.text = common.getLanguageString("@AreaServer", (i) * serverCountPerArea + 1, infos.Count);
                     }
                     else
                     {
-                        item.m_n2.text = UI.common.getLanguageString("@AreaServer", (i) * serverCountPerArea + 1, (i) * serverCountPerArea + serverCountPerArea);
+                        item.m_n2.text = common.getLanguageString("@AreaServer", (i) * serverCountPerArea + 1, (i) * serverCountPerArea + serverCountPerArea);
                     }
                     item.start = (i) * serverCountPerArea + 1;
                     item.end = (i) * serverCountPerArea + serverCountPerArea;

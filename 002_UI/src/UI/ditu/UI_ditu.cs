@@ -3,7 +3,6 @@ using Welrovo.Game;
 using Welrovo.Util;
 using ProtoFiles;
 using System.Collections.Generic;
-using Assets.Scripts.GameLogic.UI.Bezier;
 using Welrovo.GameData;
 
 namespace UI.ditu

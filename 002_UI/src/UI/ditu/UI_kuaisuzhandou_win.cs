@@ -2,14 +2,10 @@ using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
 using ProtoFiles;
-using ResCS;
-using Fright;
-using Welrovo.FSM;
 using Welrovo.Game;
 using UI.ditu_xin;
 using UnityEngine;
 using System.Collections.Generic;
-using Welrovo.Utils;
 
 namespace UI.ditu
 {

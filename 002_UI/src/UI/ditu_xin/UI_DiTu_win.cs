@@ -2,16 +2,11 @@ using FairyGUI;
 using Welrovo.Game;
 using Welrovo.GameData;
 using ProtoFiles;
-using SimpleJson;
 using System.Collections.Generic;
 using Welrovo.Util;
 
 using Welrovo;
 using Welrovo.Task;
-using Welrovo.Random;
-using Welrovo.AI;
-using Welrovo.Skill;
-using Welrovo.FSM;
 
 
 namespace UI.ditu_xin

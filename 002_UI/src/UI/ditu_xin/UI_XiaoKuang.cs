@@ -1,7 +1,3 @@
-using MobaGame.CombatSystem;
-using MobaGame.Effect;
-using MobaGame.GameState;
-using MobaGame.PowerObject;
 using FairyGUI;
 using FairyGUI.Utils;
 using ProtoFiles;
@@ -9,10 +5,8 @@ using System;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.FSM;
 using System.Timers;
 using UnityEngine;
-using Welrovo.Pet;
 
 namespace UI.ditu_xin
 {

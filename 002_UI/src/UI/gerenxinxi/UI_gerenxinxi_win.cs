@@ -2,15 +2,8 @@ using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
 using FairyGUI;
-using GameData;
-using Welrovo.Utils;
 using System.Text;
-using GameLoader.LoadingBar;
-using GameLoader.Utils.Timer;
 using ProtoBuf;
-using GameLoader.Utils;
-using ProtoTransfer;
-using GameMain.GlobalManager;
 using System.Linq;
 
 namespace UI.gerenxinxi

@@ -4,15 +4,8 @@ using Welrovo.Util;
 using FairyGUI;
 using System;
 using System.Collections.Generic;
-using GameData;
-using Welrovo.Utils;
-using GameLoader.LoadingBar;
-using GameLoader.Utils.Timer;
 using ProtoBuf;
-using GameLoader.Utils;
-using ProtoTransfer;
 using ProtoFiles;
-using GameMain.GlobalManager;
 
 namespace UI.gerenxinxi
 {

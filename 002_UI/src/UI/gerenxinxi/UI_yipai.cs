@@ -2,14 +2,7 @@ using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
 using FairyGUI;
-using GameData;
-using Welrovo.Utils;
-using GameLoader.LoadingBar;
-using GameLoader.Utils.Timer;
 using ProtoBuf;
-using GameLoader.Utils;
-using ProtoTransfer;
-using GameMain.GlobalManager;
 
 namespace UI.gerenxinxi
 {

@@ -212,7 +212,7 @@ namespace UI.haoyou
         /// </summary>
         public static void SendFriendList()
         {
-            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.REQ_GET_PLAYER_FRIENDLIST);
+            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.FRIEND_LIST_C);
             LoggerHelper.Debug("send GetFriendList");
         }
 

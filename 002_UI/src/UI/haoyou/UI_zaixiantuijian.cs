@@ -101,7 +101,7 @@ namespace UI.haoyou
 
         public void SendFriendRecommonList()
         {
-            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.REQ_OPEN_PLAYER_FRIEND_RECOMMEND_FRIEND_LIST);
+            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.RECOMMEND_FRIEND_LIST_C);
             LoggerHelper.Debug("send GetFriendList");
         }
 

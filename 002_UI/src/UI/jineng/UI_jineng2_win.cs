@@ -5,7 +5,7 @@ using UI.jinengshengji;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using UI;
 using System.Collections.Generic;using Assets.Scripts.GameLogic.Page;
 using Assets.Scripts.GameLogic.Skill;

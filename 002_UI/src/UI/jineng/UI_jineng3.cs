@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.GameData;using Assets.Scripts.GameLogic.Page;
 using Assets.Scripts;
 using Assets.Scripts.GameLogic;

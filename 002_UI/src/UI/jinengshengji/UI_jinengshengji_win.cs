@@ -295,7 +295,7 @@ namespace UI.jinengshengji
                         string[] dataStr = limitItem[i].Split('_');
 
                         var itemCfg = ItemManager.getItemCfgById(int.Parse(dataStr[1]));
-                        var count = (int)Welrovo.Game.UserItemManager.getCountByItemId(int.Parse(dataStr[1]));
+                        var count = (int)UserItemManager.getCountByItemId(int.Parse(dataStr[1]));
                         item.Init(itemCfg, count);
 
                         // Preselects the first material the player has at least one of; later

@@ -142,7 +142,7 @@ namespace UI.jingcaihuodong
 
             refreshPage();
             // The shop list arrives later through OnGetShopList; each show sends a new request.
-            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.HP_GET_SHOPLIST_REQ, false, 0);
+            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.FETCH_SHOP_LIST_C, false, 0);
         }
         public override void  Dispose()
         {

@@ -86,7 +86,7 @@ namespace UI.jingcaihuodong
 
         protected override void OnShown()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.CODE_VIP_WELFARE_INFO_C2S);
+            ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_INFO_C);
             base.OnShown();
         }
 
@@ -111,7 +111,7 @@ namespace UI.jingcaihuodong
                 }
 
             }
-            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.CODE_VIP_WELFARE_INFO_C2S);
+            Welrovo.Game.ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_INFO_C);
         }
 
         void OnVipWelfareInfoRet(HPVipWelfareInfoRet obj)
@@ -141,7 +141,7 @@ namespace UI.jingcaihuodong
                 }
                 else
                 {
-                    ServerProxy.Instance.SendEmptyPakcet(code.CODE_VIP_WELFARE_REWARD_C2S);
+                    ServerProxy.Instance.SendEmptyPakcet(code.VIP_WELFARE_AWARD_C);
                 }
             }
             else

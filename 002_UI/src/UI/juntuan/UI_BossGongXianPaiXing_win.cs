@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Games.GlobalDefine;
-using Games.GameData;
 using FairyGUI;
 using UnityEngine;
 using Welrovo.Util;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Games.GlobalDefine;
-using Games.GameData;
 using FairyGUI;
 using UnityEngine;
 using Welrovo.Util;

@@ -1,5 +1,4 @@
 using Games.GlobalDefine;
-using Games.GameData;
 using FairyGUI;
 using UnityEngine;
 using Welrovo.Util;

@@ -3,10 +3,6 @@ using FairyGUI;
 using ProtoBuf;
 using Welrovo.GameData;
 using ProtoFiles;
-using GameData;
-using GameLoader.Utils;
-using GameLoader.Utils.CustomType;
-using GameMain.GlobalManager.SubSystem;
 using GameLogic;
 using Welrovo.Game;
 using UnityEngine;
@@ -15,13 +11,9 @@ using Welrovo.GameData;
 using Events = Welrovo.Util.Events;
 using Welrovo.Game;
 using UI.CommonUI;
-using GameMain.GlobalManager;
-using GameMain.GlobalManager.SubSystem;
 using Welrovo.Util;
 using Welrovo.GameData;
 using ProtoFiles;
-using GameData;
-using GameLoader.Utils.CustomType;
 using LitJson;
 
 namespace UI.juntuan
@@ -180,19 +172,19 @@ namespace UI.juntuan
           var temp = (int)ABManager.Instance.BattleState;
             switch (ABManager.Instance.BattleState)
             {
-                case ProtoFiles.AllianceBattleState.ProtoMainSessionIdle:
+                case ProtoFiles.AllianceBattleState.PREPARE:
                     m_n26.text = FreeTypeData.GetContent(114, common.getLanguageString("@ABMainSession" + temp), common.getLanguageString("@ABMainSession" + temp + "Time"));
                     RefreshPreperContent();
                     break;
-                case AllianceBattleState.ProtoMainSessionPrepareAct1Over:
-                case AllianceBattleState.ProtoMainSessionPrepareAct2Over:
-                case AllianceBattleState.ProtoMainSessionPrepareAct3Over:
-                case AllianceBattleState.ProtoMainSessionPrepareAct4Over:
-                case AllianceBattleState.ProtoMainSessionPrepareAct5Over:
+                case AllianceBattleState.FS32_16_WAIT:
+                case AllianceBattleState.FS16_8_WAIT:
+                case AllianceBattleState.FS8_4_WAIT:
+                case AllianceBattleState.FS4_2_WAIT:
+                case AllianceBattleState.FS2_1_WAIT:
                     m_n26.text = FreeTypeData.GetContent(114, common.getLanguageString("@ABMainSession" + temp), common.getLanguageString("@ABMainSession" + temp + "Time"));
                     RefreshWaitContent();
                     break;
-                case AllianceBattleState.ProtoMainSessionShowTime:
+                case AllianceBattleState.SHOW_TIME:
                     m_n26.text = common.getLanguageString("@ABMainSession" + temp);
                     RefreshShowTimeContent();
                     break;
@@ -223,7 +215,7 @@ namespace UI.juntuan
                 m_n16.visible = false;
                 m_n17.text = common.getLanguageString("@ABNotJoinGuild");
             }
-            else if (ABManager.Instance.FightList.EstimateAllianceItemInfo == null && ABManager.Instance.BattleState != AllianceBattleState.ProtoMainSessionShowTime)
+            else if (ABManager.Instance.FightList.EstimateAllianceItemInfo == null && ABManager.Instance.BattleState != AllianceBattleState.SHOW_TIME)
             {
                 m_n15.visible = false;
                 m_n16.visible = false;

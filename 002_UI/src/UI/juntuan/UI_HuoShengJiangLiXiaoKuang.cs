@@ -4,10 +4,6 @@ using FairyGUI;
 using ProtoBuf;
 using Welrovo.GameData;
 using ProtoFiles;
-using GameData;
-using GameLoader.Utils;
-using GameLoader.Utils.CustomType;
-using GameMain.GlobalManager.SubSystem;
 using GameLogic;
 using Welrovo.Game;
 using UnityEngine;
@@ -16,13 +12,9 @@ using Welrovo.GameData;
 using Events = Welrovo.Util.Events;
 using Welrovo.Game;
 using UI.CommonUI;
-using GameMain.GlobalManager;
-using GameMain.GlobalManager.SubSystem;
 using Welrovo.Util;
 using Welrovo.GameData;
 using ProtoFiles;
-using GameData;
-using GameLoader.Utils.CustomType;
 using LitJson;
 
 namespace UI.juntuan

@@ -1,7 +1,7 @@
 using FairyGUI;
 using System.Text;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.GameData;
 using UnityEngine;
 

@@ -115,7 +115,7 @@ namespace UI.juntuan
             // row left them.
             switch (_info.State)
             {
-                case ProtoFiles.AFUnitState.Prepare://投资
+                case ProtoFiles.AFUnitState.AF_NONE://投资
                     {
                         m_c1.SetSelectedIndex(1);
                         // Only the two guilds in this match see the cheer button. Even then, it
@@ -171,7 +171,7 @@ namespace UI.juntuan
                         }
                     }
                     break;
-                case ProtoFiles.AFUnitState.SimulateFight://战斗
+                case ProtoFiles.AFUnitState.AF_FIGHTING://战斗
                     {
                         m_c1.SetSelectedIndex(1);
                         m_n18.text = common.getLanguageString("@ABInFignt");
@@ -185,7 +185,7 @@ namespace UI.juntuan
                     break;
                 // m_n17 and m_n19 are not reset here. Their visibility carries over from whatever
                 // the pooled row last showed.
-                case ProtoFiles.AFUnitState.RealFight://战报
+                case ProtoFiles.AFUnitState.AF_END://战报
                     {
                         m_c1.SetSelectedIndex(2);
                         m_n18.text = common.getLanguageString("@ABReport");
@@ -201,7 +201,7 @@ namespace UI.juntuan
             // The winner is highlighted only once the real fight has finished with a nonzero
             // WinId. Style 116 marks the winner and 117 the loser. Any other state shows the plain
             // names, so a pooled row loses its old highlight.
-            if (_info.WinId != 0 && _info.State == ProtoFiles.AFUnitState.RealFight)
+            if (_info.WinId != 0 && _info.State == ProtoFiles.AFUnitState.AF_END)
             {
                 if (_info.WinId == _info.LeftId)
                 {
@@ -240,7 +240,7 @@ namespace UI.juntuan
         /// </summary>
         void RefreshBattleListItem(int id)
         {
-            if (id != _info.Id && _info.State == ProtoFiles.AFUnitState.Prepare)
+            if (id != _info.Id && _info.State == ProtoFiles.AFUnitState.AF_NONE)
             {
                 m_n16.enabled = false;
             }            
@@ -257,7 +257,7 @@ namespace UI.juntuan
         /// </summary>
         void OnClickInvest()
         {
-            if (_info.State == ProtoFiles.AFUnitState.Prepare)
+            if (_info.State == ProtoFiles.AFUnitState.AF_NONE)
             {
                 PageManager.ViewBetPage(_info.Id, _isLast);
             }
@@ -265,7 +265,7 @@ namespace UI.juntuan
 
         void OnClickFighting()
         {
-            if (_info.State == ProtoFiles.AFUnitState.SimulateFight)
+            if (_info.State == ProtoFiles.AFUnitState.AF_FIGHTING)
             {
                 UIManager.Instance.ShowConfirmWin(common.getLanguageString("@ABFightNoFinish"));
             }
@@ -273,7 +273,7 @@ namespace UI.juntuan
 
         void OnClickBattleReport()
         {
-            if (_info.State == ProtoFiles.AFUnitState.RealFight)
+            if (_info.State == ProtoFiles.AFUnitState.AF_END)
             {
                 // The fight info is requested before the report window opens. Once the window is
                 // ready, its callback sends RefreshBattleDetail with the same id and isLast, so

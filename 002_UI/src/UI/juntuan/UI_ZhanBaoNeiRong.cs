@@ -517,7 +517,7 @@ namespace UI.juntuan
 					}
 
 					//战斗线条 如果结算了就显示线条
-					if (item.WinId != 0 && item.State == AFUnitState.Finish)
+					if (item.WinId != 0 && item.State == AFUnitState.AF_END)
 					{
 						index = i * 2;
 						if (item.WinId == item.LeftId)
@@ -538,7 +538,7 @@ namespace UI.juntuan
 					guildCount += 2;
 					var item = afl.Round16_8[i];
 					//战斗线条 如果结算了就显示线条
-					if (item.WinId != 0 && item.State == AFUnitState.Finish)
+					if (item.WinId != 0 && item.State == AFUnitState.AF_END)
 					{
 						// 32 lines come before this round: 16 first-round matches at 2 each.
 						index = 32 + i * 2;
@@ -560,7 +560,7 @@ namespace UI.juntuan
 					guildCount += 2;
 					var item = afl.Round8_4[i];
 					//战斗线条 如果结算了就显示线条
-					if (item.WinId != 0 && item.State == AFUnitState.Finish)
+					if (item.WinId != 0 && item.State == AFUnitState.AF_END)
 					{
 						// 32 + 16 earlier lines gives a base of 48.
 						index = 48 + i * 2;
@@ -582,7 +582,7 @@ namespace UI.juntuan
 					guildCount += 2;
 					var item = afl.Round4_2[i];
 					//战斗线条 如果结算了就显示线条
-					if (item.WinId != 0 && item.State == AFUnitState.Finish)
+					if (item.WinId != 0 && item.State == AFUnitState.AF_END)
 					{
 						// 48 + 8 earlier lines gives a base of 56.
 						index = 56 + i * 2;
@@ -604,7 +604,7 @@ namespace UI.juntuan
 					guildCount += 2;
 					var item = afl.Round2_1[i];
 					//战斗线条 如果结算了就显示线条
-					if (item.WinId != 0 && item.State == AFUnitState.Finish)
+					if (item.WinId != 0 && item.State == AFUnitState.AF_END)
 					{
 						// The final always uses the fixed pair 60/61. Its winner's name becomes
 						// the champion text.

@@ -156,7 +156,7 @@ namespace UI.mohuaruqin
 
         private void Refresh()
         {
-            if (WorldBossManager.Instance.BossState == ProtoFiles.BossState.OVER)
+            if (WorldBossManager.Instance.BossState == ProtoFiles.BossState.NO_SHOW)
             {
                 OnClickClose();
                 UIManager.Instance.OpenWindow("UI_tuanzhan01_win");
@@ -164,7 +164,7 @@ namespace UI.mohuaruqin
                 return;
             }
 
-            if(WorldBossManager.Instance.BossState == ProtoFiles.BossState.BATTLE_PREPARE)
+            if(WorldBossManager.Instance.BossState == ProtoFiles.BossState.NO_SHOW)
             {
                 UIManager.Instance.ShowConfirmWin(ConfirmType.Confirm,
                 string.Empty, common.getLanguageString("@WorldBoss30minBefore"),

@@ -1,67 +1,30 @@
 using System;
 using System.Collections.Generic;
 using FairyGUI;
-using Common.Base;
 using Welrovo.Game;
 using ProtoBuf;
-using GameLoader.Utils;
-using GameMain.GlobalManager;
-using GameData;
 using UnityEngine;
-using Common.ServerConfig;
-using WelrovoEngine.Events;
-using Common.Events;
 using Welrovo.Util;
-using GameMain.Entities;
-using GameMain.GlobalManager.SubSystem;
-using Common.Data;
-using Common.ExtendComponent;
-using Common.ClientConfig;
-using GameLoader.Utils.Timer;
-using Common.Chat;
 using Welrovo.GameData;
 using System;
 using UnityEngine;
 using Welrovo.Util;
-using GameMain.GlobalManager;
 using FairyGUI;
 using FairyGUI.Utils;
-using GameData;
-using Common.Base;
-using GameMain.Entities;
-using GameMain.GlobalManager.SubSystem;
-using Common.Data;
-using Common.ExtendComponent;
-using Common.ServerConfig;
-using PlayerAimSpace;
-using GameLoader.Utils.Timer;
-using Common.Chat;
-using Common.ServerConfig;
-using GameLoader.Utils;
 using ProtoBuf;
 using Welrovo.Game;
 using System.Collections.Generic;
 using UI.CommonUI;
 using FairyGUI.Utils;
-using GameData;
 using Welrovo.GameData;
-using Common.Events;
-using WelrovoEngine.Events;
 using Welrovo.Util;
-using GameMain.Entities;
-using GameLoader.Utils.CustomType;
 using System.Collections.Generic;
 using Welrovo.Game;
 using ProtoBuf;
-using GameLoader.Utils;
 using Welrovo.GameData;
-using WelrovoEngine.Events;
-using Common.Events;
 using Welrovo.Util;
-using GameData;
 using UnityEngine;
 using Welrovo.Util;
-using GameMain.GlobalManager;
 using ProtoFiles;
 
 namespace UI.qimendunjia
@@ -100,7 +63,7 @@ namespace UI.qimendunjia
 			// Resets the won count before the server resend, since RefreshUi adds every claimed
 			// prize again.
 			count = 0;
-			ServerProxy.Instance.SendEmptyPakcet(code.HP_ROULETTE_GOSSIP_INFO_C2S); 
+			ServerProxy.Instance.SendEmptyPakcet(code.ROULETTE_EIGHT_ROTATE_REFRESH_C); 
 		}
 
 		private void OnDrawClick()
@@ -211,7 +174,7 @@ namespace UI.qimendunjia
 	                    ItemId = int.Parse(strs[1]),
 	                    ItemCount = int.Parse(strs[2])
 	                });
-					ServerProxy.Instance.SendEmptyPakcet(code.HP_ROULETTE_GOSSIP_GET_INFO_C2S); 
+					ServerProxy.Instance.SendEmptyPakcet(code.ROULETTE_EIGHT_INFO_C); 
 				});
 				return;
 			}

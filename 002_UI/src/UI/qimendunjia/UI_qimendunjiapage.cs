@@ -3,36 +3,10 @@ using FairyGUI.Utils;
 using UnityEngine;
 using Welrovo.Util;
 using Welrovo.Game;
-using Common.Data;
-using Common.Base;
-using Common.Global;
-using Common.ServerConfig;
-using Common.ExtendComponent;
-using GameMain.GlobalManager;
-using GameMain.GlobalManager.SubSystem;
-using GameLoader.Utils;
 using Welrovo.Task;
 using ProtoBuf;
 using Welrovo.GameData;
-using WelrovoEngine.Events;
-using Common.Events;
-using Common.ClientConfig;
-using GameLoader.Utils.Timer;
-using Common.Chat;
-using GameMain.Entities;
-using Common.ServerConfig;
-using Common.Utils;
-using GameData;
 using UI.CommonUI;
-using GameLoader.Utils.CustomType;
-using Welrovo.Pool;
-using Common.Structs.ProtoBuf;
-using Welrovo.FSM;
-using Common.Structs;
-using Common.Structs.Enum;
-using Welrovo.Utils;
-using Common.States;
-using GameMain.GlobalManager.SubSystem.Auto;
 
 namespace UI.qimendunjia
 {

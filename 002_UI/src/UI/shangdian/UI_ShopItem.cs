@@ -4,12 +4,10 @@ using FairyGUI;
 using FairyGUI.Utils;
 using Welrovo.Game;
 using ProtoBuf;
-using ShangDianPB;
 using Welrovo.GameData;
 using Welrovo.Util;
 using Welrovo.Task;
 using UI.CommonUI;
-using Welrovo.FSM;
 using UI.yanwuchang;
 using Assets.Scripts.GameLogic.Page;
 

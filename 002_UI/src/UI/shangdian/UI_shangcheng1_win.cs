@@ -4,7 +4,6 @@ using FairyGUI.Utils;
 using Welrovo.Game;
 using Welrovo.Util;
 using ProtoFiles;
-using ShangDianPB;
 using Welrovo.GameData;
 using Assets.Scripts.GameLogic.Page;
 using Welrovo.Task;

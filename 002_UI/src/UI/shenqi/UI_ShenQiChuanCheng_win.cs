@@ -1,8 +1,7 @@
-using Assets.Scripts.UI;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using ProtoFiles;
 using System;
 using System.Collections.Generic;

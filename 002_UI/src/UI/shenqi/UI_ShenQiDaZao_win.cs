@@ -1,8 +1,7 @@
-using Assets.Scripts.UI;
 using Welrovo.GameData;
 using Welrovo.Game;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using System.Collections.Generic;
 
 namespace UI.shenqi
@@ -154,7 +153,7 @@ namespace UI.shenqi
                 tuBiao.SetGodAnim(UI.CommonUI.UI_TuBiaoKuang2.GolType.eGod2);
                 item.m_n2.text = common.getLanguageString("@LevelName", equip.level, equip.name);
                 item.m_n7.text = common.getLanguageString("@EquipPart_" + equip.part);
-                item.m_n5.text = EquipManager.getInitAttr(god.equipId);
+                item.m_n5.text = EquipManager.getInitAttr(god.equipId, "\n", 0, equip.quality);
                 item.m_n5.autoSize = FairyGUI.AutoSizeType.Both;
                 // The star-level label is always built with the same fixed arguments, so every
                 // entry shows the same star heading above its trait lines.

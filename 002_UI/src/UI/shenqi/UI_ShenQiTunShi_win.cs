@@ -8,10 +8,6 @@ using ProtoFiles;
 using Welrovo.Game;
 using UnityEngine;
 using Assets.Scripts.GameLogic;
-using UI.skillup;
-using UI.skill;
-using UI.bag;
-using UI.strengthen;
 
 namespace UI.shenqi
 {
@@ -253,7 +249,7 @@ namespace UI.shenqi
             }
 
             
-            var ids = UserEquipManager.getEquipIdsForSwallow(PageInfo.currentEquipId);
+            var ids = UserEquipManager.getEquipIdsForSwallow(PageInfo.currentEquipId, true);
             // An empty candidate list only shows a message; execution continues and leaves an
             // empty selection.
             if (ids.Count <= 0)

@@ -4,6 +4,7 @@ using FairyGUI;
 using FairyGUI.Utils;
 using Welrovo.Game;
 using UI.CommonUI;
+using Assets.Scripts.GameLogic;
 
 namespace UI.shouchongzengli
 {

@@ -5,11 +5,8 @@ using Welrovo.GameData;
 using Welrovo.Util;
 using ProtoFiles;
 using Welrovo.Game;
-using Welrovo.FSM;
-using ACTSystem;
 using UI.tuanzhan;
 using UI.CommonUI;
-using GameLoader.Utils.Timer;
 
 namespace UI.tiaozhanmingjiang
 {

@@ -7,12 +7,6 @@ using Welrovo.Util;
 using Welrovo.Game;
 using ProtoFiles;
 using GameLogic;
-using ACTSystem;
-using GameMain.GlobalManager.SubSystem;
-using GameMain.GlobalManager;
-using WelrovoEngine.Events;
-using Common.Events;
-using Common.Global;
 using UI.tuanzhan;
 
 

@@ -2,6 +2,7 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UI;
 using Welrovo.GameData;
+using Welrovo.Util;
 
 namespace UI.tiaozhanmingjiang
 {

@@ -9,7 +9,6 @@ using ProtoBuf;
 using System;
 using ProtoFiles;
 using Welrovo.GameData;
-using Welrovo.AI;
 
 namespace UI.tiejiangpu
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using System;
-using Welrovo.PluginUtils;
 using Welrovo.Game;
 using UnityEngine;
 using Welrovo.Util;
@@ -97,7 +96,7 @@ namespace UI.tuanzhan
         /// </summary>
         public void getMulitiListInfo()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_LIST_LIST, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.MULTIELITE_LIST_INFO_C, false);
         }
 
         /// <summary>
@@ -154,7 +153,7 @@ namespace UI.tuanzhan
         /// </summary>
         public void quitRoom()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_QUIT_ROOM, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.EXIT_MULTIELITE_ROOM_C, false);
         }
 
         /// <summary>
@@ -162,14 +161,14 @@ namespace UI.tuanzhan
         /// </summary>
         public void setMultieliteState()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_TOGGLE_STATE, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.SET_MULTIELITE_BATTLE_STATE_C, false);
         }
         /// <summary>
         /// 邀请在线玩家
         /// </summary>
         public void sendInviteInRoom()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_INVITE, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.INVITE_IN_ROOM_C, false);
         }
 
         /// <summary>
@@ -209,7 +208,7 @@ namespace UI.tuanzhan
         /// </summary>
         public void getMultieliteShopInfo()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_SHOP_INFO, false);
+            ServerProxy.Instance.SendEmptyPakcet(code.MULTIELITE_SHOP_INFO_C, false);
         }
 
         /// <summary>
@@ -228,7 +227,7 @@ namespace UI.tuanzhan
         /// </summary>
         public void buyEliteTimes()
         {
-            ServerProxy.Instance.SendEmptyPakcet(code.HP_MULTI_ELITE_GIFT, false);            
+            ServerProxy.Instance.SendEmptyPakcet(code.BUY_MULTIELITE_TIMES_C, false);            
         }
 
 

@@ -7,7 +7,7 @@ using Welrovo.Game;
 using ProtoBuf;
 using ProtoFiles;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.GameData;
 using UI;
 

@@ -1,14 +1,9 @@
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.Resource;
-using Welrovo.FSM;
 using Welrovo.Game;
 using ProtoBuf;
-using Welrovo.Events;
-using Welrovo.Ani;
 using ProtoFiles;
 using LitJson;
-using Welrovo.RPC;
 using UnityEngine;
 using FairyGUI;
 using FairyGUI.Utils;

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 
 namespace UI.tuanzhan
 {

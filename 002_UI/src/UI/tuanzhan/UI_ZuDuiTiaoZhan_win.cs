@@ -2,9 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using Welrovo.GameData;
-using Game.UI;
 
 namespace UI.tuanzhan
 {

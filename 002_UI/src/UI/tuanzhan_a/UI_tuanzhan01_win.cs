@@ -3,7 +3,6 @@ using FairyGUI.Utils;
 using Welrovo.Game;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.World;
 using UnityEngine;
 
 

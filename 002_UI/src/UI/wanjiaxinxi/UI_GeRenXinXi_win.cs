@@ -357,11 +357,11 @@ namespace UI.wanjiaxinxi
             m_c1.SetSelectedIndex((int)type - 1);
             switch (type)
             {
-                case ProtoFiles.roleType.Player:
+                case ProtoFiles.roleType.MAIN_ROLE:
                     this.m_n130.visible = true;
                     RefreshPlayer();
                     break;
-                case ProtoFiles.roleType.Mercenary:
+                case ProtoFiles.roleType.MERCENARY:
                     this.m_n130.visible = false;
                     RefreshMercenary();
                     break;
@@ -688,14 +688,14 @@ namespace UI.wanjiaxinxi
 
             // If the chat window is already on the whisper tab, closing this window is enough.
             // Otherwise the tab is switched and the full-screen window is opened.
-            if (UI_chat.currentChatType == ProtoFiles.chatType.chatWhisper)
+            if (UI_chat.currentChatType == ProtoFiles.chatType.CHAT_PERSONAL)
             {
                 this.Close();
             }
             else
             {
                 ChatManager.isOpenChat = true;
-                UI_chat.currentChatType = ProtoFiles.chatType.chatWhisper;
+                UI_chat.currentChatType = ProtoFiles.chatType.CHAT_PERSONAL;
                 UIManager.Instance.OpenWindow("UI_zhandou_win", WindowType.FULL_SCREEN, null, false, false, true);
             }
         }

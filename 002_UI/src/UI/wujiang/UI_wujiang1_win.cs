@@ -2,20 +2,13 @@ using System.Collections.Generic;
 using System.Text;
 using System;
 using UnityEngine;
-using GameData;
 using Welrovo.Game;
-using Common.Base;
 using ProtoBuf;
 using Welrovo.GameData;
 using Welrovo.Util;
 using UI.CommonUI;
-using Assets.Scripts.GameLogic.GameKernel;
 using Assets.Scripts.GameLogic;
 using FairyGUI;
-using Common.ExtendComponent;
-using GameLoader.Utils;
-using GameMain.GlobalManager;
-using GameMain.GlobalManager.SubSystem;
 using Welrovo.GameData;
 using Welrovo.Util;
 using Assets.Scripts.GameLogic.Skill;
@@ -639,12 +632,12 @@ namespace UI.wujiang
             m_n71.text = itemInfo.ToString();
 
             itemInfo.Length = 0;
-            m_n60.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_STRENGTH).ToString();
-            m_n61.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_CLEVER).ToString();
-            m_n62.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_PHYSIQUE).ToString();
-            m_n72.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_WILL).ToString();
-            m_n73.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_INT).ToString();
-            m_n74.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.ATTR_AGILE).ToString();
+            m_n60.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.STRENGHT).ToString();
+            m_n61.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.HP).ToString();
+            m_n62.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.STAMINA).ToString();
+            m_n72.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.MP).ToString();
+            m_n73.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.INTELLECT).ToString();
+            m_n74.text = ServerDataManager.instance.GetRoleAttr(info, ProtoFiles.attr.AGILITY).ToString();
             m_n196.text = common.getLanguageString("@Occupation3");
         }
 

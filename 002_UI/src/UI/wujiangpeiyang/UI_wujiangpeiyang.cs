@@ -298,10 +298,10 @@ namespace UI.wujiangpeiyang
             }
             m_n75.text = FreeTypeData.GetContent(_roleInfo.ItemId + t);
 
-            m_n62.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.GENEREL_STRENGTH).ToString();
-            m_n63.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.GENEREL_DEXTERITY).ToString();
-            m_n64.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.GENEREL_INTELLIGENCE).ToString();
-            m_n65.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.GENEREL_STAMINA).ToString();
+            m_n62.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.STRENGHT).ToString();
+            m_n63.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.AGILITY).ToString();
+            m_n64.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.INTELLECT).ToString();
+            m_n65.text = ServerDataManager.instance.GetRoleBaseAttr(_roleInfo, attr.STAMINA).ToString();
 
             sb.Length = 0;
             // The coin cost scales with level. For example, a "Common" cost of 100 at level 25
@@ -336,10 +336,10 @@ namespace UI.wujiangpeiyang
         {
             if(msg.Values.Count >= 4)
             {
-                SetTrainResText(attr.GENEREL_STRENGTH, m_n58, msg.Values[0]);
-                SetTrainResText(attr.GENEREL_DEXTERITY, m_n59, msg.Values[1]);
-                SetTrainResText(attr.GENEREL_INTELLIGENCE, m_n60, msg.Values[2]);
-                SetTrainResText(attr.GENEREL_STAMINA, m_n61, msg.Values[3]);
+                SetTrainResText(attr.STRENGHT, m_n58, msg.Values[0]);
+                SetTrainResText(attr.AGILITY, m_n59, msg.Values[1]);
+                SetTrainResText(attr.INTELLECT, m_n60, msg.Values[2]);
+                SetTrainResText(attr.STAMINA, m_n61, msg.Values[3]);
             }
             else
             {

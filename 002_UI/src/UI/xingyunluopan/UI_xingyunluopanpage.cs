@@ -187,7 +187,7 @@ namespace UI.xingyunluopan
             InitUi();
             // Sent after the listeners are added, so the refresh event from the reply is not
             // missed.
-            ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.ACTIVITY_CG_MONEY_ROULETTE, false, 0);
+            ServerProxy.Instance.SendEmptyPakcet(ProtoFiles.code.ROULETTE_MONEY_INFO_C, false, 0);
         }
 
         /// <summary>

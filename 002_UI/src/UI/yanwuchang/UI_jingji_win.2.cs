@@ -6,8 +6,6 @@ using Welrovo.GameData;
 using Welrovo.Util;
 using System;
 using UI.youjian;
-using UI.xiuxian;
-using Welrovo.Mission;
 
 namespace UI.yanwuchang
 {
@@ -453,7 +451,7 @@ namespace UI.yanwuchang
             (m_n24 as GButton).selected = false;
             (m_n26 as GButton).selected = false;
             (m_n28 as GButton).selected = true;
-            ServerProxy.Instance.SendEmptyPakcet(code.ARENA_HONOR_SHOP_LIST_ASK);
+            ServerProxy.Instance.SendEmptyPakcet(code.HONOR_SHOP_LIST_C);
         }
 
         private void OnArenaRecord()
@@ -491,7 +489,7 @@ namespace UI.yanwuchang
             }
             UIManager.Instance.ShowConfirmWin(ConfirmType.ConfirmAndCancel, common.getLanguageString("@HintTitle"), common.getLanguageString("@HonorExchangeRefresh", refreshCostHonor), delegate
             {
-                ServerProxy.Instance.SendEmptyPakcet(code.ARENA_HONOR_SHOP_LIST_RESET_ASK);
+                ServerProxy.Instance.SendEmptyPakcet(code.HONOR_SHOP_REFRESH_C);
             });
         }
 

@@ -5,8 +5,6 @@ using Welrovo.GameData;
 using UI.youjian;
 using ProtoFiles;
 using Welrovo.Util;
-using Welrovo.Mission;
-using Welrovo.RPC;
 
 namespace UI.yanwuchang
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.UI;
 using Welrovo.Game;
 
 namespace UI.yanwuchang

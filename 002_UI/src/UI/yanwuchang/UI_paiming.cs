@@ -2,7 +2,6 @@ using System;
 using FairyGUI;
 using Welrovo.GameData;
 using Welrovo.Util;
-using Welrovo.UI;
 
 namespace UI.yanwuchang
 {

@@ -110,7 +110,7 @@ namespace UI.youjian
             // a forward loop would.
             for (int i = this.EmailList_Common.Count - 1; i >= 0; i--)
             {
-                if (this.EmailList_Common[i].info.Type == MailType.REWARDS)
+                if (this.EmailList_Common[i].info.Type == MailType.Reward)
                 {
                     this.m_n28.RemoveChild(this.EmailList_Common[i]);
                     // This keeps the static cache in sync but leaves EmailDic holding the removed
@@ -125,7 +125,7 @@ namespace UI.youjian
         {
             for (int i = this.EmailList_System.Count - 1; i >= 0; i--)
             {
-                if (this.EmailList_System[i].info.Type == MailType.REWARDS)
+                if (this.EmailList_System[i].info.Type == MailType.Reward)
                 {
                     this.m_n29.RemoveChild(this.EmailList_System[i]);
                     MailList.Remove(this.EmailList_System[i].info);
@@ -144,7 +144,7 @@ namespace UI.youjian
             {
                 for (int i = this.EmailList_Common.Count - 1; i >= 0; i--)
                 {
-                    if (this.EmailList_Common[i].info.Type != MailType.REWARDS)
+                    if (this.EmailList_Common[i].info.Type != MailType.Reward)
                     {
                         this.m_n28.RemoveChild(this.EmailList_Common[i]);
                         MailList.Remove(this.EmailList_Common[i].info);
@@ -156,7 +156,7 @@ namespace UI.youjian
             {
                 for (int j = this.EmailList_System.Count - 1; j >= 0; j--)
                 {
-                    if (this.EmailList_System[j].info.Type != MailType.REWARDS)
+                    if (this.EmailList_System[j].info.Type != MailType.Reward)
                     {
                         this.m_n29.RemoveChild(this.EmailList_System[j]);
                         MailList.Remove(this.EmailList_System[j].info);
@@ -211,14 +211,14 @@ namespace UI.youjian
             int num = 0;
             for (int i = 0; i < this.EmailList_Common.Count; i++)
             {
-                if (this.EmailList_Common[i].info.Type == MailType.REWARDS)
+                if (this.EmailList_Common[i].info.Type == MailType.Reward)
                 {
                     num++;
                 }
             }
             for (int j = 0; j < this.EmailList_System.Count; j++)
             {
-                if (this.EmailList_System[j].info.Type == MailType.REWARDS)
+                if (this.EmailList_System[j].info.Type == MailType.Reward)
                 {
                     num++;
                 }
@@ -235,7 +235,7 @@ namespace UI.youjian
             bool flag = false;
             for (int i = 0; i < MailList.Count; i++)
             {
-                if (MailList[i].Type != MailType.REWARDS)
+                if (MailList[i].Type != MailType.Reward)
                 {
                     flag = true;
                     break;
@@ -309,7 +309,7 @@ namespace UI.youjian
             bool flag = false;
             for (int i = 0; i < MailList.Count; i++)
             {
-                if (MailList[i].Type == MailType.REWARDS)
+                if (MailList[i].Type == MailType.Reward)
                 {
                     flag = true;
                     break;

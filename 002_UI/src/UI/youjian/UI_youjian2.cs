@@ -78,7 +78,7 @@ namespace UI.youjian
             this.m_n3.text = string.Empty;
             switch (_info.Type)
             {
-                case MailType.REWARDS:
+                case MailType.Reward:
                 {
                     string text = string.Empty;
                     for (int i = 0; i < _info.Item.Count; i++)
@@ -118,7 +118,7 @@ namespace UI.youjian
 
                 // Battle mail with MailId 5 or 6 gets controller page 2; onClickLook opens the
                 // battle result window for the same ids.
-                case MailType.BATTLE:
+                case MailType.Battle:
                     if (info.MailId == 5 || info.MailId == 6)
                     {
                         this.m_c1.SetSelectedIndex(2);
@@ -132,7 +132,7 @@ namespace UI.youjian
                     m_n2.text = FreeTypeData.GetContent(56, m_n2.text);
                     break;
 
-                case MailType.NORMAL:
+                case MailType.Normal:
                     LoggerHelper.Debug("Normal");
                     this.m_c1.SetSelectedIndex(2);
                     this.SetContent(mail, _info);
@@ -162,7 +162,7 @@ namespace UI.youjian
 
         public void onClickLook()
         {
-            if (this.info.Type == MailType.NORMAL)
+            if (this.info.Type == MailType.Normal)
             {
                 LoggerHelper.Debug("go to view");
             }
@@ -170,7 +170,7 @@ namespace UI.youjian
             {
                 UIManager.Instance.OpenWindow("UI_jingji_win");
             }
-            if (this.info.Type == MailType.BATTLE)
+            if (this.info.Type == MailType.Battle)
             {
                 // For these report mails the report id is read from the last parameter: index 3
                 // when there are four params, otherwise index 2. Fewer than three params throws.

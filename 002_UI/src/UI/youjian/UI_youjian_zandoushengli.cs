@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
-using Welrovo.RPC;
-using Welrovo.GameData2;
 using UI;
 using UI.CommonUI;
 using UI.youjian;

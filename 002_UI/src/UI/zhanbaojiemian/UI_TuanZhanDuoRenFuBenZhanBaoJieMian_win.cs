@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Welrovo.Util;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using FairyGUI;
 using Welrovo.GameData;
-using Welrovo.RPC;
-using Welrovo.GameData2;
 using ProtoFiles;
-using ProtoFiles.BattleInfo;
+using static ProtoFiles.BattleInfo;
 using GameLogic;
 using UI;
 using UI.CommonUI;

@@ -1,8 +1,6 @@
 using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
-using Welrovo.RPC;
-using Welrovo.GameDatav2;
 using ProtoFiles;
 using UI;
 using UI.CommonUI;

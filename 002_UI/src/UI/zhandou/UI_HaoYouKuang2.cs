@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
-using Welrovo.RPC;
-using Welrovo.GameData2;
 using Welrovo.Task;
 using ProtoFiles;
 using Welrovo.Game;
@@ -60,7 +58,7 @@ namespace UI.zhandou
         public void OnClick()
         {
             //如果聊天界面关闭则不执行
-            if (UI_chat.currentChatType != chatType.PRIVATE)
+            if (UI_chat.currentChatType != chatType.CHAT_PERSONAL)
             {
                 return;
             }
@@ -96,7 +94,7 @@ namespace UI.zhandou
                 string name = msg.chatMsgList[i].senderName;
                 // Only emoji messages create a row, so other message types add nothing to the
                 // list.
-                if (msg.chatMsgList[i].msgType == FriendChatMsgType.EMOJI)
+                if (msg.chatMsgList[i].msgType == FriendChatMsgType.PLAYER_MSG)
                 {
                     UI_liaotian2 liaotian = (UI_liaotian2)chatPage.m_n207.AddItemFromPool();
 

@@ -1,8 +1,6 @@
 using FairyGUI;
 using Welrovo.Util;
 using Welrovo.GameData;
-using Welrovo.RPC;
-using Welrovo.GameData2;
 using UI;
 using UI.CommonUI;
 

@@ -3,7 +3,6 @@ using Welrovo.Util;
 using System.Text;
 using ProtoFiles;
 using GameLogic;
-using WelrovoEngine.RPC;
 using FairyGUI;
 
 namespace UI.zhandou{

@@ -9,7 +9,6 @@ namespace UI.zhandou
 	using Welrovo.Util;
 	using Welrovo.Game;
 	using Welrovo.GameData;
-	using Welrovo.Mystery;
 	using ProtoFiles;
 	using Assets.Scripts.GameLogic;
 	using EventDispatcher = Welrovo.Util.EventDispatcher;
@@ -265,20 +264,20 @@ namespace UI.zhandou
 			// units to its right; when only one is open it takes the first slot.
 			float originX = m_n303.x;
 			// With neither activity open, neither icon's visibility is changed here.
-			if (HPOpenActivitySyncSProcess.isActivityOpen(ActivityType.FastBattle) && HPOpenActivitySyncSProcess.isActivityOpen(ActivityType.ExpAddition))
+			if (HPOpenActivitySyncSProcess.isActivityOpen((int)ProtoFiles.ActivityId.QUICK_REWARD_RATIO) && HPOpenActivitySyncSProcess.isActivityOpen((int)ProtoFiles.ActivityId.EXP_MAP_DROP_RATIO))
 			{
 				m_n303.visible = true;
 				m_n303.x = originX;
 				m_n304.visible = true;
 				m_n304.x = originX + 40f;
 			}
-			else if (HPOpenActivitySyncSProcess.isActivityOpen(ActivityType.FastBattle))
+			else if (HPOpenActivitySyncSProcess.isActivityOpen((int)ProtoFiles.ActivityId.QUICK_REWARD_RATIO))
 			{
 				m_n304.visible = false;
 				m_n303.visible = true;
 				m_n303.x = originX;
 			}
-			else if (HPOpenActivitySyncSProcess.isActivityOpen(ActivityType.ExpAddition))
+			else if (HPOpenActivitySyncSProcess.isActivityOpen((int)ProtoFiles.ActivityId.EXP_MAP_DROP_RATIO))
 			{
 				m_n303.visible = false;
 				m_n304.visible = true;
@@ -633,7 +632,7 @@ namespace UI.zhandou
 			{
 				gold = gold / 2;
 			}
-			else if (HPOpenActivitySyncSProcess.isActivityOpen(ActivityType.ExpAddition))
+			else if (HPOpenActivitySyncSProcess.isActivityOpen((int)ProtoFiles.ActivityId.EXP_MAP_DROP_RATIO))
 			{
 				gold = gold / 2;
 			}

@@ -9,17 +9,10 @@ using ProtoBuf;
 using ProtoFiles;
 using UnityEngine;
 
-using Common.Base;
-using Common.ServerConfig;
-using Common.Utils;
 
-using GameLoader.Utils;
-using Welrovo.FormulaUtil;
 using Assets.Scripts.GameLogic;
 using Welrovo.Task;
-using Skill;
 using UI.CommonUI;
-using Welrovo.Utils;
 
 namespace UI.zhuangbeixiangqing
 {

@@ -4,7 +4,6 @@ using Welrovo.Game;
 using Welrovo.Util;
 using ProtoBuf;
 using Assets.Scripts.GameLogic;
-using Welrovo.UI;
 using UI.CommonUI;
 
 namespace UI.zhuangbeixilian

@@ -12,7 +12,6 @@ using UI;
 using UI.CommonUI;
 using UI.youjian;
 using UI.zhuye;
-using UI.manualOfScience;
 
 /// <summary>
 /// Maps each RedType to its dot image on the main page or the menu bar. Requests that arrive before
@@ -127,11 +126,11 @@ public class RedPointMgr
                
                     UI_youjian.SendGetEmailList();
                     break;
-                case NoticeType.NEW_GIFT:
+                case NoticeType.GIFT_NEW_MSG:
                     SetRedIcon(RedType.mubiao, true);
                     LoggerHelper.Debug("__________________________________HPNotice_ libao ");
                     break;
-                case NoticeType.NEW_GUILD:
+                case NoticeType.ALLIANCE_BOSS_OPEN:
                     SetRedIcon(RedType.juntuan, true);
                     LoggerHelper.Debug("__________________________________HPNotice_ gonghui ");
                     break;
@@ -168,7 +167,7 @@ public class RedPointMgr
     private static void RefreshRedCodeLater()
     {
         LoggerHelper.Debug("__________________________________RefreshRedCodeLater");
-        ServerProxy.Instance.SendEmptyPakcet(code.CS_CODE_GET_TEAM_NOTICE, false);//请求刷新红点  
+        ServerProxy.Instance.SendEmptyPakcet(code.FETCH_NOTICE_C, false);//请求刷新红点  
         UI_youjian.SendGetEmailList();//大厅刷新红点
         TimerHeap.AddTimer(1000, 0, () =>
         {

@@ -14,6 +14,18 @@ namespace Welrovo.GameData
 
         public string Name { get; set; }
 
+        /// <summary>
+        /// Values of ConditionType, numbered like the @MercenaryCondition1..4 texts: clear a map,
+        /// pay an item, reach a VIP level and buy, or recharge.
+        /// </summary>
+        public enum ConditionTypeEnum
+        {
+            KILLINSTANCE = 1,
+            NEEDITEM = 2,
+            FREE = 3,
+            NEEDSPEND = 4,
+        }
+
         public int ConditionType { get; set; }
 
         public int Condition { get; set; }

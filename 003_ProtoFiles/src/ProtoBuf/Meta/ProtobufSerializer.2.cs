@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -14,10 +14,10 @@ namespace ProtoBuf.Meta
             var raw = source.ReadInt32();
             switch (raw)
             {
-                case 1: return global::ProtoFiles.sys.SYS_PK;
-                case 2: return global::ProtoFiles.sys.SYS_SURE;
-                case 3: return global::ProtoFiles.sys.SYS_QUIT;
-                case 4: return global::ProtoFiles.sys.SYS_TASK_QUIT;
+                case 1: return global::ProtoFiles.sys.DATA_WRAPPER;
+                case 2: return global::ProtoFiles.sys.KEY_EXCHANGE;
+                case 3: return global::ProtoFiles.sys.HEART_BEAT;
+                case 4: return global::ProtoFiles.sys.ERROR_CODE;
                 // ThrowEnumException throws, so the return after it is not reached.
                 default: source.ThrowEnumException(typeof(global::ProtoFiles.sys), raw); return value;
             }
@@ -37,7 +37,7 @@ namespace ProtoBuf.Meta
             // varint has tag byte 08, so PlayId 0 costs two bytes (08 00) and 300 costs three (08
             // AC 02). A negative value is sign-extended to ten varint bytes; for example, -1
             // becomes FF FF FF FF FF FF FF FF FF 01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(playId, dest);
             var name = obj.Name;
             // A null Name writes nothing, so a reader merging into an existing object keeps that
@@ -49,10 +49,10 @@ namespace ProtoBuf.Meta
             }
 
             var killCount = obj.KillCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(killCount, dest);
             var record = obj.Record;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(record, dest);
             // Fields this type does not declare, which the reader's default case keeps on the
             // object, are written back after the known fields, so a read-then-write round trip
@@ -258,10 +258,10 @@ namespace ProtoBuf.Meta
         {
             if (((object)obj).GetType() != typeof(global::ProtoFiles.TeamRoundInfo)) ThrowUnexpectedSubtype(typeof(global::ProtoFiles.TeamRoundInfo), ((object)obj).GetType());
             var roundId = obj.RoundId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(roundId, dest);
             var isWin = obj.IsWin;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The flag is a one-byte varint, 0 or 1, after tag byte 10 (field 2, varint). It is
             // written even when false.
             global::ProtoBuf.ProtoWriter.WriteBoolean(isWin, dest);
@@ -423,13 +423,13 @@ namespace ProtoBuf.Meta
         {
             if (((object)obj).GetType() != typeof(global::ProtoFiles.TimeLimitItem)) ThrowUnexpectedSubtype(typeof(global::ProtoFiles.TimeLimitItem), ((object)obj).GetType());
             var id = obj.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             var buyTimes = obj.buyTimes;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(buyTimes, dest);
             var leftBuyTimes = obj.leftBuyTimes;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(leftBuyTimes, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -511,7 +511,7 @@ namespace ProtoBuf.Meta
             // leftTime is always written, including 0, so the reader sets it even when the value
             // is zero.
             var leftTime = obj.leftTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(leftTime, dest);
             var timeLimitItems = obj.timeLimitItems;
             if (timeLimitItems != null)
@@ -614,7 +614,7 @@ namespace ProtoBuf.Meta
                 {
                     // Ids are written unpacked, one field-1 header per id, and their order is
                     // kept. The reader accepts this form as well as the packed one.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -622,7 +622,7 @@ namespace ProtoBuf.Meta
             // TitleId goes out after the whole id list as field 2 and is always written, including
             // 0.
             var titleId = obj.TitleId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(titleId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -666,7 +666,7 @@ namespace ProtoBuf.Meta
                                 var val2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // HasSubValue stops at the end of the block's length prefix, so a
                                 // zero-length packed block adds no ids.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
@@ -719,71 +719,71 @@ namespace ProtoBuf.Meta
             // The field-1 header goes into dest before the value is checked. An undefined value
             // therefore throws after the header is already written, and what dest holds then
             // should not be used.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each named member writes its own underlying integer, while Read below maps integers
             // back through fixed cases. Renumbering a member without matching Read breaks the
             // round trip.
             switch (value)
             {
-                case global::ProtoFiles.toolType.TOOL_NULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_NULL, dest);
+                case global::ProtoFiles.toolType.NORMAL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.NORMAL, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_SPEED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_SPEED, dest);
+                case global::ProtoFiles.toolType.FRAGMENT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.FRAGMENT, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_SOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_SOUND, dest);
+                case global::ProtoFiles.toolType.GEM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.GEM, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_ERROREVENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_ERROREVENT, dest);
+                case global::ProtoFiles.toolType.HAMMER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.HAMMER, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_WEAN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_WEAN, dest);
+                case global::ProtoFiles.toolType.TREASURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TREASURE, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_SIGHT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_SIGHT, dest);
+                case global::ProtoFiles.toolType.KEY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.KEY, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_FREEZE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_FREEZE, dest);
+                case global::ProtoFiles.toolType.ELITE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.ELITE, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_COPY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_COPY, dest);
+                case global::ProtoFiles.toolType.GIFT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.GIFT, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_TIME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_TIME, dest);
+                case global::ProtoFiles.toolType.GEM_PACKAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.GEM_PACKAGE, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_100:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_100, dest);
+                case global::ProtoFiles.toolType.WORDS_EXCHANGE_NORMAL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.WORDS_EXCHANGE_NORMAL, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_BET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_BET, dest);
+                case global::ProtoFiles.toolType.WORDS_EXCHANGE_SPECIAL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.WORDS_EXCHANGE_SPECIAL, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_ANTIKILL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_ANTIKILL, dest);
+                case global::ProtoFiles.toolType.BOSS_CHALLENGE_TIMES:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.BOSS_CHALLENGE_TIMES, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_DOPPELGANGER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_DOPPELGANGER, dest);
+                case global::ProtoFiles.toolType.LUCK_TREASURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.LUCK_TREASURE, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_RANDOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_RANDOM, dest);
+                case global::ProtoFiles.toolType.SOUL_STONE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.SOUL_STONE, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_REVOKE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_REVOKE, dest);
+                case global::ProtoFiles.toolType.ELITE_MAP_BOOK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.ELITE_MAP_BOOK, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_MAXNUM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_MAXNUM, dest);
+                case global::ProtoFiles.toolType.ALLOANCE_VITALITY_PILL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.ALLOANCE_VITALITY_PILL, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_KILLPOINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_KILLPOINT, dest);
+                case global::ProtoFiles.toolType.COMMON_GODLY_EXP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.COMMON_GODLY_EXP, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_INVINCIBLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_INVINCIBLE, dest);
+                case global::ProtoFiles.toolType.REPUTATION_GODLY_EXP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.REPUTATION_GODLY_EXP, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_CANCELBOMB:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_CANCELBOMB, dest);
+                case global::ProtoFiles.toolType.SUIT_FRAGMENT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.SUIT_FRAGMENT, dest);
                     break;
-                case global::ProtoFiles.toolType.TOOL_MK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.TOOL_MK, dest);
+                case global::ProtoFiles.toolType.EQUIP_EXCHANGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.toolType.EQUIP_EXCHANGE, dest);
                     break;
                 // Reached by any integer cast to toolType that names no member.
                 default:
@@ -801,30 +801,30 @@ namespace ProtoBuf.Meta
             var raw = source.ReadInt32();
             switch (raw)
             {
-                case 0: return global::ProtoFiles.toolType.TOOL_NULL;
-                case 1: return global::ProtoFiles.toolType.TOOL_SPEED;
-                case 2: return global::ProtoFiles.toolType.TOOL_SOUND;
-                case 3: return global::ProtoFiles.toolType.TOOL_ERROREVENT;
-                case 4: return global::ProtoFiles.toolType.TOOL_WEAN;
-                case 5: return global::ProtoFiles.toolType.TOOL_SIGHT;
-                case 6: return global::ProtoFiles.toolType.TOOL_FREEZE;
-                case 7: return global::ProtoFiles.toolType.TOOL_COPY;
-                case 8: return global::ProtoFiles.toolType.TOOL_TIME;
-                case 9: return global::ProtoFiles.toolType.TOOL_100;
-                case 10: return global::ProtoFiles.toolType.TOOL_BET;
-                case 11: return global::ProtoFiles.toolType.TOOL_ANTIKILL;
-                case 12: return global::ProtoFiles.toolType.TOOL_DOPPELGANGER;
-                case 13: return global::ProtoFiles.toolType.TOOL_RANDOM;
-                case 14: return global::ProtoFiles.toolType.TOOL_REVOKE;
-                case 15: return global::ProtoFiles.toolType.TOOL_MAXNUM;
+                case 0: return global::ProtoFiles.toolType.NORMAL;
+                case 1: return global::ProtoFiles.toolType.FRAGMENT;
+                case 2: return global::ProtoFiles.toolType.GEM;
+                case 3: return global::ProtoFiles.toolType.HAMMER;
+                case 4: return global::ProtoFiles.toolType.TREASURE;
+                case 5: return global::ProtoFiles.toolType.KEY;
+                case 6: return global::ProtoFiles.toolType.ELITE;
+                case 7: return global::ProtoFiles.toolType.GIFT;
+                case 8: return global::ProtoFiles.toolType.GEM_PACKAGE;
+                case 9: return global::ProtoFiles.toolType.WORDS_EXCHANGE_NORMAL;
+                case 10: return global::ProtoFiles.toolType.WORDS_EXCHANGE_SPECIAL;
+                case 11: return global::ProtoFiles.toolType.BOSS_CHALLENGE_TIMES;
+                case 12: return global::ProtoFiles.toolType.LUCK_TREASURE;
+                case 13: return global::ProtoFiles.toolType.SOUL_STONE;
+                case 14: return global::ProtoFiles.toolType.ELITE_MAP_BOOK;
+                case 15: return global::ProtoFiles.toolType.ALLOANCE_VITALITY_PILL;
                 // No case maps 16, so a raw 16 throws like any other unmapped number. The accepted
                 // set is 0 to 15 plus 17 to 20, and the toolType writer emits each member's
                 // underlying integer, so every member must fall in that set for its data to read
                 // back.
-                case 17: return global::ProtoFiles.toolType.TOOL_KILLPOINT;
-                case 18: return global::ProtoFiles.toolType.TOOL_INVINCIBLE;
-                case 19: return global::ProtoFiles.toolType.TOOL_CANCELBOMB;
-                case 20: return global::ProtoFiles.toolType.TOOL_MK;
+                case 17: return global::ProtoFiles.toolType.COMMON_GODLY_EXP;
+                case 18: return global::ProtoFiles.toolType.REPUTATION_GODLY_EXP;
+                case 19: return global::ProtoFiles.toolType.SUIT_FRAGMENT;
+                case 20: return global::ProtoFiles.toolType.EQUIP_EXCHANGE;
                 default: source.ThrowEnumException(typeof(global::ProtoFiles.toolType), raw); return value;
             }
         }
@@ -833,17 +833,17 @@ namespace ProtoBuf.Meta
         {
             // Uses the same header-then-value order as the toolType writer, so an undefined value
             // likewise throws with the header already in dest.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::ProtoFiles.treasureState.TREASURE_UN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_UN, dest);
+                case global::ProtoFiles.treasureState.TREASURE_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_OPEN, dest);
                     break;
-                case global::ProtoFiles.treasureState.TREASURE_TURN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_TURN, dest);
+                case global::ProtoFiles.treasureState.TREASURE_DISCARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_DISCARD, dest);
                     break;
-                case global::ProtoFiles.treasureState.TREASURE_GET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_GET, dest);
+                case global::ProtoFiles.treasureState.TREASURE_LUCKY_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoFiles.treasureState.TREASURE_LUCKY_OPEN, dest);
                     break;
                 default:
                     {
@@ -863,12 +863,11 @@ namespace ProtoBuf.Meta
                 // Only 1 to 3 map back here. For data from the writer above to read back,
                 // TREASURE_UN, TREASURE_TURN and TREASURE_GET must have the underlying values 1, 2
                 // and 3.
-                case 1: return global::ProtoFiles.treasureState.TREASURE_UN;
-                case 2: return global::ProtoFiles.treasureState.TREASURE_TURN;
-                case 3: return global::ProtoFiles.treasureState.TREASURE_GET;
+                case 1: return global::ProtoFiles.treasureState.TREASURE_OPEN;
+                case 2: return global::ProtoFiles.treasureState.TREASURE_DISCARD;
+                case 3: return global::ProtoFiles.treasureState.TREASURE_LUCKY_OPEN;
                 default: source.ThrowEnumException(typeof(global::ProtoFiles.treasureState), raw); return value;
             }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

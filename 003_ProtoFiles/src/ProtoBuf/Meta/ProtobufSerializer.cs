@@ -1,4 +1,5 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : TypeModel {
         /// <summary>
         /// Reads one OPCSBattleStateRet message. Fields are merged into field0 when a caller passes
@@ -142,16 +143,16 @@ namespace ProtoBuf.Meta {
             // Tags 1 to 4 are written without a default check. For example, BattleId 0 costs two
             // bytes, 0x08 0x00, where (1 << 3) | 0 gives 8.
             int valueToWrite = instance2.BattleId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter2);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter2);
             ProtoWriter.WriteInt32(valueToWrite, protoWriter2);
             bool valueToWrite2 = instance2.SignUp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter2);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter2);
             ProtoWriter.WriteBoolean(valueToWrite2, protoWriter2);
             int valueToWrite3 = instance2.SignUpCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter2);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter2);
             ProtoWriter.WriteInt32(valueToWrite3, protoWriter2);
             int valueToWrite4 = instance2.LatestBattleId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, protoWriter2);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter2);
             ProtoWriter.WriteInt32(valueToWrite4, protoWriter2);
             // A null player is skipped entirely, so the reader leaves its own value unchanged.
             if ((instance2.WinTop1Player != null)) {
@@ -296,31 +297,31 @@ namespace ProtoBuf.Meta {
             }
             // Always sent, so a BattleId of 0 is explicit on the wire.
             int valueToWrite = instance3.BattleId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter3);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter3);
             ProtoWriter.WriteInt32(valueToWrite, protoWriter3);
             int valueToWrite2 = instance3.Stage;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter3);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter3);
             ProtoWriter.WriteInt32(valueToWrite2, protoWriter3);
             // Zero is treated as "not set" and omitted. For example, LsGoingStage 2 writes 0x18
             // 0x02, from (3 << 3) | 0 = 24, while 0 writes nothing.
             int valueToWrite3 = instance3.LsGoingStage;
             if ((valueToWrite3 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter3);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter3);
                 ProtoWriter.WriteInt32(valueToWrite3, protoWriter3);
             }
             int valueToWrite4 = instance3.LsGoingGroup;
             if ((valueToWrite4 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, protoWriter3);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter3);
                 ProtoWriter.WriteInt32(valueToWrite4, protoWriter3);
             }
             int valueToWrite5 = instance3.CsGoingStage;
             if ((valueToWrite5 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, protoWriter3);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter3);
                 ProtoWriter.WriteInt32(valueToWrite5, protoWriter3);
             }
             int valueToWrite6 = instance3.CsGoingGroup;
             if ((valueToWrite6 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, protoWriter3);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, protoWriter3);
                 ProtoWriter.WriteInt32(valueToWrite6, protoWriter3);
             }
             ProtoWriter.AppendExtensionData(((global::ProtoFiles.OPCSBattleStateRet.OpenState)(instance3)), protoWriter3);
@@ -439,12 +440,12 @@ namespace ProtoBuf.Meta {
             int valueToWrite4 = instance4.PlayerLevel;
             // A level or item of 0 is not sent. The reader's initial 0 stands in for it.
             if ((valueToWrite4 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, protoWriter4);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter4);
                 ProtoWriter.WriteInt32(valueToWrite4, protoWriter4);
             }
             int valueToWrite5 = instance4.PlayerItem;
             if ((valueToWrite5 != default(int))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, protoWriter4);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter4);
                 ProtoWriter.WriteInt32(valueToWrite5, protoWriter4);
             }
             byte[] valueToWrite6 = instance4.BattleArrayObject;
@@ -571,7 +572,7 @@ namespace ProtoBuf.Meta {
             }
             // No default check, so false is written explicitly as 0x10 0x00.
             bool valueToWrite2 = instance5.ResultOK;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter5);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter5);
             ProtoWriter.WriteBoolean(valueToWrite2, protoWriter5);
             ProtoWriter.AppendExtensionData(((global::ProtoFiles.OPCSBattleUpdateBattleArrayRet)(instance5)), protoWriter5);
         }
@@ -647,7 +648,7 @@ namespace ProtoBuf.Meta {
             // Always written. Turn 0 is sent as 0x18 0x00, and a negative index takes ten varint
             // bytes.
             int valueToWrite3 = instance6.TurnIndex;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter6);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter6);
             ProtoWriter.WriteInt32(valueToWrite3, protoWriter6);
             ProtoWriter.AppendExtensionData(((global::ProtoFiles.OPCSBattleViewBattle)(instance6)), protoWriter6);
         }
@@ -726,7 +727,7 @@ namespace ProtoBuf.Meta {
                 ProtoWriter.WriteString(valueToWrite, protoWriter7);
             }
             bool valueToWrite2 = instance7.ResultOK;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter7);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter7);
             ProtoWriter.WriteBoolean(valueToWrite2, protoWriter7);
             // Null means no replay data is sent. An empty array is still written with length 0.
             byte[] valueToWrite3 = instance7.Result;
@@ -795,4 +796,3 @@ namespace ProtoBuf.Meta {
             return field0;
         }
     }
-}

@@ -4,10 +4,8 @@ using UI;
 using UI.shangdian;
 using Welrovo.Game;
 using Welrovo.Util;
-using UI.magicmatrix;
 using UnityEngine;
 using Welrovo.GameData;
-using Game.UI.UIComponent;
 
 
 namespace Assets.Scripts.GameLogic.Page

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UI;
 using UI.shangdian;
 using Welrovo.Util;
-using UI.magicmatrix;
 using Welrovo.Game;
 
 namespace Assets.Scripts.GameLogic.Page

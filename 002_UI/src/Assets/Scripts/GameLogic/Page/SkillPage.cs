@@ -6,8 +6,7 @@ using System;
 using System.Collections.Generic;
 using UI;
 using UI.jineng;
-using Common.ExtendComponent;
-using Welrovo.Util.Events;
+using static Welrovo.Util.Events;
 using UnityEngine;
 using Assets.Scripts.GameLogic.Skill;
 

@@ -6,7 +6,6 @@ using Welrovo.Game;
 using UI;
 using Welrovo.Util;
 using ProtoFiles;
-using Welrovo.Resource;
 
 namespace Assets.Scripts.GameLogic.Skill
 {

@@ -1,0 +1,20 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPBuyBossFightTimes")]
+    public class HPBuyBossFightTimes : global::ProtoBuf.IExtensible
+    {
+        private int _times;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int times
+        {
+            get { return _times; }
+            set { _times = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

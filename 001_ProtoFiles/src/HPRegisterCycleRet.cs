@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPRegisterCycleRet")]
+    public class HPRegisterCycleRet : global::ProtoBuf.IExtensible
+    {
+        private int _Ratio;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"Ratio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Ratio
+        {
+            get { return _Ratio; }
+            set { _Ratio = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

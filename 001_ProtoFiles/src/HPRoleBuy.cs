@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPRoleBuy")]
+    public class HPRoleBuy : global::ProtoBuf.IExtensible
+    {
+        private int _RoleId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"RoleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int RoleId
+        {
+            get { return _RoleId; }
+            set { _RoleId = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

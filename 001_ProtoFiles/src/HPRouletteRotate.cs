@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPRouletteRotate")]
+    public class HPRouletteRotate : global::ProtoBuf.IExtensible
+    {
+        private int _times;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int times
+        {
+            get { return _times; }
+            set { _times = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPSingleRechargeInfoRet")]
+    public class HPSingleRechargeInfoRet : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<int> _CanGetAwardCfgId = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(1, Name = @"CanGetAwardCfgId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> CanGetAwardCfgId
+        {
+            get { return _CanGetAwardCfgId; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _GotAwardCfgId = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name = @"GotAwardCfgId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> GotAwardCfgId
+        {
+            get { return _GotAwardCfgId; }
+        }
+        private int _SurplusTime;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"SurplusTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int SurplusTime
+        {
+            get { return _SurplusTime; }
+            set { _SurplusTime = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

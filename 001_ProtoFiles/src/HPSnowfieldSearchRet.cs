@@ -1,0 +1,13 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPSnowfieldSearchRet")]
+    public class HPSnowfieldSearchRet : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

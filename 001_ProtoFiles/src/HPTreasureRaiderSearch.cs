@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HPTreasureRaiderSearch")]
+    public class HPTreasureRaiderSearch : global::ProtoBuf.IExtensible
+    {
+        private int _searchTimes;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"searchTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int searchTimes
+        {
+            get { return _searchTimes; }
+            set { _searchTimes = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// The serializer has no Write or Read for this message. Its fields are the members the
+    /// client uses; their numbers were chosen in order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"MsgInfo")]
+    public class MsgInfo : global::ProtoBuf.IExtensible
+    {
+        private int _SourcePlayerId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"SourcePlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int SourcePlayerId
+        {
+            get { return _SourcePlayerId; }
+            set { _SourcePlayerId = value; }
+        }
+        private int _RoleId;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"RoleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int RoleId
+        {
+            get { return _RoleId; }
+            set { _RoleId = value; }
+        }
+        private string _Content;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"Content", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string Content
+        {
+            get { return _Content; }
+            set { _Content = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace ProtoFiles
+{
+    /// <summary>
+    /// Listed among the serializer's known types; no caller names a member.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name = @"effectType")]
+    public enum effectType
+    {
+    }
+}

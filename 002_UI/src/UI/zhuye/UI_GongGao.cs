@@ -1,0 +1,25 @@
+using FairyGUI;
+
+namespace UI.zhuye
+{
+    /// <summary>
+    /// Main page notice button; UI_zhuye_win sets its title text m_n55.
+    /// Child indices must match the component's layout in the zhuye package.
+    /// </summary>
+    public class UI_GongGao : GButton
+    {
+        public const string URL = "ui://jmbowqrcu7fkp";
+        public GTextField m_n55;
+        public Controller m_button;
+        public static UI_GongGao CreateInstance()
+        {
+            return (UI_GongGao)UIPackage.CreateObject("zhuye", "GongGao");
+        }
+        public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+        {
+            base.ConstructFromXML(xml);
+            m_button = GetControllerAt(0);
+            m_n55 = (GTextField)GetChildAt(0);
+        }
+    }
+}
