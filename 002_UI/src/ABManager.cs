@@ -316,7 +316,7 @@ public class ABManager
         sb.Append(GameConfig.Battlefield[_detailInfo.LeftTeamIndex].Value);
         // Only godly attributes that are not plain numbers get a percent sign. A value of 5 then
         // reads "<name>+5%", and "<name>+5" otherwise.
-        if (EquipManager.getAttrGrade(GameConfig.Battlefield[_detailInfo.LeftTeamIndex].AttrId) == equipAttrGrade.GODLY && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[_detailInfo.LeftTeamIndex].AttrId))
+        if (EquipManager.getAttrGrade(GameConfig.Battlefield[_detailInfo.LeftTeamIndex].AttrId) == equipAttrGrade.ATTR_ORANGE && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[_detailInfo.LeftTeamIndex].AttrId))
         {
             sb.Append("%");
         }
@@ -326,7 +326,7 @@ public class ABManager
         sb.Append(common.getLanguageString("@AttrName_" + GameConfig.Battlefield[_detailInfo.RightTeamIndex].AttrId));
         sb.Append("+");
         sb.Append(GameConfig.Battlefield[_detailInfo.RightTeamIndex].Value);
-        if (EquipManager.getAttrGrade(GameConfig.Battlefield[_detailInfo.RightTeamIndex].AttrId) == equipAttrGrade.GODLY && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[_detailInfo.RightTeamIndex].AttrId))
+        if (EquipManager.getAttrGrade(GameConfig.Battlefield[_detailInfo.RightTeamIndex].AttrId) == equipAttrGrade.ATTR_ORANGE && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[_detailInfo.RightTeamIndex].AttrId))
         {
             sb.Append("%");
         }

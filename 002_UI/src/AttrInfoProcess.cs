@@ -33,7 +33,7 @@ public class AttrInfoProcess : PacketProcess
                 }
                 // Godly percentage attributes arrive scaled by 100 and are rounded up, so 250
                 // shows as 3% and -250 as -2%.
-                if (EquipManager.getAttrGrade(info.Attribute[i].AttrId) == equipAttrGrade.EG_GODLY && !EquipManager.isGodlyAttrPureNum(info.Attribute[i].AttrId))
+                if (EquipManager.getAttrGrade(info.Attribute[i].AttrId) == equipAttrGrade.ATTR_ORANGE && !EquipManager.isGodlyAttrPureNum(info.Attribute[i].AttrId))
                 {
                     sb.Append(Mathf.CeilToInt(info.Attribute[i].AttrValue/ 100f));
                     sb.Append("%");

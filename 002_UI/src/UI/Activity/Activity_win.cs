@@ -18,6 +18,7 @@ using UI.Activity_LuckyBox;
 using UI.Activity_HolidayTreasure;
 using UI.Activity_buluojiajiang;
 using UI.Activity_zhouka;
+using UI.Activity_findTreasure;
 using UI.Activity_zhongqiu;
 using UI.Activity_RoulettePage;
 using UI.xingyunluopan;

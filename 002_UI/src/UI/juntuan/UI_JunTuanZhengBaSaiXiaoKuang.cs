@@ -93,7 +93,7 @@ namespace UI.juntuan
             temp.Append(GameConfig.Battlefield[index + 1].Value);
             // Godly attributes that are not plain numbers are percentages, so they get a "%"
             // suffix.
-            if (EquipManager.getAttrGrade(GameConfig.Battlefield[index + 1].AttrId) == equipAttrGrade.godly && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[index + 1].AttrId))
+            if (EquipManager.getAttrGrade(GameConfig.Battlefield[index + 1].AttrId) == equipAttrGrade.ATTR_ORANGE && !EquipManager.isGodlyAttrPureNum(GameConfig.Battlefield[index + 1].AttrId))
             {
                 temp.Append("%");
             }

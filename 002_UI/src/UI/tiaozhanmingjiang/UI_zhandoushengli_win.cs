@@ -127,13 +127,13 @@ namespace UI.tiaozhanmingjiang
 			foreach (var item in equipDrop)
 			{
 				CommonUI.UI_TuBiaoKuang2 _item = m_n10.AddItemFromPool() as CommonUI.UI_TuBiaoKuang2;
-				PageManager.ShowGoods(_item, item.itemId, item.count, isNumberAutoCarry: true);
+				PageManager.ShowGoods(_item, item.itemId, item.count);
 			}
 			var itemDrop = awardList.drop.item;
 			foreach (var item in itemDrop)
 			{
 				CommonUI.UI_TuBiaoKuang2 _item = m_n10.AddItemFromPool() as CommonUI.UI_TuBiaoKuang2;
-				PageManager.ShowGoods(_item, item.itemId, item.itemCount, isNumberAutoCarry: true);
+				PageManager.ShowGoods(_item, item.itemId, item.itemCount);
 			}
 			var treasureDrop = awardList.drop.treasure;
 			foreach (var item in treasureDrop)
@@ -145,7 +145,7 @@ namespace UI.tiaozhanmingjiang
 					for (int i = 0; i < item.item.Count; ++i)
 					{
 						CommonUI.UI_TuBiaoKuang2 _item = m_n10.AddItemFromPool() as CommonUI.UI_TuBiaoKuang2;
-						PageManager.ShowGoods(_item, item.item[i].itemId, item.item[i].itemCount, isNumberAutoCarry: true, IfTreasure: true);
+						PageManager.ShowGoods(_item, item.item[i].itemId, item.item[i].itemCount);
 					}
 				}
 			}

@@ -1,10 +1,17 @@
 namespace Welrovo.GameData
 {
     /// <summary>
-    /// Alliance config. Only listed in GameDataTypeInfo; no caller reads a field, so it has no
-    /// fileName and its map stays empty.
+    /// Guild boss config, keyed by the boss id the guild info carries (commonInfo.BossId).
     /// </summary>
     public class AllianceData : GameData<AllianceData>
     {
+        public static readonly string fileName = "xml/alliance";
+        public string name { get; set; }
+        public int level { get; set; }
+        public int bossHp { get; set; }
+        /// <summary>
+        /// Contribution a member gains from the boss.
+        /// </summary>
+        public int contribution { get; set; }
     }
 }

@@ -10,6 +10,7 @@ using Assets.Scripts.GameLogic;
 using UI.CommonUI;
 using ProtoBuf;
 using EventDispatcher = Welrovo.Util.EventDispatcher;
+using BossState = Protocol.BossState;
 
 namespace UI.juntuan
 {
