@@ -19,7 +19,7 @@ public class WinLoginService
 
     public void register(string account, string passwd)
     {
-        string url = "http://sdkapi.example/index.php?c=sdk";
+        string url = SettingData.GetContent("loginUrl");
         string param = "&a=register&username=" + System.Uri.EscapeDataString(account ?? string.Empty) + "&password=" + System.Uri.EscapeDataString(passwd ?? string.Empty) + "&sign=" + getSign(account, passwd) +
         "&channel=" + SettingData.GetContent("channel185") + "&gameid=" + SettingData.GetContent("gameid") +
         "&deviceID=" + SystemInfo.deviceUniqueIdentifier;
@@ -46,7 +46,7 @@ public class WinLoginService
     /// </summary>
     public void login(string account, string passwd)
     {
-        string url = "http://sdkapi.example/index.php?c=sdk";
+        string url = SettingData.GetContent("loginUrl");
         string param = "&a=login&username=" + System.Uri.EscapeDataString(account ?? string.Empty) + "&password=" + System.Uri.EscapeDataString(passwd ?? string.Empty) + "&sign=" + getSign(account, passwd)+
         "&channel=" + SettingData.GetContent("channel185") + "&gameid=" + SettingData.GetContent("gameid")+
         "&deviceID="+SystemInfo.deviceUniqueIdentifier;

@@ -27,8 +27,8 @@ namespace UI.dengluzhuce
         public GTextField m_n38;
         public GImage m_n39;
 
-        public static string currentSelectIP = "203.0.113.59";
-        public static int currentSelectPort = 9590;
+        public static string currentSelectIP = Welrovo.GameData.SettingData.GetContent("defaultServerIp");
+        public static int currentSelectPort = int.Parse(Welrovo.GameData.SettingData.GetContent("defaultServerPort"));
         public static string RecentlyName = string.Empty;
         public static bool isPopNotice = false;
         public static int currentSelectID = 0;

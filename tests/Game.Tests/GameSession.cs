@@ -1,0 +1,97 @@
+using System.Text;
+using System.Text.RegularExpressions;
+using FairyGUI;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// One run of the program, shared by the tests: the game-server stand-in on free loopback ports,
+    /// the resources and the server data copied to a temporary folder (the addresses in the copy point
+    /// at those ports), and the start scene of Player (a GameObject with Initializer) driven frame by
+    /// frame. The game keeps its state in statics, so there is one run per test process.
+    /// </summary>
+    public sealed class GameSession
+    {
+        static GameSession instance;
+        public static GameSession Get() => instance ??= new GameSession();
+
+        public readonly GameServerHost Server;
+        public readonly string Root;
+        readonly LogWriter log = new LogWriter();
+
+        GameSession()
+        {
+            string repo = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "Game.csproj"))) repo = Path.GetDirectoryName(repo);
+            Root = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+            string resources = Path.Combine(Root, "Resources"), data = Path.Combine(Root, "server");
+            Copy(Path.Combine(repo, "002_UI", "Resources"), resources);
+            Copy(Path.Combine(repo, "stubs", "GameServer", "data"), data);
+
+            Console.SetOut(log);
+            Server = new GameServerHost(data) { Log = s => log.WriteLine("[server] " + s) };
+            Server.Start(0, 0);
+            Rewrite(Path.Combine(resources, "data", "version.txt"), ":18080/", ":" + Server.HttpPort + "/");
+            Rewrite(Path.Combine(resources, "xml2", "Setting.xml"), ":18080/", ":" + Server.HttpPort + "/");
+            Rewrite(Path.Combine(resources, "xml2", "Setting.xml"), ">19590<", ">" + Server.TcpPort + "<");
+
+            Resources.Root = resources;
+            Application.DataRoot = Path.Combine(Root, "UserData");
+            Engine.Reset();
+            new GameObject("Initializer").AddComponent<Initializer>();
+        }
+
+        static void Copy(string from, string to)
+        {
+            foreach (string dir in Directory.GetDirectories(from, "*", SearchOption.AllDirectories))
+                Directory.CreateDirectory(dir.Replace(from, to));
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+                File.Copy(file, file.Replace(from, to), true);
+        }
+
+        static void Rewrite(string file, string from, string to) => File.WriteAllText(file, File.ReadAllText(file).Replace(from, to));
+
+        /// <summary>Runs frames until the condition holds; false after maxFrames.</summary>
+        public bool RunUntil(Func<bool> done, int maxFrames = 1500)
+        {
+            for (int i = 0; i < maxFrames; i++)
+            {
+                if (done()) return true;
+                Engine.RunFrame();
+                Thread.Sleep(2);
+            }
+            return done();
+        }
+
+        public void RunFrames(int frames) => RunUntil(() => false, frames);
+
+        /// <summary>A shown window by name (UIManager names each window after its class).</summary>
+        public T Shown<T>(string name) where T : Window => GRoot.inst.GetChild(name) as T;
+
+        public T WaitFor<T>(string name, int maxFrames = 1500) where T : Window
+        {
+            RunUntil(() => Shown<T>(name) != null && Shown<T>(name).isShowing, maxFrames);
+            return Shown<T>(name);
+        }
+
+        /// <summary>Everything the program and the stand-ins logged so far.</summary>
+        public string Log => log.Text;
+
+        public int Count(string pattern) => Regex.Matches(Log, pattern).Count;
+
+        sealed class LogWriter : TextWriter
+        {
+            readonly StringBuilder text = new StringBuilder();
+            public override Encoding Encoding => Encoding.UTF8;
+            public override void Write(char value) { lock (text) text.Append(value); }
+            public override void Write(string value) { lock (text) text.Append(value); }
+            public string Text { get { lock (text) return text.ToString(); } }
+        }
+    }
+}
