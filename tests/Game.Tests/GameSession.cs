@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using FairyGUI;
@@ -24,10 +25,9 @@ namespace Game.Tests
         public readonly string Root;
         readonly LogWriter log = new LogWriter();
 
-        GameSession()
+        GameSession([CallerFilePath] string source = "")
         {
-            string repo = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(repo, "Game.csproj"))) repo = Path.GetDirectoryName(repo);
+            string repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", ".."));
             Root = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
             string resources = Path.Combine(Root, "Resources"), data = Path.Combine(Root, "server");
             Copy(Path.Combine(repo, "002_UI", "Resources"), resources);
@@ -78,6 +78,37 @@ namespace Game.Tests
         {
             RunUntil(() => Shown<T>(name) != null && Shown<T>(name).isShowing, maxFrames);
             return Shown<T>(name);
+        }
+
+        /// <summary>
+        /// The main screen, going through the start as a new player where it isn't reached yet:
+        /// register an account, log in, create a role.
+        /// </summary>
+        public UI.zhuye.UI_zhuye_win MainScreen()
+        {
+            for (int i = 0; i < 3000; i++)
+            {
+                var main = Shown<UI.zhuye.UI_zhuye_win>("UI_zhuye_win");
+                if (main != null && main.isShowing && UI.CommonUI.UI_CaiDanLan.Instance?.parent == GRoot.inst) return main;
+                var create = Shown<UI.xuanzezhiye.UI_xuanzezhiye>("UI_xuanzezhiye");
+                var register = Shown<UI.WinLogin.UI_Register_win>("UI_Register_win");
+                var login = Shown<UI.WinLogin.UI_Login_win>("UI_Login_win");
+                if (create != null && create.isShowing && main == null)
+                {
+                    create.m_n37.text = "Ann";
+                    create.m_n65.onClick.Call();
+                }
+                else if (register != null && register.isShowing)
+                {
+                    register.m_n25.text = "pass1";
+                    register.m_n22.onClick.Call();
+                    Shown<UI.dengluzhuce.UI_dengluzhuce>("UI_dengluzhuce")?.m_n35.onClick.Call();
+                }
+                else if (login != null && login.isShowing)
+                    login.m_n15.onClick.Call();
+                RunFrames(5);
+            }
+            throw new InvalidOperationException("the main screen was not reached:\n" + Log);
         }
 
         /// <summary>Everything the program and the stand-ins logged so far.</summary>
