@@ -64,13 +64,19 @@ namespace GameServer
             if (httpListener == null) return;
             httpListener.Stop();
             tcpListener.Stop();
+            DropClients();
+            httpListener = null;
+            Log("game server: stopped");
+        }
+
+        /// <summary>Closes the open game connections, as a server that goes away does; it keeps listening.</summary>
+        public void DropClients()
+        {
             lock (clients)
             {
                 foreach (TcpClient c in clients) c.Close();
                 clients.Clear();
             }
-            httpListener = null;
-            Log("game server: stopped");
         }
 
         void Accept(TcpListener listener, Action<TcpClient> serve)

@@ -65,5 +65,15 @@ namespace Game.Tests
             Assert.Equal("Ann", main.m_n38.text);
             Assert.Equal(Welrovo.Game.ServerDataManager.instance.mUserRoleInfo.Level.ToString(), main.m_n98.text);
         }
+
+        [Fact]
+        public void E_ALostConnectionIsFoundByTheHeartbeatAndTheClientLogsInAgain()
+        {
+            game.MainScreen();
+            int logins = game.Count("tcp: login ");
+            game.Server.DropClients();
+            Assert.True(game.RunUntil(() => game.Count("tcp: login ") > logins, 3000));
+            Assert.False(Welrovo.Game.RemoteProxy.IsReconnect);
+        }
     }
 }

@@ -428,11 +428,11 @@ namespace Welrovo.Game
             mUserSkillInfoMap.Clear();
         }
 
-        private static void AddDressed(RoleInfo role, HashSet<long> dressed)
+        private void AddDressed(RoleInfo role, HashSet<long> dressed)
         {
             foreach (RoleEquip equip in role.Equips)
             {
-                if (instance.mUserEquipInfoMap.ContainsKey(equip.EquipId))
+                if (mUserEquipInfoMap.ContainsKey(equip.EquipId))
                 {
                     dressed.Add(equip.EquipId);
                 }
