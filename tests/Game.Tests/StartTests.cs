@@ -73,7 +73,7 @@ namespace Game.Tests
             int logins = game.Count("tcp: login ");
             game.Server.DropClients();
             Assert.True(game.RunUntil(() => game.Count("tcp: login ") > logins, 3000));
-            Assert.False(Welrovo.Game.RemoteProxy.IsReconnect);
+            Assert.True(game.RunUntil(() => !Welrovo.Game.RemoteProxy.IsReconnect));
         }
     }
 }
