@@ -96,6 +96,11 @@ public class ActivityModel
         accRechageModel.activityId = 2;
         activityModels[accRechageModel.id] = accRechageModel;
 
+        dailyOnceRechargeModel = new DailyOnceRechargeModel();
+        dailyOnceRechargeModel.id = 12;
+        dailyOnceRechargeModel.activityId = 21;
+        activityModels[dailyOnceRechargeModel.id] = dailyOnceRechargeModel;
+
         timeLimitPurchasingModel = new TimeLimitPurchasingModel();
         timeLimitPurchasingModel.id = 5;
         timeLimitPurchasingModel.activityId = 26;

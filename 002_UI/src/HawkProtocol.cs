@@ -417,9 +417,8 @@ public class Serialize
             RegisterIDProcess((int)ProtoFiles.code.SKILL_ENHANCE_OPEN_STATE_S, new HPSkillEnhanceOpenStateProcess());
             RegisterIDName((int)ProtoFiles.code.SKILL_LEVELUP_S, typeof(ProtoFiles.HPSkillLevelupRet));
             RegisterIDProcess((int)ProtoFiles.code.SKILL_LEVELUP_S, new HPSkillEnhanceOpenStateProcess());
-            // Numeric id without an enum name. HPRoleBaptizeRet is registered for several ids;
-            // s_DicIDName keeps only the last, so Encode of that type uses the id registered last.
-            RegisterIDName(4002, typeof(ProtoFiles.HPRoleBaptizeRet));
+            // Numeric id without an enum name (ROLE_CARRY_SKILL_S, the reply to HPSkillCarry 4001).
+            RegisterIDName(4002, typeof(ProtoFiles.HPSkillCarryRet));
             RegisterIDProcess(4002, new HPSkillEnhanceOpenStateProcess());
             
 
@@ -693,6 +692,8 @@ public class Serialize
             //部落推荐
             RegisterIDName((int)ProtoFiles.code.COMMENDATION_TRIBE_INFO_S, typeof(ProtoFiles.HPCommendationTribe));
             RegisterIDProcess((int)ProtoFiles.code.COMMENDATION_TRIBE_INFO_S, new ActivityMsgProcess());
+            RegisterIDName((int)ProtoFiles.code.COMMENDATION_TRIBE_LUCK_S, typeof(ProtoFiles.HPCommendationTribeLuck));
+            RegisterIDProcess((int)ProtoFiles.code.COMMENDATION_TRIBE_LUCK_S, new ActivityMsgProcess());
 
 
             //周卡
@@ -709,9 +710,10 @@ public class Serialize
             //行军令
             RegisterIDName((int)ProtoFiles.code.WORDS_EXCHANGE_INFO_S, typeof(ProtoFiles.HPWordsExchangeInfo));//右侧按钮开始时
             RegisterIDProcess((int)ProtoFiles.code.WORDS_EXCHANGE_INFO_S, new ActivityMsgProcess());
+            // The reply shares HPWordsExchange with the request; it is registered first so that
+            // GetID for the type keeps the request id WORDS_EXCHANGE_C.
+            RegisterIDName((int)ProtoFiles.code.WORDS_EXCHANGE_S, typeof(ProtoFiles.HPWordsExchange));
             RegisterIDName((int)ProtoFiles.code.WORDS_EXCHANGE_C, typeof(ProtoFiles.HPWordsExchange));
-            // Handler only, with no RegisterIDName for this id, so Decode logs it as unhandled and
-            // returns before the handler runs.
             RegisterIDProcess((int)ProtoFiles.code.WORDS_EXCHANGE_S, new ActivityMsgProcess());
 
             //排行奖励

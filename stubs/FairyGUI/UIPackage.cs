@@ -134,7 +134,12 @@ namespace FairyGUI
             if (title != null)
                 obj.text = title;
             if (obj is GList list)
+            {
                 list.defaultItem = (string)element.Attribute("defaultItem");
+                // items placed in the list in the editor: its child elements, in order
+                foreach (XElement item in element.Elements())
+                    list.AddChild(CreateChild(item));
+            }
             return obj;
         }
 

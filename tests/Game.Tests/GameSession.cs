@@ -97,12 +97,14 @@ namespace Game.Tests
                 {
                     create.m_n37.text = "Ann";
                     create.m_n65.onClick.Call();
+                    RunUntil(() => !create.isShowing);
                 }
                 else if (register != null && register.isShowing)
                 {
                     register.m_n25.text = "pass1";
                     register.m_n22.onClick.Call();
                     Shown<UI.dengluzhuce.UI_dengluzhuce>("UI_dengluzhuce")?.m_n35.onClick.Call();
+                    RunUntil(() => Shown<UI.xuanzezhiye.UI_xuanzezhiye>("UI_xuanzezhiye")?.isShowing == true);
                 }
                 else if (login != null && login.isShowing)
                     login.m_n15.onClick.Call();

@@ -9,6 +9,7 @@ using UI.Activity_dailyLogin;
 using UI.Activity_vipWelfare;
 using UI.Activity_cumulativeLogin;
 using UI.Activity_accumulativeRecharge;
+using UI.Activity_singleRecharge;
 using UI.Activity_timeLimitPurchasing;
 using UI.Activity_accumulativeConsume;
 using UI.Activity_treasureRaider;
@@ -69,6 +70,7 @@ namespace UI.Activity
             ui.Add((int)ActivityType.ACT_vipWelfare, new UiInfo("UI_vipWelfare", typeof(UI_vipWelfare), null));
             ui.Add((int)ActivityType.ACT_cumulativeLogin, new UiInfo("UI_cumulativeLogin", typeof(UI_cumulativeLogin), null));
             ui.Add((int)ActivityType.ACT_accRechage, new UiInfo("UI_AccumulativeRecharge", typeof(UI_AccumulativeRecharge), null));
+            ui.Add((int)ActivityType.ACT_singleRechage, new UiInfo("UI_singleRecharge", typeof(UI_singleRecharge), null));
             ui.Add((int)ActivityType.ACT_timeLimitPurchasing, new UiInfo("UI_timeLimitPurchasing", typeof(UI_timeLimitPurchasing), null));
             ui.Add((int)ActivityType.ACT_accumulativeConsume, new UiInfo("UI_LeiJiXiaoHaoXiaoKuang", typeof(UI_accumulativeConsume), null));
             ui.Add((int)ActivityType.ACT_treasureRaider, new UiInfo("UI_treasureRaider", typeof(UI_treasureRaider), null));
@@ -94,6 +96,7 @@ namespace UI.Activity
             tab.Add((int)ActivityType.ACT_vipWelfare, new TabInfo("ui://s0o96h62wug68", ActivityModel.instance.vipWelfareModel, "@ActivityVipWelf"));
             tab.Add((int)ActivityType.ACT_cumulativeLogin, new TabInfo("ui://s0o96h62wug6u", ActivityModel.instance.cumulativeLoginModel, "@CumulativeLandingTitle"));
             tab.Add((int)ActivityType.ACT_accRechage, new TabInfo("ui://s0o96h62opdz1f", ActivityModel.instance.accRechageModel, "@CumulativeRechargeTitle"));
+            tab.Add((int)ActivityType.ACT_singleRechage, new TabInfo(UI_DanBiChongZhiAnNiu.URL, ActivityModel.instance.dailyOnceRechargeModel, "@DailyOnceRechargeTitle"));
             tab.Add((int)ActivityType.ACT_timeLimitPurchasing, new TabInfo("ui://s0o96h62wug612", ActivityModel.instance.timeLimitPurchasingModel, "@TimeLimitPurchase"));
             tab.Add((int)ActivityType.ACT_accumulativeConsume, new TabInfo("ui://s0o96h62wug6y", ActivityModel.instance.accumulativeConsume, "@CumulativeConsumptionTitle"));
             tab.Add((int)ActivityType.ACT_treasureRaider, new TabInfo(UI_DuoBaoQiBingAnNiu.URL, ActivityModel.instance.treasureRaiderModel, "@DuoBaoQiBing"));

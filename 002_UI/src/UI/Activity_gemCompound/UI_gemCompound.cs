@@ -152,7 +152,6 @@ namespace UI.Activity_gemCompound
         private void OnRefreshUi()
         {
             (m_n48 as UI_TuBiaoKuang2).ShowgemCompoundGodAnim();//绑定动画
-            AcitivityService.Instance.GemInfo();
             _currentCailiaoId = 0;
             _compoundId = 0;
             m_n67.visible = true;

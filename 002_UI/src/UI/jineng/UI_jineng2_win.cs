@@ -81,8 +81,8 @@ namespace UI.jineng
         public override void Dispose()
         {
             base.Dispose();
-            m_n51.onClick.Add(OnClickSave);
-            m_n56.onClick.Add(OnClickSave);
+            m_n51.onClick.Remove(OnClickSave);
+            m_n56.onClick.Remove(OnClickSave);
             EventDispatcher.RemoveEventListener<int>(UIEvents.Skill.RefreshChangeMercenary, RefreshContent);
             EventDispatcher.RemoveEventListener<int>(UIEvents.Skill.RefreshChangeUnlockMercenary, RefreshUnlockContent);
         }

@@ -150,7 +150,7 @@ namespace UI.jingcaihuodong
             this.m_n29.onClick.Remove(this.OnClickRecharge);
             this.m_n26.onClick.Remove(this.OnClickPrev);
             this.m_n25.onClick.Remove(this.OnClickNext);
-            this.m_n33.onClick.Remove(this.OnClickClose);
+            this.m_n38.onClick.Remove(this.OnClickClose);
 
             Welrovo.Util.EventDispatcher.RemoveEventListener<HPShopListSync>(Welrovo.Util.Events.UIEvents.RechageEvents.GetShopList, OnGetShopList);
             Welrovo.Util.EventDispatcher.RemoveEventListener(Welrovo.Util.Events.UIEvents.VIP.ShowVipPrivilege, ShowVipPrivilege);

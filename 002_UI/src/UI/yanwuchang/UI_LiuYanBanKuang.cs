@@ -206,9 +206,9 @@ namespace UI.yanwuchang
         /// </summary>
         private void OnLeaveMessage()
         {
-            // The leave-message action reads MailInfo, so on an entry set up through the arena
-            // chat path MailInfo is null and this throws. Params[3] has to parse as an int.
-            UIManager.Instance.OpenWindow("UI_YanWuChangLiaoTian", WindowType.CenterScreenWindow, () => EventDispatcher.TriggerEvent(Events.ArenaEvents.LeaveMsgHelper, int.Parse(MailInfo.Params[3]), MailInfo.Params[1]), false, false, false);
+            // A mail entry gives the player from MailInfo (Params[3] has to parse as an int); a
+            // message-board entry has no MailInfo and gives its own player id and name.
+            UIManager.Instance.OpenWindow("UI_YanWuChangLiaoTian", WindowType.CenterScreenWindow, () => { if (MailInfo != null) EventDispatcher.TriggerEvent(Events.ArenaEvents.LeaveMsgHelper, int.Parse(MailInfo.Params[3]), MailInfo.Params[1]); else EventDispatcher.TriggerEvent(Events.ArenaEvents.LeaveMsgHelper, PlayerId, MsgPlayerItemInfos.PlayerName); }, false, false, false);
 
         }
 
