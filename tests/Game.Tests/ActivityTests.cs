@@ -1,0 +1,314 @@
+using System.Linq;
+using FairyGUI;
+using UI;
+using UI.Activity;
+using UI.Info;
+using Xunit;
+
+namespace Game.Tests
+{
+    // Jobs 71-75 and 79-85: the activities panel (main m_n18) and its pages, each reached by its tab.
+    [Collection("j13 activity")]
+    public class ActivityTests
+    {
+        readonly GameSession game = GameSession.Get();
+
+        int Requests(int id) => game.Count("request " + id + " ");
+
+        bool Sent(int id, int before) => game.RunUntil(() => Requests(id) > before, 300);
+
+        UI_Activity_win OpenPanel()
+        {
+            if (game.Shown<UI_Activity_win>("UI_Activity_win")?.isShowing == true) BackToMain();
+            int sent = Requests(80001);
+            game.MainScreen().m_n18.onClick.Call();
+            var win = game.WaitFor<UI_Activity_win>("UI_Activity_win");
+            Sent(80001, sent);
+            game.RunFrames(10);
+            return win;
+        }
+
+        /// <summary>Clicks the tab of an activity type and waits for its page.</summary>
+        T Tab<T>(UI_Activity_win win, ActivityType type) where T : GComponent
+        {
+            GObject tab = null;
+            game.RunUntil(() => (tab = win.m_n4.m_n49.GetChild("tab_" + (int)type)) != null);
+            tab.onClick.Call();
+            T page = null;
+            game.RunUntil(() => (page = win.GetChildren().OfType<T>().FirstOrDefault()) != null && page.visible);
+            return page;
+        }
+
+        string Tip()
+        {
+            for (int i = 0; i < GRoot.inst.numChildren; i++)
+                if (GRoot.inst.GetChildAt(i) is UI_FixTip tip) return tip.m_n4.text;
+            return null;
+        }
+
+        void BackToMain(params string[] windows)
+        {
+            foreach (string w in windows) UIManager.Instance.CloseWindow(w);
+            UI.CommonUI.UI_CaiDanLan.Instance.m_n1.onClick.Call();
+            game.WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win");
+        }
+
+        [Fact]
+        public void Job71_ThePanelListsTheOpenActivitiesAndOpensAPage()
+        {
+            int sent = Requests(80001);
+            var win = OpenPanel();
+            Assert.True(Sent(80001, sent));
+            var tabs = win.m_n4.m_n49;
+            Assert.NotNull(tabs.GetChild("tab_" + (int)ActivityType.ACT_expeditionMatColl));
+            Assert.Equal("Login rewards", ((GButton)tabs.GetChild("tab_" + (int)ActivityType.ACT_cumulativeLogin)).GetChild("tt").text);
+            var daily = Tab<UI.Activity_dailyLogin.UI_dailyLogin>(win, ActivityType.ACT_dailyLogin);
+            Assert.Equal("Log in each day for rewards", daily.m_n12.text);
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job72_LoginRewardsShowTheDaysAndClaimADay()
+        {
+            var page = Tab<UI.Activity_cumulativeLogin.UI_cumulativeLogin>(OpenPanel(), ActivityType.ACT_cumulativeLogin);
+            Assert.True(game.RunUntil(() => page.m_n39.text == "02" && page.m_n11.numChildren == 3));
+            var day1 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(0);
+            var day2 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(1);
+            var day3 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(2);
+            Assert.Equal("Claimed", day1.m_n32.text);
+            Assert.False(day3.m_n48.enabled);
+            int sent = Requests(81603);
+            day2.m_n48.onClick.Call();
+            Assert.True(Sent(81603, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(1)).m_n32.text == "Claimed"));
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job73_RechargeAndSpendingRewardsClaimWhatTheSumsReach()
+        {
+            var win = OpenPanel();
+            var recharge = Tab<UI.Activity_accumulativeRecharge.UI_AccumulativeRecharge>(win, ActivityType.ACT_accRechage);
+            Assert.True(game.RunUntil(() => recharge.m_n15.text == "100" && recharge.m_n8.numChildren == 2));
+            var row = (UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0);
+            Assert.True(row.m_n48.enabled);
+            Assert.False(((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(1)).m_n48.enabled);
+            int sent = Requests(80203);
+            row.m_n48.onClick.Call();
+            Assert.True(Sent(80203, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0)).m_n32.text == "Claimed"));
+
+            var single = Tab<UI.Activity_singleRecharge.UI_singleRecharge>(win, ActivityType.ACT_singleRechage);
+            Assert.True(game.RunUntil(() => single.m_n52.numChildren == 2));
+            sent = Requests(81003);
+            ((UI.Activity_singleRecharge.UI_MeiRiChongZhiXiaoKuang)single.m_n52.GetChildAt(0)).m_n48.onClick.Call();
+            Assert.True(Sent(81003, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_singleRecharge.UI_MeiRiChongZhiXiaoKuang)single.m_n52.GetChildAt(0)).m_n32.text == "Claimed"));
+
+            var consume = Tab<UI.Activity_accumulativeConsume.UI_accumulativeConsume>(win, ActivityType.ACT_accumulativeConsume);
+            Assert.True(game.RunUntil(() => consume.m_n46.text == "150" && consume.m_n11.numChildren == 2));
+            sent = Requests(80403);
+            ((UI.Activity_accumulativeConsume.UI_LeiJiXiaoHaoXiaoKuang)consume.m_n11.GetChildAt(0)).m_n48.onClick.Call();
+            Assert.True(Sent(80403, sent));
+            BackToMain();
+
+            // The first-recharge shortcut of the main screen opens the panel at its page.
+            var main = game.MainScreen();
+            main.m_n125.onClick.Call();
+            var first = game.WaitFor<UI_Activity_win>("UI_Activity_win").GetChildren().OfType<UI.shouchongzengli.UI_ShouChongZengLi1>();
+            Assert.True(game.RunUntil(() => first.Any(p => p.visible)));
+            Assert.Equal("First recharge", first.First().m_n4.text);
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job74_VipWelfareListsTheLevelsAndAskedTheServer()
+        {
+            int sent = Requests(81201);
+            var page = Tab<UI.Activity_vipWelfare.UI_vipWelfare>(OpenPanel(), ActivityType.ACT_vipWelfare);
+            Assert.True(Sent(81201, sent));
+            Assert.Equal(3, page.m_n20.numChildren);
+            Assert.Equal("VIP players get a gift each day", page.m_n32.text);
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job74_VipWelfareAtVipZeroIsRefusedByTheClient()
+        {
+            var page = Tab<UI.Activity_vipWelfare.UI_vipWelfare>(OpenPanel(), ActivityType.ACT_vipWelfare);
+            int sent = Requests(81203);
+            page.m_n26.onClick.Call();
+            Assert.Equal("VIP level too low", game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n4.text);
+            game.RunFrames(10);
+            Assert.Equal(sent, Requests(81203));
+            BackToMain("UI_Confirm_win");
+        }
+
+        [Fact]
+        public void Job75_LimitedSaleBuysAnOfferAndRefusesAVipOffer()
+        {
+            var page = Tab<UI.Activity_timeLimitPurchasing.UI_timeLimitPurchasing>(OpenPanel(), ActivityType.ACT_timeLimitPurchasing);
+            Assert.True(game.RunUntil(() => page.m_n10.numChildren == 2));
+            var offer = (UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(0);
+            Assert.Equal("Bought 0/2", offer.m_n3.text);
+            int sent = Requests(81503);
+            offer.m_n48.onClick.Call();
+            Assert.True(Sent(81503, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(0)).m_n3.text == "Bought 1/2"));
+
+            // The second offer needs VIP 3: the client's check answers and nothing is sent.
+            var pack = (UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(1);
+            sent = Requests(81503);
+            pack.m_n48.onClick.Call();
+            Assert.Equal("VIP level too low", Tip());
+            Assert.Equal(sent, Requests(81503));
+
+            // Its reward is a gift pack: tapping the icon lists what the pack holds.
+            pack.m_n56.onClick.Call();
+            var contents = game.WaitFor<UI.Activity_timeLimitPurchasing.UI_LiBaoWuPin_win>("UI_LiBaoWuPin_win");
+            Assert.True(game.RunUntil(() => contents.m_n182.numChildren == 2));
+            BackToMain("UI_LiBaoWuPin_win");
+        }
+
+        [Fact]
+        public void Job79_DrawsSpinTheRoulettesAndExchangePoints()
+        {
+            var win = OpenPanel();
+            var roulette = Tab<UI.Activity_RoulettePage.UI_RoulettePage>(win, ActivityType.ACT_roulette);
+            Assert.True(game.RunUntil(() => roulette.m_n50.text == "20"));
+            int sent = Requests(81805);
+            roulette.m_n45.onClick.Call();
+            Assert.True(Sent(81805, sent));
+            Assert.True(game.RunUntil(() => roulette.m_n50.text == "21"));
+
+            roulette.m_n43.onClick.Call();
+            var shop = game.WaitFor<UI.Activity_RoulettePage.UI_JiFenShangCheng_win>("UI_JiFenShangCheng_win");
+            sent = Requests(81803);
+            ((UI.Activity_RoulettePage.UI_Kuang)shop.m_n51.GetChildAt(0)).m_n37.onClick.Call();
+            Assert.True(Sent(81803, sent));
+            Assert.True(game.RunUntil(() => shop.m_n35.text == "10"));
+            UIManager.Instance.CloseWindow("UI_JiFenShangCheng_win");
+
+            var money = Tab<UI.xingyunluopan.UI_xingyunluopanpage>(win, ActivityType.ACT_Moneyroulette);
+            sent = Requests(84003);
+            money.m_n22.onClick.Call();
+            Assert.True(Sent(84003, sent));
+
+            var gossip = Tab<UI.qimendunjia.UI_qimendunjiapage>(win, ActivityType.ACT_Gossiproulette);
+            sent = Requests(84007);
+            gossip.m_n41.onClick.Call();
+            Assert.True(Sent(84007, sent));
+
+            var raider = Tab<UI.Activity_treasureRaider.UI_treasureRaider>(win, ActivityType.ACT_treasureRaider);
+            Assert.True(game.RunUntil(() => raider.m_n62.text == "10"));
+            sent = Requests(82403);
+            raider.m_n52.onClick.Call();
+            Assert.True(Sent(82403, sent));
+            Assert.True(game.RunUntil(() => raider.m_n62.text == "9"));
+
+            var find = Tab<UI.Activity_findTreasure.UI_FindTreasure>(win, ActivityType.ACT_findTreasure);
+            Assert.True(game.RunUntil(() => find.m_n141.text == "3"));
+            sent = Requests(82703);
+            find.m_n133.onClick.Call();
+            Assert.True(Sent(82703, sent));
+            BackToMain("UI_XunBaoJiangLi_win", "UI_QiYuBaoXiangJiangLi_win");
+        }
+
+        [Fact]
+        public void Job80_MammonGiftShowsTheRechargeStillNeededAndRefusesTheGift()
+        {
+            var page = Tab<UI.Activity_mammonGift.UI_mammonGift>(OpenPanel(), ActivityType.ACT_mammonGift);
+            Assert.True(game.RunUntil(() => page.m_n30.text == "Recharge 100 more"));
+            int sent = Requests(82603);
+            page.m_n36.onClick.Call();
+            Assert.Equal("Gold limit", Tip());
+            Assert.Equal(sent, Requests(82603));
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job81_LuckyBoxesShowTheirTimeAndExchangeAKey()
+        {
+            var win = OpenPanel();
+            var lucky = Tab<UI.Activity_LuckyBox.UI_LuckyBoxPage>(win, ActivityType.ACT_luckBox);
+            Assert.True(game.RunUntil(() => lucky.m_n12.text == common.second2DateString(86400, false)));
+            var holiday = Tab<UI.Activity_HolidayTreasure.UI_HolidayTreasure>(win, ActivityType.ACT_holiday);
+            Assert.True(game.RunUntil(() => holiday.m_n12.text == common.second2DateString(86400, false)));
+            int sent = Requests(81903);
+            holiday.m_n21.onClick.Call();
+            Assert.True(Sent(81903, sent));
+            Assert.True(game.RunUntil(() => ActivityModel.instance.holidayTreasureModel.cfgId == 0));
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job82_GemWorkshopAsksForAGemBeforeCompounding()
+        {
+            var win = OpenPanel();
+            int sent = Requests(81701);
+            var page = Tab<UI.Activity_gemCompound.UI_gemCompound>(win, ActivityType.ACT_gemCompound);
+            Assert.True(Sent(81701, sent));
+            // The info reply refreshes the page without asking again, so the requests stop.
+            int last = -1, quiet = 0;
+            Assert.True(game.RunUntil(() => { int c = Requests(81701); quiet = c == last ? quiet + 1 : 0; last = c; return quiet >= 60; }));
+            int compound = Requests(81703);
+            page.m_n45.onClick.Call();
+            Assert.Equal("Choose a gem first", game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n4.text);
+            Assert.Equal(compound, Requests(81703));
+            UIManager.Instance.CloseWindow("UI_Confirm_win");
+            page.m_n48.onClick.Call();
+            Assert.NotNull(game.WaitFor<UI.Activity_gemCompound.UI_BaoShiXuanZeJieMian_win>("UI_BaoShiXuanZeJieMian_win"));
+            BackToMain("UI_BaoShiXuanZeJieMian_win");
+        }
+
+        [Fact]
+        public void Job83_TribalAwardsShowTheStageAndDraw()
+        {
+            var page = Tab<UI.Activity_buluojiajiang.UI_BuLuoDeJiaJiang>(OpenPanel(), ActivityType.ACT_buluojiajiang);
+            Assert.True(game.RunUntil(() => page.m_n78.text == "10/100"));
+            int sent = Requests(82503), info = Requests(82501);
+            page.m_n69.onClick.Call();
+            Assert.True(Sent(82503, sent));
+            Assert.True(Sent(82501, info));
+            Assert.Equal("1_90003_1", TribalManager.rewardsStr);
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job84_WordExchangeSendsTheExchangeAndHandlesTheReply()
+        {
+            var page = Tab<UI.Activity_zhongqiu.UI_ZhongQiuHuanLeSong>(OpenPanel(), ActivityType.ACT_zhongqiu);
+            Assert.True(game.RunUntil(() => page.m_n61.text == "3" && page.m_n2.numChildren == 1));
+            int sent = Requests(80503);
+            page.m_n53.onClick.Call();
+            Assert.True(Sent(80503, sent));
+            Assert.True(game.RunUntil(() => ActivityModel.instance.zhongqiuModel.exchange != null));
+            Assert.Equal(1, ActivityModel.instance.zhongqiuModel.exchange.Type);
+            BackToMain();
+        }
+
+        [Fact]
+        public void Job85_ExpeditionDonationShowsTheStagesAndTheRanking()
+        {
+            var page = Tab<UI.Activity_expeditionMatColl.UI_expeditionMatColl>(OpenPanel(), ActivityType.ACT_expeditionMatColl);
+            var stage = (UI.Activity_expeditionMatColl.UI_YuanZheng)page.m_n73.GetChildAt(0);
+            Assert.True(game.RunUntil(() => stage.m_n2.text == "40/100"));
+            int sent = Requests(81403);
+            page.m_n62.onClick.Call();
+            var rank = game.WaitFor<UI.Activity_expeditionMatColl.UI_GongXianPaiXing_win>("UI_GongXianPaiXing_win");
+            Assert.True(Sent(81403, sent));
+            Assert.True(game.RunUntil(() => rank.m_n19.numChildren == 2));
+            UIManager.Instance.CloseWindow("UI_GongXianPaiXing_win");
+
+            // Donating needs the expedition items, which the bag does not hold: the client refuses.
+            stage.m_n8.onClick.Call();
+            var donate = game.WaitFor<UI.Activity_expeditionMatColl.UI_JuanXianWuZi_win>("UI_JuanXianWuZi_win");
+            Assert.Equal(3, donate.m_n195.numChildren);
+            sent = Requests(81405);
+            ((UI.Activity_expeditionMatColl.UI_JuanXianWuZiKuang)donate.m_n195.GetChildAt(0)).m_n189.onClick.Call();
+            Assert.Equal("Not enough items to donate", Tip());
+            Assert.Equal(sent, Requests(81405));
+            BackToMain("UI_JuanXianWuZi_win");
+        }
+    }
+}
