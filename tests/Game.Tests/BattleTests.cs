@@ -267,7 +267,7 @@ namespace Game.Tests
             BackToMain();
         }
 
-        [Fact(Skip = "UI_youjian.OnShown throws on a repeated mail id: each 13001 reply of the stand-in appends the same mail again (RedPointMgr and the battle's fight end ask for mail), so the mail window does not open")]
+        [Fact]
         public void J_Job17_ABattleReportIsReplayedInTheViewer()
         {
             var main = game.MainScreen();
@@ -282,8 +282,8 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => Replay().Contains("Round 3: Ann hits Zhang Jiao for 150 damage.")), Replay());
             Assert.Equal(common.getLanguageString("@Self"), viewer.m_n17.text);
             viewer.m_n3.onClick.Call();
-            game.RunFrames(5);
-            Assert.Null(game.Shown<UI.zhanbaojiemian.UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win>("UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win"));
+            Assert.True(game.RunUntil(() => game.Shown<UI.zhanbaojiemian.UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win>("UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win") == null));
+            UI.UIManager.Instance.CloseWindow("UI_youjian_zandoushengli");
             UI.UIManager.Instance.CloseWindow("UI_youjian");
             BackToMain();
         }
