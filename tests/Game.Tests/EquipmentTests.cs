@@ -37,7 +37,7 @@ namespace Game.Tests
 
         void Home()
         {
-            var windows = new[] { "UI_ZhuangBeiQiangHua", "UI_ZhuangBeiXiLian", "UI_hunshixiangqian_win", "UI_ShenQiTunShi_win", "UI_TaoZhuangJinHua_win", "UI_ZhuangBeiXiangQing", "UI_ZhuangBeiGengHuan", "UI_zhuangbei2", "UI_WuPinXiangQing_win", "UI_BaoShiShengJi_win", "UI_tiejiangpu2", "UI_ShenQiDaZao_win", "UI_tiejiangpu", "UI_yijianmaichu", "UI_hunshixuanze_win", "UI_Confirm_win" };
+            var windows = new[] { "UI_ZhuangBeiQiangHua", "UI_ZhuangBeiXiLian", "UI_hunshixiangqian_win", "UI_ShenQiTunShi_win", "UI_ShenQiChuanCheng_win", "UI_ShenQiRongHe_win", "UI_TaoZhuangJinHua_win", "UI_TaoZhuangFenJie_win", "UI_ZhuangBeiXiangQing2", "UI_TaoZhuangTuJian_win", "UI_YongQiShangDian_win", "UI_FuBenLieBiao_win", "UI_GeRenXinXi_win", "UI_PaiXingBang", "UI_ZhuangBeiXiangQing", "UI_ZhuangBeiGengHuan", "UI_zhuangbei2", "UI_WuPinXiangQing_win", "UI_BaoShiShengJi_win", "UI_tiejiangpu2", "UI_ShenQiDaZao_win", "UI_tiejiangpu", "UI_yijianmaichu", "UI_hunshixuanze_win", "UI_Confirm_win" };
             foreach (var w in windows)
                 if (UIManager.Instance.GetWindow(w)?.isShowing == true) UIManager.Instance.CloseWindow(w);
             game.RunUntil(() => windows.All(w => UIManager.Instance.GetWindow(w)?.isShowing != true));
@@ -103,6 +103,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void J36_AnotherPlayersWornItemOpensItsDetail()
+        {
+            try
+            {
+                var main = Main();
+                var rank = Open<UI.paihangbang.UI_PaiXingBang>(() => main.m_n116.onClick.Call(), "UI_PaiXingBang");
+                Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
+                var other = Open<UI.wanjiaxinxi.UI_GeRenXinXi_win>(() => ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n11.onClick.Call(), "UI_GeRenXinXi_win");
+                Assert.True(game.RunUntil(() => ((UI_TuBiaoKuang1)other.m_n41).mRoleEquip?.EquipId == 9001), Tail());
+                var detail = Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2>(() => other.m_n41.onClick.Call(), "UI_ZhuangBeiXiangQing2");
+                Assert.Contains("Iron Sword", detail.m_n56.text);
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
         public void J37_EnhanceFromTheDetailRaisesTheStrength()
         {
             try
@@ -161,6 +177,60 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void J40_SwallowFeedsSpareDivineGearToTheDetailItem()
+        {
+            try
+            {
+                var detail = BagDetail(7);
+                var swallow = Open<UI.shenqi.UI_ShenQiTunShi_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n11.onClick.Call(), "UI_ShenQiTunShi_win");
+                swallow.m_n6.onClick.Call();
+                Assert.Contains(8L, PageInfo.selectedIds);
+                Reply(() => swallow.m_n5.onClick.Call(), 5005, 5006, () => ServerDataManager.instance.getEquipInfoById(8) == null);
+                Assert.EndsWith("6 / 10", swallow.m_n23.text);
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
+        public void J40_InheritPassesTheDivineTraitToAPickedPlainItem()
+        {
+            try
+            {
+                var detail = BagDetail(7);
+                var inherit = Open<UI.shenqi.UI_ShenQiChuanCheng_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n12.onClick.Call(), "UI_ShenQiChuanCheng_win");
+                var pick = Open<UI.zhuangbeigenghuan.UI_ZhuangBeiGengHuan>(() => inherit.m_n16.onClick.Call(), "UI_ZhuangBeiGengHuan");
+                var plain = pick.m_n9.GetChildren().OfType<UI.zhuangbeigenghuan.UI_ZhuangBeiNeiRongKuang>().First(r => r.userEquip?.Id == 9);
+                plain.onClick.Call();
+                Assert.Equal(9, PageInfo.selectedEquipId);
+                Reply(() => inherit.m_n10.onClick.Call(), 5007, 5008, () => ServerDataManager.instance.getEquipInfoById(9).GodlyAttrId == 2001);
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
+        public void J40_FuseTakesTheOtherSlotFromAWornDivineItem()
+        {
+            try
+            {
+                var detail = BagDetail(7);
+                var fuse = Open<UI.shenqi.UI_ShenQiRongHe_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n13.onClick.Call(), "UI_ShenQiRongHe_win");
+                var pick = Open<UI.zhuangbeigenghuan.UI_ZhuangBeiGengHuan>(() => fuse.m_n16.onClick.Call(), "UI_ZhuangBeiGengHuan");
+                pick.m_n9.GetChildren().OfType<UI.zhuangbeigenghuan.UI_ZhuangBeiNeiRongKuang>().First(r => r.userEquip?.Id == 10).onClick.Call();
+                Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104);
+                Assert.NotEqual(common.getLanguageString("@GodlyAttrEmpty"), fuse.m_n30.text);
+            }
+            finally { Home(); }
+        }
+
+        UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing BagDetail(long id)
+        {
+            Main();
+            var bag = Open<UI.beibao.UI_beibao>(() => Menu.m_n4.onClick.Call(), "UI_beibao");
+            var gear = bag.m_n28.GetChildren().OfType<UI_TuBiaoKuang2>().First(k => k.mEquipinfo?.Id == id);
+            return Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing>(() => gear.onClick.Call(), "UI_ZhuangBeiXiangQing");
+        }
+
+        [Fact]
         public void J41_SuitEvolutionFromTheBagDetail()
         {
             try
@@ -172,6 +242,42 @@ namespace Game.Tests
                 var evolve = Open<UI.taozhuang.UI_TaoZhuangJinHua_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n30.onClick.Call(), "UI_TaoZhuangJinHua_win");
                 Reply(() => evolve.m_n10.onClick.Call(), 5037, 5038, () => Tip() == common.getLanguageString("@EvolutionSuccess"));
                 Assert.Equal(2004, ServerDataManager.instance.getEquipInfoById(6).EquipId);
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
+        public void J41_SuitsBreakDownFromTheBagDetail()
+        {
+            try
+            {
+                var detail = BagDetail(11);
+                var breakDown = Open<UI.taozhuang.UI_TaoZhuangFenJie_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n29.onClick.Call(), "UI_TaoZhuangFenJie_win");
+                breakDown.m_n51.onClick.Call();
+                Assert.Contains(11L, EquipSuitManager.Instance.SelectedEquipments);
+                Assert.Equal(11, ((UI_TuBiaoKuang2)breakDown.m_n52.GetChildAt(EquipSuitManager.Instance.SelectedEquipments.IndexOf(11))).mEquipinfo.Id);
+                Reply(() => breakDown.m_n10.onClick.Call(), 5035, 5036, () => EquipSuitManager.Instance.SelectedEquipments.Count == 0);
+                Assert.Null(ServerDataManager.instance.getEquipInfoById(11));
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
+        public void J41_TheSuitCatalogueListsSuitsAndShowsAPiece()
+        {
+            try
+            {
+                var main = Main();
+                var maps = Open<UI.tuanzhan.UI_FuBenLieBiao_win>(() => main.m_n77.onClick.Call(), "UI_FuBenLieBiao_win");
+                var shop = Open<UI.tuanzhan.UI_YongQiShangDian_win>(() => maps.m_n8.onClick.Call(), "UI_YongQiShangDian_win");
+                var catalogue = Open<UI.tuanzhan.UI_TaoZhuangTuJian_win>(() => shop.m_n31.onClick.Call(), "UI_TaoZhuangTuJian_win");
+                var row = (UI.tuanzhan.UI_TaoZhuangYiPai)catalogue.m_n18.GetChildAt(0);
+                Assert.Equal(1, catalogue.m_n18.numChildren);
+                Assert.Equal("Tiger Set", row.m_n0.text);
+                var piece = Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2>(() => row.m_n6.GetChildAt(0).onClick.Call(), "UI_ZhuangBeiXiangQing2");
+                Assert.Equal(2004, UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2.taozhuangId);
+                piece.m_n2.onClick.Call();
+                Assert.False(UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2.isInShop);
             }
             finally { Home(); }
         }
@@ -245,6 +351,18 @@ namespace Game.Tests
                 var detail = ItemDetail(1001, 1);
                 var upgrade = Open<UI.beibao.UI_BaoShiShengJi_win>(() => detail.m_n22.onClick.Call(), "UI_BaoShiShengJi_win");
                 Reply(() => upgrade.m_n26.onClick.Call(), 3001, 3002, () => PageManager.sToShowGemID == 1002);
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
+        public void J43_BagItemDetailRecyclesABlessingWord()
+        {
+            try
+            {
+                var detail = ItemDetail(2201);
+                var confirm = Open<UI.Info.UI_Confirm_win>(() => detail.m_n24.onClick.Call(), "UI_Confirm_win");
+                Reply(() => confirm.m_n5.onClick.Call(), 80601, 110, () => ServerDataManager.instance.getItemInfoByItemId(2201).Count == 1);
             }
             finally { Home(); }
         }
