@@ -19,7 +19,7 @@ namespace Game.Tests
 
         UI_Activity_win OpenPanel()
         {
-            if (game.Shown<UI_Activity_win>("UI_Activity_win")?.isShowing == true) BackToMain();
+            if (game.Shown<UI_Activity_win>("UI_Activity_win")?.isShowing == true) game.Home();
             int sent = Requests(80001);
             game.MainScreen().m_n18.onClick.Call();
             var win = game.WaitFor<UI_Activity_win>("UI_Activity_win");
@@ -46,13 +46,6 @@ namespace Game.Tests
             return null;
         }
 
-        void BackToMain(params string[] windows)
-        {
-            foreach (string w in windows) UIManager.Instance.CloseWindow(w);
-            UI.CommonUI.UI_CaiDanLan.Instance.m_n1.onClick.Call();
-            game.WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win");
-        }
-
         [Fact]
         public void Job71_ThePanelListsTheOpenActivitiesAndOpensAPage()
         {
@@ -64,7 +57,7 @@ namespace Game.Tests
             Assert.Equal("Login rewards", ((GButton)tabs.GetChild("tab_" + (int)ActivityType.ACT_cumulativeLogin)).GetChild("tt").text);
             var daily = Tab<UI.Activity_dailyLogin.UI_dailyLogin>(win, ActivityType.ACT_dailyLogin);
             Assert.Equal("Log in each day for rewards", daily.m_n12.text);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -81,7 +74,7 @@ namespace Game.Tests
             day2.m_n48.onClick.Call();
             Assert.True(Sent(81603, sent));
             Assert.True(game.RunUntil(() => ((UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(1)).m_n32.text == "Claimed"));
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -110,7 +103,7 @@ namespace Game.Tests
             sent = Requests(80403);
             ((UI.Activity_accumulativeConsume.UI_LeiJiXiaoHaoXiaoKuang)consume.m_n11.GetChildAt(0)).m_n48.onClick.Call();
             Assert.True(Sent(80403, sent));
-            BackToMain();
+            game.Home();
 
             // The first-recharge shortcut of the main screen opens the panel at its page.
             var main = game.MainScreen();
@@ -118,7 +111,7 @@ namespace Game.Tests
             var first = game.WaitFor<UI_Activity_win>("UI_Activity_win").GetChildren().OfType<UI.shouchongzengli.UI_ShouChongZengLi1>();
             Assert.True(game.RunUntil(() => first.Any(p => p.visible)));
             Assert.Equal("First recharge", first.First().m_n4.text);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -129,7 +122,7 @@ namespace Game.Tests
             Assert.True(Sent(81201, sent));
             Assert.Equal(3, page.m_n20.numChildren);
             Assert.Equal("VIP players get a gift each day", page.m_n32.text);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -141,7 +134,7 @@ namespace Game.Tests
             Assert.Equal("VIP level too low", game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n4.text);
             game.RunFrames(10);
             Assert.Equal(sent, Requests(81203));
-            BackToMain("UI_Confirm_win");
+            game.Home("UI_Confirm_win");
         }
 
         [Fact]
@@ -167,7 +160,7 @@ namespace Game.Tests
             pack.m_n56.onClick.Call();
             var contents = game.WaitFor<UI.Activity_timeLimitPurchasing.UI_LiBaoWuPin_win>("UI_LiBaoWuPin_win");
             Assert.True(game.RunUntil(() => contents.m_n182.numChildren == 2));
-            BackToMain("UI_LiBaoWuPin_win");
+            game.Home("UI_LiBaoWuPin_win");
         }
 
         [Fact]
@@ -211,7 +204,7 @@ namespace Game.Tests
             sent = Requests(82703);
             find.m_n133.onClick.Call();
             Assert.True(Sent(82703, sent));
-            BackToMain("UI_XunBaoJiangLi_win", "UI_QiYuBaoXiangJiangLi_win");
+            game.Home("UI_XunBaoJiangLi_win", "UI_QiYuBaoXiangJiangLi_win");
         }
 
         [Fact]
@@ -223,7 +216,7 @@ namespace Game.Tests
             page.m_n36.onClick.Call();
             Assert.Equal("Gold limit", Tip());
             Assert.Equal(sent, Requests(82603));
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -238,7 +231,7 @@ namespace Game.Tests
             holiday.m_n21.onClick.Call();
             Assert.True(Sent(81903, sent));
             Assert.True(game.RunUntil(() => ActivityModel.instance.holidayTreasureModel.cfgId == 0));
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -258,7 +251,7 @@ namespace Game.Tests
             UIManager.Instance.CloseWindow("UI_Confirm_win");
             page.m_n48.onClick.Call();
             Assert.NotNull(game.WaitFor<UI.Activity_gemCompound.UI_BaoShiXuanZeJieMian_win>("UI_BaoShiXuanZeJieMian_win"));
-            BackToMain("UI_BaoShiXuanZeJieMian_win");
+            game.Home("UI_BaoShiXuanZeJieMian_win");
         }
 
         [Fact]
@@ -271,7 +264,7 @@ namespace Game.Tests
             Assert.True(Sent(82503, sent));
             Assert.True(Sent(82501, info));
             Assert.Equal("1_90003_1", TribalManager.rewardsStr);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -284,7 +277,7 @@ namespace Game.Tests
             Assert.True(Sent(80503, sent));
             Assert.True(game.RunUntil(() => ActivityModel.instance.zhongqiuModel.exchange != null));
             Assert.Equal(1, ActivityModel.instance.zhongqiuModel.exchange.Type);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -308,7 +301,7 @@ namespace Game.Tests
             ((UI.Activity_expeditionMatColl.UI_JuanXianWuZiKuang)donate.m_n195.GetChildAt(0)).m_n189.onClick.Call();
             Assert.Equal("Not enough items to donate", Tip());
             Assert.Equal(sent, Requests(81405));
-            BackToMain("UI_JuanXianWuZi_win");
+            game.Home("UI_JuanXianWuZi_win");
         }
     }
 }

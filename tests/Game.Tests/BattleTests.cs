@@ -31,12 +31,6 @@ namespace Game.Tests
             return game.WaitFor<UI_zhandou_win>("UI_zhandou_win");
         }
 
-        void BackToMain()
-        {
-            UI_CaiDanLan.Instance.m_n1.onClick.Call();
-            Assert.NotNull(game.WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win"));
-        }
-
         string FixTip() => (GRoot.inst.GetChild("FixTip") as UI_FixTip)?.m_n4.text;
 
         [Fact]
@@ -51,7 +45,7 @@ namespace Game.Tests
             UI_CaiDanLan.Instance.m_n1.onClick.Call();
             game.RunFrames(5);
             Assert.Null(GRoot.inst.GetChild("GuideLayer"));
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -73,7 +67,7 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => game.Count("request 13001 ->") > mails));
             Assert.True(game.RunUntil(() => Log(win).Contains("Next round in")));
             Assert.Equal(120, GameLogic.BattleDataHelper.Instance.MapStatistics.coinRate);
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -93,7 +87,7 @@ namespace Game.Tests
             var report = game.WaitFor<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win");
             report.m_n6.onClick.Call();
             game.RunFrames(5);
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -112,7 +106,7 @@ namespace Game.Tests
             report.m_n6.onClick.Call();
             game.RunFrames(5);
             Assert.Null(game.Shown<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win"));
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -141,7 +135,7 @@ namespace Game.Tests
             ((UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(1)).onClick.Call();
             Assert.NotNull(game.WaitFor<UI_zhandou_win>("UI_zhandou_win"));
             Assert.True(game.RunUntil(() => game.Count("request 204 ->") > sent));
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -157,7 +151,7 @@ namespace Game.Tests
             confirm.m_n5.onClick.Call();
             game.RunFrames(5);
             Assert.DoesNotContain("request 11005", game.Log);
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -180,7 +174,7 @@ namespace Game.Tests
             confirm.m_n5.onClick.Call();
             game.RunFrames(5);
             Assert.Equal(sweeps, game.Count("request 11007 ->"));
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -237,7 +231,7 @@ namespace Game.Tests
             {
                 role.Level = level;
             }
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -264,7 +258,7 @@ namespace Game.Tests
             path.m_n12.onClick.Call();
             Assert.True(game.RunUntil(() => !path.isShowing, 100));
             UI.UIManager.Instance.CloseWindow("UI_jinengshengji_win");
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
 
         [Fact]
@@ -285,7 +279,7 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => game.Shown<UI.zhanbaojiemian.UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win>("UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win") == null));
             UI.UIManager.Instance.CloseWindow("UI_youjian_zandoushengli");
             UI.UIManager.Instance.CloseWindow("UI_youjian");
-            BackToMain();
+            Assert.NotNull(game.Home());
         }
     }
 }

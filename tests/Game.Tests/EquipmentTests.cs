@@ -41,8 +41,7 @@ namespace Game.Tests
             foreach (var w in windows)
                 if (UIManager.Instance.GetWindow(w)?.isShowing == true) UIManager.Instance.CloseWindow(w);
             game.RunUntil(() => windows.All(w => UIManager.Instance.GetWindow(w)?.isShowing != true));
-            Menu.m_n1.onClick.Call();
-            Assert.NotNull(game.WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win"));
+            Assert.NotNull(game.Home());
         }
 
         // The guild suggestion shown once after the start can cover the main screen; it is closed

@@ -113,6 +113,14 @@ namespace Game.Tests
             throw new InvalidOperationException("the main screen was not reached:\n" + Log);
         }
 
+        /// <summary>Closes the given windows and taps the bottom menu's home tab: the main screen, or null where it doesn't show.</summary>
+        public UI.zhuye.UI_zhuye_win Home(params string[] close)
+        {
+            foreach (string window in close) UI.UIManager.Instance.CloseWindow(window);
+            UI.CommonUI.UI_CaiDanLan.Instance.m_n1.onClick.Call();
+            return WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win");
+        }
+
         /// <summary>Everything the program and the stand-ins logged so far.</summary>
         public string Log => log.Text;
 

@@ -35,8 +35,7 @@ namespace Game.Tests
             foreach (var w in GRoot.inst.GetChildren().OfType<Window>().Where(w => w.isShowing && w.name != "UI_zhuye_win").ToList())
                 if (w.name.StartsWith("UI_") && w.name != "UI_CaiDanLan") UI.UIManager.Instance.CloseWindow(w.name);
             game.RunFrames(5);
-            UI_CaiDanLan.Instance.m_n1.onClick.Call();
-            Assert.NotNull(game.WaitFor<UI_zhuye_win>("UI_zhuye_win"));
+            Assert.NotNull(game.Home());
         }
 
         /// <summary>Opens the PvP hall from the main screen and clicks the event row with this name.</summary>

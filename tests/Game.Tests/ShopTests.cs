@@ -36,12 +36,6 @@ namespace Game.Tests
             return game.WaitFor<UI_Activity_win>("UI_Activity_win");
         }
 
-        void BackToMain()
-        {
-            UI.CommonUI.UI_CaiDanLan.Instance.m_n1.onClick.Call();
-            game.WaitFor<UI.zhuye.UI_zhuye_win>("UI_zhuye_win");
-        }
-
         [Fact]
         public void Job51_ShopShowsTheItemsAndCoinsTheServerSent()
         {
@@ -93,7 +87,7 @@ namespace Game.Tests
             var recharge = game.WaitFor<UI_ChongZhi_win>("UI_ChongZhi_win");
             recharge.m_n38.onClick.Call();
             Assert.True(game.RunUntil(() => game.Shown<UI_ChongZhi_win>("UI_ChongZhi_win") == null));
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -151,7 +145,7 @@ namespace Game.Tests
             Assert.Equal(urls + 1, Application.OpenedUrls.Count);
             Assert.Contains("fee=7&", Application.OpenedUrls[^1]);
             Assert.EndsWith("jinzhuc=201", Application.OpenedUrls[^1]);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -169,7 +163,7 @@ namespace Game.Tests
             Assert.Equal(sent + 1, game.Count("request 4101 "));
             Assert.False(ActivityModel.instance.beastGiftModel.closed);
             Assert.True(main.m_n126.visible);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
@@ -183,7 +177,7 @@ namespace Game.Tests
             Assert.Equal(2, ((UI_XiaoKuang)page.m_n8.GetChildAt(0)).m_n46.numChildren);
             page.m_n29.onClick.Call();
             Assert.Equal("3", page.m_n32.text);
-            BackToMain();
+            game.Home();
         }
 
         [Fact]
