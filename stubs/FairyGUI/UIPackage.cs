@@ -1,6 +1,8 @@
 // Stand-in for FairyGUI.UIPackage and UIObjectFactory. A package is read from its view file
 // (Resources/UI/<pkg>/<pkg>.xml, format in the README's FairyGUI section): the package id and name, and
 // each item's id, name and kind; a component item lists its controllers, display list and transitions.
+// A button's mode (Common, Check, Radio) is the mode attribute of its definition: the component item
+// (extention="Button"), or the display list's own <button> element when it names no src.
 // CreateObject makes the class bound to the item's ui:// URL (or the kind's default class), builds the
 // display list, controllers and transitions, then calls ConstructFromXML.
 using System;
@@ -98,6 +100,7 @@ namespace FairyGUI
             obj.resourceURL = url;
             obj.name = (string)item.Attribute("name") ?? "";
             SetSize(obj, item);
+            SetMode(obj, item);
             if (obj is GComponent com)
             {
                 foreach (XElement c in item.Elements("controller"))
@@ -127,7 +130,11 @@ namespace FairyGUI
                 else
                     Debug.LogError("FairyGUI: resource not found - " + src + " (child " + (string)element.Attribute("name") + " in " + name + ")");
             }
-            obj ??= UIObjectFactory.NewObject(null, tag);
+            if (obj == null)
+            {
+                obj = UIObjectFactory.NewObject(null, tag);
+                SetMode(obj, element);
+            }
             obj.name = (string)element.Attribute("name") ?? "";
             SetSize(obj, element);
             string title = (string)element.Attribute("title");
@@ -141,6 +148,13 @@ namespace FairyGUI
                     list.AddChild(CreateChild(item));
             }
             return obj;
+        }
+
+        static void SetMode(GObject obj, XElement element)
+        {
+            string mode = (string)element.Attribute("mode");
+            if (mode != null && obj is GButton button)
+                button.mode = Enum.Parse<ButtonMode>(mode);
         }
 
         static void SetSize(GObject obj, XElement element)
