@@ -130,13 +130,17 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void J38_RefineFromTheDetailShowsTheNewLines()
+        public void J38_RefineFromTheDetailShowsTheNewLinesAndALockPricesTheAdvancedRefine()
         {
             try
             {
                 var detail = WornDetail();
                 var refine = Open<UI.zhuangbeixilian.UI_ZhuangBeiXiLian>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.onClick.Call(), "UI_ZhuangBeiXiLian");
                 Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => ServerDataManager.instance.getEquipInfoById(1).AttrInfos.Count == 3);
+                // The new Strength line's lock is a check button: a tap ticks it and the one-lock price shows.
+                refine.m_n29.onClick.Call();
+                Assert.StartsWith("30: ", refine.m_n48.text);
+                Reply(() => refine.m_n49.onClick.Call(), 5033, 5010);
             }
             finally { Home(); }
         }
@@ -325,7 +329,7 @@ namespace Game.Tests
                 sell.m_n55.onClick.Call();
                 game.RunFrames(10);
                 Assert.Equal(sent, game.Count("request 5025 "));
-                sell.m_n50.selected = true;
+                sell.m_n50.onClick.Call();
                 Reply(() => sell.m_n55.onClick.Call(), 5025, 5026);
             }
             finally { Home(); }
