@@ -65,7 +65,9 @@ namespace Game.Tests
             Assert.Contains("Got 120 coins.", log);
             // After each fight the mail box is asked for news, then the countdown to the next fight runs.
             Assert.True(game.RunUntil(() => game.Count("request 13001 ->") > mails));
-            Assert.True(game.RunUntil(() => Log(win).Contains("Next round in")));
+            Assert.True(game.RunUntil(() => Log(win).Contains("Next round (")));
+            // The countdown field reads the number after "(" of that line.
+            Assert.True(game.RunUntil(() => int.TryParse(win.m_n263.text, out _)), win.m_n263.text);
             Assert.Equal(120, GameLogic.BattleDataHelper.Instance.MapStatistics.coinRate);
             Assert.NotNull(game.Home());
         }
