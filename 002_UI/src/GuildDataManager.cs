@@ -625,7 +625,7 @@ public class GuildDataManager
         // value is sent as its int.
         if(Instance.MyAllianceInfo.MyInfo == null || id == 0)
         {
-            UIManager.Instance.ShowConfirmWin("@GuildDataError");
+            UIManager.Instance.ShowConfirmWin(common.getLanguageString("@GuildDataError"));
             return;
         }
         if (Instance.MyAllianceInfo.MyInfo.Postion == 2)

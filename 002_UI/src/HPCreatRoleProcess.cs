@@ -33,7 +33,7 @@ public class HPCreatRoleProcess : PacketProcess {
 				}
 				else
 				{
-					UIManager.Instance.ShowFixText("@NameNo");
+					UIManager.Instance.ShowFixText(common.getLanguageString("@NameNo"));
 				}
 			}
 		}
