@@ -281,5 +281,15 @@ namespace Game.Tests
             UI.UIManager.Instance.CloseWindow("UI_youjian");
             Assert.NotNull(game.Home());
         }
+
+        [Fact]
+        public void K_Job11_TheMusicIsTheMainTrackAtHomeAndTheBattleTrackInBattle()
+        {
+            Assert.NotNull(game.Home());
+            Assert.True(game.RunUntil(() => AudioManager.Instance.audioSource.clip?.name == "mainBG"));
+            BattleTab();
+            Assert.True(game.RunUntil(() => AudioManager.Instance.audioSource.clip?.name == "battleBG"));
+            Assert.NotNull(game.Home());
+        }
     }
 }
