@@ -250,8 +250,13 @@ namespace Game.Tests
             Assert.Equal(compound, Requests(81703));
             UIManager.Instance.CloseWindow("UI_Confirm_win");
             page.m_n48.onClick.Call();
-            Assert.NotNull(game.WaitFor<UI.Activity_gemCompound.UI_BaoShiXuanZeJieMian_win>("UI_BaoShiXuanZeJieMian_win"));
-            game.Home("UI_BaoShiXuanZeJieMian_win");
+            var picker = game.WaitFor<UI.Activity_gemCompound.UI_BaoShiXuanZeJieMian_win>("UI_BaoShiXuanZeJieMian_win");
+            picker.m_n182.GetChildren().OfType<UI.CommonUI.UI_TuBiaoKuang2>().First(k => k.mItemData.id == 20104).onClick.Call();
+            Assert.Equal("100", page.m_n54.text);
+            page.m_n45.onClick.Call();
+            Assert.True(Sent(81703, compound));
+            Assert.True(game.RunUntil(() => Welrovo.Game.ServerDataManager.instance.getItemInfoByItemId(20105) != null));
+            game.Home();
         }
 
         [Fact]

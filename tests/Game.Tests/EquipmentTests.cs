@@ -123,6 +123,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n3.visible);
                 var enhance = Open<UI.zhuangbeiqianghua.UI_ZhuangBeiQiangHua>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n3.onClick.Call(), "UI_ZhuangBeiQiangHua");
                 Reply(() => enhance.m_n5.onClick.Call(), 5003, 5004, () => ServerDataManager.instance.getEquipInfoById(1).Strength == 1);
             }
@@ -135,6 +136,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.visible);
                 var refine = Open<UI.zhuangbeixilian.UI_ZhuangBeiXiLian>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.onClick.Call(), "UI_ZhuangBeiXiLian");
                 Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => ServerDataManager.instance.getEquipInfoById(1).AttrInfos.Count == 3);
             }
@@ -147,6 +149,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n14.visible);
                 var gems = Open<UI.hunshixiangqian.UI_hunshixiangqian_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n14.onClick.Call(), "UI_hunshixiangqian_win");
                 var confirm = Open<UI.Info.UI_Confirm_win>(() => gems.m_n33.onClick.Call(), "UI_Confirm_win");
                 Reply(() => confirm.m_n5.onClick.Call(), 5011, 5012, () => gems.mQuipInfo.GemInfos[0].GemItemId == 0);

@@ -15,7 +15,7 @@ using Xunit;
 namespace Game.Tests
 {
     // Jobs 44-50: mounts, mercenaries, training, star-up, halos, skills and skill upgrade. The new
-    // player (level 10) has two mercenaries (Guan Yu fighting, Diao Chan idle), one mount, soul
+    // player (level 12) has two mercenaries (Guan Yu fighting, Diao Chan idle), one mount, soul
     // stones, fodder and skill books (stubs/GameServer/data/player-template.json).
     public class MercenaryTests
     {
@@ -66,7 +66,7 @@ namespace Game.Tests
 
         /// <summary>
         /// The mercenary tab, with one mercenary chosen in its list (by role id). The tab opens at
-        /// level 15 and the new player is level 10, so the role is taken there while the tab is
+        /// level 15 and the new player is level 12, so the role is taken there while the tab is
         /// tapped, as a level-up sync would.
         /// </summary>
         UI_wujiang1_win OpenMercenaries(int roleId = 2)
@@ -206,7 +206,13 @@ namespace Game.Tests
 
             empty.onClick.Call();
             var list = game.WaitFor<UI_jineng2_win>("UI_jineng2_win");
-            var battleCry = list.m_n45.GetChildren().Cast<UI_jineng3>().First(i => i.m_n2.text == "Battle Cry");
+            var items = list.m_n45.GetChildren().Cast<UI_jineng3>().ToList();
+            // Taking the two carried skills off and choosing them again leaves the third slot open.
+            var carried = items.Where(i => i.m_n2.text == "Slash" || i.m_n2.text == "Whirlwind").ToList();
+            carried.ForEach(i => i.m_n44.onClick.Call());
+            carried.ForEach(i => i.m_n39.onClick.Call());
+            var battleCry = items.First(i => i.m_n2.text == "Battle Cry");
+            Assert.True(battleCry.m_n39.visible);
             battleCry.m_n39.onClick.Call();
             int sent = game.Count("request 4001 ");
             list.m_n51.onClick.Call();
