@@ -218,8 +218,7 @@ namespace Game.Tests
                 var fuse = Open<UI.shenqi.UI_ShenQiRongHe_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n13.onClick.Call(), "UI_ShenQiRongHe_win");
                 var pick = Open<UI.zhuangbeigenghuan.UI_ZhuangBeiGengHuan>(() => fuse.m_n16.onClick.Call(), "UI_ZhuangBeiGengHuan");
                 pick.m_n9.GetChildren().OfType<UI.zhuangbeigenghuan.UI_ZhuangBeiNeiRongKuang>().First(r => r.userEquip?.Id == 10).onClick.Call();
-                Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104);
-                Assert.NotEqual(common.getLanguageString("@GodlyAttrEmpty"), fuse.m_n30.text);
+                Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104 && fuse.m_n30.text != common.getLanguageString("@GodlyAttrEmpty"));
             }
             finally { Home(); }
         }

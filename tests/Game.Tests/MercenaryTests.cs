@@ -15,7 +15,7 @@ using Xunit;
 namespace Game.Tests
 {
     // Jobs 44-50: mounts, mercenaries, training, star-up, halos, skills and skill upgrade. The new
-    // player (level 12) has two mercenaries (Guan Yu fighting, Diao Chan idle), one mount, soul
+    // player (level 10) has two mercenaries (Guan Yu fighting, Diao Chan idle), one mount, soul
     // stones, fodder and skill books (stubs/GameServer/data/player-template.json).
     public class MercenaryTests
     {
@@ -66,7 +66,7 @@ namespace Game.Tests
 
         /// <summary>
         /// The mercenary tab, with one mercenary chosen in its list (by role id). The tab opens at
-        /// level 15 and the new player is level 12, so the role is taken there while the tab is
+        /// level 15 and the new player is level 10, so the role is taken there while the tab is
         /// tapped, as a level-up sync would.
         /// </summary>
         UI_wujiang1_win OpenMercenaries(int roleId = 2)
