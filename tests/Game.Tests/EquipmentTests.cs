@@ -123,6 +123,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n3.visible);
                 var enhance = Open<UI.zhuangbeiqianghua.UI_ZhuangBeiQiangHua>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n3.onClick.Call(), "UI_ZhuangBeiQiangHua");
                 Reply(() => enhance.m_n5.onClick.Call(), 5003, 5004, () => ServerDataManager.instance.getEquipInfoById(1).Strength == 1);
             }
@@ -135,6 +136,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.visible);
                 var refine = Open<UI.zhuangbeixilian.UI_ZhuangBeiXiLian>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.onClick.Call(), "UI_ZhuangBeiXiLian");
                 Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => ServerDataManager.instance.getEquipInfoById(1).AttrInfos.Count == 3);
                 // The new Strength line's lock is a check button: a tap ticks it and the one-lock price shows.
@@ -151,6 +153,7 @@ namespace Game.Tests
             try
             {
                 var detail = WornDetail();
+                Assert.True(((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n14.visible);
                 var gems = Open<UI.hunshixiangqian.UI_hunshixiangqian_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n14.onClick.Call(), "UI_hunshixiangqian_win");
                 var confirm = Open<UI.Info.UI_Confirm_win>(() => gems.m_n33.onClick.Call(), "UI_Confirm_win");
                 Reply(() => confirm.m_n5.onClick.Call(), 5011, 5012, () => gems.mQuipInfo.GemInfos[0].GemItemId == 0);
@@ -219,8 +222,7 @@ namespace Game.Tests
                 var fuse = Open<UI.shenqi.UI_ShenQiRongHe_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n13.onClick.Call(), "UI_ShenQiRongHe_win");
                 var pick = Open<UI.zhuangbeigenghuan.UI_ZhuangBeiGengHuan>(() => fuse.m_n16.onClick.Call(), "UI_ZhuangBeiGengHuan");
                 pick.m_n9.GetChildren().OfType<UI.zhuangbeigenghuan.UI_ZhuangBeiNeiRongKuang>().First(r => r.userEquip?.Id == 10).onClick.Call();
-                Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104);
-                Assert.NotEqual(common.getLanguageString("@GodlyAttrEmpty"), fuse.m_n30.text);
+                Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104 && fuse.m_n30.text != common.getLanguageString("@GodlyAttrEmpty"));
             }
             finally { Home(); }
         }

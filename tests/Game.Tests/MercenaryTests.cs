@@ -206,7 +206,13 @@ namespace Game.Tests
 
             empty.onClick.Call();
             var list = game.WaitFor<UI_jineng2_win>("UI_jineng2_win");
-            var battleCry = list.m_n45.GetChildren().Cast<UI_jineng3>().First(i => i.m_n2.text == "Battle Cry");
+            var items = list.m_n45.GetChildren().Cast<UI_jineng3>().ToList();
+            // Taking the two carried skills off and choosing them again leaves the third slot open.
+            var carried = items.Where(i => i.m_n2.text == "Slash" || i.m_n2.text == "Whirlwind").ToList();
+            carried.ForEach(i => i.m_n44.onClick.Call());
+            carried.ForEach(i => i.m_n39.onClick.Call());
+            var battleCry = items.First(i => i.m_n2.text == "Battle Cry");
+            Assert.True(battleCry.m_n39.visible);
             battleCry.m_n39.onClick.Call();
             int sent = game.Count("request 4001 ");
             list.m_n51.onClick.Call();
