@@ -166,6 +166,28 @@ namespace GameServer
             return Messages.FromEntries(player);
         }
 
+        /// <summary>
+        /// Changes players/&lt;account&gt;.json as the server keeps the player's state: change is
+        /// called with each entry and says whether it changed it. The file is saved and the changed
+        /// entries come back as the pushes that carry the new state (none without a player file).
+        /// </summary>
+        public List<OutMessage> ChangePlayer(string account, Func<JsonNode, bool> change)
+        {
+            string path = PlayerPath(account);
+            JsonArray changed = new JsonArray();
+            lock (fileLock)
+            {
+                if (path == null || !File.Exists(path)) return new List<OutMessage>();
+                JsonNode player = JsonNode.Parse(File.ReadAllText(path), null, DocumentOptions);
+                foreach (JsonNode entry in player.AsArray())
+                {
+                    if (change(entry)) changed.Add(entry.DeepClone());
+                }
+                File.WriteAllText(path, player.ToJsonString(Messages.JsonOptions));
+            }
+            return Messages.FromEntries(changed);
+        }
+
         /// <summary>The player file of an account; null for a name that is not a plain file name.</summary>
         string PlayerPath(string account)
         {

@@ -2,8 +2,11 @@
 // the client's handlers read: the login (HPLogin 1000 -> HPLoginRet 1001, RoleItemId 0 when the
 // account has no role yet, so the client opens role creation), role creation (HPRoleCreate 6002 ->
 // HPRoleCreateRet 6003), the heartbeat (HPHeartBeat 3 -> 3 with the server time), then the
-// player's state pushes from data/players/<account>.json; every other request gets the replies
-// listed for its id in data/replies.json, and a request with no entry gets no reply.
+// player's state pushes from data/players/<account>.json. A new signature (6011) or name (6013)
+// and a sweep's attempt (11007) change that file and go back in the syncs that carry them; a room
+// that the player creates (25011) has the player as its host. Every other request gets the
+// replies listed for its id in data/replies.json (a mail goes out once a connection), and a
+// request with no entry gets no reply.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,11 +23,21 @@ namespace GameServer
         public const int LOGIN_S = 1001;
         public const int ROLE_CREATE_C = 6002;
         public const int ROLE_CREATE_S = 6003;
+        public const int ROLE_CHANGE_SIGNATURE_C = 6011;
+        public const int ROLE_CHANGE_NAME_C = 6013;
+        public const int BOSS_WIPE_C = 11007;
+        public const int BOSS_WIPE_S = 11008;
+        public const int CREATE_ELITE_ROOM_C = 25011;
+        public const int MULTIELITE_ROOM_MEMBER_SYNC_S = 25014;
+
+        /// <summary>The gold a new name costs: GameConfig.ChangeNameCost, which the client shows and checks.</summary>
+        public const int CHANGE_NAME_COST = 300;
 
         readonly GameServerHost host;
         readonly TcpClient client;
         readonly NetworkStream stream;
         string account;
+        readonly HashSet<int> mailsSent = new HashSet<int>();
 
         public GameSession(GameServerHost host, TcpClient client)
         {
@@ -68,6 +81,18 @@ namespace GameServer
                 case ROLE_CREATE_C:
                     CreateRole((ProtoFiles.HPRoleCreate)Messages.Decode(body, typeof(ProtoFiles.HPRoleCreate)));
                     break;
+                case ROLE_CHANGE_SIGNATURE_C:
+                    ChangeSignature((ProtoFiles.HPChangeSignature)Messages.Decode(body, typeof(ProtoFiles.HPChangeSignature)));
+                    break;
+                case ROLE_CHANGE_NAME_C:
+                    ChangeName((ProtoFiles.HPChangeRoleName)Messages.Decode(body, typeof(ProtoFiles.HPChangeRoleName)));
+                    break;
+                case BOSS_WIPE_C:
+                    Sweep((ProtoFiles.HPBossWipe)Messages.Decode(body, typeof(ProtoFiles.HPBossWipe)));
+                    break;
+                case CREATE_ELITE_ROOM_C:
+                    CreateRoom((ProtoFiles.HPCreateEliteRoom)Messages.Decode(body, typeof(ProtoFiles.HPCreateEliteRoom)));
+                    break;
                 default:
                     List<OutMessage> replies = host.Replies(id);
                     if (replies == null)
@@ -75,8 +100,13 @@ namespace GameServer
                         host.Log("tcp: request " + id + " (" + body.Length + " bytes) has no entry in replies.json; no reply");
                         break;
                     }
-                    host.Log("tcp: request " + id + " -> " + string.Join(", ", replies.Select(r => r.Id)));
-                    foreach (OutMessage reply in replies) Send(reply.Id, reply.Body);
+                    foreach (OutMessage reply in replies)
+                    {
+                        // The client adds every mail it gets to its list: each goes out once.
+                        ProtoFiles.OPMailInfoRet mails = reply.Body as ProtoFiles.OPMailInfoRet;
+                        if (mails != null) mails.Mails.RemoveAll(m => !mailsSent.Add(m.Id));
+                    }
+                    Reply(id, replies);
                     break;
             }
         }
@@ -110,17 +140,108 @@ namespace GameServer
             SendAll(state);
         }
 
+        /// <summary>The signature is the player's (PlayerInfo, sync 102); the client registers no reply (6012).</summary>
+        void ChangeSignature(ProtoFiles.HPChangeSignature change)
+        {
+            Reply(ROLE_CHANGE_SIGNATURE_C, host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                entry["fields"]["PlayerInfos"][0]["Signature"] = change.Signature;
+                return true;
+            }));
+        }
+
+        /// <summary>
+        /// The name is the main role's (RoleInfo, sync 103) and costs CHANGE_NAME_COST gold (sync
+        /// 102); without the gold nothing changes. The client registers no reply (6014).
+        /// </summary>
+        void ChangeName(ProtoFiles.HPChangeRoleName change)
+        {
+            int gold = PlayerInfo(host.LoadPlayer(account) ?? new List<OutMessage>())?.Gold ?? 0;
+            if (gold < CHANGE_NAME_COST)
+            {
+                Reply(ROLE_CHANGE_NAME_C, new List<OutMessage>());
+                return;
+            }
+            Reply(ROLE_CHANGE_NAME_C, host.ChangePlayer(account, entry =>
+            {
+                switch ((string)entry["type"])
+                {
+                    case "HPPlayerInfoSync":
+                        entry["fields"]["PlayerInfos"][0]["Gold"] = gold - CHANGE_NAME_COST;
+                        return true;
+                    case "HPRoleInfoSync":
+                        JsonNode role = entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["Type"] == 1);
+                        if (role != null) role["Name"] = change.Name;
+                        return role != null;
+                }
+                return false;
+            }));
+        }
+
+        /// <summary>
+        /// A sweep of the map that the request names takes an attempt: an elite map's (a map of the
+        /// player's HPEliteMapInfoSync) or a boss map's, left in the state sync 107; its award is
+        /// that of the entry for 11007 in replies.json.
+        /// </summary>
+        void Sweep(ProtoFiles.HPBossWipe wipe)
+        {
+            List<OutMessage> state = host.LoadPlayer(account) ?? new List<OutMessage>();
+            bool elite = state.Select(m => m.Body).OfType<ProtoFiles.HPEliteMapInfoSync>()
+                .SelectMany(s => s.EliteMapInfos).Any(e => e.MapId == wipe.mapId);
+            string times = elite ? "EliteFightTimes" : "BossFightTimes";
+            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync" || (int)entry["fields"][times] <= 0) return false;
+                entry["fields"][times] = (int)entry["fields"][times] - 1;
+                return true;
+            });
+            foreach (OutMessage reply in host.Replies(BOSS_WIPE_C))
+            {
+                ProtoFiles.HPBossWipeRet ret = reply.Body as ProtoFiles.HPBossWipeRet;
+                if (ret != null) ret.mapId = wipe.mapId;
+                replies.Add(reply);
+            }
+            Reply(BOSS_WIPE_C, replies);
+        }
+
+        /// <summary>The room that the player creates has one member, the player, as its host (memberNo 1).</summary>
+        void CreateRoom(ProtoFiles.HPCreateEliteRoom create)
+        {
+            List<OutMessage> state = host.LoadPlayer(account) ?? new List<OutMessage>();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            ProtoFiles.HPMultiEliteRoomMemberSync room = new ProtoFiles.HPMultiEliteRoomMemberSync { IsAutoStart = create.IsAutoStart };
+            room.Member.Add(new ProtoFiles.RoomMember
+            {
+                PlayerId = PlayerId(state), RoleItemId = role.ItemId, Level = role.Level, Name = role.Name,
+                Prof = role.Prof, FightValue = role.Fight, Signature = PlayerInfo(state)?.Signature ?? "", AllianceName = "", memberNo = 1,
+            });
+            Reply(CREATE_ELITE_ROOM_C, new List<OutMessage> { new OutMessage { Id = MULTIELITE_ROOM_MEMBER_SYNC_S, Body = room } });
+        }
+
         static ProtoFiles.RoleInfo MainRole(List<OutMessage> state)
         {
             return state.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>()
                 .SelectMany(s => s.RoleInfos).FirstOrDefault(r => r.Type == 1);
         }
 
+        static ProtoFiles.PlayerInfo PlayerInfo(List<OutMessage> state)
+        {
+            return state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>()
+                .SelectMany(s => s.PlayerInfos).FirstOrDefault();
+        }
+
         static int PlayerId(List<OutMessage> state)
         {
-            ProtoFiles.PlayerInfo info = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>()
-                .SelectMany(s => s.PlayerInfos).FirstOrDefault();
+            ProtoFiles.PlayerInfo info = PlayerInfo(state);
             return info != null ? info.PlayerId : 0;
+        }
+
+        /// <summary>Logs "request N -> ids" and sends the messages in order.</summary>
+        void Reply(int request, List<OutMessage> messages)
+        {
+            host.Log("tcp: request " + request + " -> " + string.Join(", ", messages.Select(r => r.Id)));
+            SendAll(messages);
         }
 
         void SendAll(List<OutMessage> messages)
