@@ -124,7 +124,7 @@ namespace Game.Tests
             var row = (UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(0);
             row.m_n27.onClick.Call();
             var sweep = game.WaitFor<UI_bosssaodang_win>("UI_bosssaodang_win");
-            Assert.Contains("request 11007 -> 11008", game.Log);
+            Assert.Contains("request 11007 -> 107, 11008", game.Log);
             Assert.Equal("Sweep of Yellow Turban Camp", sweep.m_n4.text);
             Assert.Equal(times - 1, map.BossTimes);
             sweep.m_n9.onClick.Call();
@@ -218,7 +218,20 @@ namespace Game.Tests
                 Assert.Equal(common.getLanguageString("@MapFightWipeBossVIPLimit"), confirm.m_n4.text);
                 confirm.m_n5.onClick.Call();
                 game.RunFrames(5);
-                Assert.DoesNotContain("request 11007 -> 11008", game.Log.Substring(game.Log.LastIndexOf("shown UI_tiaozhanmingjiangfuben_win")));
+                Assert.DoesNotContain("request 11007 ->", game.Log.Substring(game.Log.LastIndexOf("shown UI_tiaozhanmingjiangfuben_win")));
+
+                // At VIP 1 the sweep of this boss shows the award with its drop and takes an attempt.
+                var player = ServerDataManager.instance.mUserPlayerInfo;
+                player.VipLevel = 1;
+                int times = boss.EliteTimes;
+                boss.m_n12.onClick.Call();
+                var won = game.WaitFor<UI_zhandoushengli_win>("UI_zhandoushengli_win");
+                Assert.Contains("request 11007 -> 107, 11008", game.Log);
+                Assert.True(game.RunUntil(() => won.m_n10.numChildren == 1));
+                Assert.Equal("Hulao Gate", won.m_n28.text);
+                Assert.Equal(times - 1, boss.EliteTimes);
+                player.VipLevel = 0;
+                UI.UIManager.Instance.CloseWindow("UI_zhandoushengli_win");
 
                 int sent = game.Count("request 204 ->");
                 boss.m_n13.onClick.Call();
@@ -267,8 +280,11 @@ namespace Game.Tests
             var main = game.MainScreen();
             main.m_n11.onClick.Call();
             Assert.NotNull(game.WaitFor<UI.youjian.UI_youjian>("UI_youjian"));
-            // What the "look" button of a report mail sends (the stand-in's mail list has no report mail).
-            ServerProxy.Instance.SendPakcet(new ProtoFiles.HPMultiEliteBattleReport { ReportId = 1 }, false, 0);
+            // The "look" button of the report mail asks for its report.
+            var mail = game.WaitFor<UI.youjian.UI_youjian>("UI_youjian");
+            Assert.True(game.RunUntil(() => mail.m_n28.numChildren > 0));
+            var report = Enumerable.Range(0, mail.m_n28.numChildren).Select(i => (UI.youjian.UI_youjian2)mail.m_n28.GetChildAt(i)).First(r => r.info.Type == ProtoFiles.MailType.Battle);
+            report.m_n15.onClick.Call();
 
             var viewer = game.WaitFor<UI.zhanbaojiemian.UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win>("UI_TuanZhanDuoRenFuBenZhanBaoJieMian_win");
             Assert.Contains("request 25037 -> 25038", game.Log);

@@ -310,12 +310,13 @@ namespace Game.Tests
             var main = Main();
             main.m_n11.onClick.Call();
             var mail = game.WaitFor<UI.youjian.UI_youjian>("UI_youjian");
-            Assert.True(game.RunUntil(() => mail.m_n28.numChildren + mail.m_n29.numChildren == 1));
+            // The gift code's reward mail, a battle report and an arena record.
+            Assert.True(game.RunUntil(() => mail.m_n28.numChildren == 3));
             int get = Requests(13003);
-            var row = (UI.youjian.UI_youjian2)(mail.m_n28.numChildren == 1 ? mail.m_n28 : mail.m_n29).GetChildAt(0);
+            var row = Enumerable.Range(0, 3).Select(i => (UI.youjian.UI_youjian2)mail.m_n28.GetChildAt(i)).First(r => r.info.Type == ProtoFiles.MailType.Reward);
             row.m_n22.onClick.Call();
             Assert.True(Sent(13003, get));
-            Assert.True(game.RunUntil(() => mail.m_n28.numChildren + mail.m_n29.numChildren == 0));
+            Assert.True(game.RunUntil(() => mail.m_n28.numChildren == 2));
             Close("UI_youjian");
         }
 
