@@ -1,7 +1,8 @@
 // Stand-in for the game's server and the publisher's sign-in service (not rebuilt): one object that
 // listens on 127.0.0.1 only, HTTP (HttpSite: server list, notice, version data, sign-in) and TCP
 // (GameSession: the client's protocol), and reads and writes its data folder (data/: server.json,
-// www/, replies.json, player-template.json, players/, accounts.json). Tests start it in-process.
+// www/, replies.json, equips.json, player-template.json, players/, accounts.json). Tests start it
+// in-process.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -2,8 +2,9 @@
 // the client's handlers read: the login (HPLogin 1000 -> HPLoginRet 1001, RoleItemId 0 when the
 // account has no role yet, so the client opens role creation), role creation (HPRoleCreate 6002 ->
 // HPRoleCreateRet 6003), the heartbeat (HPHeartBeat 3 -> 3 with the server time), then the
-// player's state pushes from data/players/<account>.json. A new signature (6011) or name (6013)
-// and a sweep's attempt (11007) change that file and go back in the syncs that carry them; a room
+// player's state pushes from data/players/<account>.json. Dressing a piece (5001), a new
+// signature (6011) or name (6013) and a sweep's attempt (11007) change that file and go back in
+// the syncs that carry them, before the request's own reply; a room
 // that the player creates (25011) has the player as its host. Every other request gets the
 // replies listed for its id in data/replies.json (a mail goes out once a connection), and a
 // request with no entry gets no reply.
@@ -23,6 +24,8 @@ namespace GameServer
         public const int LOGIN_S = 1001;
         public const int ROLE_CREATE_C = 6002;
         public const int ROLE_CREATE_S = 6003;
+        public const int EQUIP_DRESS_C = 5001;
+        public const int EQUIP_DRESS_S = 5002;
         public const int ROLE_CHANGE_SIGNATURE_C = 6011;
         public const int ROLE_CHANGE_NAME_C = 6013;
         public const int BOSS_WIPE_C = 11007;
@@ -81,6 +84,9 @@ namespace GameServer
                 case ROLE_CREATE_C:
                     CreateRole((ProtoFiles.HPRoleCreate)Messages.Decode(body, typeof(ProtoFiles.HPRoleCreate)));
                     break;
+                case EQUIP_DRESS_C:
+                    Dress((ProtoFiles.HPEquipDress)Messages.Decode(body, typeof(ProtoFiles.HPEquipDress)));
+                    break;
                 case ROLE_CHANGE_SIGNATURE_C:
                     ChangeSignature((ProtoFiles.HPChangeSignature)Messages.Decode(body, typeof(ProtoFiles.HPChangeSignature)));
                     break;
@@ -138,6 +144,39 @@ namespace GameServer
             host.Log("tcp: role created for " + account + ": " + create.RoleName + " (" + create.RoleItemId + ")");
             Send(ROLE_CREATE_S, new ProtoFiles.HPRoleCreateRet { Status = 0, RoleInfo = MainRole(state) });
             SendAll(state);
+        }
+
+        /// <summary>
+        /// Type 1 (on) and 3 (change) put the piece into its part of the role (data/equips.json: the
+        /// part of each equipment id), taking off what was there; type 2 takes it off. The role
+        /// sync 103 goes before the reply 5002, whose handler refreshes the views that read it.
+        /// </summary>
+        void Dress(ProtoFiles.HPEquipDress dress)
+        {
+            ProtoFiles.EquipInfo piece = (host.LoadPlayer(account) ?? new List<OutMessage>()).Select(m => m.Body)
+                .OfType<ProtoFiles.HPEquipInfoSync>().SelectMany(s => s.EquipInfos).FirstOrDefault(e => e.Id == dress.EquipId);
+            ProtoFiles.HPEquipDressRet ret = new ProtoFiles.HPEquipDressRet { RoleId = dress.RoleId };
+            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            {
+                JsonNode role = (string)entry["type"] == "HPRoleInfoSync"
+                    ? entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["RoleId"] == dress.RoleId) : null;
+                if (role == null || piece == null) return false;
+                JsonArray equips = role["Equips"]?.AsArray();
+                if (equips == null) role["Equips"] = equips = new JsonArray();
+                int part = (int)host.ReadJson("equips.json")[piece.EquipId.ToString()];
+                JsonNode old = equips.FirstOrDefault(e => dress.Type == 2 ? (long)e["EquipId"] == dress.EquipId : (int)e["Part"] == part);
+                if (old != null)
+                {
+                    ret.OffEquipId = (long)old["EquipId"];
+                    equips.Remove(old);
+                }
+                if (dress.Type == 2) return old != null;
+                equips.Add(new JsonObject { ["Part"] = part, ["EquipId"] = dress.EquipId, ["EquipItemId"] = piece.EquipId, ["Strength"] = piece.Strength });
+                ret.OnEquipId = dress.EquipId;
+                return true;
+            });
+            replies.Add(new OutMessage { Id = EQUIP_DRESS_S, Body = ret });
+            Reply(EQUIP_DRESS_C, replies);
         }
 
         /// <summary>The signature is the player's (PlayerInfo, sync 102); the client registers no reply (6012).</summary>
