@@ -132,6 +132,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void D3_Job57_AGuildMembersTournamentOpensItsTeamDetails()
+        {
+            GuildList().m_n18.m_n2.onClick.Call();
+            var create = game.WaitFor<UI_RuTuanTiaoJian_win>("UI_RuTuanTiaoJian_win");
+            create.m_n13.text = "Lions";
+            create.m_n11.onClick.Call();
+            game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win").m_n59.m_n4.onClick.Call();
+            game.WaitFor<UI_GongHuiZhengBaSai_win>("UI_GongHuiZhengBaSai_win").m_n50.onClick.Call();
+            var teams = game.WaitFor<UI_JunTuanZhengBaSai_win>("UI_JunTuanZhengBaSai_win");
+            int sent = game.Count("request 9107 ->");
+            // The guild's id reaches the request only while the guild switch (114) says the player is in one.
+            teams.m_n18.onClick.Call();
+            Assert.NotNull(game.WaitFor<UI_GongHuiZhengBaDuiWuXinXi_win>("UI_GongHuiZhengBaDuiWuXinXi_win"));
+            Assert.True(game.Count("request 9107 ->") > sent);
+            BackToMain();
+        }
+
+        [Fact]
         public void E_Job58_ThePvpHallListsItsEventsWithoutTheCrossServerWar()
         {
             int banner = game.Count("request 23001 ->");
