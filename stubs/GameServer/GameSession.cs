@@ -4,10 +4,10 @@
 // HPRoleCreateRet 6003), the heartbeat (HPHeartBeat 3 -> 3 with the server time), then the
 // player's state pushes from data/players/<account>.json. Dressing a piece (5001), a new
 // signature (6011) or name (6013) and a sweep's attempt (11007) change that file and go back in
-// the syncs that carry them, before the request's own reply; a room
-// that the player creates (25011) has the player as its host. Every other request gets the
-// replies listed for its id in data/replies.json (a mail goes out once a connection), and a
-// request with no entry gets no reply.
+// the syncs that carry them, before the request's own reply; a room that the player creates
+// (25011) has the player as its host, who starts its countdown and fight (25023). Every other
+// request gets the replies listed for its id in data/replies.json (a mail goes out once a
+// connection), and a request with no entry gets no reply.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,6 +32,13 @@ namespace GameServer
         public const int BOSS_WIPE_S = 11008;
         public const int CREATE_ELITE_ROOM_C = 25011;
         public const int MULTIELITE_ROOM_MEMBER_SYNC_S = 25014;
+        public const int EXIT_MULTIELITE_ROOM_C = 25017;
+        public const int SET_MULTIELITE_BATTLE_STATE_C = 25023;
+        public const int MULTIELITE_BATTLE_STATE_SYNC_S = 25024;
+        public const int MAIL_SEE_MULTIELITE_BATTLE_REPORT_C = 25037;
+
+        /// <summary>Seconds from the start of a room's fight to the fight.</summary>
+        public const int ROOM_COUNTDOWN = 5;
 
         /// <summary>The gold a new name costs: GameConfig.ChangeNameCost, which the client shows and checks.</summary>
         public const int CHANGE_NAME_COST = 300;
@@ -41,6 +48,7 @@ namespace GameServer
         readonly NetworkStream stream;
         string account;
         readonly HashSet<int> mailsSent = new HashSet<int>();
+        ProtoFiles.HPMultiEliteRoomMemberSync room;
 
         public GameSession(GameServerHost host, TcpClient client)
         {
@@ -99,6 +107,12 @@ namespace GameServer
                 case CREATE_ELITE_ROOM_C:
                     CreateRoom((ProtoFiles.HPCreateEliteRoom)Messages.Decode(body, typeof(ProtoFiles.HPCreateEliteRoom)));
                     break;
+                case SET_MULTIELITE_BATTLE_STATE_C:
+                    StartRoom();
+                    break;
+                case EXIT_MULTIELITE_ROOM_C:
+                    room = null;
+                    goto default;
                 default:
                     List<OutMessage> replies = host.Replies(id);
                     if (replies == null)
@@ -255,7 +269,37 @@ namespace GameServer
                 PlayerId = PlayerId(state), RoleItemId = role.ItemId, Level = role.Level, Name = role.Name,
                 Prof = role.Prof, FightValue = role.Fight, Signature = PlayerInfo(state)?.Signature ?? "", AllianceName = "", memberNo = 1,
             });
+            this.room = room;
             Reply(CREATE_ELITE_ROOM_C, new List<OutMessage> { new OutMessage { Id = MULTIELITE_ROOM_MEMBER_SYNC_S, Body = room } });
+        }
+
+        /// <summary>
+        /// The host starts the room's countdown (state 1) or, during it, stops it (state 0). When the
+        /// countdown ends the room fights (state 2): the fight is the multi-player battle that the
+        /// report request (25037) answers in replies.json. Outside a room of the player's there is no reply.
+        /// </summary>
+        void StartRoom()
+        {
+            ProtoFiles.HPMultiEliteRoomMemberSync counting = room;
+            if (counting == null)
+            {
+                Reply(SET_MULTIELITE_BATTLE_STATE_C, new List<OutMessage>());
+                return;
+            }
+            counting.State = counting.State == 0 ? 1 : 0;
+            ProtoFiles.HPMultiEliteBattleStateSync state = new ProtoFiles.HPMultiEliteBattleStateSync { State = counting.State, CountDown = counting.State == 1 ? ROOM_COUNTDOWN : 0 };
+            Reply(SET_MULTIELITE_BATTLE_STATE_C, new List<OutMessage> { new OutMessage { Id = MULTIELITE_BATTLE_STATE_SYNC_S, Body = state } });
+            if (counting.State != 1) return;
+            System.Threading.Tasks.Task.Delay(ROOM_COUNTDOWN * 1000).ContinueWith(t =>
+            {
+                if (room != counting || counting.State != 1) return;
+                counting.State = 2;
+                ProtoFiles.HPMultiEliteBattleReportRet report = host.Replies(MAIL_SEE_MULTIELITE_BATTLE_REPORT_C)
+                    .Select(m => m.Body).OfType<ProtoFiles.HPMultiEliteBattleReportRet>().First();
+                host.Log("tcp: room countdown over -> " + MULTIELITE_BATTLE_STATE_SYNC_S);
+                try { Send(MULTIELITE_BATTLE_STATE_SYNC_S, new ProtoFiles.HPMultiEliteBattleStateSync { State = 2, ResultShow = report.ResultShow }); }
+                catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException) { }
+            });
         }
 
         static ProtoFiles.RoleInfo MainRole(List<OutMessage> state)

@@ -132,7 +132,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void D3_Job57_AGuildMembersTournamentOpensItsTeamDetails()
+        public void D1_Job57_AGuildMembersTournamentOpensItsTeamDetails()
         {
             GuildList().m_n18.m_n2.onClick.Call();
             var create = game.WaitFor<UI_RuTuanTiaoJian_win>("UI_RuTuanTiaoJian_win");
@@ -265,6 +265,11 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => arena.m_n43.numChildren == 2));
             Assert.Contains("request 19001 -> 19002", game.Log);
             Assert.Equal("Soul Stone I", ((UI.shangdian.UI_ShopItem)arena.m_n43.GetChildAt(0)).m_n3.text);
+
+            // The records are the arena mails of the mail list.
+            arena.m_n30.onClick.Call();
+            var records = game.WaitFor<UI_jingjijilu_win>("UI_jingjijilu_win");
+            Assert.Equal("Bob", ((UI_LiuYanBanKuang)records.m_n4.GetChildAt(0)).m_n4.text);
             BackToMain();
         }
 
