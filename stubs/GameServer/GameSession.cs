@@ -169,23 +169,23 @@ namespace GameServer
         {
             ProtoFiles.EquipInfo piece = (host.LoadPlayer(account) ?? new List<OutMessage>()).Select(m => m.Body)
                 .OfType<ProtoFiles.HPEquipInfoSync>().SelectMany(s => s.EquipInfos).FirstOrDefault(e => e.Id == dress.EquipId);
+            JsonNode part = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()] : null;
             ProtoFiles.HPEquipDressRet ret = new ProtoFiles.HPEquipDressRet { RoleId = dress.RoleId };
             List<OutMessage> replies = host.ChangePlayer(account, entry =>
             {
                 JsonNode role = (string)entry["type"] == "HPRoleInfoSync"
                     ? entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["RoleId"] == dress.RoleId) : null;
-                if (role == null || piece == null) return false;
+                if (role == null || part == null) return false;
                 JsonArray equips = role["Equips"]?.AsArray();
                 if (equips == null) role["Equips"] = equips = new JsonArray();
-                int part = (int)host.ReadJson("equips.json")[piece.EquipId.ToString()];
-                JsonNode old = equips.FirstOrDefault(e => dress.Type == 2 ? (long)e["EquipId"] == dress.EquipId : (int)e["Part"] == part);
+                JsonNode old = equips.FirstOrDefault(e => dress.Type == 2 ? (long)e["EquipId"] == dress.EquipId : (int)e["Part"] == (int)part);
                 if (old != null)
                 {
                     ret.OffEquipId = (long)old["EquipId"];
                     equips.Remove(old);
                 }
                 if (dress.Type == 2) return old != null;
-                equips.Add(new JsonObject { ["Part"] = part, ["EquipId"] = dress.EquipId, ["EquipItemId"] = piece.EquipId, ["Strength"] = piece.Strength });
+                equips.Add(new JsonObject { ["Part"] = (int)part, ["EquipId"] = dress.EquipId, ["EquipItemId"] = piece.EquipId, ["Strength"] = piece.Strength });
                 ret.OnEquipId = dress.EquipId;
                 return true;
             });

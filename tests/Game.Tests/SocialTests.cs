@@ -177,6 +177,7 @@ namespace Game.Tests
             sign.m_n6.text = "Hi all";
             sign.m_n8.onClick.Call();
             Assert.True(Sent(6011, sent));
+            Assert.True(game.RunUntil(() => info.m_n51.text == "Hi all"));
             Close("UI_genggaiqianmingmingzi_win");
 
             // A new name costs gold: with enough, the confirmed change is sent; without, the code offers recharge.
@@ -190,6 +191,7 @@ namespace Game.Tests
             Assert.Equal(rich ? "Changing your name costs 300 gold." : "Not enough gold.", confirm.m_n4.text);
             confirm.m_n5.onClick.Call();
             Assert.Equal(rich, Sent(6013, sent));
+            Assert.True(game.RunUntil(() => info.m_n35.text == (rich ? "Ann2" : "Ann")));
             Close("UI_ChongZhi_win");
             Close("UI_genggaiqianmingmingzi_win");
 
