@@ -1,7 +1,8 @@
 // Stand-in for the game's server and the publisher's sign-in service (not rebuilt): one object that
 // listens on 127.0.0.1 only, HTTP (HttpSite: server list, notice, version data, sign-in) and TCP
 // (GameSession: the client's protocol), and reads and writes its data folder (data/: server.json,
-// www/, replies.json, player-template.json, players/, accounts.json). Tests start it in-process.
+// www/, replies.json, equips.json, player-template.json, players/, accounts.json). Tests start it
+// in-process.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -164,6 +165,28 @@ namespace GameServer
                 if (path != null) File.WriteAllText(path, player.ToJsonString(Messages.JsonOptions));
             }
             return Messages.FromEntries(player);
+        }
+
+        /// <summary>
+        /// Changes players/&lt;account&gt;.json as the server keeps the player's state: change is
+        /// called with each entry and says whether it changed it. The file is saved and the changed
+        /// entries come back as the pushes that carry the new state (none without a player file).
+        /// </summary>
+        public List<OutMessage> ChangePlayer(string account, Func<JsonNode, bool> change)
+        {
+            string path = PlayerPath(account);
+            JsonArray changed = new JsonArray();
+            lock (fileLock)
+            {
+                if (path == null || !File.Exists(path)) return new List<OutMessage>();
+                JsonNode player = JsonNode.Parse(File.ReadAllText(path), null, DocumentOptions);
+                foreach (JsonNode entry in player.AsArray())
+                {
+                    if (change(entry)) changed.Add(entry.DeepClone());
+                }
+                File.WriteAllText(path, player.ToJsonString(Messages.JsonOptions));
+            }
+            return Messages.FromEntries(changed);
         }
 
         /// <summary>The player file of an account; null for a name that is not a plain file name.</summary>

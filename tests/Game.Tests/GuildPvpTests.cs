@@ -68,7 +68,7 @@ namespace Game.Tests
             create.m_n13.text = "Lions";
             create.m_n11.onClick.Call();
             var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
-            Assert.Contains("request 9001 -> 9024, 9021", game.Log);
+            Assert.Contains("request 9001 -> 114, 9024, 9021", game.Log);
             Assert.True(game.RunUntil(() => guild.m_n25.text == "Lions"));
 
             guild.m_n59.m_n0.onClick.Call();
@@ -128,6 +128,24 @@ namespace Game.Tests
             cup.m_n50.onClick.Call();
             Assert.NotNull(game.WaitFor<UI_Confirm_win>("UI_Confirm_win"));
             Assert.Equal(sent, game.Count("request 9103 ->"));
+            BackToMain();
+        }
+
+        [Fact]
+        public void D1_Job57_AGuildMembersTournamentOpensItsTeamDetails()
+        {
+            GuildList().m_n18.m_n2.onClick.Call();
+            var create = game.WaitFor<UI_RuTuanTiaoJian_win>("UI_RuTuanTiaoJian_win");
+            create.m_n13.text = "Lions";
+            create.m_n11.onClick.Call();
+            game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win").m_n59.m_n4.onClick.Call();
+            game.WaitFor<UI_GongHuiZhengBaSai_win>("UI_GongHuiZhengBaSai_win").m_n50.onClick.Call();
+            var teams = game.WaitFor<UI_JunTuanZhengBaSai_win>("UI_JunTuanZhengBaSai_win");
+            int sent = game.Count("request 9107 ->");
+            // The guild's id reaches the request only while the guild switch (114) says the player is in one.
+            teams.m_n18.onClick.Call();
+            Assert.NotNull(game.WaitFor<UI_GongHuiZhengBaDuiWuXinXi_win>("UI_GongHuiZhengBaDuiWuXinXi_win"));
+            Assert.True(game.Count("request 9107 ->") > sent);
             BackToMain();
         }
 
@@ -247,6 +265,11 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => arena.m_n43.numChildren == 2));
             Assert.Contains("request 19001 -> 19002", game.Log);
             Assert.Equal("Soul Stone I", ((UI.shangdian.UI_ShopItem)arena.m_n43.GetChildAt(0)).m_n3.text);
+
+            // The records are the arena mails of the mail list.
+            arena.m_n30.onClick.Call();
+            var records = game.WaitFor<UI_jingjijilu_win>("UI_jingjijilu_win");
+            Assert.Equal("Bob", ((UI_LiuYanBanKuang)records.m_n4.GetChildAt(0)).m_n4.text);
             BackToMain();
         }
 

@@ -177,6 +177,7 @@ namespace Game.Tests
             sign.m_n6.text = "Hi all";
             sign.m_n8.onClick.Call();
             Assert.True(Sent(6011, sent));
+            Assert.True(game.RunUntil(() => info.m_n51.text == "Hi all"));
             Close("UI_genggaiqianmingmingzi_win");
 
             // A new name costs gold: with enough, the confirmed change is sent; without, the code offers recharge.
@@ -190,6 +191,7 @@ namespace Game.Tests
             Assert.Equal(rich ? "Changing your name costs 300 gold." : "Not enough gold.", confirm.m_n4.text);
             confirm.m_n5.onClick.Call();
             Assert.Equal(rich, Sent(6013, sent));
+            Assert.True(game.RunUntil(() => info.m_n35.text == (rich ? "Ann2" : "Ann")));
             Close("UI_ChongZhi_win");
             Close("UI_genggaiqianmingmingzi_win");
 
@@ -310,12 +312,13 @@ namespace Game.Tests
             var main = Main();
             main.m_n11.onClick.Call();
             var mail = game.WaitFor<UI.youjian.UI_youjian>("UI_youjian");
-            Assert.True(game.RunUntil(() => mail.m_n28.numChildren + mail.m_n29.numChildren == 1));
+            // The gift code's reward mail, a battle report and an arena record.
+            Assert.True(game.RunUntil(() => mail.m_n28.numChildren == 3));
             int get = Requests(13003);
-            var row = (UI.youjian.UI_youjian2)(mail.m_n28.numChildren == 1 ? mail.m_n28 : mail.m_n29).GetChildAt(0);
+            var row = Enumerable.Range(0, 3).Select(i => (UI.youjian.UI_youjian2)mail.m_n28.GetChildAt(i)).First(r => r.info.Type == ProtoFiles.MailType.Reward);
             row.m_n22.onClick.Call();
             Assert.True(Sent(13003, get));
-            Assert.True(game.RunUntil(() => mail.m_n28.numChildren + mail.m_n29.numChildren == 0));
+            Assert.True(game.RunUntil(() => mail.m_n28.numChildren == 2));
             Close("UI_youjian");
         }
 
