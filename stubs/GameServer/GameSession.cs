@@ -2,10 +2,10 @@
 // the client's handlers read: the login (HPLogin 1000 -> HPLoginRet 1001, RoleItemId 0 when the
 // account has no role yet, so the client opens role creation), role creation (HPRoleCreate 6002 ->
 // HPRoleCreateRet 6003), the heartbeat (HPHeartBeat 3 -> 3 with the server time), then the
-// player's state pushes from data/players/<account>.json. Dressing a piece (5001), a new
-// signature (6011) or name (6013) and a sweep's attempt (11007) change that file and go back in
-// the syncs that carry them, before the request's own reply; a room that the player creates
-// (25011) has the player as its host, who starts its countdown and fight (25023). Every other
+// player's state pushes from data/players/<account>.json. Dressing a piece (5001), selling pieces
+// (5025), a new signature (6011) or name (6013) and a sweep's attempt (11007) change that file and
+// go back in the pushes that carry them, before the request's own reply; a room that the player
+// creates (25011) has the player as its host, who starts its countdown and fight (25023). Every other
 // request gets the replies listed for its id in data/replies.json (a mail goes out once a
 // connection), and a request with no entry gets no reply.
 using System;
@@ -26,6 +26,9 @@ namespace GameServer
         public const int ROLE_CREATE_S = 6003;
         public const int EQUIP_DRESS_C = 5001;
         public const int EQUIP_DRESS_S = 5002;
+        public const int EQUIP_SELL_C = 5025;
+        public const int EQUIP_SELL_S = 5026;
+        public const int CONSUME_INFO_S = 110;
         public const int ROLE_CHANGE_SIGNATURE_C = 6011;
         public const int ROLE_CHANGE_NAME_C = 6013;
         public const int BOSS_WIPE_C = 11007;
@@ -42,6 +45,9 @@ namespace GameServer
 
         /// <summary>The gold a new name costs: GameConfig.ChangeNameCost, which the client shows and checks.</summary>
         public const int CHANGE_NAME_COST = 300;
+
+        /// <summary>The coin a piece sells for (the client's equipment table gives no price).</summary>
+        public const int SELL_COIN = 50;
 
         readonly GameServerHost host;
         readonly TcpClient client;
@@ -94,6 +100,9 @@ namespace GameServer
                     break;
                 case EQUIP_DRESS_C:
                     Dress((ProtoFiles.HPEquipDress)Messages.Decode(body, typeof(ProtoFiles.HPEquipDress)));
+                    break;
+                case EQUIP_SELL_C:
+                    Sell((ProtoFiles.HPEquipSell)Messages.Decode(body, typeof(ProtoFiles.HPEquipSell)));
                     break;
                 case ROLE_CHANGE_SIGNATURE_C:
                     ChangeSignature((ProtoFiles.HPChangeSignature)Messages.Decode(body, typeof(ProtoFiles.HPChangeSignature)));
@@ -162,14 +171,15 @@ namespace GameServer
 
         /// <summary>
         /// Type 1 (on) and 3 (change) put the piece into its part of the role (data/equips.json: the
-        /// part of each equipment id), taking off what was there; type 2 takes it off. The role
-        /// sync 103 goes before the reply 5002, whose handler refreshes the views that read it.
+        /// part of each equipment id, as in the client's equipment table), taking off what was there;
+        /// type 2 takes it off. The role sync 103 goes before the reply 5002, whose handler refreshes
+        /// the views that read it.
         /// </summary>
         void Dress(ProtoFiles.HPEquipDress dress)
         {
             ProtoFiles.EquipInfo piece = (host.LoadPlayer(account) ?? new List<OutMessage>()).Select(m => m.Body)
                 .OfType<ProtoFiles.HPEquipInfoSync>().SelectMany(s => s.EquipInfos).FirstOrDefault(e => e.Id == dress.EquipId);
-            JsonNode part = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()] : null;
+            JsonNode part = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()]?["part"] : null;
             ProtoFiles.HPEquipDressRet ret = new ProtoFiles.HPEquipDressRet { RoleId = dress.RoleId };
             List<OutMessage> replies = host.ChangePlayer(account, entry =>
             {
@@ -191,6 +201,53 @@ namespace GameServer
             });
             replies.Add(new OutMessage { Id = EQUIP_DRESS_S, Body = ret });
             Reply(EQUIP_DRESS_C, replies);
+        }
+
+        /// <summary>
+        /// A sale takes from the player's file the piece that the request names (EquipId) or, for the
+        /// bag's bulk sell (Quality), every piece of that quality (data/equips.json) that is not
+        /// godly, gemmed or of a suit, as the client counts them; a worn piece never sells. The coin,
+        /// SELL_COIN a piece, goes in the sync 102; the consume push 110 (type 9 a piece) takes the
+        /// pieces out of the client's bag; then the reply 5026 with the new coin.
+        /// </summary>
+        void Sell(ProtoFiles.HPEquipSell sell)
+        {
+            List<OutMessage> state = host.LoadPlayer(account) ?? new List<OutMessage>();
+            HashSet<long> worn = new HashSet<long>(state.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>()
+                .SelectMany(s => s.RoleInfos).SelectMany(r => r.Equips).Select(e => e.EquipId));
+            JsonNode table = host.ReadJson("equips.json");
+            List<ProtoFiles.EquipInfo> sold = state.Select(m => m.Body).OfType<ProtoFiles.HPEquipInfoSync>().SelectMany(s => s.EquipInfos)
+                .Where(e => !worn.Contains(e.Id) && (sell.EquipId != 0 ? e.Id == sell.EquipId : Sellable(e, table[e.EquipId.ToString()], sell.Quality)))
+                .ToList();
+            long coin = (PlayerInfo(state)?.Coin ?? 0) + SELL_COIN * sold.Count;
+            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            {
+                switch ((string)entry["type"])
+                {
+                    case "HPEquipInfoSync":
+                        JsonArray equips = entry["fields"]["EquipInfos"].AsArray();
+                        foreach (JsonNode e in equips.Where(e => sold.Any(p => p.Id == (long)e["Id"])).ToList()) equips.Remove(e);
+                        return false;
+                    case "HPPlayerInfoSync":
+                        entry["fields"]["PlayerInfos"][0]["Coin"] = coin;
+                        return sold.Count > 0;
+                }
+                return false;
+            });
+            if (sold.Count > 0)
+            {
+                ProtoFiles.HPConsumeInfo consume = new ProtoFiles.HPConsumeInfo();
+                consume.ConsumeItem.AddRange(sold.Select(e => new ProtoFiles.ConsumeItem { Type = 9, Id = e.Id, ItemId = e.EquipId, Count = 1 }));
+                replies.Add(new OutMessage { Id = CONSUME_INFO_S, Body = consume });
+            }
+            replies.Add(new OutMessage { Id = EQUIP_SELL_S, Body = new ProtoFiles.HPEquipSellRet { Rewards = new ProtoFiles.RewardInfo { Coin = coin } } });
+            Reply(EQUIP_SELL_C, replies);
+        }
+
+        static bool Sellable(ProtoFiles.EquipInfo piece, JsonNode row, int quality)
+        {
+            return row != null && (int)row["quality"] == quality && (int)row["suitId"] == 0
+                && piece.GodlyAttrId == 0 && piece.GodlyAttrId2 == 0 && !piece.GemInfos.Any(g => g.GemItemId > 0);
         }
 
         /// <summary>The signature is the player's (PlayerInfo, sync 102); the client registers no reply (6012).</summary>

@@ -138,10 +138,11 @@ namespace Game.Tests
                 var detail = WornDetail();
                 Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.visible);
                 var refine = Open<UI.zhuangbeixilian.UI_ZhuangBeiXiLian>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.onClick.Call(), "UI_ZhuangBeiXiLian");
-                Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => ServerDataManager.instance.getEquipInfoById(1).AttrInfos.Count == 3);
-                // The new Strength line's lock is a check button: a tap ticks it and the one-lock price shows.
+                Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => refine.m_n28.text == "+6");
+                // The two refine lines' locks are check buttons: two taps tick both and the two-lock price shows.
                 refine.m_n29.onClick.Call();
-                Assert.StartsWith("30: ", refine.m_n48.text);
+                refine.m_n32.onClick.Call();
+                Assert.StartsWith("50: ", refine.m_n48.text);
                 Reply(() => refine.m_n49.onClick.Call(), 5033, 5010);
             }
             finally { Home(); }
@@ -332,7 +333,10 @@ namespace Game.Tests
                 game.RunFrames(10);
                 Assert.Equal(sent, game.Count("request 5025 "));
                 sell.m_n50.onClick.Call();
-                Reply(() => sell.m_n55.onClick.Call(), 5025, 5026);
+                string white = sell.m_n16.text, pieces = bag.m_n46.text;
+                Reply(() => sell.m_n55.onClick.Call(), 5025, 5026, () => sell.m_n16.text != white);
+                Assert.True(int.Parse(sell.m_n16.text.Split('*')[1]) < int.Parse(white.Split('*')[1]), white + " -> " + sell.m_n16.text);
+                Assert.True(int.Parse(bag.m_n46.text.Split('/')[0]) < int.Parse(pieces.Split('/')[0]), pieces + " -> " + bag.m_n46.text);
             }
             finally { Home(); }
         }
