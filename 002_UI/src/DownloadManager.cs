@@ -133,6 +133,7 @@ public class DownloadManager
         {
             bool isF = item.Value.path.Contains("Assembly-CSharp.dll");
             DownloadTask task = new DownloadTask();
+            task.Name = item.Value.path;
             sb.Length = 0;
             if (isF)
             {
@@ -306,6 +307,7 @@ public class DownloadManager
 
             File.Move(filePath, task.FilePath);
         }
+        VersionManager.Instance.SaveResInfo(task.Name, task.MD5);
         task.bDownloadAgain = false;  //认为下载完成
         task.bFineshed = true;
         int currentTotal = tasks.Where(ta => ta.bFineshed).Count();

@@ -8,6 +8,8 @@ namespace Welrovo.Util
     {
         public string Url { get; set; }
 
+        public string Name { get; set; }
+
         public string FilePath { get; set; }
 
         public string MD5 { get; set; }
