@@ -557,6 +557,13 @@ namespace UI.zhuye
 
 
             Opened = true;
+            if (BattleDataHelper.NeedShowOffline)
+            {
+                BattleDataHelper.NeedShowOffline = false;
+                UIManager.Instance.OpenWindow("UI_kuaisuzhandou_win", WindowType.CenterScreenWindow);
+                EventDispatcher.TriggerEvent<ProtoFiles.HPOfflineAccount>(
+                    Events.BattleEvents.OfflineBattleRetMsg, BattleDataHelper.Instance.BattleOfflineStatics);
+            }
 
 
             if (LiBaoManager.isPush)
