@@ -110,6 +110,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void D_Job32_TheOfflineReportThatCameBeforeTheMainScreenIsShownOverItOnce()
+        {
+            game.MainScreen();
+            UI.UIManager.Instance.CloseWindow("UI_zhuye_win");
+            // As at login, before the main screen is first shown.
+            UI.zhuye.UI_zhuye_win.Opened = false;
+            byte[] frame = Serialize.Encode(new ProtoFiles.HPOfflineAccount { result = new ProtoFiles.OfflineResult
+                { mapId = 1, useTime = 7200, winTimes = 7, loseTimes = 3, award = new ProtoFiles.BattleAward { exp = 300, coin = 900 } } });
+            Serialize.Decode(new RecvMsgData(112, frame.Length - HawkProtocol.HEADER_SIZE, frame.Skip(HawkProtocol.HEADER_SIZE).ToArray()));
+            Assert.Null(game.Shown<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win"));
+
+            game.Home();
+            var report = game.WaitFor<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win");
+            Assert.Equal("Offline battle report", report.m_n4.text);
+            Assert.Contains("Wins: 7", Lines(report.m_n10, o => ((UI_wenzi)o).m_n0.text));
+            report.m_n6.onClick.Call();
+            Assert.True(game.RunUntil(() => game.Shown<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win") == null));
+            game.Home();
+            game.RunFrames(5);
+            Assert.Null(game.Shown<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win"));
+        }
+
+        [Fact]
         public void E_Job31_TheStageMapSwitchesTheIdleStageAndSweepsACleardBoss()
         {
             var win = BattleTab();

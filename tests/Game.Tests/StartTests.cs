@@ -22,6 +22,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A2_Job2_AnUpdatedFileWhoseMd5MatchesIsRecordedInTheLocalResInfo()
+        {
+            game.WaitFor<UI_Login_win>("UI_Login_win");
+            string served = Path.Combine(game.Server.DataDir, "www", "update", "xml", "updatetest.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(served));
+            File.WriteAllText(served, "<root><record><id>1</id><name>Fort</name></record></root>");
+            string md5 = Welrovo.Util.Utils.BuildFileMd5(served);
+            bool done = false;
+
+            DownloadManager.Instance.BeginDownload(new Dictionary<string, GameLogic.SingleResInfo>
+                { ["xml/updatetest.xml"] = new GameLogic.SingleResInfo { path = "xml/updatetest.xml", Md5 = md5 } }, () => done = true);
+
+            Assert.True(game.RunUntil(() => done));
+            string resInfo = File.ReadAllText(GameLogic.VersionManager.LOCAL_RES_INFO);
+            Assert.Contains("<key>xml/updatetest.xml</key>", resInfo);
+            Assert.Contains("<Value>" + md5 + "</Value>", resInfo);
+        }
+
+        [Fact]
         public void B_RegisteringSignsInAndLoginWithoutARoleOpensRoleCreation()
         {
             var login = game.WaitFor<UI_Login_win>("UI_Login_win");
