@@ -34,7 +34,7 @@ namespace Game.Tests
         string FixTip() => (GRoot.inst.GetChild("FixTip") as UI_FixTip)?.m_n4.text;
 
         [Fact]
-        public void A_Job18_TheNewPlayersGuidePointsAtHomeAndEndsOnItsTap()
+        public void A_Job18_TheNewPlayersGuidePointsAtHomeThenTheEquipmentAndSkillGuidesFollow()
         {
             game.MainScreen();
             game.RunFrames(5);
@@ -43,6 +43,16 @@ namespace Game.Tests
             Assert.Equal("Tap Home to see your camp.", guide.m_n19.text);
 
             UI_CaiDanLan.Instance.m_n1.onClick.Call();
+            game.RunFrames(5);
+            // The role is past level 5, so the equipment guide (3) follows, and the skill guide (5)
+            // follows that one when it is skipped.
+            guide = GRoot.inst.GetChild("GuideLayer") as UI.GuidLeader.UI_GuideLayer;
+            Assert.Equal("Tap Role to see your gear.", guide.m_n19.text);
+            guide.m_n46.onClick.Call();
+            game.RunFrames(5);
+            guide = GRoot.inst.GetChild("GuideLayer") as UI.GuidLeader.UI_GuideLayer;
+            Assert.Equal("Tap Skills to set up your skills.", guide.m_n19.text);
+            guide.m_n46.onClick.Call();
             game.RunFrames(5);
             Assert.Null(GRoot.inst.GetChild("GuideLayer"));
             Assert.NotNull(game.Home());
