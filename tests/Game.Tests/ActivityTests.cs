@@ -173,6 +173,9 @@ namespace Game.Tests
             roulette.m_n45.onClick.Call();
             Assert.True(Sent(81805, sent));
             Assert.True(game.RunUntil(() => roulette.m_n50.text == "21"));
+            // The wheel stops on the drawn reward, shows it and gives the buttons back.
+            Assert.False(roulette.m_n45.enabled);
+            Assert.True(game.RunUntil(() => roulette.m_n45.enabled, 3000));
 
             roulette.m_n43.onClick.Call();
             var shop = game.WaitFor<UI.Activity_RoulettePage.UI_JiFenShangCheng_win>("UI_JiFenShangCheng_win");

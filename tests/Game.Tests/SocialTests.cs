@@ -1,3 +1,4 @@
+using System.Linq;
 using FairyGUI;
 using UI;
 using Xunit;
@@ -336,7 +337,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void Achievements_TheQuestsComeFromTheServerAndARewardIsClaimed()
+        public void Achievements_TheQuestsComeFromTheServerARewardIsClaimedAndGoLeadsToTheQuestsWindow()
         {
             var main = Main();
             int sent = Requests(26001);
@@ -347,7 +348,14 @@ namespace Game.Tests
             int get = Requests(26003);
             ((UI.chengjiu.UI_ZuJian1)ach.m_n59.GetChildAt(0)).m_n9.onClick.Call();
             Assert.True(Sent(26003, get));
-            Close("UI_ChengJiu_win");
+
+            // The quest still in progress goes, through its skip entry, to the friends window.
+            UI.chengjiu.UI_ZuJian1 friendsQuest = null;
+            Assert.True(game.RunUntil(() => (friendsQuest = ach.m_n59.GetChildren().OfType<UI.chengjiu.UI_ZuJian1>().FirstOrDefault(q => q.m_n3.text == "Make a friend")) != null));
+            friendsQuest.m_n9.onClick.Call();
+            Assert.NotNull(game.WaitFor<UI.haoyou.UI_haoyou>("UI_haoyou"));
+            Assert.True(game.RunUntil(() => !ach.isShowing));
+            Close("UI_haoyou");
         }
     }
 }
