@@ -5,8 +5,9 @@
 // player's state pushes from data/players/<account>.json. Dressing a piece (5001), selling pieces
 // (5025), a new signature (6011) or name (6013) and a sweep's attempt (11007) change that file and
 // go back in the pushes that carry them, before the request's own reply; a room that the player
-// creates (25011) has the player as its host, who starts its countdown and fight (25023). Every other
-// request gets the replies listed for its id in data/replies.json (a mail goes out once a
+// creates (25011) has the player as its host, who starts its countdown and fight (25023). The other
+// files of this class (GameSession.<Part>.cs) answer each part's requests in the same way. Every
+// other request gets the replies listed for its id in data/replies.json (a mail goes out once a
 // connection), and a request with no entry gets no reply.
 using System;
 using System.Collections.Generic;
@@ -17,7 +18,7 @@ using System.Text.Json.Nodes;
 
 namespace GameServer
 {
-    public class GameSession
+    public partial class GameSession
     {
         public const int HEART_BEAT = 3;
         public const int LOGIN_C = 1000;
@@ -123,6 +124,7 @@ namespace GameServer
                     room = null;
                     goto default;
                 default:
+                    if (HandlePart(id, body)) break;
                     List<OutMessage> replies = host.Replies(id);
                     if (replies == null)
                     {
@@ -138,6 +140,85 @@ namespace GameServer
                     Reply(id, replies);
                     break;
             }
+        }
+
+        /// <summary>The requests that the other files of this class answer, each for its part of the game.</summary>
+        bool HandlePart(int id, byte[] body)
+        {
+            return HandlePlayer(id, body) || HandleRole(id, body) || HandleEquipment(id, body) || HandleGuild(id, body) || HandleActivity(id, body);
+        }
+
+        static T Read<T>(byte[] body)
+        {
+            return (T)Messages.Decode(body, typeof(T));
+        }
+
+        /// <summary>The player's file as its pushes; empty without one.</summary>
+        List<OutMessage> State()
+        {
+            return host.LoadPlayer(account) ?? new List<OutMessage>();
+        }
+
+        /// <summary>Changes the player's own values (PlayerInfo: gold, coin, ...) and gives the sync 102 that carries them.</summary>
+        List<OutMessage> ChangePlayerInfo(Action<JsonNode> change)
+        {
+            return host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                change(entry["fields"]["PlayerInfos"][0]);
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// Puts count more of an item into the player's bag (a new stack with the next free Id when the
+        /// player has none) and gives the item sync 104 that carries it.
+        /// </summary>
+        List<OutMessage> AddItem(int itemId, int count)
+        {
+            List<JsonNode> items = new List<JsonNode>();
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPItemInfoSync") items.AddRange(entry["fields"]["ItemInfos"].AsArray());
+                return false;
+            });
+            long nextId = items.Select(i => (long)i["Id"]).DefaultIfEmpty(0).Max() + 1;
+            bool done = false;
+            return host.ChangePlayer(account, entry =>
+            {
+                if (done || (string)entry["type"] != "HPItemInfoSync") return false;
+                JsonArray list = entry["fields"]["ItemInfos"].AsArray();
+                JsonNode item = list.FirstOrDefault(i => (int)i["ItemId"] == itemId);
+                if (item == null && items.Any(i => (int)i["ItemId"] == itemId)) return false;
+                if (item == null) list.Add(item = new JsonObject { ["Id"] = nextId, ["ItemId"] = itemId, ["Count"] = 0, ["Status"] = 0 });
+                item["Count"] = (int)item["Count"] + count;
+                return done = true;
+            });
+        }
+
+        /// <summary>
+        /// Takes count of an item out of the player's bag (the stack goes at 0) and gives the consume
+        /// push 110 (type 8) that takes it from the client's bag; nothing when the player holds fewer.
+        /// </summary>
+        List<OutMessage> TakeItem(int itemId, int count)
+        {
+            bool taken = false;
+            host.ChangePlayer(account, entry =>
+            {
+                if (taken || (string)entry["type"] != "HPItemInfoSync") return false;
+                JsonArray list = entry["fields"]["ItemInfos"].AsArray();
+                JsonNode item = list.FirstOrDefault(i => (int)i["ItemId"] == itemId);
+                if (item == null || (int)item["Count"] < count) return false;
+                item["Count"] = (int)item["Count"] - count;
+                if ((int)item["Count"] == 0) list.Remove(item);
+                return taken = true;
+            });
+            List<OutMessage> pushes = new List<OutMessage>();
+            if (!taken) return pushes;
+            ProtoFiles.HPConsumeInfo consume = new ProtoFiles.HPConsumeInfo();
+            consume.ConsumeItem.Add(new ProtoFiles.ConsumeItem { Type = 8, ItemId = itemId, Count = count });
+            pushes.Add(new OutMessage { Id = CONSUME_INFO_S, Body = consume });
+            return pushes;
         }
 
         /// <summary>
