@@ -40,6 +40,9 @@ namespace FairyGUI
         public Color strokeColor { get; set; }
         public bool UBBEnabled { get; set; }
 
+        /// <summary>As in FairyGUI, an empty field (never set, or set to null) reads "".</summary>
+        public override string text { get => base.text ?? ""; set => base.text = value ?? ""; }
+
         // With no font to measure, one line of text is as wide as its characters at the font size.
         public float textWidth => (text ?? "").Length * textFormat.size;
         public float textHeight => textFormat.size;
