@@ -246,6 +246,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void J1_Job62_TheLevelRefusalShowsItsTextNotTheKey()
+        {
+            game.MainScreen().m_n77.onClick.Call();
+            var maps = game.WaitFor<UI_FuBenLieBiao_win>("UI_FuBenLieBiao_win");
+            Assert.True(game.RunUntil(() => maps.m_n6.numChildren == 2));
+            ((UI.tuanzhan.UI_XiaoKuang)maps.m_n6.GetChildAt(0)).m_n26.onClick.Call();
+            game.RunFrames(10);
+            Assert.Equal("Your level is too low for this dungeon.", FixTip());
+            BackToMain();
+        }
+
+        [Fact]
         public void K_Job64_TheArenaShowsTheOpponentsAndTheHonourShop()
         {
             game.MainScreen().m_n63.onClick.Call();

@@ -94,13 +94,13 @@ namespace UI.tuanzhan
 			int maxCount = MultiEliteDataManger.instance.mapInfo.TodayLeftTimes; 
 			if (maxCount <= 0)
 			{
-				UIManager.Instance.ShowFixText("@MultiEliteNoLeftTimes");
+				UIManager.Instance.ShowFixText(common.getLanguageString("@MultiEliteNoLeftTimes"));
 				return;
 			}
 			int needLevel = data.level;
 			if (ServerDataManager.instance.mUserRoleInfo.Level < needLevel)
 			{
-				UIManager.Instance.ShowFixText("@MultiEliteLevelNotEnough");
+				UIManager.Instance.ShowFixText(common.getLanguageString("@MultiEliteLevelNotEnough"));
 				return;
 			}
 			MultiEliteDataManger.instance.eliteId = data.id;
