@@ -1,17 +1,273 @@
-// Stand-in for the game server (not rebuilt): the requests of mail, settings, titles, achievements, the offline report and gift codes,
-// answered from the request and the player's file (see GameSession.cs).
+// Stand-in for the game server (not rebuilt): the player's own requests, answered from the request and the
+// player's file (see GameSession.cs): the mailbox (13001 -> 13002; 13003 takes the mails it names -> 13004, a
+// reward mail's items going into the bag), the settings (201 -> the state sync 107 that carries them), the title
+// worn (206 -> 121 when the title is reached, else the error code 4), the achievements (26001 -> 26002, a claim
+// 26003 -> 26005) and gift codes (16001: a valid code of data/cdkeys.json, once a player, sends its reward mail
+// 13002 before 16002; an unknown or used one gets the status that the client shows). At login the offline
+// report 112 gives the time since the role's last logout. What the client is never sent stays in the player's
+// PlayerInfo under names that the class doesn't carry: Mails and Quests (filled at first from the entries for
+// 13001 and 26001 in replies.json), UsedCdKeys and LastLogoutTime.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace GameServer
 {
     public partial class GameSession
     {
+        /// <summary>The error-code reply (HPErrorCode), which the client shows as its text in errorCode.xml.</summary>
+        public const int PLAYER_ERROR_CODE_S = 4;
+
+        /// <summary>error.PARAMS_INVALID, "Invalid request.": a title not reached, a quest with no reward to claim.</summary>
+        public const int PLAYER_PARAMS_INVALID = 10;
+
+        /// <summary>error.MAIL_NOT_FOUND: the mail named is not in the player's mailbox.</summary>
+        public const int PLAYER_MAIL_NOT_FOUND = 13001;
+
+        /// <summary>The statuses of HPUseCdkRet that UI_cdkey_win shows: the code does not exist, it was used.</summary>
+        public const int CDK_NOT_EXIST = 1;
+        public const int CDK_ALREADY_USED = 4;
+
+        /// <summary>A quest whose reward can be claimed (2) and one claimed (3), as UI_ZuJian1 reads QuestState.</summary>
+        public const int QUEST_REWARD = 2;
+        public const int QUEST_CLAIMED = 3;
+
         bool HandlePlayer(int id, byte[] body)
         {
+            switch (id)
+            {
+                case (int)ProtoFiles.code.MAIL_INFO_C:
+                    ListMail();
+                    return true;
+                case (int)ProtoFiles.code.MAIL_GET_C:
+                    TakeMail(Read<ProtoFiles.OPMailGet>(body));
+                    return true;
+                case (int)ProtoFiles.code.SYS_SETTING_C:
+                    SaveSettings(Read<ProtoFiles.HPSysSetting>(body));
+                    return true;
+                case (int)ProtoFiles.code.CHANGE_TITLE_C:
+                    ChooseTitle(Read<ProtoFiles.ChooseTitleId>(body));
+                    return true;
+                case (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C:
+                    ListQuests();
+                    return true;
+                case (int)ProtoFiles.code.QUEST_GET_SINGLE_QUEST_REWARD_C:
+                    ClaimQuest(Read<ProtoFiles.HPGetSingeQuestReward>(body));
+                    return true;
+                case (int)ProtoFiles.code.USE_CDK_C:
+                    UseCdk(Read<ProtoFiles.HPUseCdk>(body));
+                    return true;
+            }
             return false;
+        }
+
+        /// <summary>The mails of the player's mailbox that this connection has not sent yet.</summary>
+        void ListMail()
+        {
+            JsonArray mails = null;
+            ChangePlayerInfo(info => mails = (JsonArray)Kept(info, "Mails", (int)ProtoFiles.code.MAIL_INFO_C, "Mails").DeepClone());
+            Reply((int)ProtoFiles.code.MAIL_INFO_C, MailPush(mails));
+        }
+
+        /// <summary>
+        /// Type 0 takes the mail that the request's Id names, type 1 every mail of its tab (MailClassify) that
+        /// carries no reward, any other type every reward mail of its tab (UI_youjian.onGetEmail reads them so).
+        /// The mails leave the player's mailbox, the items of the reward mails go into the bag (104), and the
+        /// reply 13004 repeats the request; a mail that is not in the mailbox gets the error code.
+        /// </summary>
+        void TakeMail(ProtoFiles.OPMailGet get)
+        {
+            List<ProtoFiles.MailInfo> taken = new List<ProtoFiles.MailInfo>();
+            ChangePlayerInfo(info =>
+            {
+                JsonArray mails = Kept(info, "Mails", (int)ProtoFiles.code.MAIL_INFO_C, "Mails");
+                foreach (JsonNode node in mails.ToList())
+                {
+                    ProtoFiles.MailInfo mail = node.Deserialize<ProtoFiles.MailInfo>(Messages.JsonOptions);
+                    bool named = get.Type == 0 ? mail.Id == get.Id
+                        : mail.MailClassify == get.MailClassify && (mail.Type == ProtoFiles.MailType.Reward) == (get.Type != 1);
+                    if (!named) continue;
+                    taken.Add(mail);
+                    mails.Remove(node);
+                }
+            });
+            if (get.Type == 0 && taken.Count == 0)
+            {
+                Reply((int)ProtoFiles.code.MAIL_GET_C, PlayerError((int)ProtoFiles.code.MAIL_GET_C, PLAYER_MAIL_NOT_FOUND));
+                return;
+            }
+            List<OutMessage> replies = new List<OutMessage>();
+            foreach (ProtoFiles.RewardItem item in taken.Where(m => m.Type == ProtoFiles.MailType.Reward).SelectMany(m => m.Item))
+            {
+                replies.AddRange(AddItem(item.ItemId, item.ItemCount));
+            }
+            ProtoFiles.OPMailGetRet ret = new ProtoFiles.OPMailGetRet { Id = get.Id, Type = get.Type, MailClassify = get.MailClassify };
+            replies.Add(new OutMessage { Id = (int)ProtoFiles.code.MAIL_GET_S, Body = ret });
+            Reply((int)ProtoFiles.code.MAIL_GET_C, replies);
+        }
+
+        /// <summary>The mail push 13002 with those of the mails that this connection has not sent (the client adds each it gets).</summary>
+        List<OutMessage> MailPush(IEnumerable<JsonNode> mails)
+        {
+            JsonArray news = new JsonArray();
+            foreach (JsonNode mail in mails)
+            {
+                if (mailsSent.Add((int)mail["Id"])) news.Add(mail.DeepClone());
+            }
+            JsonObject fields = new JsonObject { ["Version"] = 1, ["Mails"] = news };
+            return Messages.FromEntries(new JsonArray(new JsonObject { ["id"] = (int)ProtoFiles.code.MAIL_INFO_S, ["type"] = "OPMailInfoRet", ["fields"] = fields }));
+        }
+
+        /// <summary>
+        /// The settings window's values go into the player's state (HPPlayerStateSync), whose sync 107 sets the
+        /// music and sounds; WipeBoss, which the window never sends, leaves BossWipe as it is. The client
+        /// registers no reply.
+        /// </summary>
+        void SaveSettings(ProtoFiles.HPSysSetting setting)
+        {
+            Reply((int)ProtoFiles.code.SYS_SETTING_C, host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                JsonNode state = entry["fields"];
+                state["AutoSellEquip"] = setting.AutoSellEquip;
+                state["ChatClose"] = setting.ChatClose;
+                state["ShowArea"] = setting.ShowArea;
+                state["OnlyText"] = setting.OnlyText;
+                state["MusicOn"] = setting.MusicOn;
+                state["SoundOn"] = setting.SoundOn;
+                return true;
+            }));
+        }
+
+        /// <summary>A title of the player's TitleIds (HPTitleInfoSyncS) is worn, in the sync 121; another gets the error code.</summary>
+        void ChooseTitle(ProtoFiles.ChooseTitleId choose)
+        {
+            bool reached = false;
+            List<OutMessage> pushes = host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPTitleInfoSyncS") return false;
+                reached = entry["fields"]["TitleIds"].AsArray().Any(t => (int)t == choose.TitleId);
+                if (reached) entry["fields"]["CurTitleId"] = choose.TitleId;
+                return reached;
+            });
+            int request = (int)ProtoFiles.code.CHANGE_TITLE_C;
+            Reply(request, reached ? pushes : PlayerError(request, PLAYER_PARAMS_INVALID));
+        }
+
+        /// <summary>The player's quests with their states.</summary>
+        void ListQuests()
+        {
+            JsonArray quests = null;
+            ChangePlayerInfo(info => quests = (JsonArray)Kept(info, "Quests", (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C, "QuestList").DeepClone());
+            JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_S, ["type"] = "HPGetQuestListRet", ["fields"] = new JsonObject { ["QuestList"] = quests } };
+            Reply((int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C, Messages.FromEntries(new JsonArray(entry)));
+        }
+
+        /// <summary>A quest whose reward waits (state 2) is claimed (3), in the update 26005; another gets the error code.</summary>
+        void ClaimQuest(ProtoFiles.HPGetSingeQuestReward claim)
+        {
+            JsonNode claimed = null;
+            ChangePlayerInfo(info =>
+            {
+                JsonNode quest = Kept(info, "Quests", (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C, "QuestList")
+                    .FirstOrDefault(q => (int)q["Id"] == claim.QuestId && (int)q["QuestState"] == QUEST_REWARD);
+                if (quest == null) return;
+                quest["QuestState"] = QUEST_CLAIMED;
+                claimed = quest.DeepClone();
+            });
+            int request = (int)ProtoFiles.code.QUEST_GET_SINGLE_QUEST_REWARD_C;
+            if (claimed == null)
+            {
+                Reply(request, PlayerError(request, PLAYER_PARAMS_INVALID));
+                return;
+            }
+            JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_SINGLE_UPDATE_S, ["type"] = "HPQuestUpdate", ["fields"] = new JsonObject { ["Quest"] = claimed } };
+            Reply(request, Messages.FromEntries(new JsonArray(entry)));
+        }
+
+        /// <summary>
+        /// A code of data/cdkeys.json (each gives its reward mail) that the player has not used puts its mail
+        /// into the player's mailbox, sent (13002) before the status 0 (16002); an unknown code, the empty one
+        /// too, gets CDK_NOT_EXIST and a used one CDK_ALREADY_USED.
+        /// </summary>
+        void UseCdk(ProtoFiles.HPUseCdk use)
+        {
+            string key = use.cdkey ?? "";
+            JsonNode reward = host.ReadJson("cdkeys.json")[key];
+            int status = reward == null ? CDK_NOT_EXIST : 0;
+            JsonNode mail = null;
+            ChangePlayerInfo(info =>
+            {
+                JsonArray used = Kept(info, "UsedCdKeys", 0, null);
+                if (status != 0) return;
+                if (used.Any(k => (string)k == key))
+                {
+                    status = CDK_ALREADY_USED;
+                    return;
+                }
+                used.Add(key);
+                JsonArray mails = Kept(info, "Mails", (int)ProtoFiles.code.MAIL_INFO_C, "Mails");
+                mail = reward.DeepClone();
+                mail["Id"] = mails.Select(m => (int)m["Id"]).Concat(mailsSent).DefaultIfEmpty(0).Max() + 1;
+                mail["CreateTime"] = Now();
+                mails.Add(mail.DeepClone());
+            });
+            List<OutMessage> replies = mail != null ? MailPush(new[] { mail }) : new List<OutMessage>();
+            replies.Add(new OutMessage { Id = (int)ProtoFiles.code.USE_CDK_S, Body = new ProtoFiles.HPUseCdkRet { Status = status } });
+            Reply((int)ProtoFiles.code.USE_CDK_C, replies);
+        }
+
+        /// <summary>
+        /// At login (GameSession.Login): the offline report 112 for the time since the role's last logout
+        /// (LastLogoutTime, taken from the player's file) at its battle map (CurBattleMap). The stand-in fights
+        /// no battles while the player is away, so the report counts none and gives no award. Nothing at the
+        /// first login.
+        /// </summary>
+        List<OutMessage> OfflineReport()
+        {
+            int? logout = null;
+            ChangePlayerInfo(info =>
+            {
+                logout = (int?)info["LastLogoutTime"];
+                info.AsObject().Remove("LastLogoutTime");
+            });
+            int map = State().Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().Select(s => s.CurBattleMap).FirstOrDefault();
+            List<OutMessage> report = new List<OutMessage>();
+            if (logout == null || map == 0) return report;
+            ProtoFiles.OfflineResult result = new ProtoFiles.OfflineResult { mapId = map, useTime = Math.Max(0, Now() - logout.Value), award = new ProtoFiles.BattleAward() };
+            host.Log("tcp: offline report for " + account + ": " + result.useTime + " s away");
+            report.Add(new OutMessage { Id = (int)ProtoFiles.code.BATTLE_OFFLINE_ACCOUNT_S, Body = new ProtoFiles.HPOfflineAccount { result = result } });
+            return report;
+        }
+
+        /// <summary>When the connection of a role ends (GameSession.Run): the time, as its last logout.</summary>
+        void SaveLogoutTime()
+        {
+            if (MainRole(State()) != null) ChangePlayerInfo(info => info["LastLogoutTime"] = Now());
+        }
+
+        /// <summary>
+        /// A list that the stand-in keeps in the player's PlayerInfo under a name that the class doesn't carry,
+        /// so that it is never sent; filled at first from the field of the first message listed for seedId in
+        /// replies.json (empty with none).
+        /// </summary>
+        JsonArray Kept(JsonNode info, string name, int seedId, string seedField)
+        {
+            if (info[name] == null)
+            {
+                JsonNode seed = seedField != null ? host.ReadJson("replies.json")[seedId.ToString()]?[0]?["fields"]?[seedField] : null;
+                info[name] = seed != null ? seed.DeepClone() : new JsonArray();
+            }
+            return info[name].AsArray();
+        }
+
+        /// <summary>The error-code reply to a request, which the client shows as the code's text.</summary>
+        static List<OutMessage> PlayerError(int request, int errorCode)
+        {
+            ProtoFiles.HPErrorCode error = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = errorCode };
+            return new List<OutMessage> { new OutMessage { Id = PLAYER_ERROR_CODE_S, Body = error } };
         }
     }
 }

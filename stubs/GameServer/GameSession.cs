@@ -83,6 +83,7 @@ namespace GameServer
             {
                 host.Log("tcp: " + ex);
             }
+            SaveLogoutTime();
             client.Close();
         }
 
@@ -240,6 +241,7 @@ namespace GameServer
             host.Log("tcp: login " + account + (ret.RoleItemId == 0 ? " (no role yet)" : " role " + ret.RoleItemId));
             Send(LOGIN_S, ret);
             if (ret.RoleItemId != 0) SendAll(state);
+            if (ret.RoleItemId != 0) SendAll(OfflineReport());
         }
 
         void CreateRole(ProtoFiles.HPRoleCreate create)

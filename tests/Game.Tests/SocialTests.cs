@@ -210,7 +210,9 @@ namespace Game.Tests
             ((UI.gerenxinxi.UI_yipaichenghao)title.m_n29.GetChildAt(1)).m_n2.onClick.Call();
             title.m_n17.onClick.Call();
             Assert.True(Sent(206, sent));
-            Assert.True(game.RunUntil(() => Welrovo.Game.TitleManager.Instance.CurrentTitleID == 2));
+            // The second title is not reached: the error code's text shows and the worn title stays.
+            Assert.True(game.RunUntil(() => Tip() == "Invalid request."));
+            Assert.Equal(1, Welrovo.Game.TitleManager.Instance.CurrentTitleID);
             Close("UI_gerenxinxi_win");
         }
 
