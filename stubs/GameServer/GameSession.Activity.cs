@@ -1,7 +1,16 @@
 // Stand-in for the game server (not rebuilt): the requests of the world boss, the multi-player dungeon and the activities,
-// answered from the request and the player's file (see GameSession.cs).
+// answered from the request and the player's file (see GameSession.cs). The world boss (23001, 23003, 23007, 23009)
+// falls BOSS_FIGHT seconds after the player first enters its fight: the state push 23014 and the boss info 23004 go
+// out, and the kill ranking is the entry's LastBossInfo; a rebirth takes its gold and the enhanced one costs
+// REBIRTH_STEP more each time. The multi-player dungeon's hire (25039, 25041) marks the hired player and puts him
+// into the player's room; its shop (25005, 25007) takes the points or refuses when they are short. The treasure raid
+// (82401, 82403), find treasure (82701, 82703), the eight-trigram wheel (84005, 84007, 84009), the tribal awards
+// (82501, 82503) and the expedition donation (81401, 81403, 81405) keep their counts for the connection, take their
+// cost and put their rewards into the bag. Each starts from its info entry in replies.json; the values of the
+// client's tables come from data/activities.json.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 
@@ -9,9 +18,489 @@ namespace GameServer
 {
     public partial class GameSession
     {
+        public const int ERROR_CODE_S = 4;
+        public const int PLAYER_AWARD_S = 109;
+        public const int FETCH_WORLD_BOSS_BANNER_C = 23001;
+        public const int FETCH_WORLD_BOSS_BANNER_S = 23002;
+        public const int FETCH_WORLD_BOSS_INFO_C = 23003;
+        public const int FETCH_WORLD_BOSS_INFO_S = 23004;
+        public const int WORLD_BOSS_REBIRTH_C = 23007;
+        public const int WORLD_BOSS_REBIRTH_S = 23008;
+        public const int WORLD_BOSS_AUTO_JOIN_C = 23009;
+        public const int WORLD_BOSS_STATE_PUSH = 23014;
+        public const int MULTIELITE_SHOP_INFO_C = 25005;
+        public const int MULTIELITE_SHOP_INFO_S = 25006;
+        public const int MULTIELITE_SHOP_BUY_C = 25007;
+        public const int MULTIELITE_SHOP_BUY_S = 25008;
+        public const int MULTIELITE_HIRE_LIST_C = 25039;
+        public const int MULTIELITE_HIRE_LIST_S = 25040;
+        public const int MULTIELITE_HIRE_C = 25041;
+        public const int MULTIELITE_HIRE_S = 25042;
+        public const int EXPEDITION_ARMORY_INFO_C = 81401;
+        public const int EXPEDITION_ARMORY_INFO_S = 81402;
+        public const int EXPEDITION_ARMORY_RANKING_C = 81403;
+        public const int EXPEDITION_ARMORY_RANKING_S = 81404;
+        public const int EXPEDITION_ARMORY_USE_ITEM_C = 81405;
+        public const int TREASURE_RAIDER_INFO_C = 82401;
+        public const int TREASURE_RAIDER_INFO_S = 82402;
+        public const int TREASURE_RAIDER_SEARCH_C = 82403;
+        public const int TREASURE_RAIDER_SEARCH_S = 82404;
+        public const int COMMENDATION_TRIBE_INFO_C = 82501;
+        public const int COMMENDATION_TRIBE_INFO_S = 82502;
+        public const int COMMENDATION_TRIBE_LUCK_C = 82503;
+        public const int COMMENDATION_TRIBE_LUCK_S = 82504;
+        public const int FIND_TREASURE_INFO_C = 82701;
+        public const int FIND_TREASURE_INFO_S = 82702;
+        public const int FIND_TREASURE_SEARCH_C = 82703;
+        public const int FIND_TREASURE_SEARCH_S = 82704;
+        public const int ROULETTE_EIGHT_INFO_C = 84005;
+        public const int ROULETTE_EIGHT_INFO_S = 84006;
+        public const int ROULETTE_EIGHT_ROTATE_C = 84007;
+        public const int ROULETTE_EIGHT_ROTATE_S = 84008;
+        public const int ROULETTE_EIGHT_ROTATE_REFRESH_C = 84009;
+
+        /// <summary>Error codes of the refusals (ProtoFiles.error), with their text in the client's errorCode table.</summary>
+        public const int COINS_NOT_ENOUGH = 13;
+        public const int GOLD_NOT_ENOUGH = 14;
+        public const int INVALID_REQUEST = 10;
+        public const int PLAYER_NOT_FOUND = 17;
+        public const int MULTIELITE_SCORE_LACK = 25003;
+        public const int SEARCH_TIME_NOT_ENOUTH = 82101;
+        public const int LIGHT_TIMES_NOT_ENOUGH = 82501;
+
+        /// <summary>Seconds from the player's first entry into the world boss fight to the boss's fall.</summary>
+        public const int BOSS_FIGHT = 20;
+
+        /// <summary>The gold that each enhanced rebirth adds to the next one's cost.</summary>
+        public const int REBIRTH_STEP = 10;
+
+        /// <summary>The item type of a tool in a reward (ResPropertyConfig 30000).</summary>
+        public const int TOOL_TYPE = 30000;
+
+        DateTime bossFalls;
+        bool bossDead;
+        int rebirthCost = -1;
+        readonly HashSet<int> hired = new HashSet<int>();
+        int eliteScore = -1;
+        ProtoFiles.HPTreasureRaiderInfoSync raider;
+        int raiderFound;
+        ProtoFiles.HPFindTreasureInfoRet findTreasure;
+        ProtoFiles.HPRouletteGossipInfoRet gossip;
+        ProtoFiles.HPCommendationTribe tribe;
+        ProtoFiles.HPExpeditionArmoryInfoRet armory;
+        ProtoFiles.HPExpeditionArmoryRankingRet armoryRanking;
+
         bool HandleActivity(int id, byte[] body)
         {
+            switch (id)
+            {
+                case FETCH_WORLD_BOSS_BANNER_C:
+                case WORLD_BOSS_AUTO_JOIN_C:
+                    ProtoFiles.HPWorldBossBannerInfo banner = Entry<ProtoFiles.HPWorldBossBannerInfo>(id);
+                    banner.LastBossDead = bossDead;
+                    Reply(id, Answer(FETCH_WORLD_BOSS_BANNER_S, banner));
+                    return true;
+                case FETCH_WORLD_BOSS_INFO_C:
+                    Reply(id, Answer(FETCH_WORLD_BOSS_INFO_S, BossInfo()));
+                    return true;
+                case WORLD_BOSS_REBIRTH_C:
+                    Rebirth(Read<ProtoFiles.HPRebirth>(body));
+                    return true;
+                case MULTIELITE_HIRE_LIST_C:
+                    ProtoFiles.HPMultiEliteHireListRet list = Entry<ProtoFiles.HPMultiEliteHireListRet>(id);
+                    foreach (ProtoFiles.RoomMember m in list.HireMembers) m.IsHiredState = hired.Contains(m.PlayerId) ? 1 : 0;
+                    Reply(id, Answer(MULTIELITE_HIRE_LIST_S, list));
+                    return true;
+                case MULTIELITE_HIRE_C:
+                    Hire(Read<ProtoFiles.HPMultiEliteHire>(body));
+                    return true;
+                case MULTIELITE_SHOP_INFO_C:
+                    ProtoFiles.HPMultiEliteShopInfoRet shop = Entry<ProtoFiles.HPMultiEliteShopInfoRet>(id);
+                    if (eliteScore < 0) eliteScore = shop.MyScore;
+                    shop.MyScore = eliteScore;
+                    Reply(id, Answer(MULTIELITE_SHOP_INFO_S, shop));
+                    return true;
+                case MULTIELITE_SHOP_BUY_C:
+                    ShopBuy(Read<ProtoFiles.HPMultiEliteShopBuy>(body));
+                    return true;
+                case TREASURE_RAIDER_INFO_C:
+                    Reply(id, Answer(TREASURE_RAIDER_INFO_S, Raider("")));
+                    return true;
+                case TREASURE_RAIDER_SEARCH_C:
+                    RaiderSearch(Read<ProtoFiles.HPTreasureRaiderSearch>(body));
+                    return true;
+                case FIND_TREASURE_INFO_C:
+                    Reply(id, Answer(FIND_TREASURE_INFO_S, FindTreasure()));
+                    return true;
+                case FIND_TREASURE_SEARCH_C:
+                    FindTreasureSearch(Read<ProtoFiles.HPFindTreasureLight>(body));
+                    return true;
+                case ROULETTE_EIGHT_INFO_C:
+                    Reply(id, Answer(ROULETTE_EIGHT_INFO_S, Gossip()));
+                    return true;
+                case ROULETTE_EIGHT_ROTATE_C:
+                    GossipRotate();
+                    return true;
+                case ROULETTE_EIGHT_ROTATE_REFRESH_C:
+                    GossipRefresh();
+                    return true;
+                case COMMENDATION_TRIBE_INFO_C:
+                    Reply(id, Answer(COMMENDATION_TRIBE_INFO_S, Tribe()));
+                    return true;
+                case COMMENDATION_TRIBE_LUCK_C:
+                    TribeDraw();
+                    return true;
+                case EXPEDITION_ARMORY_INFO_C:
+                    Reply(id, Answer(EXPEDITION_ARMORY_INFO_S, Armory()));
+                    return true;
+                case EXPEDITION_ARMORY_RANKING_C:
+                    Armory();
+                    Reply(id, Answer(EXPEDITION_ARMORY_RANKING_S, armoryRanking));
+                    return true;
+                case EXPEDITION_ARMORY_USE_ITEM_C:
+                    Donate(Read<ProtoFiles.HPExpeditionArmoryItemUse>(body));
+                    return true;
+            }
             return false;
+        }
+
+        /// <summary>The first message of type T that replies.json lists for a request id.</summary>
+        T Entry<T>(int requestId)
+        {
+            return host.Replies(requestId).Select(m => m.Body).OfType<T>().First();
+        }
+
+        static List<OutMessage> Answer(int id, object body)
+        {
+            return new List<OutMessage> { new OutMessage { Id = id, Body = body } };
+        }
+
+        static OutMessage Error(int requestId, int code)
+        {
+            return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = requestId, ErrCode = code } };
+        }
+
+        /// <summary>
+        /// Takes gold (or coin) from the player's own values: the sync 102 that carries it, none
+        /// for a cost of 0, and null when the player holds less.
+        /// </summary>
+        List<OutMessage> Pay(int cost, bool coin = false)
+        {
+            ProtoFiles.PlayerInfo info = PlayerInfo(State());
+            long held = info == null ? 0 : coin ? info.Coin : info.Gold;
+            if (held < cost) return null;
+            if (cost == 0) return new List<OutMessage>();
+            return ChangePlayerInfo(p => p[coin ? "Coin" : "Gold"] = held - cost);
+        }
+
+        /// <summary>
+        /// Puts the items of a reward string ("type_itemId_count", comma separated) into the bag
+        /// (syncs 104) and adds them to the items that the reward push 109 shows.
+        /// </summary>
+        List<OutMessage> Give(string items, List<ProtoFiles.RewardItem> shown)
+        {
+            List<OutMessage> pushes = new List<OutMessage>();
+            foreach (string entry in items.Split(',', StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = entry.Split('_');
+                int itemId = int.Parse(parts[1]), count = int.Parse(parts[2]);
+                pushes.AddRange(AddItem(itemId, count));
+                shown.Add(new ProtoFiles.RewardItem { ItemId = itemId, ItemType = TOOL_TYPE, ItemCount = count });
+            }
+            return pushes;
+        }
+
+        /// <summary>The reward push 109, whose items the client shows.</summary>
+        static OutMessage RewardPush(List<ProtoFiles.RewardItem> shown)
+        {
+            ProtoFiles.RewardInfo rewards = new ProtoFiles.RewardInfo();
+            rewards.ShowItems.AddRange(shown);
+            return new OutMessage { Id = PLAYER_AWARD_S, Body = new ProtoFiles.HPPlayerReward { Rewards = rewards } };
+        }
+
+        /// <summary>
+        /// The world boss of the entry for 23003: the fight until the boss falls, then SHOWING
+        /// with no HP left and the entry's LastBossInfo as the kill ranking (empty before).
+        /// </summary>
+        ProtoFiles.HPWorldBossInfo BossInfo()
+        {
+            ProtoFiles.HPWorldBossInfo info = Entry<ProtoFiles.HPWorldBossInfo>(FETCH_WORLD_BOSS_INFO_C);
+            if (rebirthCost < 0) rebirthCost = info.NeedRebirthCost;
+            info.NeedRebirthCost = rebirthCost;
+            if (bossFalls == default(DateTime) && info.BossState == ProtoFiles.BossState.LAST_RESULT_SHOW) StartBossFight();
+            if (!bossDead)
+            {
+                info.LeftTime = Math.Max(0, (int)(bossFalls - DateTime.UtcNow).TotalMilliseconds);
+                info.LastBossInfo.BossRankItem.Clear();
+                return info;
+            }
+            info.BossState = ProtoFiles.BossState.SHOWING;
+            info.BossInfo.Hp = 0;
+            info.CurRankItemInfo.CurrBossHp = 0;
+            info.LeftTime = 0;
+            return info;
+        }
+
+        /// <summary>Starts the fight's clock: when it ends the boss falls, and its state (23014) and info (23004) go out.</summary>
+        void StartBossFight()
+        {
+            bossFalls = DateTime.UtcNow.AddSeconds(BOSS_FIGHT);
+            System.Threading.Tasks.Task.Delay(BOSS_FIGHT * 1000).ContinueWith(t =>
+            {
+                bossDead = true;
+                host.Log("tcp: world boss fell -> " + WORLD_BOSS_STATE_PUSH + ", " + FETCH_WORLD_BOSS_INFO_S);
+                try
+                {
+                    Send(WORLD_BOSS_STATE_PUSH, new ProtoFiles.HPBossStatePush { State = (int)ProtoFiles.BossState.SHOWING });
+                    Send(FETCH_WORLD_BOSS_INFO_S, BossInfo());
+                }
+                catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException || ex is InvalidOperationException) { }
+            });
+        }
+
+        /// <summary>
+        /// A normal rebirth (type 1) costs the client's WorldBossCostNormal, an enhanced one (2)
+        /// the current cost, which then rises by REBIRTH_STEP. The gold goes in the sync 102, then
+        /// the reply 23008 with the type requested and the enhanced rebirth's cost.
+        /// </summary>
+        void Rebirth(ProtoFiles.HPRebirth rebirth)
+        {
+            BossInfo();
+            int cost = rebirth.Type == 2 ? rebirthCost : (int)host.ReadJson("activities.json")["worldBossNormalRebirth"];
+            List<OutMessage> replies = Pay(cost);
+            if (replies == null)
+            {
+                Reply(WORLD_BOSS_REBIRTH_C, new List<OutMessage> { Error(WORLD_BOSS_REBIRTH_C, GOLD_NOT_ENOUGH) });
+                return;
+            }
+            if (rebirth.Type == 2) rebirthCost += REBIRTH_STEP;
+            replies.Add(new OutMessage { Id = WORLD_BOSS_REBIRTH_S, Body = new ProtoFiles.HPRebirthRet { Type = rebirth.Type, NeedRebirthCost = rebirthCost } });
+            Reply(WORLD_BOSS_REBIRTH_C, replies);
+        }
+
+        /// <summary>
+        /// The hired player (one of the hire list's) is marked hired and joins the player's room
+        /// (its sync 25014), then the reply 25042 names him.
+        /// </summary>
+        void Hire(ProtoFiles.HPMultiEliteHire hire)
+        {
+            ProtoFiles.RoomMember member = Entry<ProtoFiles.HPMultiEliteHireListRet>(MULTIELITE_HIRE_LIST_C).HireMembers.FirstOrDefault(m => m.PlayerId == hire.PlayerId);
+            if (member == null)
+            {
+                Reply(MULTIELITE_HIRE_C, new List<OutMessage> { Error(MULTIELITE_HIRE_C, PLAYER_NOT_FOUND) });
+                return;
+            }
+            hired.Add(member.PlayerId);
+            List<OutMessage> replies = new List<OutMessage>();
+            ProtoFiles.HPMultiEliteRoomMemberSync joined = room;
+            if (joined != null && !joined.Member.Any(m => m.PlayerId == member.PlayerId))
+            {
+                member.IsHiredState = 1;
+                member.memberNo = joined.Member.Count + 1;
+                joined.Member.Add(member);
+                replies.Add(new OutMessage { Id = MULTIELITE_ROOM_MEMBER_SYNC_S, Body = joined });
+            }
+            replies.Add(new OutMessage { Id = MULTIELITE_HIRE_S, Body = new ProtoFiles.HPMultiEliteHireRet { PlayerId = member.PlayerId } });
+            Reply(MULTIELITE_HIRE_C, replies);
+        }
+
+        /// <summary>
+        /// A good of the shop (the entry for 25005) takes its points and goes into the bag (sync
+        /// 104), then the reply 25008 with the points left; short points are refused (error 25003).
+        /// </summary>
+        void ShopBuy(ProtoFiles.HPMultiEliteShopBuy buy)
+        {
+            ProtoFiles.HPMultiEliteShopInfoRet shop = Entry<ProtoFiles.HPMultiEliteShopInfoRet>(MULTIELITE_SHOP_INFO_C);
+            if (eliteScore < 0) eliteScore = shop.MyScore;
+            ProtoFiles.MultiEliteGoodsItem good = shop.Goods.FirstOrDefault(g => g.Id == buy.BuyId);
+            if (good == null || good.NeedScore > eliteScore)
+            {
+                Reply(MULTIELITE_SHOP_BUY_C, new List<OutMessage> { Error(MULTIELITE_SHOP_BUY_C, good == null ? INVALID_REQUEST : MULTIELITE_SCORE_LACK) });
+                return;
+            }
+            eliteScore -= good.NeedScore;
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give(good.Item, shown);
+            replies.Add(new OutMessage { Id = MULTIELITE_SHOP_BUY_S, Body = new ProtoFiles.HPMultiEliteShopBuyRet { LeftScore = eliteScore } });
+            Reply(MULTIELITE_SHOP_BUY_C, replies);
+        }
+
+        /// <summary>The treasure raid's counts (from the entry for 82401) with the items found.</summary>
+        ProtoFiles.HPTreasureRaiderInfoSync Raider(string items)
+        {
+            if (raider == null) raider = Entry<ProtoFiles.HPTreasureRaiderInfoSync>(TREASURE_RAIDER_INFO_C);
+            return new ProtoFiles.HPTreasureRaiderInfoSync
+            {
+                freeTreasureTimes = raider.freeTreasureTimes, leftTreasureTimes = raider.leftTreasureTimes, onceCostGold = raider.onceCostGold,
+                tenCostGold = raider.tenCostGold, leftTime = raider.leftTime, items = items,
+            };
+        }
+
+        /// <summary>
+        /// A raid of searchTimes searches uses the free searches first and costs the gold that the
+        /// client shows for the rest (tenCostGold for ten); each search finds the next entry of
+        /// the raid's items (activities.json), which goes into the bag. The gold (102) and items
+        /// (104) go before the info 82404 that lists what was found.
+        /// </summary>
+        void RaiderSearch(ProtoFiles.HPTreasureRaiderSearch search)
+        {
+            Raider("");
+            int times = search.searchTimes, free = Math.Min(raider.freeTreasureTimes, times);
+            int cost = Math.Max(0, (times == 10 ? raider.tenCostGold : times * raider.onceCostGold) - free * raider.onceCostGold);
+            List<OutMessage> replies = times > 0 && times <= raider.leftTreasureTimes ? Pay(cost) : null;
+            if (replies == null)
+            {
+                Reply(TREASURE_RAIDER_SEARCH_C, new List<OutMessage> { Error(TREASURE_RAIDER_SEARCH_C, times > 0 && times <= raider.leftTreasureTimes ? GOLD_NOT_ENOUGH : INVALID_REQUEST) });
+                return;
+            }
+            raider.freeTreasureTimes -= free;
+            raider.leftTreasureTimes -= times;
+            JsonArray pool = host.ReadJson("activities.json")["treasureRaider"].AsArray();
+            List<string> found = new List<string>();
+            for (int i = 0; i < times; i++) found.Add((string)pool[raiderFound++ % pool.Count]);
+            replies.AddRange(Give(string.Join(",", found), new List<ProtoFiles.RewardItem>()));
+            replies.Add(new OutMessage { Id = TREASURE_RAIDER_SEARCH_S, Body = Raider(string.Join(",", found)) });
+            Reply(TREASURE_RAIDER_SEARCH_C, replies);
+        }
+
+        ProtoFiles.HPFindTreasureInfoRet FindTreasure()
+        {
+            if (findTreasure == null) findTreasure = Entry<ProtoFiles.HPFindTreasureInfoRet>(FIND_TREASURE_INFO_C);
+            return findTreasure;
+        }
+
+        /// <summary>
+        /// Times searches of a pool (Type 1-3) take as many of its searches left and the pool's
+        /// cost each (activities.json: pool 1 in coin, the others in gold); each search gives the
+        /// pool's rewards in turn. The cost (102), the items (104) and the reward push 109 go
+        /// before the reply 82704 with the rewards' ids.
+        /// </summary>
+        void FindTreasureSearch(ProtoFiles.HPFindTreasureLight light)
+        {
+            List<int> left = FindTreasure().LeftSearchTimes;
+            List<JsonNode> rewards = host.ReadJson("activities.json")["findTreasure"].AsArray().Where(r => (int)r["poolType"] == light.Type).ToList();
+            if (light.Type < 1 || light.Type > left.Count || rewards.Count == 0 || light.Times <= 0 || left[light.Type - 1] < light.Times)
+            {
+                Reply(FIND_TREASURE_SEARCH_C, new List<OutMessage> { Error(FIND_TREASURE_SEARCH_C, SEARCH_TIME_NOT_ENOUTH) });
+                return;
+            }
+            List<OutMessage> replies = Pay((int)rewards[0]["cost"] * light.Times, light.Type == 1);
+            if (replies == null)
+            {
+                Reply(FIND_TREASURE_SEARCH_C, new List<OutMessage> { Error(FIND_TREASURE_SEARCH_C, light.Type == 1 ? COINS_NOT_ENOUGH : GOLD_NOT_ENOUGH) });
+                return;
+            }
+            left[light.Type - 1] -= light.Times;
+            ProtoFiles.HPFindTreasureLightRet ret = new ProtoFiles.HPFindTreasureLightRet();
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            for (int i = 0; i < light.Times; i++)
+            {
+                JsonNode reward = rewards[i % rewards.Count];
+                ret.RewardId.Add((int)reward["id"]);
+                replies.AddRange(Give((string)reward["items"], shown));
+            }
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = FIND_TREASURE_SEARCH_S, Body = ret });
+            Reply(FIND_TREASURE_SEARCH_C, replies);
+        }
+
+        ProtoFiles.HPRouletteGossipInfoRet Gossip()
+        {
+            if (gossip == null) gossip = Entry<ProtoFiles.HPRouletteGossipInfoRet>(ROULETTE_EIGHT_INFO_C);
+            return gossip;
+        }
+
+        /// <summary>
+        /// A turn of the eight-trigram wheel costs needGold and wins the first award not yet won
+        /// (activities.json gives its items, which go into the bag); the client shows it. When
+        /// all are won the turn is refused.
+        /// </summary>
+        void GossipRotate()
+        {
+            ProtoFiles.AwardsCfg award = Gossip().awardsCfg.FirstOrDefault(a => !a.isGet);
+            List<OutMessage> replies = award != null ? Pay(gossip.needGold) : null;
+            if (replies == null)
+            {
+                Reply(ROULETTE_EIGHT_ROTATE_C, new List<OutMessage> { Error(ROULETTE_EIGHT_ROTATE_C, award == null ? INVALID_REQUEST : GOLD_NOT_ENOUGH) });
+                return;
+            }
+            award.isGet = true;
+            replies.AddRange(Give((string)host.ReadJson("activities.json")["rouletteGossip"][award.id.ToString()], new List<ProtoFiles.RewardItem>()));
+            replies.Add(new OutMessage
+            {
+                Id = ROULETTE_EIGHT_ROTATE_S,
+                Body = new ProtoFiles.HPRouletteGossipRotateRet { awardsCfg = new ProtoFiles.AwardsCfg { id = award.id, isGet = true }, needGold = gossip.needGold },
+            });
+            Reply(ROULETTE_EIGHT_ROTATE_C, replies);
+        }
+
+        /// <summary>The refresh costs refreshGold and puts every award back on the wheel: the sync 102, then the info 84006.</summary>
+        void GossipRefresh()
+        {
+            List<OutMessage> replies = Pay(Gossip().refreshGold);
+            if (replies == null)
+            {
+                Reply(ROULETTE_EIGHT_ROTATE_REFRESH_C, new List<OutMessage> { Error(ROULETTE_EIGHT_ROTATE_REFRESH_C, GOLD_NOT_ENOUGH) });
+                return;
+            }
+            foreach (ProtoFiles.AwardsCfg a in gossip.awardsCfg) a.isGet = false;
+            replies.Add(new OutMessage { Id = ROULETTE_EIGHT_INFO_S, Body = gossip });
+            Reply(ROULETTE_EIGHT_ROTATE_REFRESH_C, replies);
+        }
+
+        ProtoFiles.HPCommendationTribe Tribe()
+        {
+            if (tribe == null) tribe = Entry<ProtoFiles.HPCommendationTribe>(COMMENDATION_TRIBE_INFO_C);
+            return tribe;
+        }
+
+        /// <summary>
+        /// A draw takes the current stage's score (activities.json) from the draws left and gives
+        /// the stage's award: the items (104) and the reward push 109, then the reply 82504; too
+        /// few draws left are refused (error 82501).
+        /// </summary>
+        void TribeDraw()
+        {
+            JsonNode stage = host.ReadJson("activities.json")["tribeAward"][Tribe().curStage.ToString()];
+            if (stage == null || tribe.leftCount < (int)stage["score"])
+            {
+                Reply(COMMENDATION_TRIBE_LUCK_C, new List<OutMessage> { Error(COMMENDATION_TRIBE_LUCK_C, LIGHT_TIMES_NOT_ENOUGH) });
+                return;
+            }
+            tribe.leftCount -= (int)stage["score"];
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give((string)stage["award"], shown);
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = COMMENDATION_TRIBE_LUCK_S, Body = new ProtoFiles.HPCommendationTribeLuck { rewards = (string)stage["award"] } });
+            Reply(COMMENDATION_TRIBE_LUCK_C, replies);
+        }
+
+        ProtoFiles.HPExpeditionArmoryInfoRet Armory()
+        {
+            if (armory == null) armory = Entry<ProtoFiles.HPExpeditionArmoryInfoRet>(EXPEDITION_ARMORY_INFO_C);
+            if (armoryRanking == null) armoryRanking = Entry<ProtoFiles.HPExpeditionArmoryRankingRet>(EXPEDITION_ARMORY_RANKING_C);
+            return armory;
+        }
+
+        /// <summary>
+        /// A donation takes count crates of its kind (activities.json) from the bag (push 110) and
+        /// adds their contribution to the current stage's progress (up to its need), to the
+        /// player's part of it and to the player's total in the ranking. The client registers no
+        /// reply; it asks for the info (81401) next. Without the crates nothing changes.
+        /// </summary>
+        void Donate(ProtoFiles.HPExpeditionArmoryItemUse use)
+        {
+            JsonNode donation = host.ReadJson("activities.json")["expeditionDonation"][use.id.ToString()];
+            ProtoFiles.ExpeditionArmoryStage stage = Armory().expeditionArmoryStage.FirstOrDefault(s => s.stage == armory.curStage);
+            List<OutMessage> replies = donation != null && stage != null && use.count > 0 ? TakeItem((int)donation["itemId"], use.count) : new List<OutMessage>();
+            if (replies.Count > 0)
+            {
+                int exp = (int)donation["exp"] * use.count;
+                stage.curExp = Math.Min(stage.needExp, stage.curExp + exp);
+                stage.personalStageExp += exp;
+                armoryRanking.selfTotalExp += exp;
+            }
+            Reply(EXPEDITION_ARMORY_USE_ITEM_C, replies);
         }
     }
 }

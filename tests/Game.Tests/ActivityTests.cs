@@ -301,14 +301,14 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => rank.m_n19.numChildren == 2));
             UIManager.Instance.CloseWindow("UI_GongXianPaiXing_win");
 
-            // Donating needs the expedition items, which the bag does not hold: the client refuses.
+            // A crate donated adds its contribution (5) to the stage and to the player's part.
             stage.m_n8.onClick.Call();
             var donate = game.WaitFor<UI.Activity_expeditionMatColl.UI_JuanXianWuZi_win>("UI_JuanXianWuZi_win");
             Assert.Equal(3, donate.m_n195.numChildren);
             sent = Requests(81405);
             ((UI.Activity_expeditionMatColl.UI_JuanXianWuZiKuang)donate.m_n195.GetChildAt(0)).m_n189.onClick.Call();
-            Assert.Equal("Not enough items to donate", Tip());
-            Assert.Equal(sent, Requests(81405));
+            Assert.True(Sent(81405, sent));
+            Assert.True(game.RunUntil(() => stage.m_n2.text == "45/100" && stage.m_n7.text == "15"));
             game.Home("UI_JuanXianWuZi_win");
         }
     }
