@@ -170,11 +170,13 @@ namespace GameServer
             return host.Replies(requestId).Select(m => m.Body).OfType<T>().First();
         }
 
+        /// <summary>One message to send.</summary>
         static List<OutMessage> Answer(int id, object body)
         {
             return new List<OutMessage> { new OutMessage { Id = id, Body = body } };
         }
 
+        /// <summary>The error push 4 that refuses a request with a code of the client's errorCode table.</summary>
         static OutMessage Error(int requestId, int code)
         {
             return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = requestId, ErrCode = code } };
