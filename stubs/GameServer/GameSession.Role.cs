@@ -1,5 +1,12 @@
 // Stand-in for the game server (not rebuilt): the requests of skills, activation, battles and the arena,
-// answered from the request and the player's file (see GameSession.cs).
+// answered from the request and the player's file (see GameSession.cs). A skill carry (4001) keeps the
+// slots that it names in the role's skill bag (HPSkillInfo, 120) and sends it before the reply 4002. A
+// mount's activation (4101) takes its price (data/mounts.json) from the player's gold and keeps the
+// mount (102 and 127 go out), or, short of gold, answers error 14. A battle (204) is fought on the map
+// that it names: a hang-up moves the player's stage there (107), the drop of that map (data/maps.json)
+// enters the bag (104) and the replies of replies.json carry the map, its foe and the drop. The arena's
+// challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
+// one, a challenge (8009) takes one, and the defender list (8001) shows the count kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,9 +16,199 @@ namespace GameServer
 {
     public partial class GameSession
     {
+        public const int ROLE_CARRY_SKILL_C = 4001;
+        public const int ROLE_CARRY_SKILL_S = 4002;
+        public const int ROLE_BUY_MOUNTS_C = 4101;
+        public const int BATTLE_REQUEST_C = 204;
+        public const int ARENA_DEFENDER_LIST_C = 8001;
+        public const int BUY_CHALLENGE_TIMES_C = 8005;
+        public const int BUY_CHALLENGE_TIMES_S = 8006;
+        public const int CHALLENGE_DEFENDER_C = 8009;
+
+        /// <summary>A hang-up battle (HPBattleRequest.battleType 1) makes its map the player's stage.</summary>
+        public const int BATTLE_HANG_UP = 1;
+
+        /// <summary>The arena challenges left in this session; -1 until the first arena request reads them.</summary>
+        int arenaTimes = -1;
+
+        /// <summary>The gold a challenge costs, as the defender list (8002) shows it.</summary>
+        int arenaPrice;
+
         bool HandleRole(int id, byte[] body)
         {
+            switch (id)
+            {
+                case ROLE_CARRY_SKILL_C:
+                    CarrySkills(Read<ProtoFiles.HPSkillCarry>(body));
+                    return true;
+                case ROLE_BUY_MOUNTS_C:
+                    ActivateMount(Read<ProtoFiles.HPActiveMountReq>(body));
+                    return true;
+                case BATTLE_REQUEST_C:
+                    Battle(Read<ProtoFiles.HPBattleRequest>(body));
+                    return true;
+                case ARENA_DEFENDER_LIST_C:
+                    ArenaList();
+                    return true;
+                case BUY_CHALLENGE_TIMES_C:
+                    BuyChallenge();
+                    return true;
+                case CHALLENGE_DEFENDER_C:
+                    Challenge();
+                    return true;
+            }
             return false;
+        }
+
+        /// <summary>
+        /// The slots of the request (SkillId) become the role's bag SkillBagId (1 fight, 2 arena, 3
+        /// defence: SkillId1-3 of its HPSkillInfo); the bag 120 goes before the reply 4002.
+        /// </summary>
+        void CarrySkills(ProtoFiles.HPSkillCarry carry)
+        {
+            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPSkillInfo" || (int)entry["fields"]["RoleId"] != carry.RoleId) return false;
+                if (carry.SkillBagId < 1 || carry.SkillBagId > 3) return false;
+                entry["fields"]["SkillId" + carry.SkillBagId] = new JsonArray(carry.SkillId.Select(s => (JsonNode)s).ToArray());
+                return true;
+            });
+            replies.Add(new OutMessage { Id = ROLE_CARRY_SKILL_S, Body = new ProtoFiles.HPSkillCarryRet { RoleId = carry.RoleId } });
+            Reply(ROLE_CARRY_SKILL_C, replies);
+        }
+
+        /// <summary>
+        /// A mount the player has not got costs the gold of data/mounts.json (the mounts table's gold;
+        /// the beast gift's price for the beast, as its window shows it). With the gold, it is taken
+        /// (102) and the mount is kept at level 1 (127, which the client reads as activated); the
+        /// client registers no reply. Short of gold, the error 14 answers; a mount owned or not for sale gets none.
+        /// </summary>
+        void ActivateMount(ProtoFiles.HPActiveMountReq activate)
+        {
+            List<OutMessage> state = State();
+            bool owned = state.Select(m => m.Body).OfType<ProtoFiles.HPMountsInfoSync>().SelectMany(s => s.MountsInfo).Any(m => m.Id == activate.Id);
+            JsonNode price = host.ReadJson("mounts.json")[activate.Id.ToString()]?["gold"];
+            int gold = PlayerInfo(state)?.Gold ?? 0;
+            if (owned || price == null || gold < (int)price)
+            {
+                Reply(ROLE_BUY_MOUNTS_C, owned || price == null ? new List<OutMessage>() : new List<OutMessage> { NoGold(ROLE_BUY_MOUNTS_C) });
+                return;
+            }
+            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = (int)p["Gold"] - (int)price);
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPMountsInfoSync") return false;
+                entry["fields"]["MountsInfo"].AsArray().Add(new JsonObject { ["Id"] = activate.Id, ["Level"] = 1, ["Exp"] = 0 });
+                return true;
+            }));
+            Reply(ROLE_BUY_MOUNTS_C, replies);
+        }
+
+        /// <summary>
+        /// The battle on the map that the request names (battleArgs): a hang-up makes it the player's
+        /// stage (CurBattleMap, 107, which the battle screen names). The map's drop (data/maps.json)
+        /// enters the bag (104); the replies of replies.json for 204 follow with the map, its foe
+        /// (the map's boss, the odd positions of the fight) and the drop in the battle's award.
+        /// </summary>
+        void Battle(ProtoFiles.HPBattleRequest request)
+        {
+            JsonNode map = host.ReadJson("maps.json")[request.battleArgs.ToString()];
+            List<OutMessage> replies = new List<OutMessage>();
+            if (request.battleType == BATTLE_HANG_UP)
+            {
+                replies.AddRange(host.ChangePlayer(account, entry =>
+                {
+                    if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                    entry["fields"]["CurBattleMap"] = request.battleArgs;
+                    return true;
+                }));
+            }
+            ProtoFiles.DropAward drop = new ProtoFiles.DropAward();
+            foreach (JsonNode item in map?["drop"]?.AsArray() ?? new JsonArray())
+            {
+                replies.AddRange(AddItem((int)item["itemId"], (int)item["count"]));
+                drop.item.Add(new ProtoFiles.DropAward.Item { itemId = (int)item["itemId"], itemCount = (int)item["count"] });
+            }
+            string foe = (string)map?["foe"];
+            foreach (OutMessage reply in host.Replies(BATTLE_REQUEST_C))
+            {
+                switch (reply.Body)
+                {
+                    case ProtoFiles.HPBattleNextInfo next:
+                        next.battleArgs = request.battleArgs;
+                        if (foe != null) next.name = foe;
+                        break;
+                    case ProtoFiles.BattleInfo battle:
+                        battle.mapId = request.battleArgs;
+                        if (battle.award != null && drop.item.Count > 0) battle.award.drop = drop;
+                        foreach (ProtoFiles.BattleInfo.Character c in battle.battleData?.character ?? new List<ProtoFiles.BattleInfo.Character>())
+                        {
+                            if (foe != null && c.pos % 2 == 1) c.name = foe;
+                        }
+                        break;
+                    case ProtoFiles.HPMapStatisticsSync statistics:
+                        statistics.mapId = request.battleArgs;
+                        break;
+                }
+                replies.Add(reply);
+            }
+            Reply(BATTLE_REQUEST_C, replies);
+        }
+
+        /// <summary>The defender list of replies.json, with the challenges and price kept in this session.</summary>
+        void ArenaList()
+        {
+            List<OutMessage> replies = host.Replies(ARENA_DEFENDER_LIST_C);
+            foreach (ProtoFiles.HPArenaDefenderListSyncS list in replies.Select(m => m.Body).OfType<ProtoFiles.HPArenaDefenderListSyncS>())
+            {
+                ArenaCount();
+                if (list.Self == null) continue;
+                list.Self.SurplusChallengeTimes = arenaTimes;
+                list.Self.NextBuyPrice = arenaPrice;
+            }
+            Reply(ARENA_DEFENDER_LIST_C, replies);
+        }
+
+        /// <summary>
+        /// A challenge bought takes the price that the arena shows (102) and adds one to the count
+        /// (8006 with the new count and the same price); short of gold, the error 14 answers.
+        /// </summary>
+        void BuyChallenge()
+        {
+            ArenaCount();
+            if ((PlayerInfo(State())?.Gold ?? 0) < arenaPrice)
+            {
+                Reply(BUY_CHALLENGE_TIMES_C, new List<OutMessage> { NoGold(BUY_CHALLENGE_TIMES_C) });
+                return;
+            }
+            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = (int)p["Gold"] - arenaPrice);
+            arenaTimes++;
+            replies.Add(new OutMessage { Id = BUY_CHALLENGE_TIMES_S, Body = new ProtoFiles.HPBuyChallengeTimesRet { SurplusChallengeTimes = arenaTimes, NextBuyPrice = arenaPrice } });
+            Reply(BUY_CHALLENGE_TIMES_C, replies);
+        }
+
+        /// <summary>A challenge takes one from the count; its replies are those of replies.json.</summary>
+        void Challenge()
+        {
+            ArenaCount();
+            if (arenaTimes > 0) arenaTimes--;
+            Reply(CHALLENGE_DEFENDER_C, host.Replies(CHALLENGE_DEFENDER_C) ?? new List<OutMessage>());
+        }
+
+        /// <summary>The session's count and price start as the defender list of replies.json gives them.</summary>
+        void ArenaCount()
+        {
+            if (arenaTimes >= 0) return;
+            ProtoFiles.ArenaItemInfo self = (host.Replies(ARENA_DEFENDER_LIST_C) ?? new List<OutMessage>()).Select(m => m.Body)
+                .OfType<ProtoFiles.HPArenaDefenderListSyncS>().Select(l => l.Self).FirstOrDefault(s => s != null);
+            arenaTimes = self?.SurplusChallengeTimes ?? 0;
+            arenaPrice = self?.NextBuyPrice ?? 0;
+        }
+
+        /// <summary>The error reply (4) "Not enough gold." (ErrCode 14 of the client's errorCode.xml) to a request.</summary>
+        static OutMessage NoGold(int request)
+        {
+            return new OutMessage { Id = 4, Body = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = 14 } };
         }
     }
 }
