@@ -1,5 +1,14 @@
-// Stand-in for the game server (not rebuilt): the requests of equipment and the bag,
-// answered from the request and the player's file (see GameSession.cs).
+// Stand-in for the game server (not rebuilt): the requests of equipment and the bag, answered from
+// the request and the player's file (see GameSession.cs). Enhancing (5003) raises the piece named;
+// punching (5011) opens the socket named; inlaying (5013) puts the gem chosen into it and takes
+// the gem from the bag, removal (5023) gives it back; a suit break-down (5035) and a smelt (5019)
+// take the pieces named out of the bag (110 type 9), the smelt adding their smelt value; the
+// divine forge (5029) makes the piece of the entry named; an item use (3001) takes the item used
+// and gives what it makes; the bag's expansion (5027) adds its slots; the gem workshop (81703)
+// compounds the gem named; the shop (10001) and the coin purchase (10003) sell what is asked for.
+// Each takes the cost that the client shows (data/forge.json, items.json, equips.json, and the
+// shop's offers in replies.json) and refuses with the error code (4) when the player's file does
+// not cover it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,9 +18,525 @@ namespace GameServer
 {
     public partial class GameSession
     {
+        public const int ERROR_CODE_S = 4;
+        public const int ITEM_USE_C = 3001;
+        public const int ITEM_USE_S = 3002;
+        public const int EQUIP_ENHANCE_C = 5003;
+        public const int EQUIP_ENHANCE_S = 5004;
+        public const int EQUIP_PUNCH_C = 5011;
+        public const int EQUIP_PUNCH_S = 5012;
+        public const int EQUIP_STONE_DRESS_C = 5013;
+        public const int EQUIP_STONE_DRESS_S = 5014;
+        public const int EQUIP_SMELT_C = 5019;
+        public const int EQUIP_SMELT_S = 5020;
+        public const int EQUIP_STONE_UNDRESS_C = 5023;
+        public const int EQUIP_STONE_UNDRESS_S = 5024;
+        public const int EQUIP_BAG_EXTEND_C = 5027;
+        public const int EQUIP_SPECIAL_CREATE_C = 5029;
+        public const int EQUIP_SPECIAL_CREATE_S = 5030;
+        public const int EQUIP_DECOMPOSE_C = 5035;
+        public const int EQUIP_DECOMPOSE_S = 5036;
+        public const int SHOP_C = 10001;
+        public const int SHOP_S = 10002;
+        public const int SHOP_COIN_C = 10003;
+        public const int SHOP_COIN_S = 10004;
+        public const int GEM_COMPOUND_C = 81703;
+        public const int GEM_COMPOUND_S = 81704;
+
+        /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
+        const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14, ERR_REPUTATION = 20;
+
+        /// <summary>The error code whose text says the bag was expanded; the client then redraws the bag.</summary>
+        const int ERR_BAG_EXPANDED = 5026;
+
+        /// <summary>The shop's requests: the list, one item, all items, a new list.</summary>
+        const int SHOP_INFO = 1, SHOP_BUY_ONE = 2, SHOP_BUY_ALL = 3, SHOP_REFRESH = 4;
+
+        /// <summary>The shop's kinds of goods (ShopItemInfo.ItemType): an item, a piece of equipment.</summary>
+        const int GOODS_ITEM = 30000, GOODS_EQUIP = 40000;
+
         bool HandleEquipment(int id, byte[] body)
         {
+            switch (id)
+            {
+                case EQUIP_ENHANCE_C:
+                    Enhance(Read<ProtoFiles.HPEquipEnhance>(body));
+                    return true;
+                case EQUIP_PUNCH_C:
+                    Punch(Read<ProtoFiles.HPEquipPunch>(body));
+                    return true;
+                case EQUIP_STONE_DRESS_C:
+                    Inlay(Read<ProtoFiles.HPEquipStoneDress>(body));
+                    return true;
+                case EQUIP_STONE_UNDRESS_C:
+                    Uninlay(Read<ProtoFiles.HPEquipStoneUndress>(body));
+                    return true;
+                case EQUIP_DECOMPOSE_C:
+                    BreakDown(Read<ProtoFiles.HPEquipDecompose>(body));
+                    return true;
+                case EQUIP_SMELT_C:
+                    Smelt(Read<ProtoFiles.HPEquipSmelt>(body));
+                    return true;
+                case EQUIP_SPECIAL_CREATE_C:
+                    ForgeDivine(Read<ProtoFiles.HPEquipSpecialCreate>(body));
+                    return true;
+                case ITEM_USE_C:
+                    UseItem(Read<ProtoFiles.HPItemUse>(body));
+                    return true;
+                case EQUIP_BAG_EXTEND_C:
+                    ExtendBag();
+                    return true;
+                case GEM_COMPOUND_C:
+                    CompoundGem(Read<ProtoFiles.HPGemCompound>(body));
+                    return true;
+                case SHOP_C:
+                    Shop(Read<ProtoFiles.OPShopInfo>(body));
+                    return true;
+                case SHOP_COIN_C:
+                    BuyCoin(Read<ProtoFiles.OPBuyCoin>(body));
+                    return true;
+            }
             return false;
+        }
+
+        /// <summary>
+        /// The piece named goes up one Strength, in the bag's sync 105 and, when a role wears it, in
+        /// the role's sync 103. It costs what the client's enhance window shows: essence (the
+        /// product of the ratios of data/forge.json for the next Strength, the piece's quality,
+        /// level and part) and coin (coinPerEssence an essence).
+        /// </summary>
+        void Enhance(ProtoFiles.HPEquipEnhance enhance)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo piece = Pieces(state).FirstOrDefault(e => e.Id == enhance.EquipId);
+            JsonNode rules = host.ReadJson("forge.json")["enhance"];
+            JsonNode row = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()] : null;
+            if (row == null || piece.Strength >= (int)rules["maxStrength"])
+            {
+                Refuse(EQUIP_ENHANCE_C, ERR_INVALID);
+                return;
+            }
+            double ratio = 1;
+            int[] values = { piece.Strength + 1, (int)row["quality"], (int)row["level"], (int)row["part"] };
+            for (int type = 1; type <= values.Length; type++)
+            {
+                ratio *= (double?)rules["ratios"][type.ToString()]?[values[type - 1].ToString()] ?? 0;
+            }
+            int essence = (int)Math.Floor(ratio);
+            int essenceItemId = (int)rules["essenceItemId"];
+            List<OutMessage> replies = Pay(state, EQUIP_ENHANCE_C, (int)rules["coinPerEssence"] * essence, 0, essenceItemId, essence);
+            if (replies == null) return;
+            int strength = piece.Strength + 1;
+            replies.AddRange(ChangePiece(piece.Id, p => p["Strength"] = strength));
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPRoleInfoSync") return false;
+                List<JsonNode> worn = entry["fields"]["RoleInfos"].AsArray().SelectMany(r => r["Equips"]?.AsArray() ?? new JsonArray())
+                    .Where(e => (long)e["EquipId"] == piece.Id).ToList();
+                foreach (JsonNode e in worn) e["Strength"] = strength;
+                return worn.Count > 0;
+            }));
+            replies.Add(new OutMessage { Id = EQUIP_ENHANCE_S, Body = new ProtoFiles.HPEquipEnhanceRet { EquipId = piece.Id } });
+            Reply(EQUIP_ENHANCE_C, replies);
+        }
+
+        /// <summary>
+        /// The locked socket named opens (GemItemId 0, sync 105) for its punch cost, the items of
+        /// data/equips.json "punchCost" (the client's equipment table) for that socket (110).
+        /// </summary>
+        void Punch(ProtoFiles.HPEquipPunch punch)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo piece = Pieces(state).FirstOrDefault(e => e.Id == punch.EquipId);
+            JsonNode cost = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()]?["punchCost"]?[punch.PunchPos - 1] : null;
+            if (cost == null || !piece.GemInfos.Any(g => g.Pos == punch.PunchPos && g.GemItemId == -1))
+            {
+                Refuse(EQUIP_PUNCH_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, EQUIP_PUNCH_C, 0, 0, (int)cost[0], (int)cost[1]);
+            if (replies == null) return;
+            replies.AddRange(ChangePiece(piece.Id, p => p["GemInfos"].AsArray().First(g => (int)g["Pos"] == punch.PunchPos)["GemItemId"] = 0));
+            replies.Add(new OutMessage { Id = EQUIP_PUNCH_S, Body = new ProtoFiles.HPEquipPunchRet { EquipId = piece.Id, PunchPos = punch.PunchPos } });
+            Reply(EQUIP_PUNCH_C, replies);
+        }
+
+        /// <summary>The gem chosen leaves the bag (110) and fills the open socket named (105).</summary>
+        void Inlay(ProtoFiles.HPEquipStoneDress dress)
+        {
+            ProtoFiles.EquipInfo piece = Pieces(State()).FirstOrDefault(e => e.Id == dress.EquipId);
+            if (piece == null || !piece.GemInfos.Any(g => g.Pos == dress.PunchPos && g.GemItemId == 0))
+            {
+                Refuse(EQUIP_STONE_DRESS_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = TakeItem(dress.StoneId, 1);
+            if (replies.Count == 0)
+            {
+                Refuse(EQUIP_STONE_DRESS_C, ERR_INVALID);
+                return;
+            }
+            replies.AddRange(ChangePiece(piece.Id, p => p["GemInfos"].AsArray().First(g => (int)g["Pos"] == dress.PunchPos)["GemItemId"] = dress.StoneId));
+            replies.Add(new OutMessage { Id = EQUIP_STONE_DRESS_S, Body = new ProtoFiles.HPEquipStoneDressRet { EquipId = piece.Id, StoneId = dress.StoneId } });
+            Reply(EQUIP_STONE_DRESS_C, replies);
+        }
+
+        /// <summary>The gem of the socket named (Pos 0: of every socket) goes back to the bag (104); the socket stays open (105).</summary>
+        void Uninlay(ProtoFiles.HPEquipStoneUndress undress)
+        {
+            ProtoFiles.EquipInfo piece = Pieces(State()).FirstOrDefault(e => e.Id == undress.EquipId);
+            List<ProtoFiles.GemInfo> gems = piece == null ? new List<ProtoFiles.GemInfo>()
+                : piece.GemInfos.Where(g => g.GemItemId > 0 && (undress.Pos == 0 || g.Pos == undress.Pos)).ToList();
+            List<OutMessage> replies = new List<OutMessage>();
+            foreach (ProtoFiles.GemInfo gem in gems) replies.AddRange(AddItem(gem.GemItemId, 1));
+            if (gems.Count > 0)
+            {
+                replies.AddRange(ChangePiece(piece.Id, p =>
+                {
+                    foreach (JsonNode g in p["GemInfos"].AsArray().Where(g => gems.Any(o => o.Pos == (int)g["Pos"]))) g["GemItemId"] = 0;
+                }));
+            }
+            replies.Add(new OutMessage { Id = EQUIP_STONE_UNDRESS_S, Body = new ProtoFiles.HPEquipStoneUndressRet { EquipId = undress.EquipId } });
+            Reply(EQUIP_STONE_UNDRESS_C, replies);
+        }
+
+        /// <summary>The pieces chosen, of those not worn, leave the bag (110 type 9); the reply 5036 names them.</summary>
+        void BreakDown(ProtoFiles.HPEquipDecompose decompose)
+        {
+            List<ProtoFiles.EquipInfo> pieces = Unworn(State()).Where(e => decompose.EquipId.Contains(e.Id)).ToList();
+            List<OutMessage> replies = RemovePieces(pieces);
+            ProtoFiles.HPEquipDecomposeRet ret = new ProtoFiles.HPEquipDecomposeRet();
+            ret.EquipId.AddRange(pieces.Select(e => e.Id));
+            replies.Add(new OutMessage { Id = EQUIP_DECOMPOSE_S, Body = ret });
+            Reply(EQUIP_DECOMPOSE_C, replies);
+        }
+
+        /// <summary>
+        /// The pieces chosen, of those not worn, leave the bag (110 type 9), and the smelt value
+        /// rises by each one's smeltGain (data/equips.json, as the client's equipment table) in
+        /// the sync 102; then the reply 5020.
+        /// </summary>
+        void Smelt(ProtoFiles.HPEquipSmelt smelt)
+        {
+            List<OutMessage> state = State();
+            List<ProtoFiles.EquipInfo> pieces = Unworn(state).Where(e => smelt.EquipId.Contains(e.Id)).ToList();
+            JsonNode table = host.ReadJson("equips.json");
+            int gain = pieces.Sum(e => (int?)table[e.EquipId.ToString()]?["smeltGain"] ?? 0);
+            List<OutMessage> replies = new List<OutMessage>();
+            if (pieces.Count > 0)
+            {
+                int smeltValue = (PlayerInfo(state)?.SmeltValue ?? 0) + gain;
+                replies.AddRange(ChangePlayerInfo(info => info["SmeltValue"] = smeltValue));
+                replies.AddRange(RemovePieces(pieces));
+            }
+            replies.Add(new OutMessage { Id = EQUIP_SMELT_S, Body = new ProtoFiles.HPEquipSmeltRet() });
+            Reply(EQUIP_SMELT_C, replies);
+        }
+
+        /// <summary>
+        /// The forge's entry named (data/forge.json "godly", as the client's godlyEquip table)
+        /// costs its reputation and smelt value (102) and makes its piece (105), a divine piece of
+        /// star 1 with the entry's trait.
+        /// </summary>
+        void ForgeDivine(ProtoFiles.HPEquipSpecialCreate create)
+        {
+            List<OutMessage> state = State();
+            JsonNode entry = host.ReadJson("forge.json")["godly"][create.CfgId.ToString()];
+            ProtoFiles.PlayerInfo player = PlayerInfo(state);
+            if (entry == null || player == null)
+            {
+                Refuse(EQUIP_SPECIAL_CREATE_C, ERR_INVALID);
+                return;
+            }
+            int reputation = (int)entry["reputation"], smelt = (int)entry["smelt"];
+            if (player.ReputationValue < reputation || player.SmeltValue < smelt)
+            {
+                Refuse(EQUIP_SPECIAL_CREATE_C, player.ReputationValue < reputation ? ERR_REPUTATION : ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = ChangePlayerInfo(info =>
+            {
+                info["ReputationValue"] = player.ReputationValue - reputation;
+                info["SmeltValue"] = player.SmeltValue - smelt;
+            });
+            replies.AddRange(AddPiece((int)entry["equipId"], p =>
+            {
+                p["StarLevel"] = 1;
+                p["GodlyAttrId"] = (int)entry["godlyAttrId"];
+            }));
+            replies.Add(new OutMessage { Id = EQUIP_SPECIAL_CREATE_S, Body = new ProtoFiles.HPEquipSpecialCreateRet { CfgId = create.CfgId } });
+            Reply(EQUIP_SPECIAL_CREATE_C, replies);
+        }
+
+        /// <summary>
+        /// An item use (data/items.json, from the client's item table) is done ItemCount times, or
+        /// as often as the bag and the coin allow: each takes "count" of the item and "coin" coin,
+        /// and gives one of the item it "makes" (the next gem, the merged stone) or its "gainCoin".
+        /// The reply names the item made (0 when nothing was used).
+        /// </summary>
+        void UseItem(ProtoFiles.HPItemUse use)
+        {
+            List<OutMessage> state = State();
+            JsonNode rule = host.ReadJson("items.json")[use.ItemId.ToString()];
+            int held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
+                .Where(i => i.ItemId == use.ItemId).Sum(i => i.Count);
+            int coin = (int)(PlayerInfo(state)?.Coin ?? 0);
+            int count = (int?)rule?["count"] ?? 0, price = (int?)rule?["coin"] ?? 0;
+            int times = rule == null || count <= 0 ? 0 : Math.Min(Math.Max(use.ItemCount, 1), held / count);
+            if (price > 0) times = Math.Min(times, coin / price);
+            int made = (int?)rule?["makes"] ?? 0, gain = (int?)rule?["gainCoin"] ?? 0;
+            List<OutMessage> replies = new List<OutMessage>();
+            if (times > 0)
+            {
+                if (price > 0 || gain > 0) replies.AddRange(ChangePlayerInfo(info => info["Coin"] = coin - price * times + gain * times));
+                replies.AddRange(TakeItem(use.ItemId, count * times));
+                if (made > 0) replies.AddRange(AddItem(made, times));
+            }
+            replies.Add(new OutMessage { Id = ITEM_USE_S, Body = new ProtoFiles.HPItemUseRet { TargetItemId = times > 0 ? made : 0 } });
+            Reply(ITEM_USE_C, replies);
+        }
+
+        /// <summary>
+        /// The bag gets data/forge.json's "bagExtend" slots for its gold (GameConfig.BuyPackage,
+        /// which the client shows), one of the expansions left goes (sync 107), and the error-code
+        /// reply 5026 says so and redraws the bag.
+        /// </summary>
+        void ExtendBag()
+        {
+            List<OutMessage> state = State();
+            JsonNode rules = host.ReadJson("forge.json")["bagExtend"];
+            ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().FirstOrDefault();
+            if (sync == null || sync.LeftEquipBagExtendTimes <= 0)
+            {
+                Refuse(EQUIP_BAG_EXTEND_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, EQUIP_BAG_EXTEND_C, 0, (int)rules["gold"], 0, 0);
+            if (replies == null) return;
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                entry["fields"]["CurrentEquipBagSize"] = sync.CurrentEquipBagSize + (int)rules["slots"];
+                entry["fields"]["LeftEquipBagExtendTimes"] = sync.LeftEquipBagExtendTimes - 1;
+                return true;
+            }));
+            replies.Add(ErrorCode(EQUIP_BAG_EXTEND_C, ERR_BAG_EXPANDED));
+            Reply(EQUIP_BAG_EXTEND_C, replies);
+        }
+
+        /// <summary>
+        /// The gem named and the material gem chosen leave the bag (110) and the next gem (the
+        /// gem's id + 1, as the client shows it) enters it (104), for the gold of that pair in
+        /// data/forge.json "gemCompound" (the client's GemCompoundHelp).
+        /// </summary>
+        void CompoundGem(ProtoFiles.HPGemCompound compound)
+        {
+            List<OutMessage> state = State();
+            int? gold = (int?)host.ReadJson("forge.json")["gemCompound"][compound.levelUpGemItemId.ToString()]?[compound.costGemItemId.ToString()];
+            Dictionary<int, int> held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
+                .GroupBy(i => i.ItemId).ToDictionary(g => g.Key, g => g.Sum(i => i.Count));
+            Dictionary<int, int> need = new[] { compound.levelUpGemItemId, compound.costGemItemId }.GroupBy(i => i).ToDictionary(g => g.Key, g => g.Count());
+            if (gold == null || need.Any(n => (held.TryGetValue(n.Key, out int c) ? c : 0) < n.Value))
+            {
+                Refuse(GEM_COMPOUND_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, GEM_COMPOUND_C, 0, gold.Value, 0, 0);
+            if (replies == null) return;
+            foreach (KeyValuePair<int, int> n in need) replies.AddRange(TakeItem(n.Key, n.Value));
+            replies.AddRange(AddItem(compound.levelUpGemItemId + 1, 1));
+            replies.Add(new OutMessage { Id = GEM_COMPOUND_S, Body = new ProtoFiles.HPGemCompoundRet() });
+            Reply(GEM_COMPOUND_C, replies);
+        }
+
+        /// <summary>
+        /// The shop's list is the entry for 10001 in replies.json. Buying one entry (its Id) or all
+        /// of them takes each one's BuyPrice, in coin (BuyType 1) or gold (2), and puts the goods
+        /// in the bag; a new list costs its RefreshPrice in gold. The reply 10002 is the list.
+        /// </summary>
+        void Shop(ProtoFiles.OPShopInfo request)
+        {
+            ProtoFiles.OPShopInfoRet list = host.Replies(SHOP_C).Select(m => m.Body).OfType<ProtoFiles.OPShopInfoRet>().First();
+            List<OutMessage> replies = new List<OutMessage>();
+            if (request.Type == SHOP_REFRESH)
+            {
+                replies = Pay(State(), SHOP_C, 0, list.RefreshPrice, 0, 0);
+                if (replies == null) return;
+            }
+            else if (request.Type == SHOP_BUY_ONE || request.Type == SHOP_BUY_ALL)
+            {
+                List<ProtoFiles.ShopItemInfo> goods = list.ShopItems.Where(g => request.Type == SHOP_BUY_ALL || g.Id == request.ItemId).ToList();
+                if (goods.Count == 0)
+                {
+                    Refuse(SHOP_C, ERR_INVALID);
+                    return;
+                }
+                int coin = goods.Where(g => g.BuyType == 1).Sum(g => g.BuyPrice), gold = goods.Where(g => g.BuyType == 2).Sum(g => g.BuyPrice);
+                replies = Pay(State(), SHOP_C, coin, gold, 0, 0);
+                if (replies == null) return;
+                foreach (ProtoFiles.ShopItemInfo g in goods)
+                {
+                    if (g.ItemType == GOODS_ITEM) replies.AddRange(AddItem(g.ItemId, g.ItemCount));
+                    if (g.ItemType == GOODS_EQUIP) for (int i = 0; i < g.ItemCount; i++) replies.AddRange(AddPiece(g.ItemId, p => { }));
+                }
+            }
+            replies.Add(new OutMessage { Id = SHOP_S, Body = list });
+            Reply(SHOP_C, replies);
+        }
+
+        /// <summary>
+        /// The coin purchase of the entry for 10003 in replies.json: CanBuyNums a day, less the
+        /// purchases kept in the state sync (BuyCoinTimes, 107). Buying once (Type 2) or all that
+        /// are left (3) takes CoinPrice gold and gives Coin coin each (102); the reply 10004 says
+        /// how many are left.
+        /// </summary>
+        void BuyCoin(ProtoFiles.OPBuyCoin request)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.OPBuyCoinRet offer = host.Replies(SHOP_COIN_C).Select(m => m.Body).OfType<ProtoFiles.OPBuyCoinRet>().First();
+            ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().FirstOrDefault();
+            ProtoFiles.PlayerInfo player = PlayerInfo(state);
+            int bought = sync?.BuyCoinTimes ?? 0, left = Math.Max(offer.CanBuyNums - bought, 0);
+            List<OutMessage> replies = new List<OutMessage>();
+            int times = request.Type == SHOP_BUY_ONE ? Math.Min(left, 1) : request.Type == SHOP_BUY_ALL ? left : 0;
+            if (player != null && offer.CoinPrice > 0) times = Math.Min(times, player.Gold / offer.CoinPrice);
+            if (request.Type != SHOP_INFO && (times == 0 || player == null))
+            {
+                Refuse(SHOP_COIN_C, left == 0 ? ERR_INVALID : ERR_GOLD);
+                return;
+            }
+            if (times > 0)
+            {
+                replies.AddRange(ChangePlayerInfo(info =>
+                {
+                    info["Gold"] = player.Gold - offer.CoinPrice * times;
+                    info["Coin"] = player.Coin + (long)offer.Coin * times;
+                }));
+                replies.AddRange(host.ChangePlayer(account, entry =>
+                {
+                    if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                    entry["fields"]["BuyCoinTimes"] = bought + times;
+                    return true;
+                }));
+            }
+            offer.Type = request.Type;
+            offer.CanBuyNums = left - times;
+            offer.CoinNums = times;
+            replies.Add(new OutMessage { Id = SHOP_COIN_S, Body = offer });
+            Reply(SHOP_COIN_C, replies);
+        }
+
+        /// <summary>The player's pieces of equipment (HPEquipInfoSync).</summary>
+        static List<ProtoFiles.EquipInfo> Pieces(List<OutMessage> state)
+        {
+            return state.Select(m => m.Body).OfType<ProtoFiles.HPEquipInfoSync>().SelectMany(s => s.EquipInfos).ToList();
+        }
+
+        /// <summary>The pieces no role wears.</summary>
+        static List<ProtoFiles.EquipInfo> Unworn(List<OutMessage> state)
+        {
+            HashSet<long> worn = new HashSet<long>(state.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>()
+                .SelectMany(s => s.RoleInfos).SelectMany(r => r.Equips).Select(e => e.EquipId));
+            return Pieces(state).Where(e => !worn.Contains(e.Id)).ToList();
+        }
+
+        /// <summary>Changes one piece of the player's file and gives the sync 105 that carries it.</summary>
+        List<OutMessage> ChangePiece(long id, Action<JsonNode> change)
+        {
+            return host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPEquipInfoSync") return false;
+                JsonNode piece = entry["fields"]["EquipInfos"].AsArray().FirstOrDefault(e => (long)e["Id"] == id);
+                if (piece != null) change(piece);
+                return piece != null;
+            });
+        }
+
+        /// <summary>
+        /// A new piece of the equipment id (with the next free Id and its attributes of
+        /// data/equips.json) in the player's bag, filled in by fill; the sync 105 carries it.
+        /// </summary>
+        List<OutMessage> AddPiece(int equipId, Action<JsonObject> fill)
+        {
+            long nextId = Pieces(State()).Select(e => e.Id).DefaultIfEmpty(0).Max() + 1;
+            JsonNode row = host.ReadJson("equips.json")[equipId.ToString()];
+            JsonArray attrs = new JsonArray();
+            foreach (JsonNode a in row?["attrs"]?.AsArray() ?? new JsonArray())
+            {
+                attrs.Add(new JsonObject { ["AttrGrade"] = 1, ["AttrData"] = new JsonObject { ["AttrId"] = (int)a[0], ["AttrValue"] = (int)a[1] } });
+            }
+            JsonObject piece = new JsonObject
+            {
+                ["Id"] = nextId, ["EquipId"] = equipId, ["Strength"] = 0, ["StarLevel"] = 0, ["StarExp"] = 0, ["GodlyAttrId"] = 0,
+                ["Status"] = 0, ["Score"] = 0, ["AttrInfos"] = attrs,
+            };
+            fill(piece);
+            bool done = false;
+            return host.ChangePlayer(account, entry =>
+            {
+                if (done || (string)entry["type"] != "HPEquipInfoSync") return false;
+                entry["fields"]["EquipInfos"].AsArray().Add(piece);
+                return done = true;
+            });
+        }
+
+        /// <summary>Takes pieces out of the player's file; the consume push 110 (type 9 a piece) takes them from the client's bag.</summary>
+        List<OutMessage> RemovePieces(List<ProtoFiles.EquipInfo> pieces)
+        {
+            HashSet<long> ids = new HashSet<long>(pieces.Select(e => e.Id));
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPEquipInfoSync") return false;
+                JsonArray equips = entry["fields"]["EquipInfos"].AsArray();
+                foreach (JsonNode e in equips.Where(e => ids.Contains((long)e["Id"])).ToList()) equips.Remove(e);
+                return false;
+            });
+            List<OutMessage> pushes = new List<OutMessage>();
+            if (pieces.Count == 0) return pushes;
+            ProtoFiles.HPConsumeInfo consume = new ProtoFiles.HPConsumeInfo();
+            consume.ConsumeItem.AddRange(pieces.Select(e => new ProtoFiles.ConsumeItem { Type = 9, Id = e.Id, ItemId = e.EquipId, Count = 1 }));
+            pushes.Add(new OutMessage { Id = CONSUME_INFO_S, Body = consume });
+            return pushes;
+        }
+
+        /// <summary>
+        /// Takes coin, gold and count of an item from the player and gives their pushes (102, 110);
+        /// when the player holds less, the error-code reply (4) names what is short and this
+        /// gives null.
+        /// </summary>
+        List<OutMessage> Pay(List<OutMessage> state, int request, long coin, int gold, int itemId, int count)
+        {
+            ProtoFiles.PlayerInfo player = PlayerInfo(state);
+            int held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
+                .Where(i => i.ItemId == itemId).Sum(i => i.Count);
+            int error = player == null ? ERR_INVALID : player.Coin < coin ? ERR_COIN : player.Gold < gold ? ERR_GOLD : held < count ? ERR_INVALID : 0;
+            if (error != 0)
+            {
+                Refuse(request, error);
+                return null;
+            }
+            List<OutMessage> pushes = new List<OutMessage>();
+            if (coin > 0 || gold > 0)
+            {
+                pushes.AddRange(ChangePlayerInfo(info =>
+                {
+                    info["Coin"] = player.Coin - coin;
+                    info["Gold"] = player.Gold - gold;
+                }));
+            }
+            if (count > 0) pushes.AddRange(TakeItem(itemId, count));
+            return pushes;
+        }
+
+        static OutMessage ErrorCode(int request, int code)
+        {
+            return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = code } };
+        }
+
+        /// <summary>The error-code reply (4), whose text (errorCode.xml) the client shows.</summary>
+        void Refuse(int request, int code)
+        {
+            Reply(request, new List<OutMessage> { ErrorCode(request, code) });
         }
     }
 }

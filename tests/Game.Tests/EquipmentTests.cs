@@ -178,7 +178,7 @@ namespace Game.Tests
                 var forge = Open<UI.shenqi.UI_ShenQiDaZao_win>(() => smith.m_n28.onClick.Call(), "UI_ShenQiDaZao_win");
                 var choice = forge.m_n60.GetChildren().OfType<UI.shenqi.UI_ShenQi>().First(c => c.cfg.id == 1);
                 var confirm = Open<UI.Info.UI_Confirm_win>(() => choice.onClick.Call(), "UI_Confirm_win");
-                Reply(() => confirm.m_n5.onClick.Call(), 5029, 5030, () => ServerDataManager.instance.getEquipInfoById(5)?.GodlyAttrId == 2001);
+                Reply(() => confirm.m_n5.onClick.Call(), 5029, 5030, () => ServerDataManager.instance.mUserEquipInfoMap.Values.Any(e => e.Id > 12 && e.GodlyAttrId == 2001));
             }
             finally { Home(); }
         }
@@ -320,7 +320,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void J42_BulkSellFromTheBagSellsTheTickedQuality()
+        public void J42_ABulkSellFromTheBagSellsTheTickedQuality()
         {
             try
             {
