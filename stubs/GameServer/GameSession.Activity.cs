@@ -18,7 +18,6 @@ namespace GameServer
 {
     public partial class GameSession
     {
-        public const int ERROR_CODE_S = 4;
         public const int PLAYER_AWARD_S = 109;
         public const int FETCH_WORLD_BOSS_BANNER_C = 23001;
         public const int FETCH_WORLD_BOSS_BANNER_S = 23002;
@@ -60,9 +59,6 @@ namespace GameServer
         public const int ROULETTE_EIGHT_ROTATE_REFRESH_C = 84009;
 
         /// <summary>Error codes of the refusals (ProtoFiles.error), with their text in the client's errorCode table.</summary>
-        public const int COINS_NOT_ENOUGH = 13;
-        public const int GOLD_NOT_ENOUGH = 14;
-        public const int INVALID_REQUEST = 10;
         public const int PLAYER_NOT_FOUND = 17;
         public const int MULTIELITE_SCORE_LACK = 25003;
         public const int SEARCH_TIME_NOT_ENOUTH = 82101;
@@ -176,25 +172,6 @@ namespace GameServer
             return new List<OutMessage> { new OutMessage { Id = id, Body = body } };
         }
 
-        /// <summary>The error push 4 that refuses a request with a code of the client's errorCode table.</summary>
-        static OutMessage Error(int requestId, int code)
-        {
-            return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = requestId, ErrCode = code } };
-        }
-
-        /// <summary>
-        /// Takes gold (or coin) from the player's own values: the sync 102 that carries it, none
-        /// for a cost of 0, and null when the player holds less.
-        /// </summary>
-        List<OutMessage> Pay(int cost, bool coin = false)
-        {
-            ProtoFiles.PlayerInfo info = PlayerInfo(State());
-            long held = info == null ? 0 : coin ? info.Coin : info.Gold;
-            if (held < cost) return null;
-            if (cost == 0) return new List<OutMessage>();
-            return ChangePlayerInfo(p => p[coin ? "Coin" : "Gold"] = held - cost);
-        }
-
         /// <summary>
         /// Puts the items of a reward string ("type_itemId_count", comma separated) into the bag
         /// (syncs 104) and adds them to the items that the reward push 109 shows.
@@ -269,12 +246,8 @@ namespace GameServer
         {
             BossInfo();
             int cost = rebirth.Type == 2 ? rebirthCost : (int)host.ReadJson("activities.json")["worldBossNormalRebirth"];
-            List<OutMessage> replies = Pay(cost);
-            if (replies == null)
-            {
-                Reply(WORLD_BOSS_REBIRTH_C, new List<OutMessage> { Error(WORLD_BOSS_REBIRTH_C, GOLD_NOT_ENOUGH) });
-                return;
-            }
+            List<OutMessage> replies = Pay(State(), WORLD_BOSS_REBIRTH_C, 0, cost, 0, 0);
+            if (replies == null) return;
             if (rebirth.Type == 2) rebirthCost += REBIRTH_STEP;
             replies.Add(new OutMessage { Id = WORLD_BOSS_REBIRTH_S, Body = new ProtoFiles.HPRebirthRet { Type = rebirth.Type, NeedRebirthCost = rebirthCost } });
             Reply(WORLD_BOSS_REBIRTH_C, replies);
@@ -289,7 +262,7 @@ namespace GameServer
             ProtoFiles.RoomMember member = Entry<ProtoFiles.HPMultiEliteHireListRet>(MULTIELITE_HIRE_LIST_C).HireMembers.FirstOrDefault(m => m.PlayerId == hire.PlayerId);
             if (member == null)
             {
-                Reply(MULTIELITE_HIRE_C, new List<OutMessage> { Error(MULTIELITE_HIRE_C, PLAYER_NOT_FOUND) });
+                Refuse(MULTIELITE_HIRE_C, PLAYER_NOT_FOUND);
                 return;
             }
             hired.Add(member.PlayerId);
@@ -317,7 +290,7 @@ namespace GameServer
             ProtoFiles.MultiEliteGoodsItem good = shop.Goods.FirstOrDefault(g => g.Id == buy.BuyId);
             if (good == null || good.NeedScore > eliteScore)
             {
-                Reply(MULTIELITE_SHOP_BUY_C, new List<OutMessage> { Error(MULTIELITE_SHOP_BUY_C, good == null ? INVALID_REQUEST : MULTIELITE_SCORE_LACK) });
+                Refuse(MULTIELITE_SHOP_BUY_C, good == null ? ERR_INVALID : MULTIELITE_SCORE_LACK);
                 return;
             }
             eliteScore -= good.NeedScore;
@@ -349,12 +322,13 @@ namespace GameServer
             Raider("");
             int times = search.searchTimes, free = Math.Min(raider.freeTreasureTimes, times);
             int cost = Math.Max(0, (times == 10 ? raider.tenCostGold : times * raider.onceCostGold) - free * raider.onceCostGold);
-            List<OutMessage> replies = times > 0 && times <= raider.leftTreasureTimes ? Pay(cost) : null;
-            if (replies == null)
+            if (times <= 0 || times > raider.leftTreasureTimes)
             {
-                Reply(TREASURE_RAIDER_SEARCH_C, new List<OutMessage> { Error(TREASURE_RAIDER_SEARCH_C, times > 0 && times <= raider.leftTreasureTimes ? GOLD_NOT_ENOUGH : INVALID_REQUEST) });
+                Refuse(TREASURE_RAIDER_SEARCH_C, ERR_INVALID);
                 return;
             }
+            List<OutMessage> replies = Pay(State(), TREASURE_RAIDER_SEARCH_C, 0, cost, 0, 0);
+            if (replies == null) return;
             raider.freeTreasureTimes -= free;
             raider.leftTreasureTimes -= times;
             JsonArray pool = host.ReadJson("activities.json")["treasureRaider"].AsArray();
@@ -383,15 +357,12 @@ namespace GameServer
             List<JsonNode> rewards = host.ReadJson("activities.json")["findTreasure"].AsArray().Where(r => (int)r["poolType"] == light.Type).ToList();
             if (light.Type < 1 || light.Type > left.Count || rewards.Count == 0 || light.Times <= 0 || left[light.Type - 1] < light.Times)
             {
-                Reply(FIND_TREASURE_SEARCH_C, new List<OutMessage> { Error(FIND_TREASURE_SEARCH_C, SEARCH_TIME_NOT_ENOUTH) });
+                Refuse(FIND_TREASURE_SEARCH_C, SEARCH_TIME_NOT_ENOUTH);
                 return;
             }
-            List<OutMessage> replies = Pay((int)rewards[0]["cost"] * light.Times, light.Type == 1);
-            if (replies == null)
-            {
-                Reply(FIND_TREASURE_SEARCH_C, new List<OutMessage> { Error(FIND_TREASURE_SEARCH_C, light.Type == 1 ? COINS_NOT_ENOUGH : GOLD_NOT_ENOUGH) });
-                return;
-            }
+            int cost = (int)rewards[0]["cost"] * light.Times;
+            List<OutMessage> replies = Pay(State(), FIND_TREASURE_SEARCH_C, light.Type == 1 ? cost : 0, light.Type == 1 ? 0 : cost, 0, 0);
+            if (replies == null) return;
             left[light.Type - 1] -= light.Times;
             ProtoFiles.HPFindTreasureLightRet ret = new ProtoFiles.HPFindTreasureLightRet();
             List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
@@ -420,12 +391,13 @@ namespace GameServer
         void GossipRotate()
         {
             ProtoFiles.AwardsCfg award = Gossip().awardsCfg.FirstOrDefault(a => !a.isGet);
-            List<OutMessage> replies = award != null ? Pay(gossip.needGold) : null;
-            if (replies == null)
+            if (award == null)
             {
-                Reply(ROULETTE_EIGHT_ROTATE_C, new List<OutMessage> { Error(ROULETTE_EIGHT_ROTATE_C, award == null ? INVALID_REQUEST : GOLD_NOT_ENOUGH) });
+                Refuse(ROULETTE_EIGHT_ROTATE_C, ERR_INVALID);
                 return;
             }
+            List<OutMessage> replies = Pay(State(), ROULETTE_EIGHT_ROTATE_C, 0, gossip.needGold, 0, 0);
+            if (replies == null) return;
             award.isGet = true;
             replies.AddRange(Give((string)host.ReadJson("activities.json")["rouletteGossip"][award.id.ToString()], new List<ProtoFiles.RewardItem>()));
             replies.Add(new OutMessage
@@ -439,12 +411,8 @@ namespace GameServer
         /// <summary>The refresh costs refreshGold and puts every award back on the wheel: the sync 102, then the info 84006.</summary>
         void GossipRefresh()
         {
-            List<OutMessage> replies = Pay(Gossip().refreshGold);
-            if (replies == null)
-            {
-                Reply(ROULETTE_EIGHT_ROTATE_REFRESH_C, new List<OutMessage> { Error(ROULETTE_EIGHT_ROTATE_REFRESH_C, GOLD_NOT_ENOUGH) });
-                return;
-            }
+            List<OutMessage> replies = Pay(State(), ROULETTE_EIGHT_ROTATE_REFRESH_C, 0, Gossip().refreshGold, 0, 0);
+            if (replies == null) return;
             foreach (ProtoFiles.AwardsCfg a in gossip.awardsCfg) a.isGet = false;
             replies.Add(new OutMessage { Id = ROULETTE_EIGHT_INFO_S, Body = gossip });
             Reply(ROULETTE_EIGHT_ROTATE_REFRESH_C, replies);
@@ -466,7 +434,7 @@ namespace GameServer
             JsonNode stage = host.ReadJson("activities.json")["tribeAward"][Tribe().curStage.ToString()];
             if (stage == null || tribe.leftCount < (int)stage["score"])
             {
-                Reply(COMMENDATION_TRIBE_LUCK_C, new List<OutMessage> { Error(COMMENDATION_TRIBE_LUCK_C, LIGHT_TIMES_NOT_ENOUGH) });
+                Refuse(COMMENDATION_TRIBE_LUCK_C, LIGHT_TIMES_NOT_ENOUGH);
                 return;
             }
             tribe.leftCount -= (int)stage["score"];

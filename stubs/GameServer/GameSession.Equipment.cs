@@ -18,7 +18,6 @@ namespace GameServer
 {
     public partial class GameSession
     {
-        public const int ERROR_CODE_S = 4;
         public const int ITEM_USE_C = 3001;
         public const int ITEM_USE_S = 3002;
         public const int EQUIP_ENHANCE_C = 5003;
@@ -44,7 +43,7 @@ namespace GameServer
         public const int GEM_COMPOUND_S = 81704;
 
         /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
-        const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14, ERR_REPUTATION = 20;
+        const int ERR_REPUTATION = 20;
 
         /// <summary>The error code whose text says the bag was expanded; the client then redraws the bag.</summary>
         const int ERR_BAG_EXPANDED = 5026;
@@ -320,7 +319,7 @@ namespace GameServer
                 entry["fields"]["LeftEquipBagExtendTimes"] = sync.LeftEquipBagExtendTimes - 1;
                 return true;
             }));
-            replies.Add(ErrorCode(EQUIP_BAG_EXTEND_C, ERR_BAG_EXPANDED));
+            replies.Add(Error(EQUIP_BAG_EXTEND_C, ERR_BAG_EXPANDED));
             Reply(EQUIP_BAG_EXTEND_C, replies);
         }
 
@@ -499,44 +498,5 @@ namespace GameServer
             return pushes;
         }
 
-        /// <summary>
-        /// Takes coin, gold and count of an item from the player and gives their pushes (102, 110);
-        /// when the player holds less, the error-code reply (4) names what is short and this
-        /// gives null.
-        /// </summary>
-        List<OutMessage> Pay(List<OutMessage> state, int request, long coin, int gold, int itemId, int count)
-        {
-            ProtoFiles.PlayerInfo player = PlayerInfo(state);
-            int held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
-                .Where(i => i.ItemId == itemId).Sum(i => i.Count);
-            int error = player == null ? ERR_INVALID : player.Coin < coin ? ERR_COIN : player.Gold < gold ? ERR_GOLD : held < count ? ERR_INVALID : 0;
-            if (error != 0)
-            {
-                Refuse(request, error);
-                return null;
-            }
-            List<OutMessage> pushes = new List<OutMessage>();
-            if (coin > 0 || gold > 0)
-            {
-                pushes.AddRange(ChangePlayerInfo(info =>
-                {
-                    info["Coin"] = player.Coin - coin;
-                    info["Gold"] = player.Gold - gold;
-                }));
-            }
-            if (count > 0) pushes.AddRange(TakeItem(itemId, count));
-            return pushes;
-        }
-
-        static OutMessage ErrorCode(int request, int code)
-        {
-            return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = code } };
-        }
-
-        /// <summary>The error-code reply (4), whose text (errorCode.xml) the client shows.</summary>
-        void Refuse(int request, int code)
-        {
-            Reply(request, new List<OutMessage> { ErrorCode(request, code) });
-        }
     }
 }

@@ -17,12 +17,6 @@ namespace GameServer
 {
     public partial class GameSession
     {
-        /// <summary>The error-code reply (HPErrorCode), which the client shows as its text in errorCode.xml.</summary>
-        public const int PLAYER_ERROR_CODE_S = 4;
-
-        /// <summary>error.PARAMS_INVALID, "Invalid request.": a title not reached, a quest with no reward to claim.</summary>
-        public const int PLAYER_PARAMS_INVALID = 10;
-
         /// <summary>error.MAIL_NOT_FOUND: the mail named is not in the player's mailbox.</summary>
         public const int PLAYER_MAIL_NOT_FOUND = 13001;
 
@@ -95,7 +89,7 @@ namespace GameServer
             });
             if (get.Type == 0 && taken.Count == 0)
             {
-                Reply((int)ProtoFiles.code.MAIL_GET_C, PlayerError((int)ProtoFiles.code.MAIL_GET_C, PLAYER_MAIL_NOT_FOUND));
+                Refuse((int)ProtoFiles.code.MAIL_GET_C, PLAYER_MAIL_NOT_FOUND);
                 return;
             }
             List<OutMessage> replies = new List<OutMessage>();
@@ -153,7 +147,7 @@ namespace GameServer
                 return reached;
             });
             int request = (int)ProtoFiles.code.CHANGE_TITLE_C;
-            Reply(request, reached ? pushes : PlayerError(request, PLAYER_PARAMS_INVALID));
+            Reply(request, reached ? pushes : new List<OutMessage> { Error(request, ERR_INVALID) });
         }
 
         /// <summary>The player's quests with their states.</summary>
@@ -180,7 +174,7 @@ namespace GameServer
             int request = (int)ProtoFiles.code.QUEST_GET_SINGLE_QUEST_REWARD_C;
             if (claimed == null)
             {
-                Reply(request, PlayerError(request, PLAYER_PARAMS_INVALID));
+                Refuse(request, ERR_INVALID);
                 return;
             }
             JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_SINGLE_UPDATE_S, ["type"] = "HPQuestUpdate", ["fields"] = new JsonObject { ["Quest"] = claimed } };
@@ -261,13 +255,6 @@ namespace GameServer
                 info[name] = seed != null ? seed.DeepClone() : new JsonArray();
             }
             return info[name].AsArray();
-        }
-
-        /// <summary>The error-code reply to a request, which the client shows as the code's text.</summary>
-        static List<OutMessage> PlayerError(int request, int errorCode)
-        {
-            ProtoFiles.HPErrorCode error = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = errorCode };
-            return new List<OutMessage> { new OutMessage { Id = PLAYER_ERROR_CODE_S, Body = error } };
         }
     }
 }

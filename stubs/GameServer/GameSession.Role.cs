@@ -88,13 +88,13 @@ namespace GameServer
             List<OutMessage> state = State();
             bool owned = state.Select(m => m.Body).OfType<ProtoFiles.HPMountsInfoSync>().SelectMany(s => s.MountsInfo).Any(m => m.Id == activate.Id);
             JsonNode price = host.ReadJson("mounts.json")[activate.Id.ToString()]?["gold"];
-            int gold = PlayerInfo(state)?.Gold ?? 0;
-            if (owned || price == null || gold < (int)price)
+            if (owned || price == null)
             {
-                Reply(ROLE_BUY_MOUNTS_C, owned || price == null ? new List<OutMessage>() : new List<OutMessage> { NoGold(ROLE_BUY_MOUNTS_C) });
+                Reply(ROLE_BUY_MOUNTS_C, new List<OutMessage>());
                 return;
             }
-            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = (int)p["Gold"] - (int)price);
+            List<OutMessage> replies = Pay(state, ROLE_BUY_MOUNTS_C, 0, (int)price, 0, 0);
+            if (replies == null) return;
             replies.AddRange(host.ChangePlayer(account, entry =>
             {
                 if ((string)entry["type"] != "HPMountsInfoSync") return false;
@@ -176,12 +176,8 @@ namespace GameServer
         void BuyChallenge()
         {
             ArenaCount();
-            if ((PlayerInfo(State())?.Gold ?? 0) < arenaPrice)
-            {
-                Reply(BUY_CHALLENGE_TIMES_C, new List<OutMessage> { NoGold(BUY_CHALLENGE_TIMES_C) });
-                return;
-            }
-            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = (int)p["Gold"] - arenaPrice);
+            List<OutMessage> replies = Pay(State(), BUY_CHALLENGE_TIMES_C, 0, arenaPrice, 0, 0);
+            if (replies == null) return;
             arenaTimes++;
             replies.Add(new OutMessage { Id = BUY_CHALLENGE_TIMES_S, Body = new ProtoFiles.HPBuyChallengeTimesRet { SurplusChallengeTimes = arenaTimes, NextBuyPrice = arenaPrice } });
             Reply(BUY_CHALLENGE_TIMES_C, replies);
@@ -203,12 +199,6 @@ namespace GameServer
                 .OfType<ProtoFiles.HPArenaDefenderListSyncS>().Select(l => l.Self).FirstOrDefault(s => s != null);
             arenaTimes = self?.SurplusChallengeTimes ?? 0;
             arenaPrice = self?.NextBuyPrice ?? 0;
-        }
-
-        /// <summary>The error reply (4) "Not enough gold." (ErrCode 14 of the client's errorCode.xml) to a request.</summary>
-        static OutMessage NoGold(int request)
-        {
-            return new OutMessage { Id = 4, Body = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = 14 } };
         }
     }
 }

@@ -30,6 +30,10 @@ namespace GameServer
         public const int EQUIP_SELL_C = 5025;
         public const int EQUIP_SELL_S = 5026;
         public const int CONSUME_INFO_S = 110;
+        public const int ERROR_CODE_S = 4;
+
+        /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
+        public const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14;
         public const int ROLE_CHANGE_SIGNATURE_C = 6011;
         public const int ROLE_CHANGE_NAME_C = 6013;
         public const int BOSS_WIPE_C = 11007;
@@ -220,6 +224,47 @@ namespace GameServer
             consume.ConsumeItem.Add(new ProtoFiles.ConsumeItem { Type = 8, ItemId = itemId, Count = count });
             pushes.Add(new OutMessage { Id = CONSUME_INFO_S, Body = consume });
             return pushes;
+        }
+
+        /// <summary>
+        /// Takes coin, gold and count of an item from the player and gives their pushes (102, 110);
+        /// when the player holds less, the error-code reply (4) names what is short and this
+        /// gives null.
+        /// </summary>
+        List<OutMessage> Pay(List<OutMessage> state, int request, long coin, int gold, int itemId, int count)
+        {
+            ProtoFiles.PlayerInfo player = PlayerInfo(state);
+            int held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
+                .Where(i => i.ItemId == itemId).Sum(i => i.Count);
+            int error = player == null ? ERR_INVALID : player.Coin < coin ? ERR_COIN : player.Gold < gold ? ERR_GOLD : held < count ? ERR_INVALID : 0;
+            if (error != 0)
+            {
+                Refuse(request, error);
+                return null;
+            }
+            List<OutMessage> pushes = new List<OutMessage>();
+            if (coin > 0 || gold > 0)
+            {
+                pushes.AddRange(ChangePlayerInfo(info =>
+                {
+                    info["Coin"] = player.Coin - coin;
+                    info["Gold"] = player.Gold - gold;
+                }));
+            }
+            if (count > 0) pushes.AddRange(TakeItem(itemId, count));
+            return pushes;
+        }
+
+        /// <summary>The error-code reply (4) to a request, whose text (errorCode.xml) the client shows.</summary>
+        static OutMessage Error(int request, int code)
+        {
+            return new OutMessage { Id = ERROR_CODE_S, Body = new ProtoFiles.HPErrorCode { HpCode = request, ErrCode = code } };
+        }
+
+        /// <summary>Refuses a request with the error-code reply (4).</summary>
+        void Refuse(int request, int code)
+        {
+            Reply(request, new List<OutMessage> { Error(request, code) });
         }
 
         /// <summary>

@@ -269,9 +269,21 @@ namespace Game.Tests
             Assert.Equal("Red Hare", mounts.m_n2.text);
             Assert.Equal(0, mounts.m_c1.selectedIndex);
 
-            int sent = game.Count("request 4101 ");
+            // The stand-in decides by the gold in the player's file: less than the Red Hare's 1000 there.
+            string account = GameLogic.SerializeManager.Instance.GetContent("Account");
+            int held = 0;
+            bool SetGold(System.Text.Json.Nodes.JsonNode entry, int gold)
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                held = (int)entry["fields"]["PlayerInfos"][0]["Gold"];
+                entry["fields"]["PlayerInfos"][0]["Gold"] = gold;
+                return true;
+            }
+            game.Server.ChangePlayer(account, e => SetGold(e, 999));
+            int before = held, sent = game.Count("request 4101 ");
             mounts.m_n8.onClick.Call();
             Assert.True(game.RunUntil(() => OnScreen("Not enough gold.")));
+            game.Server.ChangePlayer(account, e => SetGold(e, before));
             Assert.True(game.Count("request 4101 ") > sent);
             Assert.Equal(0, mounts.m_c1.selectedIndex);
             Close("UI_mount_win", "UI_zhuangbei1");
