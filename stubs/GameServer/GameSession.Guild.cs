@@ -1,17 +1,626 @@
 // Stand-in for the game server (not rebuilt): the requests of the guild, its tournament, the team contest and friends,
-// answered from the request and the player's file (see GameSession.cs).
+// answered from the request and the player's file (see GameSession.cs). The guilds and their members are kept in
+// data/guilds.json (a guild the player creates starts from its "new" entry, with the player as its leader); the
+// player's guild is the guild switch (114) of the player's file. Creating (9001, its gold taken), joining or leaving
+// (9003 types 3, 4), the leader's member operations (9003 types 5-8: hand over, promote, demote, kick), the member
+// list (9005) and the guild's entry (9020) follow them. The tournament goes through the stages of
+// data/tournament.json, each for its LeftTime, from the player's first entry (9101) of the connection: its ranked
+// guilds, the stage's matches with the player's guild's match and opponent, the team the player joins or the teams
+// saved (9103, 9105, 9109: the members' Team in guilds.json), the teams of a guild (9107), a match's report (9111),
+// a bet on a match open to bets (9115: the coins of its round taken, the bet kept for the connection) and the last
+// tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
+// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the HPFriendListRet
+// entry of the player's file: an add (17003) of a player that data/social.json knows or a delete (17005) changes it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace GameServer
 {
     public partial class GameSession
     {
+        public const int ALLIANCE_SWITCH_S = 114;
+        public const int ALLIANCE_CREATE_C = 9001;
+        public const int ALLIANCE_OPER_C = 9003;
+        public const int ALLIANCE_MEMBER_C = 9005;
+        public const int ALLIANCE_MEMBER_S = 9006;
+        public const int ALLIANCE_ENTER_C = 9020;
+        public const int ALLIANCE_ENTER_S = 9021;
+        public const int ALLIANCE_INFO_SYNC_S = 9024;
+        public const int ALLIANCE_BATTLE_ENTER_C = 9101;
+        public const int ALLIANCE_BATTLE_ENTER_S = 9102;
+        public const int ALLIANCE_TEAM_BASIC_INFO_C = 9103;
+        public const int ALLIANCE_TEAM_BASIC_INFO_S = 9104;
+        public const int ALLIANCE_TEAM_JOIN_INFO_C = 9105;
+        public const int ALLIANCE_TEAM_DETAIL_INFO_C = 9107;
+        public const int ALLIANCE_TEAM_DETAIL_INFO_S = 9108;
+        public const int ALLIANCE_TEAM_SAVE_C = 9109;
+        public const int ALLIANCE_BATTLE_TEAM_FIGHT_INFO_C = 9111;
+        public const int ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S = 9112;
+        public const int ALLIANCE_BATTLE_FIGHT_BET_C = 9115;
+        public const int ALLIANCE_BATTLE_FIGHT_BET_S = 9116;
+        public const int ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C = 9117;
+        public const int ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S = 9118;
+        public const int UNDO_SIGN_UP_C = 15004;
+        public const int CREATE_TEAM_C = 15005;
+        public const int MANAGE_MEMBER_C = 15006;
+        public const int TEAM_MEMBER_SYNC_S = 15007;
+        public const int REFRESH_MEMBER_C = 15008;
+        public const int KICK_MEMBER_C = 15009;
+        public const int FRIEND_ADD_C = 17003;
+        public const int FRIEND_ADD_S = 17004;
+        public const int FRIEND_DELETE_C = 17005;
+        public const int FRIEND_DELETE_S = 17006;
+        public const int FRIEND_LIST_C = 17007;
+        public const int FRIEND_LIST_S = 17008;
+
+        /// <summary>The gold a new guild costs: GameConfig.Cost["CreateAlliance"], which the client shows and checks.</summary>
+        public const int CREATE_GUILD_GOLD = 300;
+
+        /// <summary>HPAllianceOperC.OperType: join, leave, and the leader's operations on a member (the client's OperType).</summary>
+        const int OPER_JOIN = 3, OPER_QUIT = 4, OPER_CHANGE_LEADER = 5, OPER_PROMOTE = 6, OPER_DEMOTE = 7, OPER_KICK = 8;
+
+        /// <summary>AllianceMember.Postion: a plain member, a vice leader and the leader.</summary>
+        const int POS_MEMBER = 0, POS_VICE_LEADER = 1, POS_LEADER = 2;
+
+        static readonly object guildsLock = new object();
+
+        /// <summary>When the player first entered the tournament on this connection.</summary>
+        DateTime tournamentStart;
+
+        /// <summary>The player's bet in the tournament of this connection.</summary>
+        ProtoFiles.HPInvest bet;
+
+        /// <summary>The team the player created in the team contest on this connection.</summary>
+        ProtoFiles.HPTeamMemberSyncS contestTeam;
+
         bool HandleGuild(int id, byte[] body)
         {
+            switch (id)
+            {
+                case ALLIANCE_CREATE_C:
+                    CreateGuild(Read<ProtoFiles.HPAllianceCreateC>(body));
+                    return true;
+                case ALLIANCE_OPER_C:
+                    OperateGuild(Read<ProtoFiles.HPAllianceOperC>(body));
+                    return true;
+                case ALLIANCE_MEMBER_C:
+                    Reply(id, new List<OutMessage> { GuildMemberList(ReadGuilds()[MyGuildId().ToString()]) });
+                    return true;
+                case ALLIANCE_ENTER_C:
+                    Reply(id, GuildEntry(ReadGuilds()[MyGuildId().ToString()]));
+                    return true;
+                case ALLIANCE_BATTLE_ENTER_C:
+                    if (tournamentStart == default(DateTime)) tournamentStart = DateTime.UtcNow;
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = ALLIANCE_BATTLE_ENTER_S, Body = TournamentEntry() } });
+                    return true;
+                case ALLIANCE_TEAM_BASIC_INFO_C:
+                    Reply(id, new List<OutMessage> { TeamSizes() });
+                    return true;
+                case ALLIANCE_TEAM_JOIN_INFO_C:
+                    JoinTeam(Read<ProtoFiles.HPAllianceTeamJoin>(body).TeamIndex);
+                    return true;
+                case ALLIANCE_TEAM_SAVE_C:
+                    SaveTeams(Read<ProtoFiles.HPAllianceTeamSave>(body));
+                    return true;
+                case ALLIANCE_TEAM_DETAIL_INFO_C:
+                    Reply(id, new List<OutMessage> { TeamDetail(Read<ProtoFiles.HPAllianceTeamDetail>(body).AllianceId) });
+                    return true;
+                case ALLIANCE_BATTLE_TEAM_FIGHT_INFO_C:
+                    ProtoFiles.HPAllianceTeamFightRet report = FightReport(Read<ProtoFiles.HPAllianceTeamFight>(body).UnitId)
+                        ?? new ProtoFiles.HPAllianceTeamFightRet { FightGroup = ProtoFiles.FightGroup.GROUP_32 };
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S, Body = report } });
+                    return true;
+                case ALLIANCE_BATTLE_FIGHT_BET_C:
+                    Bet(Read<ProtoFiles.HPInvest>(body));
+                    return true;
+                case ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C:
+                    ProtoFiles.HPLastBattleFightInfoRet last = new ProtoFiles.HPLastBattleFightInfoRet
+                    {
+                        FightList = host.ReadJson("tournament.json")["LastFightList"].Deserialize<ProtoFiles.AFFightList>(Messages.JsonOptions),
+                    };
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S, Body = last } });
+                    return true;
+                case CREATE_TEAM_C:
+                    CreateContestTeam();
+                    return false;
+                case UNDO_SIGN_UP_C:
+                    contestTeam = null;
+                    return false;
+                case MANAGE_MEMBER_C:
+                case REFRESH_MEMBER_C:
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = contestTeam ?? new ProtoFiles.HPTeamMemberSyncS() } });
+                    return true;
+                case KICK_MEMBER_C:
+                    KickContestMember(Read<ProtoFiles.HPKickMember>(body).KickPlayerId);
+                    return true;
+                case FRIEND_LIST_C:
+                    ProtoFiles.HPFriendListRet friends = State().Select(m => m.Body).OfType<ProtoFiles.HPFriendListRet>().FirstOrDefault();
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = FRIEND_LIST_S, Body = friends ?? new ProtoFiles.HPFriendListRet() } });
+                    return true;
+                case FRIEND_ADD_C:
+                    ChangeFriends(Read<ProtoFiles.HPFriendAdd>(body).TargetId, true);
+                    return true;
+                case FRIEND_DELETE_C:
+                    ChangeFriends(Read<ProtoFiles.HPFriendDel>(body).TargetId, false);
+                    return true;
+            }
             return false;
+        }
+
+        /// <summary>The player's guild: the guild switch (114) of the player's file; 0 without one.</summary>
+        int MyGuildId()
+        {
+            ProtoFiles.HPAllianceSwitch guildSwitch = State().Select(m => m.Body).OfType<ProtoFiles.HPAllianceSwitch>().FirstOrDefault();
+            return guildSwitch != null && guildSwitch.Tag ? guildSwitch.AllianceId : 0;
+        }
+
+        JsonNode ReadGuilds()
+        {
+            lock (guildsLock) return host.ReadJson("guilds.json");
+        }
+
+        /// <summary>Changes data/guilds.json: change gets the guilds and says whether it changed them (then they are saved).</summary>
+        void ChangeGuilds(Func<JsonNode, bool> change)
+        {
+            lock (guildsLock)
+            {
+                JsonNode guilds = host.ReadJson("guilds.json");
+                if (change(guilds)) host.WriteJson("guilds.json", guilds);
+            }
+        }
+
+        static JsonNode Member(JsonNode guild, int memberId)
+        {
+            return guild?["Members"].AsArray().FirstOrDefault(m => (int)m["Id"] == memberId);
+        }
+
+        /// <summary>The player as a member of a guild, from the main role of the player's file.</summary>
+        JsonObject PlayerMember(int position)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            return new JsonObject
+            {
+                ["Level"] = role.Level, ["Name"] = role.Name ?? "", ["BattlePoint"] = role.Fight, ["Contribution"] = 0, ["Postion"] = position,
+                ["Id"] = PlayerId(state), ["HasReported"] = false, ["Profession"] = role.Prof, ["RoleItemId"] = role.ItemId, ["Team"] = 0, ["TeamPos"] = 0,
+            };
+        }
+
+        /// <summary>A guild's members as the client reads them; the player's own row carries the role's present level, name and fight.</summary>
+        List<ProtoFiles.AllianceMember> GuildMembers(JsonNode guild)
+        {
+            List<ProtoFiles.AllianceMember> members = new List<ProtoFiles.AllianceMember>();
+            if (guild == null) return members;
+            JsonObject me = PlayerMember(POS_MEMBER);
+            foreach (JsonNode m in guild["Members"].AsArray())
+            {
+                ProtoFiles.AllianceMember member = m.Deserialize<ProtoFiles.AllianceMember>(Messages.JsonOptions);
+                if (member.Id == (int)me["Id"])
+                {
+                    member.Level = (int)me["Level"];
+                    member.Name = (string)me["Name"];
+                    member.BattlePoint = (int)me["BattlePoint"];
+                }
+                members.Add(member);
+            }
+            return members;
+        }
+
+        /// <summary>The guild's info sync (9024): its own values and its member count.</summary>
+        static OutMessage GuildInfo(JsonNode guild)
+        {
+            ProtoFiles.HPAllianceInfoS info = guild["Info"].Deserialize<ProtoFiles.HPAllianceInfoS>(Messages.JsonOptions);
+            info.CurrentPop = guild["Members"].AsArray().Count;
+            return new OutMessage { Id = ALLIANCE_INFO_SYNC_S, Body = info };
+        }
+
+        OutMessage GuildMemberList(JsonNode guild)
+        {
+            ProtoFiles.HPAllianceMemberS list = new ProtoFiles.HPAllianceMemberS();
+            list.MemberList.AddRange(GuildMembers(guild));
+            return new OutMessage { Id = ALLIANCE_MEMBER_S, Body = list };
+        }
+
+        /// <summary>
+        /// The guild switch (114), the guild's info (9024) and the player's entry (9021) for the guild the player is a
+        /// member of; without one the switch is off and the entry says so.
+        /// </summary>
+        List<OutMessage> GuildEntry(JsonNode guild)
+        {
+            int playerId = PlayerId(State());
+            ProtoFiles.AllianceMember me = GuildMembers(guild).FirstOrDefault(m => m.Id == playerId);
+            if (me == null)
+            {
+                return new List<OutMessage>
+                {
+                    new OutMessage { Id = ALLIANCE_SWITCH_S, Body = new ProtoFiles.HPAllianceSwitch { Tag = false } },
+                    new OutMessage { Id = ALLIANCE_ENTER_S, Body = new ProtoFiles.HPAllianceEnterS { HasAlliance = false } },
+                };
+            }
+            int guildId = (int)guild["Info"]["Id"];
+            return new List<OutMessage>
+            {
+                new OutMessage { Id = ALLIANCE_SWITCH_S, Body = new ProtoFiles.HPAllianceSwitch { Tag = true, AllianceId = guildId } },
+                GuildInfo(guild),
+                new OutMessage { Id = ALLIANCE_ENTER_S, Body = new ProtoFiles.HPAllianceEnterS { HasAlliance = true, MyInfo = me } },
+            };
+        }
+
+        /// <summary>Puts the player's guild into the guild switch entry of the player's file.</summary>
+        void SetGuildSwitch(int guildId)
+        {
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPAllianceSwitch") return false;
+                entry["fields"]["Tag"] = guildId != 0;
+                entry["fields"]["AllianceId"] = guildId;
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// A new guild with the name the request gives, from the "new" entry of data/guilds.json, with the player as its
+        /// leader; it costs CREATE_GUILD_GOLD gold (sync 102). Without the gold, or in a guild, nothing changes.
+        /// </summary>
+        void CreateGuild(ProtoFiles.HPAllianceCreateC create)
+        {
+            int gold = PlayerInfo(State())?.Gold ?? 0;
+            if (gold < CREATE_GUILD_GOLD || MyGuildId() != 0)
+            {
+                Reply(ALLIANCE_CREATE_C, new List<OutMessage>());
+                return;
+            }
+            JsonNode guild = null;
+            JsonObject leader = PlayerMember(POS_LEADER);
+            ChangeGuilds(guilds =>
+            {
+                int guildId = guilds.AsObject().Select(g => int.TryParse(g.Key, out int n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
+                guild = guilds["new"].DeepClone();
+                guild["Info"]["Id"] = guildId;
+                guild["Info"]["Name"] = create.Name;
+                guild["Members"].AsArray().Insert(0, leader);
+                guilds[guildId.ToString()] = guild;
+                return true;
+            });
+            SetGuildSwitch((int)guild["Info"]["Id"]);
+            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = gold - CREATE_GUILD_GOLD);
+            replies.AddRange(GuildEntry(guild));
+            Reply(ALLIANCE_CREATE_C, replies);
+        }
+
+        /// <summary>
+        /// Joining (the guild the request names) or leaving the player's guild; or the leader's operation on the member
+        /// the request names: hand over the lead, promote to vice leader, demote, or kick. Each changes that member in
+        /// data/guilds.json and answers with what it changes: the guild's entry for the player's own guild or position,
+        /// the guild's info and member list for another member.
+        /// </summary>
+        void OperateGuild(ProtoFiles.HPAllianceOperC oper)
+        {
+            int guildId = MyGuildId();
+            int playerId = PlayerId(State());
+            string key = guildId.ToString();
+            List<OutMessage> replies = new List<OutMessage>();
+            switch (oper.OperType)
+            {
+                case OPER_JOIN:
+                    JsonObject joining = PlayerMember(POS_MEMBER);
+                    JsonNode joined = null;
+                    ChangeGuilds(guilds =>
+                    {
+                        joined = guildId == 0 ? guilds[oper.TargetId.ToString()] : null;
+                        if (joined == null || Member(joined, playerId) != null) return false;
+                        joined["Members"].AsArray().Add(joining);
+                        return true;
+                    });
+                    if (joined == null) break;
+                    SetGuildSwitch(oper.TargetId);
+                    replies.AddRange(GuildEntry(joined));
+                    break;
+                case OPER_QUIT:
+                    if (guildId == 0) break;
+                    ChangeGuilds(guilds =>
+                    {
+                        JsonNode me = Member(guilds[key], playerId);
+                        return me != null && guilds[key]["Members"].AsArray().Remove(me);
+                    });
+                    SetGuildSwitch(0);
+                    replies.Add(new OutMessage { Id = ALLIANCE_SWITCH_S, Body = new ProtoFiles.HPAllianceSwitch { Tag = false } });
+                    break;
+                case OPER_CHANGE_LEADER:
+                case OPER_PROMOTE:
+                case OPER_DEMOTE:
+                case OPER_KICK:
+                    JsonNode guild = null;
+                    ChangeGuilds(guilds =>
+                    {
+                        guild = guilds[key];
+                        JsonNode me = Member(guild, playerId), target = Member(guild, oper.TargetId);
+                        if (me == null || target == null || target == me || (int)me["Postion"] != POS_LEADER) return false;
+                        switch (oper.OperType)
+                        {
+                            case OPER_CHANGE_LEADER:
+                                target["Postion"] = POS_LEADER;
+                                me["Postion"] = POS_MEMBER;
+                                break;
+                            case OPER_PROMOTE:
+                                target["Postion"] = POS_VICE_LEADER;
+                                break;
+                            case OPER_DEMOTE:
+                                target["Postion"] = POS_MEMBER;
+                                break;
+                            default:
+                                guild["Members"].AsArray().Remove(target);
+                                break;
+                        }
+                        return true;
+                    });
+                    if (guild == null) break;
+                    if (oper.OperType == OPER_CHANGE_LEADER) replies.AddRange(GuildEntry(guild));
+                    else replies.Add(GuildInfo(guild));
+                    replies.Add(GuildMemberList(guild));
+                    break;
+            }
+            Reply(ALLIANCE_OPER_C, replies);
+        }
+
+        /// <summary>The stage of the tournament the player is in (data/tournament.json "stages") and its seconds left.</summary>
+        JsonNode TournamentStage(JsonNode tournament, out int left)
+        {
+            int elapsed = tournamentStart == default(DateTime) ? 0 : (int)(DateTime.UtcNow - tournamentStart).TotalSeconds;
+            JsonArray stages = tournament["stages"].AsArray();
+            foreach (JsonNode stage in stages)
+            {
+                int length = (int)stage["LeftTime"];
+                if (elapsed < length)
+                {
+                    left = length - elapsed;
+                    return stage;
+                }
+                elapsed -= length;
+            }
+            left = 0;
+            return stages[stages.Count - 1];
+        }
+
+        /// <summary>The matches of the tournament's present stage, with the player's bet; null before the matches.</summary>
+        ProtoFiles.AFFightList StageFightList(JsonNode tournament)
+        {
+            ProtoFiles.AFFightList list = TournamentStage(tournament, out int left)["FightList"]?.Deserialize<ProtoFiles.AFFightList>(Messages.JsonOptions);
+            ProtoFiles.AFUnit betOn = list == null || bet == null ? null : Rounds(list).SelectMany(r => r).FirstOrDefault(u => u.Id == bet.VersusId);
+            if (betOn != null) betOn.InvestedId = bet.AllianceId;
+            return list;
+        }
+
+        static List<List<ProtoFiles.AFUnit>> Rounds(ProtoFiles.AFFightList list)
+        {
+            return new List<List<ProtoFiles.AFUnit>> { list.Round32_16, list.Round16_8, list.Round8_4, list.Round4_2, list.Round2_1 };
+        }
+
+        /// <summary>The tournament's ranked guilds; a guild of data/guilds.json counts its members.</summary>
+        List<ProtoFiles.AllianceItemInfo> RankedGuilds(JsonNode tournament)
+        {
+            JsonNode guilds = ReadGuilds();
+            List<ProtoFiles.AllianceItemInfo> ranked = tournament["RankItemInfos"].Deserialize<List<ProtoFiles.AllianceItemInfo>>(Messages.JsonOptions);
+            foreach (ProtoFiles.AllianceItemInfo item in ranked)
+            {
+                JsonNode guild = guilds[item.Id.ToString()];
+                if (guild != null) item.MemSize = guild["Members"].AsArray().Count;
+            }
+            return ranked;
+        }
+
+        ProtoFiles.HPAllianceTeamFightRet FightReport(int unitId)
+        {
+            return host.ReadJson("tournament.json")["Reports"][unitId.ToString()]?.Deserialize<ProtoFiles.HPAllianceTeamFightRet>(Messages.JsonOptions);
+        }
+
+        /// <summary>
+        /// The tournament's present stage and seconds left, its ranked guilds with the player's guild's rank, and the
+        /// stage's matches; the player's guild's match of the latest round gives its opponent and its fight.
+        /// </summary>
+        ProtoFiles.HPAFMainEnterSync TournamentEntry()
+        {
+            JsonNode tournament = host.ReadJson("tournament.json");
+            JsonNode stage = TournamentStage(tournament, out int left);
+            int guildId = MyGuildId();
+            ProtoFiles.HPAFMainEnterSync sync = new ProtoFiles.HPAFMainEnterSync
+            {
+                BattleState = stage["BattleState"].Deserialize<ProtoFiles.AllianceBattleState>(Messages.JsonOptions),
+                LeftTime = left,
+                RankList = new ProtoFiles.AFRankList(),
+                FightList = StageFightList(tournament),
+            };
+            List<ProtoFiles.AllianceItemInfo> ranked = RankedGuilds(tournament);
+            sync.RankList.RankItemInfos.AddRange(ranked);
+            int rank = ranked.FindIndex(g => g.Id == guildId);
+            if (rank >= 0)
+            {
+                sync.RankList.SelfRank = rank + 1;
+                sync.RankList.SelfTotalVitality = ranked[rank].Vitality;
+            }
+            sync.RankList.HasJoined = (int?)Member(ReadGuilds()[guildId.ToString()], PlayerId(State()))?["Team"] > 0;
+            List<ProtoFiles.AFUnit> round = sync.FightList == null ? null : Rounds(sync.FightList).LastOrDefault(r => r.Count > 0);
+            ProtoFiles.AFUnit match = round?.FirstOrDefault(u => guildId != 0 && (u.LeftId == guildId || u.RightId == guildId));
+            if (match != null)
+            {
+                int opponent = match.LeftId == guildId ? match.RightId : match.LeftId;
+                sync.FightList.EstimateAllianceItemInfo = ranked.FirstOrDefault(g => g.Id == opponent);
+                sync.TeamFight = FightReport(match.Id);
+                if (sync.TeamFight != null) sync.TeamFight.IsSelfCurBattle = true;
+            }
+            return sync;
+        }
+
+        /// <summary>The members of each of the player's guild's three teams (the members' Team) and the player's team (9104).</summary>
+        OutMessage TeamSizes()
+        {
+            JsonNode guild = ReadGuilds()[MyGuildId().ToString()];
+            ProtoFiles.HPAllianceTeamEnterRet teams = new ProtoFiles.HPAllianceTeamEnterRet();
+            for (int team = 1; team <= 3; team++)
+            {
+                teams.TeamSize.Add(guild == null ? 0 : guild["Members"].AsArray().Count(m => (int?)m["Team"] == team));
+            }
+            teams.SelfTeamIndex = (int?)Member(guild, PlayerId(State()))?["Team"] ?? 0;
+            return new OutMessage { Id = ALLIANCE_TEAM_BASIC_INFO_S, Body = teams };
+        }
+
+        /// <summary>Puts the player into the team the request names, last in it.</summary>
+        void JoinTeam(int team)
+        {
+            int playerId = PlayerId(State());
+            string key = MyGuildId().ToString();
+            ChangeGuilds(guilds =>
+            {
+                JsonNode me = Member(guilds[key], playerId);
+                if (me == null || team < 1 || team > 3) return false;
+                me["TeamPos"] = guilds[key]["Members"].AsArray().Count(m => m != me && (int?)m["Team"] == team);
+                me["Team"] = team;
+                return true;
+            });
+            Reply(ALLIANCE_TEAM_JOIN_INFO_C, new List<OutMessage> { TeamSizes() });
+        }
+
+        /// <summary>The teams the request gives: each listed member of the player's guild takes its team and place.</summary>
+        void SaveTeams(ProtoFiles.HPAllianceTeamSave save)
+        {
+            string key = MyGuildId().ToString();
+            ChangeGuilds(guilds =>
+            {
+                bool changed = false;
+                for (int i = 0; i < save.IdList.Count && i < save.IndexList.Count && i < save.PosList.Count; i++)
+                {
+                    JsonNode member = Member(guilds[key], save.IdList[i]);
+                    if (member == null) continue;
+                    member["Team"] = save.IndexList[i];
+                    member["TeamPos"] = save.PosList[i];
+                    changed = true;
+                }
+                return changed;
+            });
+            Reply(ALLIANCE_TEAM_SAVE_C, new List<OutMessage> { TeamSizes() });
+        }
+
+        /// <summary>The teams of the guild the request names (its members in a team, in their places) and the guild's row.</summary>
+        OutMessage TeamDetail(int guildId)
+        {
+            JsonNode guild = ReadGuilds()[guildId.ToString()];
+            ProtoFiles.HPAllianceTeamDetailRet detail = new ProtoFiles.HPAllianceTeamDetailRet();
+            if (guild != null)
+            {
+                List<ProtoFiles.AllianceMember> members = GuildMembers(guild);
+                JsonArray rows = guild["Members"].AsArray();
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    int team = (int?)rows[i]["Team"] ?? 0;
+                    if (team == 0) continue;
+                    detail.TeamList.Add(new ProtoFiles.HPAllianceTeamUnit
+                    {
+                        Id = members[i].Id, Name = members[i].Name, Level = members[i].Level, FightValue = members[i].BattlePoint,
+                        ItemId = members[i].RoleItemId, Pos = (int?)rows[i]["TeamPos"] ?? 0, Index = team,
+                    });
+                }
+                detail.TeamList.Sort((a, b) => a.Index != b.Index ? a.Index.CompareTo(b.Index) : a.Pos.CompareTo(b.Pos));
+            }
+            detail.AllianceItemInfo = RankedGuilds(host.ReadJson("tournament.json")).FirstOrDefault(g => g.Id == guildId);
+            if (detail.AllianceItemInfo == null && guild != null)
+            {
+                detail.AllianceItemInfo = new ProtoFiles.AllianceItemInfo
+                {
+                    Id = guildId, Name = (string)guild["Info"]["Name"], Level = (int)guild["Info"]["Level"], Vitality = 0,
+                    CaptainName = GuildMembers(guild).FirstOrDefault(m => m.Postion == POS_LEADER)?.Name ?? "", MemSize = guild["Members"].AsArray().Count,
+                };
+            }
+            return new OutMessage { Id = ALLIANCE_TEAM_DETAIL_INFO_S, Body = detail };
+        }
+
+        /// <summary>
+        /// A bet on a side of a match of the present stage that is open to bets (AF_NONE), one a tournament: it costs
+        /// the coins of the match's round (data/tournament.json "BetCoins", the client's investReward costCoins) and is
+        /// kept for the connection. A bet that is not open or not paid gets no reply.
+        /// </summary>
+        void Bet(ProtoFiles.HPInvest invest)
+        {
+            ProtoFiles.AFFightList list = StageFightList(host.ReadJson("tournament.json"));
+            List<List<ProtoFiles.AFUnit>> rounds = list == null ? new List<List<ProtoFiles.AFUnit>>() : Rounds(list);
+            int round = rounds.FindIndex(r => r.Any(u => u.Id == invest.VersusId)) + 1;
+            ProtoFiles.AFUnit match = round == 0 ? null : rounds[round - 1].First(u => u.Id == invest.VersusId);
+            int cost = (int?)host.ReadJson("tournament.json")["BetCoins"][round.ToString()] ?? 0;
+            long coin = PlayerInfo(State())?.Coin ?? 0;
+            if (match == null || match.State != ProtoFiles.AFUnitState.AF_NONE || bet != null
+                || (invest.AllianceId != match.LeftId && invest.AllianceId != match.RightId) || coin < cost)
+            {
+                Reply(ALLIANCE_BATTLE_FIGHT_BET_C, new List<OutMessage>());
+                return;
+            }
+            bet = invest;
+            List<OutMessage> replies = ChangePlayerInfo(p => p["Coin"] = coin - cost);
+            replies.Add(new OutMessage { Id = ALLIANCE_BATTLE_FIGHT_BET_S, Body = new ProtoFiles.HPInvestRet { VersusId = invest.VersusId, AllianceId = invest.AllianceId } });
+            Reply(ALLIANCE_BATTLE_FIGHT_BET_C, replies);
+        }
+
+        /// <summary>The team the player creates: the player as its captain, then the members of data/social.json "contestMembers".</summary>
+        void CreateContestTeam()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            contestTeam = new ProtoFiles.HPTeamMemberSyncS { KickCount = 0 };
+            contestTeam.MemberInfo.Add(new ProtoFiles.MemberInfo
+            {
+                RoleCfgId = role.ItemId, PlayerId = PlayerId(state), PlayerName = role.Name ?? "", FightValue = role.Fight, IsCaptain = 2,
+            });
+            contestTeam.MemberInfo.AddRange(host.ReadJson("social.json")["contestMembers"].Deserialize<List<ProtoFiles.MemberInfo>>(Messages.JsonOptions));
+        }
+
+        /// <summary>
+        /// The captain kicks the member the request names out of the team; the kick costs the gold of the team's kick
+        /// count (data/social.json "kickGold", the client's TeamBattleKick table, its last row beyond), taken (sync 102).
+        /// </summary>
+        void KickContestMember(int playerId)
+        {
+            ProtoFiles.MemberInfo member = contestTeam?.MemberInfo.FirstOrDefault(m => m.PlayerId == playerId && m.IsCaptain != 2);
+            JsonArray costs = host.ReadJson("social.json")["kickGold"].AsArray();
+            int cost = contestTeam == null ? 0 : (int)costs[Math.Min(contestTeam.KickCount, costs.Count - 1)];
+            int gold = PlayerInfo(State())?.Gold ?? 0;
+            if (member == null || gold < cost)
+            {
+                Reply(KICK_MEMBER_C, new List<OutMessage>());
+                return;
+            }
+            contestTeam.MemberInfo.Remove(member);
+            contestTeam.KickCount++;
+            List<OutMessage> replies = cost > 0 ? ChangePlayerInfo(p => p["Gold"] = gold - cost) : new List<OutMessage>();
+            replies.Add(new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = contestTeam });
+            Reply(KICK_MEMBER_C, replies);
+        }
+
+        /// <summary>
+        /// Adds a player that data/social.json "players" knows to the friend list of the player's file, or deletes a
+        /// friend from it; the list (17008) goes before the reply. Nothing changes for a friend already there, a
+        /// stranger, or the player.
+        /// </summary>
+        void ChangeFriends(int targetId, bool add)
+        {
+            JsonNode person = host.ReadJson("social.json")["players"].AsArray().FirstOrDefault(p => (int)p["PlayerId"] == targetId);
+            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPFriendListRet") return false;
+                JsonArray list = entry["fields"]["FriendItem"].AsArray();
+                JsonNode friend = list.FirstOrDefault(f => (int)f["PlayerId"] == targetId);
+                if (!add) return friend != null && list.Remove(friend);
+                if (friend != null || person == null) return false;
+                list.Add(person.DeepClone());
+                return true;
+            });
+            if (replies.Count > 0)
+            {
+                replies.Add(add
+                    ? new OutMessage { Id = FRIEND_ADD_S, Body = new ProtoFiles.HPFriendAddRet { TargetId = targetId } }
+                    : new OutMessage { Id = FRIEND_DELETE_S, Body = new ProtoFiles.HPFriendDelRet { TargetId = targetId } });
+            }
+            Reply(add ? FRIEND_ADD_C : FRIEND_DELETE_C, replies);
         }
     }
 }

@@ -68,13 +68,22 @@ namespace Game.Tests
             create.m_n13.text = "Lions";
             create.m_n11.onClick.Call();
             var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
-            Assert.Contains("request 9001 -> 114, 9024, 9021", game.Log);
+            Assert.Contains("request 9001 -> 102, 114, 9024, 9021", game.Log);
             Assert.True(game.RunUntil(() => guild.m_n25.text == "Lions"));
 
             guild.m_n59.m_n0.onClick.Call();
             var members = game.WaitFor<UI_JunTuanChengYuan_win>("UI_JunTuanChengYuan_win");
             Assert.True(game.RunUntil(() => members.m_n33.numChildren == 2));
             Assert.Equal("Dan", ((UI_PuTongJiaoSeKuang)members.m_n33.GetChildAt(1)).m_n2.text);
+            LeaveGuild(members);
+        }
+
+        /// <summary>Leaves the player's guild from its member window, so the next test starts without one.</summary>
+        void LeaveGuild(UI_JunTuanChengYuan_win members)
+        {
+            members.m_n29.onClick.Call();
+            game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
+            Assert.NotNull(game.WaitFor<UI_TuiJianJunTuanLieBiao_win>("UI_TuiJianJunTuanLieBiao_win"));
             BackToMain();
         }
 
@@ -98,7 +107,7 @@ namespace Game.Tests
             GuildList().m_n18.m_n3.onClick.Call();
             var cup = game.WaitFor<UI_GongHuiZhengBaSai_win>("UI_GongHuiZhengBaSai_win");
             Assert.Contains("request 9101 -> 9102", game.Log);
-            Assert.True(game.RunUntil(() => cup.m_n44.numChildren == 2));
+            Assert.True(game.RunUntil(() => cup.m_n44.numChildren == 8));
             Assert.Equal("Red Hawks", ((UI_ZhengBaXinXi)cup.m_n44.GetChildAt(1)).m_n2.text);
 
             cup.m_n6.onClick.Call();
@@ -134,11 +143,10 @@ namespace Game.Tests
         [Fact]
         public void D1_Job57_AGuildMembersTournamentOpensItsTeamDetails()
         {
-            GuildList().m_n18.m_n2.onClick.Call();
-            var create = game.WaitFor<UI_RuTuanTiaoJian_win>("UI_RuTuanTiaoJian_win");
-            create.m_n13.text = "Lions";
-            create.m_n11.onClick.Call();
-            game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win").m_n59.m_n4.onClick.Call();
+            ((UI_LieBiaoShuZhi)GuildList().m_n17.GetChildAt(0)).m_n4.onClick.Call();
+            var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
+            Assert.True(game.RunUntil(() => guild.m_n25.text == "Iron Wolves"));
+            guild.m_n59.m_n4.onClick.Call();
             game.WaitFor<UI_GongHuiZhengBaSai_win>("UI_GongHuiZhengBaSai_win").m_n50.onClick.Call();
             var teams = game.WaitFor<UI_JunTuanZhengBaSai_win>("UI_JunTuanZhengBaSai_win");
             int sent = game.Count("request 9107 ->");
@@ -147,6 +155,9 @@ namespace Game.Tests
             Assert.NotNull(game.WaitFor<UI_GongHuiZhengBaDuiWuXinXi_win>("UI_GongHuiZhengBaDuiWuXinXi_win"));
             Assert.True(game.Count("request 9107 ->") > sent);
             BackToMain();
+            game.MainScreen().m_n65.onClick.Call();
+            game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win").m_n59.m_n0.onClick.Call();
+            LeaveGuild(game.WaitFor<UI_JunTuanChengYuan_win>("UI_JunTuanChengYuan_win"));
         }
 
         [Fact]

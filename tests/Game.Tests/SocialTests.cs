@@ -264,6 +264,7 @@ namespace Game.Tests
             int delete = Requests(17005);
             other.m_n48.onClick.Call();
             Assert.True(Sent(17005, delete));
+            Assert.True(game.RunUntil(() => Tip() == "Friend removed."));
             Close("UI_GeRenXinXi_win");
             Close("UI_PaiXingBang");
         }
