@@ -9,7 +9,7 @@
 // saved (9103, 9105, 9109: the members' Team in guilds.json), the teams of a guild (9107), a match's report (9111),
 // a bet on a match open to bets (9115: the coins of its round taken, the bet kept for the connection) and the last
 // tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
-// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the HPFriendListRet
+// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the HPFriendListRet
 // entry of the player's file: an add (17003) of a player that data/social.json knows or a delete (17005) changes it.
 using System;
 using System.Collections.Generic;
@@ -137,8 +137,7 @@ namespace GameServer
                     KickContestMember(Read<ProtoFiles.HPKickMember>(body).KickPlayerId);
                     return true;
                 case FRIEND_LIST_C:
-                    ProtoFiles.HPFriendListRet friends = State().Select(m => m.Body).OfType<ProtoFiles.HPFriendListRet>().FirstOrDefault();
-                    Reply(id, new List<OutMessage> { new OutMessage { Id = FRIEND_LIST_S, Body = friends ?? new ProtoFiles.HPFriendListRet() } });
+                    Reply(id, new List<OutMessage> { FriendList() });
                     return true;
                 case FRIEND_ADD_C:
                     ChangeFriends(Read<ProtoFiles.HPFriendAdd>(body).TargetId, true);
@@ -597,14 +596,32 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The friend list (17008): the player's own row first, as the client counts it (its count less one), then
+        /// the friends of the player's file.
+        /// </summary>
+        OutMessage FriendList()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            ProtoFiles.HPFriendListRet list = new ProtoFiles.HPFriendListRet();
+            list.FriendItem.Add(new ProtoFiles.FriendItem
+            {
+                PlayerId = PlayerId(state), Level = role.Level, Name = role.Name ?? "", RoleId = role.ItemId, FightValue = role.Fight, ArenaRank = 0,
+            });
+            list.FriendItem.AddRange(state.Select(m => m.Body).OfType<ProtoFiles.HPFriendListRet>().SelectMany(f => f.FriendItem));
+            return new OutMessage { Id = FRIEND_LIST_S, Body = list };
+        }
+
+        /// <summary>
         /// Adds a player that data/social.json "players" knows to the friend list of the player's file, or deletes a
-        /// friend from it; the list (17008) goes before the reply. Nothing changes for a friend already there, a
+        /// friend from it; the list (17008, see FriendList) goes before the reply. Nothing changes for a friend already there, a
         /// stranger, or the player.
         /// </summary>
         void ChangeFriends(int targetId, bool add)
         {
             JsonNode person = host.ReadJson("social.json")["players"].AsArray().FirstOrDefault(p => (int)p["PlayerId"] == targetId);
-            List<OutMessage> replies = host.ChangePlayer(account, entry =>
+            List<OutMessage> replies = new List<OutMessage>();
+            bool changed = host.ChangePlayer(account, entry =>
             {
                 if ((string)entry["type"] != "HPFriendListRet") return false;
                 JsonArray list = entry["fields"]["FriendItem"].AsArray();
@@ -613,9 +630,10 @@ namespace GameServer
                 if (friend != null || person == null) return false;
                 list.Add(person.DeepClone());
                 return true;
-            });
-            if (replies.Count > 0)
+            }).Count > 0;
+            if (changed)
             {
+                replies.Add(FriendList());
                 replies.Add(add
                     ? new OutMessage { Id = FRIEND_ADD_S, Body = new ProtoFiles.HPFriendAddRet { TargetId = targetId } }
                     : new OutMessage { Id = FRIEND_DELETE_S, Body = new ProtoFiles.HPFriendDelRet { TargetId = targetId } });

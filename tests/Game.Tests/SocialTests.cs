@@ -277,7 +277,7 @@ namespace Game.Tests
             main.m_n16.onClick.Call();
             var friends = game.WaitFor<UI.haoyou.UI_haoyou>("UI_haoyou");
             Assert.True(Sent(17007, sent));
-            Assert.True(game.RunUntil(() => friends.m_n29.numChildren == 1));
+            Assert.True(game.RunUntil(() => friends.m_n29.numChildren == 2));
 
             friends.m_n31.onClick.Call();
             var rec = game.WaitFor<UI.haoyou.UI_zaixiantuijian>("UI_zaixiantuijian");
