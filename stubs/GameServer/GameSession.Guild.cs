@@ -9,8 +9,9 @@
 // saved (9103, 9105, 9109: the members' Team in guilds.json), the teams of a guild (9107), a match's report (9111),
 // a bet on a match open to bets (9115: the coins of its round taken, the bet kept for the connection) and the last
 // tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
-// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the HPFriendListRet
-// entry of the player's file: an add (17003) of a player that data/social.json knows or a delete (17005) changes it.
+// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the
+// HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
+// (17005) changes it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
