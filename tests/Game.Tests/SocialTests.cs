@@ -266,6 +266,7 @@ namespace Game.Tests
             int delete = Requests(17005);
             other.m_n48.onClick.Call();
             Assert.True(Sent(17005, delete));
+            Assert.True(game.RunUntil(() => Tip() == "Friend removed."));
             Close("UI_GeRenXinXi_win");
             Close("UI_PaiXingBang");
         }
@@ -278,7 +279,7 @@ namespace Game.Tests
             main.m_n16.onClick.Call();
             var friends = game.WaitFor<UI.haoyou.UI_haoyou>("UI_haoyou");
             Assert.True(Sent(17007, sent));
-            Assert.True(game.RunUntil(() => friends.m_n29.numChildren == 1));
+            Assert.True(game.RunUntil(() => friends.m_n29.numChildren == 2));
 
             friends.m_n31.onClick.Call();
             var rec = game.WaitFor<UI.haoyou.UI_zaixiantuijian>("UI_zaixiantuijian");
