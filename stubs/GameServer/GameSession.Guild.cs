@@ -263,16 +263,17 @@ namespace GameServer
 
         /// <summary>
         /// A new guild with the name the request gives, from the "new" entry of data/guilds.json, with the player as its
-        /// leader; it costs CREATE_GUILD_GOLD gold (sync 102). Without the gold, or in a guild, nothing changes.
+        /// leader; it costs CREATE_GUILD_GOLD gold (sync 102). In a guild nothing changes; without the gold, error 14 answers.
         /// </summary>
         void CreateGuild(ProtoFiles.HPAllianceCreateC create)
         {
-            int gold = PlayerInfo(State())?.Gold ?? 0;
-            if (gold < CREATE_GUILD_GOLD || MyGuildId() != 0)
+            if (MyGuildId() != 0)
             {
                 Reply(ALLIANCE_CREATE_C, new List<OutMessage>());
                 return;
             }
+            List<OutMessage> replies = Pay(State(), ALLIANCE_CREATE_C, 0, CREATE_GUILD_GOLD, 0, 0);
+            if (replies == null) return;
             JsonNode guild = null;
             JsonObject leader = PlayerMember(POS_LEADER);
             ChangeGuilds(guilds =>
@@ -286,7 +287,6 @@ namespace GameServer
                 return true;
             });
             SetGuildSwitch((int)guild["Info"]["Id"]);
-            List<OutMessage> replies = ChangePlayerInfo(p => p["Gold"] = gold - CREATE_GUILD_GOLD);
             replies.AddRange(GuildEntry(guild));
             Reply(ALLIANCE_CREATE_C, replies);
         }
@@ -539,7 +539,7 @@ namespace GameServer
         /// <summary>
         /// A bet on a side of a match of the present stage that is open to bets (AF_NONE), one a tournament: it costs
         /// the coins of the match's round (data/tournament.json "BetCoins", the client's investReward costCoins) and is
-        /// kept for the connection. A bet that is not open or not paid gets no reply.
+        /// kept for the connection. A bet that is not open gets no reply; one not paid, error 13.
         /// </summary>
         void Bet(ProtoFiles.HPInvest invest)
         {
@@ -548,15 +548,15 @@ namespace GameServer
             int round = rounds.FindIndex(r => r.Any(u => u.Id == invest.VersusId)) + 1;
             ProtoFiles.AFUnit match = round == 0 ? null : rounds[round - 1].First(u => u.Id == invest.VersusId);
             int cost = (int?)host.ReadJson("tournament.json")["BetCoins"][round.ToString()] ?? 0;
-            long coin = PlayerInfo(State())?.Coin ?? 0;
             if (match == null || match.State != ProtoFiles.AFUnitState.AF_NONE || bet != null
-                || (invest.AllianceId != match.LeftId && invest.AllianceId != match.RightId) || coin < cost)
+                || (invest.AllianceId != match.LeftId && invest.AllianceId != match.RightId))
             {
                 Reply(ALLIANCE_BATTLE_FIGHT_BET_C, new List<OutMessage>());
                 return;
             }
+            List<OutMessage> replies = Pay(State(), ALLIANCE_BATTLE_FIGHT_BET_C, cost, 0, 0, 0);
+            if (replies == null) return;
             bet = invest;
-            List<OutMessage> replies = ChangePlayerInfo(p => p["Coin"] = coin - cost);
             replies.Add(new OutMessage { Id = ALLIANCE_BATTLE_FIGHT_BET_S, Body = new ProtoFiles.HPInvestRet { VersusId = invest.VersusId, AllianceId = invest.AllianceId } });
             Reply(ALLIANCE_BATTLE_FIGHT_BET_C, replies);
         }
@@ -583,15 +583,15 @@ namespace GameServer
             ProtoFiles.MemberInfo member = contestTeam?.MemberInfo.FirstOrDefault(m => m.PlayerId == playerId && m.IsCaptain != 2);
             JsonArray costs = host.ReadJson("social.json")["kickGold"].AsArray();
             int cost = contestTeam == null ? 0 : (int)costs[Math.Min(contestTeam.KickCount, costs.Count - 1)];
-            int gold = PlayerInfo(State())?.Gold ?? 0;
-            if (member == null || gold < cost)
+            if (member == null)
             {
                 Reply(KICK_MEMBER_C, new List<OutMessage>());
                 return;
             }
+            List<OutMessage> replies = Pay(State(), KICK_MEMBER_C, 0, cost, 0, 0);
+            if (replies == null) return;
             contestTeam.MemberInfo.Remove(member);
             contestTeam.KickCount++;
-            List<OutMessage> replies = cost > 0 ? ChangePlayerInfo(p => p["Gold"] = gold - cost) : new List<OutMessage>();
             replies.Add(new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = contestTeam });
             Reply(KICK_MEMBER_C, replies);
         }
