@@ -11,7 +11,7 @@
 // tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
 // members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the
 // HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
-// (17005) changes it.
+// (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,6 +50,8 @@ namespace GameServer
         public const int TEAM_MEMBER_SYNC_S = 15007;
         public const int REFRESH_MEMBER_C = 15008;
         public const int KICK_MEMBER_C = 15009;
+        public const int SEE_OTHER_PLAYER_C = 8011;
+        public const int SEE_OTHER_PLAYER_S = 8012;
         public const int FRIEND_ADD_C = 17003;
         public const int FRIEND_ADD_S = 17004;
         public const int FRIEND_DELETE_C = 17005;
@@ -139,6 +141,9 @@ namespace GameServer
                     return true;
                 case FRIEND_LIST_C:
                     Reply(id, new List<OutMessage> { FriendList() });
+                    return true;
+                case SEE_OTHER_PLAYER_C:
+                    Reply(id, new List<OutMessage> { OtherPlayer(Read<ProtoFiles.HPSeeOtherPlayerInfo>(body).PlayerId) });
                     return true;
                 case FRIEND_ADD_C:
                     ChangeFriends(Read<ProtoFiles.HPFriendAdd>(body).TargetId, true);
@@ -611,6 +616,26 @@ namespace GameServer
             });
             list.FriendItem.AddRange(state.Select(m => m.Body).OfType<ProtoFiles.HPFriendListRet>().SelectMany(f => f.FriendItem));
             return new OutMessage { Id = FRIEND_LIST_S, Body = list };
+        }
+
+        /// <summary>
+        /// A player's info (8012): the entry of replies.json for the player the request names, with the name, level
+        /// and power of that row of the friend list or of data/social.json "players"; IsFriend when the friend list
+        /// of the player's file holds him, so that the info's button deletes him, else adds him.
+        /// </summary>
+        OutMessage OtherPlayer(int playerId)
+        {
+            ProtoFiles.HPSeeOtherPlayerInfoRet info = Entry<ProtoFiles.HPSeeOtherPlayerInfoRet>(SEE_OTHER_PLAYER_C);
+            List<ProtoFiles.FriendItem> friends = ((ProtoFiles.HPFriendListRet)FriendList().Body).FriendItem;
+            ProtoFiles.FriendItem person = friends.Concat(host.ReadJson("social.json")["players"].Deserialize<List<ProtoFiles.FriendItem>>(Messages.JsonOptions))
+                .FirstOrDefault(p => p.PlayerId == playerId);
+            info.PlayerInfo.PlayerId = info.PlayerInfo.PlayerInfo.PlayerId = playerId;
+            info.IsFriend = friends.Skip(1).Any(f => f.PlayerId == playerId);
+            if (person == null) return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
+            info.PlayerInfo.MainRoleInfo.Name = person.Name;
+            info.PlayerInfo.MainRoleInfo.Level = person.Level;
+            info.PlayerInfo.MainRoleInfo.Fight = person.FightValue;
+            return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
         }
 
         /// <summary>
