@@ -160,12 +160,6 @@ namespace GameServer
             return false;
         }
 
-        /// <summary>The first message of type T that replies.json lists for a request id.</summary>
-        T Entry<T>(int requestId)
-        {
-            return host.Replies(requestId).Select(m => m.Body).OfType<T>().First();
-        }
-
         /// <summary>One message to send.</summary>
         static List<OutMessage> Answer(int id, object body)
         {

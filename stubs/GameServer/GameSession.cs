@@ -158,6 +158,12 @@ namespace GameServer
             return (T)Messages.Decode(body, typeof(T));
         }
 
+        /// <summary>The first message of type T that replies.json lists for a request id.</summary>
+        T Entry<T>(int requestId)
+        {
+            return host.Replies(requestId).Select(m => m.Body).OfType<T>().First();
+        }
+
         /// <summary>The player's file as its pushes; empty without one.</summary>
         List<OutMessage> State()
         {
