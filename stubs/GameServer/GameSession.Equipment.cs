@@ -355,7 +355,7 @@ namespace GameServer
         /// </summary>
         void Shop(ProtoFiles.OPShopInfo request)
         {
-            ProtoFiles.OPShopInfoRet list = host.Replies(SHOP_C).Select(m => m.Body).OfType<ProtoFiles.OPShopInfoRet>().First();
+            ProtoFiles.OPShopInfoRet list = Entry<ProtoFiles.OPShopInfoRet>(SHOP_C);
             List<OutMessage> replies = new List<OutMessage>();
             if (request.Type == SHOP_REFRESH)
             {
@@ -392,7 +392,7 @@ namespace GameServer
         void BuyCoin(ProtoFiles.OPBuyCoin request)
         {
             List<OutMessage> state = State();
-            ProtoFiles.OPBuyCoinRet offer = host.Replies(SHOP_COIN_C).Select(m => m.Body).OfType<ProtoFiles.OPBuyCoinRet>().First();
+            ProtoFiles.OPBuyCoinRet offer = Entry<ProtoFiles.OPBuyCoinRet>(SHOP_COIN_C);
             ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().FirstOrDefault();
             ProtoFiles.PlayerInfo player = PlayerInfo(state);
             int bought = sync?.BuyCoinTimes ?? 0, left = Math.Max(offer.CanBuyNums - bought, 0);

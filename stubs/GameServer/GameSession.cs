@@ -187,20 +187,15 @@ namespace GameServer
         /// </summary>
         List<OutMessage> AddItem(int itemId, int count)
         {
-            List<JsonNode> items = new List<JsonNode>();
-            host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] == "HPItemInfoSync") items.AddRange(entry["fields"]["ItemInfos"].AsArray());
-                return false;
-            });
-            long nextId = items.Select(i => (long)i["Id"]).DefaultIfEmpty(0).Max() + 1;
-            bool done = false;
+            List<ProtoFiles.ItemInfo> items = State().Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos).ToList();
+            long nextId = items.Select(i => (long)i.Id).DefaultIfEmpty(0).Max() + 1;
+            bool held = items.Any(i => i.ItemId == itemId), done = false;
             return host.ChangePlayer(account, entry =>
             {
                 if (done || (string)entry["type"] != "HPItemInfoSync") return false;
                 JsonArray list = entry["fields"]["ItemInfos"].AsArray();
                 JsonNode item = list.FirstOrDefault(i => (int)i["ItemId"] == itemId);
-                if (item == null && items.Any(i => (int)i["ItemId"] == itemId)) return false;
+                if (item == null && held) return false;
                 if (item == null) list.Add(item = new JsonObject { ["Id"] = nextId, ["ItemId"] = itemId, ["Count"] = 0, ["Status"] = 0 });
                 item["Count"] = (int)item["Count"] + count;
                 return done = true;
