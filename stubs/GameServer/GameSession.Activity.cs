@@ -70,9 +70,6 @@ namespace GameServer
         /// <summary>The gold that each enhanced rebirth adds to the next one's cost.</summary>
         public const int REBIRTH_STEP = 10;
 
-        /// <summary>The item type of a tool in a reward (ResPropertyConfig 30000).</summary>
-        public const int TOOL_TYPE = 30000;
-
         DateTime bossFalls;
         bool bossDead;
         int rebirthCost = -1;
@@ -178,7 +175,7 @@ namespace GameServer
                 string[] parts = entry.Split('_');
                 int itemId = int.Parse(parts[1]), count = int.Parse(parts[2]);
                 pushes.AddRange(AddItem(itemId, count));
-                shown.Add(new ProtoFiles.RewardItem { ItemId = itemId, ItemType = TOOL_TYPE, ItemCount = count });
+                shown.Add(new ProtoFiles.RewardItem { ItemId = itemId, ItemType = GOODS_ITEM, ItemCount = count });
             }
             return pushes;
         }

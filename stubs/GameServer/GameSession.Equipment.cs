@@ -51,9 +51,6 @@ namespace GameServer
         /// <summary>The shop's requests: the list, one item, all items, a new list.</summary>
         const int SHOP_INFO = 1, SHOP_BUY_ONE = 2, SHOP_BUY_ALL = 3, SHOP_REFRESH = 4;
 
-        /// <summary>The shop's kinds of goods (ShopItemInfo.ItemType): an item, a piece of equipment.</summary>
-        const int GOODS_ITEM = 30000, GOODS_EQUIP = 40000;
-
         bool HandleEquipment(int id, byte[] body)
         {
             switch (id)

@@ -32,6 +32,9 @@ namespace GameServer
         public const int CONSUME_INFO_S = 110;
         public const int ERROR_CODE_S = 4;
 
+        /// <summary>The kinds of goods (ResPropertyConfig) that a reward or the shop names: an item, a piece of equipment.</summary>
+        public const int GOODS_ITEM = 30000, GOODS_EQUIP = 40000;
+
         /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
         public const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14;
         public const int ROLE_CHANGE_SIGNATURE_C = 6011;
