@@ -6,7 +6,10 @@
 // that it names: a hang-up moves the player's stage there (107), the drop of that map (data/maps.json)
 // enters the bag (104) and the replies of replies.json carry the map, its foe and the drop. The arena's
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
-// one, a challenge (8009) takes one, and the defender list (8001) shows the count kept.
+// one, a challenge (8009) takes one, and the defender list (8001) shows the count kept. The player's own
+// row of the arena (8001, 8007) is the player's main role; a challenge fights the rival of the rank it
+// names (the battle of 204 as an arena fight, 111) and answers 8010 with both rows. The honour shop's
+// purchase (19003) and refresh (19005) take their honour from the player's file, the purchase giving its item.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,6 +27,20 @@ namespace GameServer
         public const int BUY_CHALLENGE_TIMES_C = 8005;
         public const int BUY_CHALLENGE_TIMES_S = 8006;
         public const int CHALLENGE_DEFENDER_C = 8009;
+        public const int CHALLENGE_DEFENDER_S = 8010;
+        public const int ARENA_RANKING_LIST_C = 8007;
+        public const int REPLACE_DEFENDER_LIST_C = 8003;
+        public const int BATTLE_INFO_S = 111;
+        public const int HONOR_SHOP_LIST_C = 19001;
+        public const int HONOR_SHOP_BUY_C = 19003;
+        public const int HONOR_SHOP_BUY_S = 19004;
+        public const int HONOR_SHOP_REFRESH_C = 19005;
+
+        /// <summary>The client's error code (errorCode.xml) for too little honour.</summary>
+        public const int ERR_HONOUR = 18;
+
+        /// <summary>HPChallengeDefenderRet.ChallengeResult that HPChallengeDefenderProcess passes on: the fight is over.</summary>
+        public const int CHALLENGE_DONE = 2;
 
         /// <summary>A hang-up battle (HPBattleRequest.battleType 1) makes its map the player's stage.</summary>
         public const int BATTLE_HANG_UP = 1;
@@ -54,7 +71,16 @@ namespace GameServer
                     BuyChallenge();
                     return true;
                 case CHALLENGE_DEFENDER_C:
-                    Challenge();
+                    Challenge(Read<ProtoFiles.HPChallengeDefender>(body));
+                    return true;
+                case ARENA_RANKING_LIST_C:
+                    ArenaRanking();
+                    return true;
+                case HONOR_SHOP_BUY_C:
+                    BuyHonourItem(Read<ProtoFiles.HPHonorBuy>(body));
+                    return true;
+                case HONOR_SHOP_REFRESH_C:
+                    RefreshHonourShop();
                     return true;
             }
             return false;
@@ -155,18 +181,47 @@ namespace GameServer
             Reply(BATTLE_REQUEST_C, replies);
         }
 
-        /// <summary>The defender list of replies.json, with the challenges and price kept in this session.</summary>
+        /// <summary>The defender list of replies.json, with the player's own row (ArenaSelf) and the challenges and price kept in this session.</summary>
         void ArenaList()
         {
             List<OutMessage> replies = host.Replies(ARENA_DEFENDER_LIST_C);
+            List<OutMessage> state = State();
             foreach (ProtoFiles.HPArenaDefenderListSyncS list in replies.Select(m => m.Body).OfType<ProtoFiles.HPArenaDefenderListSyncS>())
             {
-                ArenaCount();
-                if (list.Self == null) continue;
-                list.Self.SurplusChallengeTimes = arenaTimes;
-                list.Self.NextBuyPrice = arenaPrice;
+                if (list.Self != null) ArenaSelf(list.Self, state);
             }
             Reply(ARENA_DEFENDER_LIST_C, replies);
+        }
+
+        /// <summary>The arena ranking of replies.json, with the player's own row (ArenaSelf).</summary>
+        void ArenaRanking()
+        {
+            List<OutMessage> replies = host.Replies(ARENA_RANKING_LIST_C);
+            List<OutMessage> state = State();
+            foreach (ProtoFiles.HPArenaRankingListRet list in replies.Select(m => m.Body).OfType<ProtoFiles.HPArenaRankingListRet>())
+            {
+                if (list.Self != null) ArenaSelf(list.Self, state);
+            }
+            Reply(ARENA_RANKING_LIST_C, replies);
+        }
+
+        /// <summary>
+        /// The player's own row of the arena: the rank and rank awards of the entry in replies.json, the player's
+        /// main role (class, level, name, profession, power) and signature, and the challenges and price kept in this session.
+        /// </summary>
+        void ArenaSelf(ProtoFiles.ArenaItemInfo self, List<OutMessage> state)
+        {
+            ArenaCount();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            self.CfgItemId = role.ItemId;
+            self.PlayerId = PlayerId(state);
+            self.Level = role.Level;
+            self.Name = role.Name ?? "";
+            self.Prof = role.Prof;
+            self.FightValue = role.Fight;
+            self.Signature = PlayerInfo(state)?.Signature ?? "";
+            self.SurplusChallengeTimes = arenaTimes;
+            self.NextBuyPrice = arenaPrice;
         }
 
         /// <summary>
@@ -183,12 +238,53 @@ namespace GameServer
             Reply(BUY_CHALLENGE_TIMES_C, replies);
         }
 
-        /// <summary>A challenge takes one from the count; its replies are those of replies.json.</summary>
-        void Challenge()
+        /// <summary>
+        /// A challenge of the rival at the rank it names (a defender of the lists of replies.json for 8001 and 8003)
+        /// takes one from the count; the fight (ArenaFight, 111) goes before the reply 8010 with the player's
+        /// own row and the rival's. A rank that no rival holds gets the error code.
+        /// </summary>
+        void Challenge(ProtoFiles.HPChallengeDefender challenge)
         {
+            ProtoFiles.ArenaItemInfo rival = Entry<ProtoFiles.HPArenaDefenderListSyncS>(ARENA_DEFENDER_LIST_C).Defender
+                .Concat(Entry<ProtoFiles.HPReplaceDefenderListRet>(REPLACE_DEFENDER_LIST_C).Defender)
+                .FirstOrDefault(d => d.Rank == challenge.DefendeRank);
+            if (rival == null)
+            {
+                Refuse(CHALLENGE_DEFENDER_C, ERR_INVALID);
+                return;
+            }
             ArenaCount();
             if (arenaTimes > 0) arenaTimes--;
-            Reply(CHALLENGE_DEFENDER_C, host.Replies(CHALLENGE_DEFENDER_C) ?? new List<OutMessage>());
+            List<OutMessage> state = State();
+            ProtoFiles.ArenaItemInfo self = Entry<ProtoFiles.HPArenaDefenderListSyncS>(ARENA_DEFENDER_LIST_C).Self;
+            ArenaSelf(self, state);
+            ProtoFiles.HPChallengeDefenderRet ret = new ProtoFiles.HPChallengeDefenderRet { ChallengeResult = CHALLENGE_DONE, Self = self, Defender = rival };
+            List<OutMessage> replies = new List<OutMessage> { ArenaFight(state, rival) };
+            replies.Add(new OutMessage { Id = CHALLENGE_DEFENDER_S, Body = ret });
+            Reply(CHALLENGE_DEFENDER_C, replies);
+        }
+
+        /// <summary>
+        /// The fight against a rival: the battle that replies.json gives for 204 (see Battle), as an arena fight
+        /// (BATTLE_PVP_ARENA) without an award, the player's main role at the even positions and the rival at
+        /// the odd ones, each a role (type 1) of its class, name and level.
+        /// </summary>
+        OutMessage ArenaFight(List<OutMessage> state, ProtoFiles.ArenaItemInfo rival)
+        {
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            ProtoFiles.BattleInfo battle = Entry<ProtoFiles.BattleInfo>(BATTLE_REQUEST_C);
+            battle.battleType = (int)ProtoFiles.battleType.BATTLE_PVP_ARENA;
+            battle.award = null;
+            foreach (ProtoFiles.BattleInfo.Character c in battle.battleData?.character ?? new List<ProtoFiles.BattleInfo.Character>())
+            {
+                bool mine = c.pos % 2 == 0;
+                c.type = 1;
+                c.id = mine ? PlayerId(state) : rival.PlayerId;
+                c.itemId = mine ? role.ItemId : rival.CfgItemId;
+                c.name = mine ? role.Name ?? "" : rival.Name;
+                c.level = mine ? role.Level : rival.Level;
+            }
+            return new OutMessage { Id = BATTLE_INFO_S, Body = battle };
         }
 
         /// <summary>The session's count and price start as the defender list of replies.json gives them.</summary>
@@ -199,6 +295,47 @@ namespace GameServer
                 .OfType<ProtoFiles.HPArenaDefenderListSyncS>().Select(l => l.Self).FirstOrDefault(s => s != null);
             arenaTimes = self?.SurplusChallengeTimes ?? 0;
             arenaPrice = self?.NextBuyPrice ?? 0;
+        }
+
+        /// <summary>
+        /// An item of the honour shop (the lists of replies.json for 19001 and 19005) costs its CostHonor, taken
+        /// from the player's file; the item enters the bag (104) before the reply 19004 with its Id. Short of
+        /// honour, the error 18 answers. No sync 102 carries the honour taken: the client takes the cost that it
+        /// shows off the honour it shows (UI_jingji_win.tempCostHonor), and the next login shows what is left.
+        /// </summary>
+        void BuyHonourItem(ProtoFiles.HPHonorBuy buy)
+        {
+            ProtoFiles.HonorShopItem item = Entry<ProtoFiles.HPHonorShopListRet>(HONOR_SHOP_LIST_C).ShopItems
+                .Concat(Entry<ProtoFiles.HPHonorShopListRet>(HONOR_SHOP_REFRESH_C).ShopItems).FirstOrDefault(i => i.Id == buy.Id);
+            ProtoFiles.PlayerInfo player = PlayerInfo(State());
+            int error = item == null || player == null ? ERR_INVALID : player.HonorValue < item.CostHonor ? ERR_HONOUR : 0;
+            if (error != 0)
+            {
+                Refuse(HONOR_SHOP_BUY_C, error);
+                return;
+            }
+            ChangePlayerInfo(info => info["HonorValue"] = player.HonorValue - item.CostHonor);
+            List<OutMessage> replies = item.ItemType == GOODS_ITEM ? AddItem(item.ItemId, 1) : new List<OutMessage>();
+            replies.Add(new OutMessage { Id = HONOR_SHOP_BUY_S, Body = new ProtoFiles.HPHonorBuyRet { Id = item.Id } });
+            Reply(HONOR_SHOP_BUY_C, replies);
+        }
+
+        /// <summary>
+        /// A refresh of the honour shop takes the RefreshCostHonor that the shop's list (19001) shows from the
+        /// player's honour (102) before the list of replies.json for 19005; short of honour, the error 18 answers.
+        /// </summary>
+        void RefreshHonourShop()
+        {
+            int cost = Entry<ProtoFiles.HPHonorShopListRet>(HONOR_SHOP_LIST_C).RefreshCostHonor;
+            ProtoFiles.PlayerInfo player = PlayerInfo(State());
+            if (player == null || player.HonorValue < cost)
+            {
+                Refuse(HONOR_SHOP_REFRESH_C, ERR_HONOUR);
+                return;
+            }
+            List<OutMessage> replies = ChangePlayerInfo(info => info["HonorValue"] = player.HonorValue - cost);
+            replies.AddRange(host.Replies(HONOR_SHOP_REFRESH_C));
+            Reply(HONOR_SHOP_REFRESH_C, replies);
         }
     }
 }

@@ -297,6 +297,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void K_Job64_AChallengeFightsTheRivalAndShowsBothRows()
+        {
+            game.MainScreen().m_n63.onClick.Call();
+            var arena = game.WaitFor<UI_jingji_win>("UI_jingji_win");
+            Assert.True(game.RunUntil(() => arena.m_n38.numChildren == 2));
+            ((UI_jingjikuang)arena.m_n38.GetChildAt(1)).m_n32.onClick.Call();
+            Assert.True(game.RunUntil(() => arena.m_n38.numChildren == 1));
+            Assert.Contains("request 8009 -> 111, 8010", game.Log);
+            Assert.Equal("Cid", ((UI_jingjikuang)arena.m_n38.GetChildAt(0)).m_n20.text);
+            Assert.Equal("Ann", arena.m_n21.text);
+            var fight = GameLogic.BattleDataHelper.Instance;
+            Assert.True(game.RunUntil(() => fight.BattleDataSequence?.battleType == (int)ProtoFiles.battleType.BATTLE_PVP_ARENA));
+            Assert.Equal("Cid", fight.BattleDataSequence.battleData.character.First(c => c.pos == 1).name);
+            BackToMain();
+        }
+
+        [Fact]
         public void L_Job64_AnHonourItemCostingMoreHonourThanHeldIsRefused()
         {
             game.MainScreen().m_n63.onClick.Call();
