@@ -1,12 +1,14 @@
 // Stand-in for the game server (not rebuilt): the player's own requests, answered from the request and the
 // player's file (see GameSession.cs): the mailbox (13001 -> 13002; 13003 takes the mails it names -> 13004, a
 // reward mail's items going into the bag), the settings (201 -> the state sync 107 that carries them), the title
-// worn (206 -> 121 when the title is reached, else the error code 4), the achievements (26001 -> 26002, a claim
-// 26003 -> 26005) and gift codes (16001: a valid code of data/cdkeys.json, once a player, sends its reward mail
-// 13002 before 16002; an unknown or used one gets the status that the client shows). At login the offline
-// report 112 gives the time since the role's last logout. What the client is never sent stays in the player's
-// PlayerInfo under names that the class doesn't carry: Mails and Quests (filled at first from the entries for
-// 13001 and 26001 in replies.json), UsedCdKeys and LastLogoutTime.
+// worn (206 -> 121 when the title is reached, else the error code 4), the missions (12001 -> 12002; a claim 12003
+// gives the mission's reward of data/missions.json and takes it off the list), the achievements (26001 -> 26002, a
+// claim 26003 -> 26005 and the step's chest 26004 -> 26002, with the rewards of data/quests.json) and gift codes
+// (16001: a valid code of data/cdkeys.json, once a player, sends its reward mail 13002 before 16002; an unknown or
+// used one gets the status that the client shows). At login the offline report 112 gives the time since the role's
+// last logout. What the client is never sent stays in the player's PlayerInfo under names that the class doesn't
+// carry: Mails, Missions and Quests (filled at first from the entries for 13001, 12001 and 26001 in replies.json),
+// ClaimedSteps, UsedCdKeys and LastLogoutTime.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,6 +51,15 @@ namespace GameServer
                     return true;
                 case (int)ProtoFiles.code.QUEST_GET_SINGLE_QUEST_REWARD_C:
                     ClaimQuest(Read<ProtoFiles.HPGetSingeQuestReward>(body));
+                    return true;
+                case (int)ProtoFiles.code.MISSION_LIST_C:
+                    ListMissions();
+                    return true;
+                case (int)ProtoFiles.code.MISSION_BONUS_C:
+                    ClaimMission(Read<ProtoFiles.HPMissionBonusC>(body));
+                    return true;
+                case (int)ProtoFiles.code.QUEST_GET_STEP_QUEST_REWARD_C:
+                    ClaimStep();
                     return true;
                 case (int)ProtoFiles.code.USE_CDK_C:
                     UseCdk(Read<ProtoFiles.HPUseCdk>(body));
@@ -159,7 +170,10 @@ namespace GameServer
             Reply((int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C, Messages.FromEntries(new JsonArray(entry)));
         }
 
-        /// <summary>A quest whose reward waits (state 2) is claimed (3), in the update 26005; another gets the error code.</summary>
+        /// <summary>
+        /// A quest whose reward waits (state 2) is claimed (3): its reward (data/quests.json) enters the bag (104)
+        /// before the update 26005; another gets the error code.
+        /// </summary>
         void ClaimQuest(ProtoFiles.HPGetSingeQuestReward claim)
         {
             JsonNode claimed = null;
@@ -177,8 +191,98 @@ namespace GameServer
                 Refuse(request, ERR_INVALID);
                 return;
             }
+            List<OutMessage> replies = GiveDataReward(host.ReadJson("quests.json")["quests"][claim.QuestId.ToString()]);
             JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_SINGLE_UPDATE_S, ["type"] = "HPQuestUpdate", ["fields"] = new JsonObject { ["Quest"] = claimed } };
-            Reply(request, Messages.FromEntries(new JsonArray(entry)));
+            replies.AddRange(Messages.FromEntries(new JsonArray(entry)));
+            Reply(request, replies);
+        }
+
+        /// <summary>
+        /// The chest of the step of the player's quests (data/quests.json; the client reads the step of the last
+        /// quest), when every quest is claimed (3) and the chest is not yet (ClaimedSteps): its reward enters the
+        /// bag (104) before the quest list 26002, which the window rebuilds from; another claim gets the error code.
+        /// </summary>
+        void ClaimStep()
+        {
+            JsonNode table = host.ReadJson("quests.json");
+            JsonNode step = null;
+            JsonArray quests = null;
+            ChangePlayerInfo(info =>
+            {
+                quests = Kept(info, "Quests", (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_C, "QuestList");
+                JsonNode last = quests.LastOrDefault();
+                step = last != null ? table["quests"][((int)last["Id"]).ToString()]?["step"] : null;
+                JsonArray claimed = Kept(info, "ClaimedSteps", 0, null);
+                if (step == null || quests.Any(q => (int)q["QuestState"] != QUEST_CLAIMED) || claimed.Any(c => (int)c == (int)step))
+                {
+                    step = null;
+                    return;
+                }
+                claimed.Add((int)step);
+                quests = (JsonArray)quests.DeepClone();
+            });
+            int request = (int)ProtoFiles.code.QUEST_GET_STEP_QUEST_REWARD_C;
+            if (step == null)
+            {
+                Refuse(request, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = GiveDataReward(table["steps"][((int)step).ToString()]);
+            JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_S, ["type"] = "HPGetQuestListRet", ["fields"] = new JsonObject { ["QuestList"] = quests } };
+            replies.AddRange(Messages.FromEntries(new JsonArray(entry)));
+            Reply(request, replies);
+        }
+
+        /// <summary>The player's missions that are not claimed (Tag: the reward can be claimed).</summary>
+        void ListMissions()
+        {
+            JsonArray missions = null;
+            ChangePlayerInfo(info => missions = (JsonArray)Kept(info, "Missions", (int)ProtoFiles.code.MISSION_LIST_C, "Infos").DeepClone());
+            Reply((int)ProtoFiles.code.MISSION_LIST_C, MissionList(missions));
+        }
+
+        /// <summary>
+        /// A mission of the player's list whose reward can be claimed (Tag) leaves the list: its reward (data/missions.json)
+        /// enters the bag (104) before the list that is left (12002, which the client waits for); another gets the error code.
+        /// </summary>
+        void ClaimMission(ProtoFiles.HPMissionBonusC claim)
+        {
+            JsonArray missions = null;
+            bool claimed = false;
+            ChangePlayerInfo(info =>
+            {
+                JsonArray list = Kept(info, "Missions", (int)ProtoFiles.code.MISSION_LIST_C, "Infos");
+                JsonNode mission = list.FirstOrDefault(m => (int)m["Id"] == claim.Id && (bool)m["Tag"]);
+                if (mission != null) claimed = list.Remove(mission);
+                missions = (JsonArray)list.DeepClone();
+            });
+            int request = (int)ProtoFiles.code.MISSION_BONUS_C;
+            if (!claimed)
+            {
+                Refuse(request, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = GiveDataReward(host.ReadJson("missions.json")[claim.Id.ToString()]);
+            replies.AddRange(MissionList(missions));
+            Reply(request, replies);
+        }
+
+        /// <summary>The mission list 12002 of these missions.</summary>
+        static List<OutMessage> MissionList(JsonArray missions)
+        {
+            JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.MISSION_LIST_S, ["type"] = "HPMissionListS", ["fields"] = new JsonObject { ["Infos"] = missions } };
+            return Messages.FromEntries(new JsonArray(entry));
+        }
+
+        /// <summary>The items of a reward of the stand-in's data ("reward": itemId and count each) into the bag, with their pushes (104).</summary>
+        List<OutMessage> GiveDataReward(JsonNode row)
+        {
+            List<OutMessage> pushes = new List<OutMessage>();
+            foreach (JsonNode item in row?["reward"]?.AsArray() ?? new JsonArray())
+            {
+                pushes.AddRange(AddItem((int)item["itemId"], (int)item["count"]));
+            }
+            return pushes;
         }
 
         /// <summary>

@@ -34,6 +34,9 @@ namespace Game.Tests
 
         int Requests(int id) => game.Count("request " + id + " ");
 
+        /// <summary>How many of an item the player's bag holds.</summary>
+        static int Held(int itemId) => Welrovo.Game.ServerDataManager.instance.getItemInfoByItemId(itemId)?.Count ?? 0;
+
         /// <summary>The text of the fixed tip (UIManager.ShowFixText) now on screen.</summary>
         string Tip()
         {
@@ -335,10 +338,11 @@ namespace Game.Tests
             var gifts = game.WaitFor<UI.libao.UI_LiBao_win>("UI_LiBao_win");
             Assert.True(Sent(12001, sent));
             Assert.True(game.RunUntil(() => gifts.m_n8.numChildren == 2));
-            int bonus = Requests(12003);
+            int bonus = Requests(12003), stones = Held(90003);
             ((UI.libao.UI_LiBaoYiPai)gifts.m_n8.GetChildAt(0)).m_n5.onClick.Call();
             Assert.True(Sent(12003, bonus));
             Assert.True(game.RunUntil(() => gifts.m_n8.numChildren == 1));
+            Assert.Equal(stones + 5, Held(90003));
             Close("UI_LiBao_win");
         }
 
@@ -351,9 +355,10 @@ namespace Game.Tests
             var ach = game.WaitFor<UI.chengjiu.UI_ChengJiu_win>("UI_ChengJiu_win");
             Assert.True(Sent(26001, sent));
             Assert.True(game.RunUntil(() => ach.m_n59.numChildren == 3));
-            int get = Requests(26003);
+            int get = Requests(26003), stones = Held(90003);
             ((UI.chengjiu.UI_ZuJian1)ach.m_n59.GetChildAt(0)).m_n9.onClick.Call();
             Assert.True(Sent(26003, get));
+            Assert.True(game.RunUntil(() => Held(90003) == stones + 2));
 
             // The quest still in progress goes, through its skip entry, to the friends window.
             UI.chengjiu.UI_ZuJian1 friendsQuest = null;
