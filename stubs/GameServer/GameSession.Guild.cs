@@ -11,7 +11,8 @@
 // tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
 // members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the
 // HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
-// (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him.
+// (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him, blocked
+// when the player's blocked ids (BlockedIds, kept in PlayerInfo: a block 17015 adds one, its undoing removes it) hold him.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -58,6 +59,11 @@ namespace GameServer
         public const int FRIEND_DELETE_S = 17006;
         public const int FRIEND_LIST_C = 17007;
         public const int FRIEND_LIST_S = 17008;
+        public const int MESSAGE_SHIELD_C = 17015;
+        public const int MESSAGE_SHIELD_S = 17016;
+
+        /// <summary>HPMsgShield.Type: a block, and its undoing (UI_haoyou.ShiledFriend, CancelShiled).</summary>
+        const int SHIELD_ON = 1, SHIELD_OFF = 2;
 
         /// <summary>The gold a new guild costs: GameConfig.Cost["CreateAlliance"], which the client shows and checks.</summary>
         public const int CREATE_GUILD_GOLD = 300;
@@ -150,6 +156,9 @@ namespace GameServer
                     return true;
                 case FRIEND_DELETE_C:
                     ChangeFriends(Read<ProtoFiles.HPFriendDel>(body).TargetId, false);
+                    return true;
+                case MESSAGE_SHIELD_C:
+                    Block(Read<ProtoFiles.HPMsgShield>(body));
                     return true;
             }
             return false;
@@ -631,11 +640,30 @@ namespace GameServer
                 .FirstOrDefault(p => p.PlayerId == playerId);
             info.PlayerInfo.PlayerId = info.PlayerInfo.PlayerInfo.PlayerId = playerId;
             info.IsFriend = friends.Skip(1).Any(f => f.PlayerId == playerId);
+            ChangePlayerInfo(player => info.IsShield = Kept(player, "BlockedIds", 0, null).Any(b => (int)b == playerId));
             if (person == null) return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
             info.PlayerInfo.MainRoleInfo.Name = person.Name;
             info.PlayerInfo.MainRoleInfo.Level = person.Level;
             info.PlayerInfo.MainRoleInfo.Fight = person.FightValue;
             return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
+        }
+
+        /// <summary>
+        /// A block (Type 1) adds the player it names to the player's blocked ids (BlockedIds in PlayerInfo), its undoing
+        /// (2) removes him; the reply 17016 names him, and the client adds him to or takes him off its block list.
+        /// </summary>
+        void Block(ProtoFiles.HPMsgShield shield)
+        {
+            ChangePlayerInfo(info =>
+            {
+                JsonArray blocked = Kept(info, "BlockedIds", 0, null);
+                JsonNode held = blocked.FirstOrDefault(b => (int)b == shield.PlayerId);
+                if (shield.Type == SHIELD_ON && held == null) blocked.Add(shield.PlayerId);
+                if (shield.Type == SHIELD_OFF && held != null) blocked.Remove(held);
+            });
+            ProtoFiles.HPShieldList list = new ProtoFiles.HPShieldList();
+            list.ShieldPlayerId.Add(shield.PlayerId);
+            Reply(MESSAGE_SHIELD_C, new List<OutMessage> { new OutMessage { Id = MESSAGE_SHIELD_S, Body = list } });
         }
 
         /// <summary>

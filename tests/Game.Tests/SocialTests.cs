@@ -271,6 +271,14 @@ namespace Game.Tests
             Assert.True(Sent(17005, delete));
             Assert.True(game.RunUntil(() => Tip() == "Friend removed."));
             Close("UI_GeRenXinXi_win");
+
+            // The block is kept: the player's info shows him blocked when it opens again.
+            sent = Requests(8011);
+            ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n11.onClick.Call();
+            other = game.WaitFor<UI.wanjiaxinxi.UI_GeRenXinXi_win>("UI_GeRenXinXi_win");
+            Assert.True(Sent(8011, sent));
+            Assert.True(game.RunUntil(() => other.m_n49.text == "Unblock"));
+            Close("UI_GeRenXinXi_win");
             Close("UI_PaiXingBang");
         }
 
