@@ -3,7 +3,13 @@
 // data/guilds.json (a guild the player creates starts from its "new" entry, with the player as its leader); the
 // player's guild is the guild switch (114) of the player's file. Creating (9001, its gold taken), joining or leaving
 // (9003 types 3, 4), the leader's member operations (9003 types 5-8: hand over, promote, demote, kick), the member
-// list (9005) and the guild's entry (9020) follow them. The tournament goes through the stages of
+// list (9005) and the guild's entry (9020) follow them. The guild list (9016, by level), a search by id (9023) and the
+// ranking (9018) list the guilds; the notice (9010) and the join limit (9009) are the guild's; the boss (9011) opens
+// with the guild's boss vitality for data/guilds.json "bossTime" seconds, a member joins its fight or cheers it on
+// ("bossInspire" gold), and its damage ranking (9007) is the members' BossHarm; a check-in (9012) marks the player's
+// row; the shop (9013, 9015, 9029) is data/guilds.json "shop", its stock left kept in the player's row ("Shop"), each
+// good taking its contribution; a team created in the team contest (15005) takes its gold. The tournament goes
+// through the stages of
 // data/tournament.json, each for its LeftTime, from the player's first entry (9101) of the connection: its ranked
 // guilds, the stage's matches with the player's guild's match and opponent, the team the player joins or the teams
 // saved (9103, 9105, 9109: the members' Team in guilds.json), the teams of a guild (9107), a match's report (9111),
@@ -27,9 +33,24 @@ namespace GameServer
         public const int ALLIANCE_OPER_C = 9003;
         public const int ALLIANCE_MEMBER_C = 9005;
         public const int ALLIANCE_MEMBER_S = 9006;
+        public const int ALLIANCE_HARMSORT_C = 9007;
+        public const int ALLIANCE_HARMSORT_S = 9008;
+        public const int ALLIANCE_JOINSET_C = 9009;
+        public const int ALLIANCE_NOTICE_C = 9010;
+        public const int ALLIANCE_BOSSFUNOPEN_C = 9011;
+        public const int ALLIANCE_REPORT_C = 9012;
+        public const int ALLIANCE_SHOP_C = 9013;
+        public const int ALLIANCE_SHOP_S = 9014;
+        public const int ALLIANCE_SHOP_BUY_C = 9015;
+        public const int ALLIANCE_JOIN_LIST_C = 9016;
+        public const int ALLIANCE_JOIN_LIST_S = 9017;
+        public const int ALLIANCE_RANKING_C = 9018;
+        public const int ALLIANCE_RANKING_S = 9019;
         public const int ALLIANCE_ENTER_C = 9020;
         public const int ALLIANCE_ENTER_S = 9021;
+        public const int ALLIANCE_FIND_C = 9023;
         public const int ALLIANCE_INFO_SYNC_S = 9024;
+        public const int ALLIANCE_SHOP_REFRESH_C = 9029;
         public const int ALLIANCE_BATTLE_ENTER_C = 9101;
         public const int ALLIANCE_BATTLE_ENTER_S = 9102;
         public const int ALLIANCE_TEAM_BASIC_INFO_C = 9103;
@@ -68,6 +89,15 @@ namespace GameServer
         /// <summary>AllianceMember.Postion: a plain member, a vice leader and the leader.</summary>
         const int POS_MEMBER = 0, POS_VICE_LEADER = 1, POS_LEADER = 2;
 
+        /// <summary>HPAllianceBossFunOpenC.OperType: the leader opens the boss, a member joins its fight, or cheers it on.</summary>
+        const int BOSS_OPEN = 1, BOSS_JOIN = 2, BOSS_INSPIRE = 3;
+
+        /// <summary>HPAllianceInfoS.BossState as the client reads it (Protocol.BossState): not open, open to join, in its fight.</summary>
+        const int BOSS_NOT_OPEN = 1, BOSS_CAN_JOIN = 2, BOSS_FIGHTING = 3;
+
+        /// <summary>The guilds a page of the guild list (9016) holds.</summary>
+        const int GUILD_PAGE = 10;
+
         static readonly object guildsLock = new object();
 
         /// <summary>When the player first entered the tournament on this connection.</summary>
@@ -94,6 +124,44 @@ namespace GameServer
                     return true;
                 case ALLIANCE_ENTER_C:
                     Reply(id, GuildEntry(ReadGuilds()[MyGuildId().ToString()]));
+                    return true;
+                case ALLIANCE_JOIN_LIST_C:
+                    Reply(id, new List<OutMessage> { GuildList(Read<ProtoFiles.HPAllianceJoinListC>(body).ReqPage) });
+                    return true;
+                case ALLIANCE_FIND_C:
+                    Reply(id, new List<OutMessage> { FoundGuild(Read<ProtoFiles.HPAllianceFindC>(body).Id) });
+                    return true;
+                case ALLIANCE_RANKING_C:
+                    ProtoFiles.HPAllianceRankingS ranking = new ProtoFiles.HPAllianceRankingS { ShowTag = true };
+                    ranking.Rankings.AddRange(GuildRows());
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = ALLIANCE_RANKING_S, Body = ranking } });
+                    return true;
+                case ALLIANCE_NOTICE_C:
+                    string notice = Read<ProtoFiles.HPAllianceNoticeC>(body).Notice ?? "";
+                    ChangeMyGuild(id, guild => guild["Info"]["Annoucement"] = notice);
+                    return true;
+                case ALLIANCE_JOINSET_C:
+                    int limit = Read<ProtoFiles.HPAllianceJoinSetC>(body).BattlePoint;
+                    ChangeMyGuild(id, guild => guild["Info"]["BattleLimit"] = limit);
+                    return true;
+                case ALLIANCE_BOSSFUNOPEN_C:
+                    GuildBoss(Read<ProtoFiles.HPAllianceBossFunOpenC>(body).OperType);
+                    return true;
+                case ALLIANCE_HARMSORT_C:
+                    Reply(id, new List<OutMessage> { BossHarms() });
+                    return true;
+                case ALLIANCE_REPORT_C:
+                    CheckIn();
+                    return true;
+                case ALLIANCE_SHOP_C:
+                    Reply(id, new List<OutMessage> { GuildShop(ReadGuilds()) });
+                    return true;
+                case ALLIANCE_SHOP_BUY_C:
+                    ProtoFiles.HPAllianceShopBuyC buy = Read<ProtoFiles.HPAllianceShopBuyC>(body);
+                    ChangeGuildShop(id, buy.Type, buy.Id);
+                    return true;
+                case ALLIANCE_SHOP_REFRESH_C:
+                    ChangeGuildShop(id, 0, 0);
                     return true;
                 case ALLIANCE_BATTLE_ENTER_C:
                     if (tournamentStart == default(DateTime)) tournamentStart = DateTime.UtcNow;
@@ -128,7 +196,7 @@ namespace GameServer
                     return true;
                 case CREATE_TEAM_C:
                     CreateContestTeam();
-                    return false;
+                    return true;
                 case UNDO_SIGN_UP_C:
                     contestTeam = null;
                     return false;
@@ -214,11 +282,22 @@ namespace GameServer
             return members;
         }
 
-        /// <summary>The guild's info sync (9024): its own values and its member count.</summary>
-        static OutMessage GuildInfo(JsonNode guild)
+        /// <summary>
+        /// The guild's info sync (9024): its own values and its member count. While its boss is open (until its BossEnd)
+        /// the boss's seconds left and, for a member who joined this fight, the fight; after that the boss is not open.
+        /// </summary>
+        OutMessage GuildInfo(JsonNode guild)
         {
             ProtoFiles.HPAllianceInfoS info = guild["Info"].Deserialize<ProtoFiles.HPAllianceInfoS>(Messages.JsonOptions);
             info.CurrentPop = guild["Members"].AsArray().Count;
+            long end = (long?)guild["Info"]["BossEnd"] ?? 0;
+            if (info.BossState == BOSS_CAN_JOIN || info.BossState == BOSS_FIGHTING)
+            {
+                info.BossTime = Math.Max(0, end - Now());
+                bool joined = end > 0 && (long?)Member(guild, PlayerId(State()))?["BossJoined"] == end;
+                info.BossState = info.BossTime == 0 ? BOSS_NOT_OPEN : joined ? BOSS_FIGHTING : BOSS_CAN_JOIN;
+                if (info.BossTime == 0) info.BossHp = 0;
+            }
             return new OutMessage { Id = ALLIANCE_INFO_SYNC_S, Body = info };
         }
 
@@ -369,6 +448,191 @@ namespace GameServer
                     break;
             }
             Reply(ALLIANCE_OPER_C, replies);
+        }
+
+        /// <summary>Changes the player's guild in data/guilds.json; its info (9024) answers, and outside a guild nothing does.</summary>
+        void ChangeMyGuild(int request, Action<JsonNode> change)
+        {
+            string key = MyGuildId().ToString();
+            JsonNode guild = null;
+            ChangeGuilds(guilds =>
+            {
+                guild = guilds[key];
+                if (guild == null) return false;
+                change(guild);
+                return true;
+            });
+            Reply(request, guild == null ? new List<OutMessage>() : new List<OutMessage> { GuildInfo(guild) });
+        }
+
+        /// <summary>The guilds of data/guilds.json as the list and the ranking show them: by level, then experience.</summary>
+        List<ProtoFiles.AllianceRanking> GuildRows()
+        {
+            List<JsonNode> guilds = ReadGuilds().AsObject().Where(g => int.TryParse(g.Key, out _)).Select(g => g.Value)
+                .OrderByDescending(g => (int)g["Info"]["Level"]).ThenByDescending(g => (int)g["Info"]["CurrentExp"]).ToList();
+            return guilds.Select((g, i) => new ProtoFiles.AllianceRanking
+            {
+                Sort = i + 1, Id = (int)g["Info"]["Id"], Level = (int)g["Info"]["Level"], Name = (string)g["Info"]["Name"],
+                HandName = GuildMembers(g).FirstOrDefault(m => m.Postion == POS_LEADER)?.Name ?? "",
+                CurrnetPop = g["Members"].AsArray().Count, MaxPoj = (int)g["Info"]["MaxPop"],
+            }).ToList();
+        }
+
+        /// <summary>The page of the guild list (9017) that the request asks for, GUILD_PAGE guilds a page; the first for a page out of range.</summary>
+        OutMessage GuildList(int page)
+        {
+            List<ProtoFiles.AllianceRanking> rows = GuildRows();
+            int pages = Math.Max(1, (rows.Count + GUILD_PAGE - 1) / GUILD_PAGE);
+            if (page < 1 || page > pages) page = 1;
+            ProtoFiles.HPAllianceJoinListS list = new ProtoFiles.HPAllianceJoinListS { ShowTag = rows.Count > 0, MaxPage = pages, CurPage = page };
+            list.Rankings.AddRange(rows.Skip((page - 1) * GUILD_PAGE).Take(GUILD_PAGE));
+            return new OutMessage { Id = ALLIANCE_JOIN_LIST_S, Body = list };
+        }
+
+        /// <summary>The guild of the id searched for (9017); without one ShowTag is off, and the client says none was found.</summary>
+        OutMessage FoundGuild(int guildId)
+        {
+            ProtoFiles.HPAllianceJoinListS list = new ProtoFiles.HPAllianceJoinListS { MaxPage = 1, CurPage = 1 };
+            list.Rankings.AddRange(GuildRows().Where(r => r.Id == guildId));
+            list.ShowTag = list.Rankings.Count > 0;
+            return new OutMessage { Id = ALLIANCE_JOIN_LIST_S, Body = list };
+        }
+
+        /// <summary>
+        /// The guild boss (9011): opening it takes the guild's OpenBossVitality from its boss vitality and opens it for
+        /// data/guilds.json "bossTime" seconds with the "bossHp" of its BossId; a member joins its fight (BossJoined in the
+        /// member's row); a cheer costs "bossInspire" gold (sync 102) and adds its percent. The guild's info (9024)
+        /// answers. Opening an open boss or with too little vitality, or joining or cheering a boss not open, is refused
+        /// (error 10); a cheer not paid, error 14.
+        /// </summary>
+        void GuildBoss(int operType)
+        {
+            JsonNode guilds = ReadGuilds();
+            string key = MyGuildId().ToString();
+            int playerId = PlayerId(State());
+            ProtoFiles.HPAllianceInfoS info = Member(guilds[key], playerId) == null ? null : (ProtoFiles.HPAllianceInfoS)GuildInfo(guilds[key]).Body;
+            bool open = info != null && info.BossTime > 0;
+            bool allowed = operType == BOSS_OPEN ? info != null && !open && info.CurBossVitality >= info.OpenBossVitality
+                : (operType == BOSS_JOIN || operType == BOSS_INSPIRE) && open;
+            if (!allowed)
+            {
+                Refuse(ALLIANCE_BOSSFUNOPEN_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = operType == BOSS_INSPIRE
+                ? Pay(State(), ALLIANCE_BOSSFUNOPEN_C, 0, (int)guilds["bossInspire"]["gold"], 0, 0) : new List<OutMessage>();
+            if (replies == null) return;
+            JsonNode guild = null;
+            ChangeGuilds(data =>
+            {
+                guild = data[key];
+                JsonNode boss = guild["Info"];
+                switch (operType)
+                {
+                    case BOSS_OPEN:
+                        boss["BossState"] = BOSS_CAN_JOIN;
+                        boss["BossEnd"] = (long)Now() + (int)data["bossTime"];
+                        boss["BossHp"] = (int)data["bossHp"][boss["BossId"].ToString()];
+                        boss["BossPropAdd"] = 0;
+                        boss["CurBossVitality"] = (int)boss["CurBossVitality"] - (int)boss["OpenBossVitality"];
+                        break;
+                    case BOSS_JOIN:
+                        Member(guild, playerId)["BossJoined"] = (long)boss["BossEnd"];
+                        break;
+                    default:
+                        boss["BossPropAdd"] = ((int?)boss["BossPropAdd"] ?? 0) + (int)data["bossInspire"]["percent"];
+                        break;
+                }
+                return true;
+            });
+            replies.Add(GuildInfo(guild));
+            Reply(ALLIANCE_BOSSFUNOPEN_C, replies);
+        }
+
+        /// <summary>The boss's damage ranking (9008): the members of the player's guild by their BossHarm, each with its share of the whole.</summary>
+        OutMessage BossHarms()
+        {
+            JsonNode guild = ReadGuilds()[MyGuildId().ToString()];
+            ProtoFiles.HPAllianceHarmSortS ranking = new ProtoFiles.HPAllianceHarmSortS { ShowTag = guild != null };
+            if (guild != null)
+            {
+                JsonArray rows = guild["Members"].AsArray();
+                var harms = GuildMembers(guild).Select((m, i) => new { Member = m, Harm = (int?)rows[i]["BossHarm"] ?? 0 }).OrderByDescending(h => h.Harm).ToList();
+                int total = harms.Sum(h => h.Harm);
+                ranking.Harms.AddRange(harms.Select((h, i) => new ProtoFiles.AllianceHarm
+                {
+                    Sort = i + 1, Level = h.Member.Level, Name = h.Member.Name, HarmValue = h.Harm, HarmPercent = total == 0 ? 0 : h.Harm * 100 / total, Id = h.Member.Id,
+                }));
+            }
+            return new OutMessage { Id = ALLIANCE_HARMSORT_S, Body = ranking };
+        }
+
+        /// <summary>
+        /// The player's check-in (9012): HasReported in the player's row of the guild; the guild's entry answers (see
+        /// GuildEntry), then its info again, whose refresh of the guild window reads the new entry's check.
+        /// </summary>
+        void CheckIn()
+        {
+            string key = MyGuildId().ToString();
+            int playerId = PlayerId(State());
+            JsonNode guild = null;
+            ChangeGuilds(guilds =>
+            {
+                guild = guilds[key];
+                JsonNode me = Member(guild, playerId);
+                if (me == null) return false;
+                me["HasReported"] = true;
+                return true;
+            });
+            List<OutMessage> replies = guild == null ? new List<OutMessage>() : GuildEntry(guild);
+            if (guild != null) replies.Add(GuildInfo(guild));
+            Reply(ALLIANCE_REPORT_C, replies);
+        }
+
+        /// <summary>The guild shop (9014) as the player sees it: data/guilds.json "shop", with the stock left in the player's row ("Shop").</summary>
+        OutMessage GuildShop(JsonNode guilds)
+        {
+            JsonNode shop = guilds["shop"].DeepClone();
+            JsonNode left = Member(guilds[MyGuildId().ToString()], PlayerId(State()))?["Shop"];
+            if (left != null) shop["Items"] = left.DeepClone();
+            return new OutMessage { Id = ALLIANCE_SHOP_S, Body = shop.Deserialize<ProtoFiles.HPAllianceShopS>(Messages.JsonOptions) };
+        }
+
+        /// <summary>
+        /// A good of the guild shop bought (9015: its contribution taken from the player's row, one less in stock, the item
+        /// into the bag, sync 104) or the shop refreshed (9029: its RefreshCost taken, the stock back to data/guilds.json
+        /// "shop"); the shop (9014) and the guild's entry with the player's contribution (9021) answer. A good not there
+        /// or sold out, or too little contribution, is refused (error 10).
+        /// </summary>
+        void ChangeGuildShop(int request, int type, int itemId)
+        {
+            bool refresh = request == ALLIANCE_SHOP_REFRESH_C;
+            string key = MyGuildId().ToString();
+            int playerId = PlayerId(State());
+            JsonNode guild = null;
+            ChangeGuilds(guilds =>
+            {
+                JsonNode me = Member(guilds[key], playerId);
+                if (me == null) return false;
+                JsonArray items = (refresh ? guilds["shop"]["Items"] : me["Shop"] ?? guilds["shop"]["Items"]).DeepClone().AsArray();
+                JsonNode good = items.FirstOrDefault(i => (int)i["Type"] == type && (int)i["Id"] == itemId);
+                int cost = refresh ? (int)guilds["shop"]["RefreshCost"] : good == null || (int)good["RemTime"] <= 0 ? int.MaxValue : (int)good["Contribution"];
+                if ((int)me["Contribution"] < cost) return false;
+                me["Contribution"] = (int)me["Contribution"] - cost;
+                if (good != null) good["RemTime"] = (int)good["RemTime"] - 1;
+                me["Shop"] = items;
+                guild = guilds[key];
+                return true;
+            });
+            if (guild == null)
+            {
+                Refuse(request, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = refresh ? new List<OutMessage>() : AddItem(itemId, 1);
+            replies.Add(GuildShop(ReadGuilds()));
+            replies.AddRange(GuildEntry(guild));
+            Reply(request, replies);
         }
 
         /// <summary>The stage of the tournament the player is in (data/tournament.json "stages") and its seconds left.</summary>
@@ -566,10 +830,16 @@ namespace GameServer
             Reply(ALLIANCE_BATTLE_FIGHT_BET_C, replies);
         }
 
-        /// <summary>The team the player creates: the player as its captain, then the members of data/social.json "contestMembers".</summary>
+        /// <summary>
+        /// The team the player creates: the player as its captain, then the members of data/social.json "contestMembers".
+        /// It costs data/social.json "createTeamGold" (the client's Cost["CreateRegimentTeam"]), taken (sync 102) before
+        /// the entry of replies.json; without the gold, error 14 answers.
+        /// </summary>
         void CreateContestTeam()
         {
             List<OutMessage> state = State();
+            List<OutMessage> replies = Pay(state, CREATE_TEAM_C, 0, (int)host.ReadJson("social.json")["createTeamGold"], 0, 0);
+            if (replies == null) return;
             ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
             contestTeam = new ProtoFiles.HPTeamMemberSyncS { KickCount = 0 };
             contestTeam.MemberInfo.Add(new ProtoFiles.MemberInfo
@@ -577,6 +847,8 @@ namespace GameServer
                 RoleCfgId = role.ItemId, PlayerId = PlayerId(state), PlayerName = role.Name ?? "", FightValue = role.Fight, IsCaptain = 2,
             });
             contestTeam.MemberInfo.AddRange(host.ReadJson("social.json")["contestMembers"].Deserialize<List<ProtoFiles.MemberInfo>>(Messages.JsonOptions));
+            replies.AddRange(host.Replies(CREATE_TEAM_C));
+            Reply(CREATE_TEAM_C, replies);
         }
 
         /// <summary>

@@ -53,7 +53,8 @@ namespace Game.Tests
             game.MainScreen().m_n65.onClick.Call();
             var list = game.WaitFor<UI_TuiJianJunTuanLieBiao_win>("UI_TuiJianJunTuanLieBiao_win");
             Assert.True(game.Count("request 9020 ->") > sent);
-            Assert.True(game.RunUntil(() => list.m_n17.numChildren == 2));
+            // The guilds of the stand-in's data and those the player made (A's "Lions").
+            Assert.True(game.RunUntil(() => list.m_n17.numChildren >= 2));
             return list;
         }
 
@@ -70,6 +71,16 @@ namespace Game.Tests
             var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
             Assert.Contains("request 9001 -> 102, 114, 9024, 9021", game.Log);
             Assert.True(game.RunUntil(() => guild.m_n25.text == "Lions"));
+
+            // The notice typed is the guild's.
+            guild.m_n59.m_n2.onClick.Call();
+            var manage = game.WaitFor<UI_JunTuanGuanLi_win>("UI_JunTuanGuanLi_win");
+            ((UI_GongGaoKuang)manage.m_n24.GetChildAt(0)).m_n1.onClick.Call();
+            var notice = game.WaitFor<UI_BianJiGongGao_win>("UI_BianJiGongGao_win");
+            notice.m_n9.text = "Meet at nine";
+            notice.m_n12.onClick.Call();
+            Assert.True(game.RunUntil(() => guild.m_n18.text == "Meet at nine"));
+            manage.m_n3.onClick.Call();
 
             guild.m_n59.m_n0.onClick.Call();
             var members = game.WaitFor<UI_JunTuanChengYuan_win>("UI_JunTuanChengYuan_win");
@@ -210,10 +221,12 @@ namespace Game.Tests
             var contest = game.WaitFor<UI_GuBaoShanZhengBaMain_win>("UI_GuBaoShanZhengBaMain_win");
             Assert.True(game.RunUntil(() => contest.m_n41.text == "Not signed up for the next contest"));
 
+            int gold = Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold;
             contest.m_n42.onClick.Call();
             game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
             Assert.True(game.RunUntil(() => contest.m_n47.text == "Manage your team"));
-            Assert.Contains("request 15005 -> 15002", game.Log);
+            Assert.Contains("request 15005 -> 102, 15002", game.Log);
+            Assert.Equal(gold - 50, Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold);
 
             contest.m_n48.onClick.Call();
             var team = game.WaitFor<UI_GuBaoShanZhengBaDuiWu_win>("UI_GuBaoShanZhengBaDuiWu_win");
