@@ -1,5 +1,5 @@
 // Stand-in for the game server (not rebuilt): the requests of the world boss, the multi-player dungeon and the activities,
-// answered from the request and the player's file (see GameSession.cs). The world boss (23001, 23003, 23007, 23009)
+// answered from the request and the player's file (see GameSession.cs). The world boss (23001, 23003, 23007)
 // falls BOSS_FIGHT seconds after the player first enters its fight: the state push 23014 and the boss info 23004 go
 // out, and the kill ranking is the entry's LastBossInfo; a rebirth takes its gold and the enhanced one costs
 // REBIRTH_STEP more each time. The multi-player dungeon's hire (25039, 25041) marks the hired player and puts him
@@ -88,9 +88,9 @@ namespace GameServer
             switch (id)
             {
                 case FETCH_WORLD_BOSS_BANNER_C:
-                case WORLD_BOSS_AUTO_JOIN_C:
                     ProtoFiles.HPWorldBossBannerInfo banner = Entry<ProtoFiles.HPWorldBossBannerInfo>(id);
                     banner.LastBossDead = bossDead;
+                    banner.IsAutoJoin = Kept("WorldBossAutoJoin");
                     Reply(id, Answer(FETCH_WORLD_BOSS_BANNER_S, banner));
                     return true;
                 case FETCH_WORLD_BOSS_INFO_C:

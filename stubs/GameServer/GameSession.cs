@@ -153,7 +153,7 @@ namespace GameServer
         /// <summary>The requests that the other files of this class answer, each for its part of the game.</summary>
         bool HandlePart(int id, byte[] body)
         {
-            return HandlePlayer(id, body) || HandleRole(id, body) || HandleEquipment(id, body) || HandleGuild(id, body) || HandleActivity(id, body);
+            return HandlePlayer(id, body) || HandleRole(id, body) || HandleEquipment(id, body) || HandleGuild(id, body) || HandleActivity(id, body) || HandlePvp(id, body);
         }
 
         static T Read<T>(byte[] body)

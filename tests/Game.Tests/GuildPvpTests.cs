@@ -206,11 +206,25 @@ namespace Game.Tests
             Assert.Equal("Bob", ((UI_yipaimingzi)last.m_n23.GetChildAt(0)).m_n1.text);
             last.m_n15.onClick.Call();
 
+            // The auto-join switch flips each way (and is kept in the player's file).
+            lobby.m_n35.onClick.Call();
+            Assert.True(game.RunUntil(() => ((GButton)lobby.m_n35).selected));
+            lobby.m_n35.onClick.Call();
+            Assert.True(game.RunUntil(() => !((GButton)lobby.m_n35).selected));
+
             lobby.m_n57.onClick.Call();
             var field = game.WaitFor<UI_BeiZhanJieMian_win>("UI_BeiZhanJieMian_win");
             Assert.Contains("request 21004 -> 21005", game.Log);
             Assert.True(game.RunUntil(() => game.Log.Contains("request 21006 -> 21007") && field.m_n95.text == "120"));
             Assert.Equal("90", field.m_n94.text);
+
+            // A boost takes its gold (Cost["CampInspire"]) and adds its bonus.
+            int gold = Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold;
+            string bonus = field.m_n101.text;
+            field.m_n97.onClick.Call();
+            game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
+            Assert.True(game.RunUntil(() => field.m_n101.text != bonus));
+            Assert.Equal(gold - 20, Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold);
             BackToMain();
         }
 
@@ -252,6 +266,13 @@ namespace Game.Tests
             Assert.Contains("request 25009 -> 25010", game.Log);
             Assert.True(game.RunUntil(() => rooms.m_n44.numChildren == 2));
             Assert.Equal("Bob", ((UI_ZuDuiTiaoZhanYiPai)rooms.m_n44.GetChildAt(0)).m_n5.text);
+
+            // Cid's room, joined, holds Cid as its host and the player.
+            ((UI_ZuDuiTiaoZhanYiPai)rooms.m_n44.GetChildAt(1)).m_n6.onClick.Call();
+            var room = game.WaitFor<UI_FangJianXinXi_win>("UI_FangJianXinXi_win");
+            Assert.True(game.RunUntil(() => room.m_n7.numChildren == 1));
+            Assert.Equal("Cid", room.m_n14.text);
+            Assert.Equal(Welrovo.Game.ServerDataManager.instance.mUserRoleInfo.Name, ((UI_YiPai2)room.m_n7.GetChildAt(0)).m_n9.text);
             BackToMain();
         }
 

@@ -1,0 +1,130 @@
+// Stand-in for the game server (not rebuilt): the PvP hall's switches, the camp war's boost and the joining of a
+// multi-player room, answered from the request and the player's file (see GameSession.cs). The auto-join switches
+// flip and are kept in the player's file, so they show at the next login: the world boss's (23009) in PlayerInfo's
+// WorldBossAutoJoin (a name the class doesn't carry; the banner 23001 reads it), the camp war's (21003) in the IsAuto
+// of the camp war's state (21002), which the login pushes. A camp war boost (21008) costs data/activities.json
+// "campInspire" gold and each adds its bonus; the boosts are counted for the connection (21006 shows them). Joining a
+// room (25013) of the room list (the entry for 25009) puts the player last into its members (data/activities.json
+// "eliteRooms").
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+
+namespace GameServer
+{
+    public partial class GameSession
+    {
+        public const int UPDATE_AUTO_CAMPWAR_STATE_C = 21003;
+        public const int CAMPWAR_INFO_C = 21006;
+        public const int CAMPWAR_INFO_SYNC_S = 21007;
+        public const int CAMPWAR_INSPIRE_C = 21008;
+        public const int ELITE_ROOM_LIST_INFO_C = 25009;
+        public const int JOIN_MULTIELITE_ROOM_C = 25013;
+
+        /// <summary>The camp war boosts the player bought on this connection.</summary>
+        int campBoosts;
+
+        bool HandlePvp(int id, byte[] body)
+        {
+            switch (id)
+            {
+                case WORLD_BOSS_AUTO_JOIN_C:
+                    List<OutMessage> replies = FlipKept("WorldBossAutoJoin", out bool bossAuto);
+                    ProtoFiles.HPWorldBossBannerInfo banner = Entry<ProtoFiles.HPWorldBossBannerInfo>(FETCH_WORLD_BOSS_BANNER_C);
+                    banner.IsAutoJoin = bossAuto;
+                    banner.LastBossDead = bossDead;
+                    replies.Add(new OutMessage { Id = FETCH_WORLD_BOSS_BANNER_S, Body = banner });
+                    Reply(id, replies);
+                    return true;
+                case UPDATE_AUTO_CAMPWAR_STATE_C:
+                    Reply(id, host.ChangePlayer(account, entry =>
+                    {
+                        if ((string)entry["type"] != "HPCampWarStateSyncS") return false;
+                        entry["fields"]["MainInfo"]["IsAuto"] = (int)entry["fields"]["MainInfo"]["IsAuto"] == 1 ? 0 : 1;
+                        return true;
+                    }));
+                    return true;
+                case CAMPWAR_INFO_C:
+                    Reply(id, new List<OutMessage> { CampWarInfo() });
+                    return true;
+                case CAMPWAR_INSPIRE_C:
+                    CampWarBoost();
+                    return true;
+                case JOIN_MULTIELITE_ROOM_C:
+                    JoinRoom(Read<ProtoFiles.HPJoinMultiEliteRoom>(body));
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>A switch of the player's file (a PlayerInfo field that the class doesn't carry); off until set.</summary>
+        bool Kept(string name)
+        {
+            bool on = false;
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPPlayerInfoSync") on = (bool?)entry["fields"]["PlayerInfos"][0][name] ?? false;
+                return false;
+            });
+            return on;
+        }
+
+        /// <summary>Flips a switch of the player's file (see Kept); gives the sync 102 and the switch's new state.</summary>
+        List<OutMessage> FlipKept(string name, out bool on)
+        {
+            bool flipped = false;
+            List<OutMessage> pushes = ChangePlayerInfo(info => info[name] = flipped = !((bool?)info[name] ?? false));
+            on = flipped;
+            return pushes;
+        }
+
+        /// <summary>The camp war's info (21007): the entry for 21006 with the player's boosts and their bonus.</summary>
+        OutMessage CampWarInfo()
+        {
+            ProtoFiles.HPCampWarInfoSyncS info = Entry<ProtoFiles.HPCampWarInfoSyncS>(CAMPWAR_INFO_C);
+            info.PersonalState.InspireTimes = campBoosts;
+            info.PersonalState.Bonuses = campBoosts * (int)host.ReadJson("activities.json")["campInspire"]["bonus"];
+            return new OutMessage { Id = CAMPWAR_INFO_SYNC_S, Body = info };
+        }
+
+        /// <summary>A camp war boost: its gold taken (sync 102), one more boost, then the info (21007); without the gold, error 14.</summary>
+        void CampWarBoost()
+        {
+            List<OutMessage> replies = Pay(State(), CAMPWAR_INSPIRE_C, 0, (int)host.ReadJson("activities.json")["campInspire"]["gold"], 0, 0);
+            if (replies == null) return;
+            campBoosts++;
+            replies.Add(CampWarInfo());
+            Reply(CAMPWAR_INSPIRE_C, replies);
+        }
+
+        /// <summary>
+        /// The room of the room list (the entry for 25009) that the request names, or for a fast join the first with a
+        /// place: its members (data/activities.json "eliteRooms") and the player last, as the player's room (sync 25014).
+        /// A room not on the list, or full, is refused (error 10).
+        /// </summary>
+        void JoinRoom(ProtoFiles.HPJoinMultiEliteRoom join)
+        {
+            List<ProtoFiles.RoomItem> rooms = Entry<ProtoFiles.HPEliteRoomListSync>(ELITE_ROOM_LIST_INFO_C).Item;
+            ProtoFiles.RoomItem chosen = rooms.FirstOrDefault(r => (join.IsFastJoin || r.ServerRoomId == join.ServerRoomId) && r.CurNum < r.MaxNum);
+            JsonNode members = chosen == null ? null : host.ReadJson("activities.json")["eliteRooms"][chosen.ServerRoomId.ToString()];
+            if (members == null)
+            {
+                Refuse(JOIN_MULTIELITE_ROOM_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            ProtoFiles.HPMultiEliteRoomMemberSync joined = new ProtoFiles.HPMultiEliteRoomMemberSync();
+            joined.Member.AddRange(members.Deserialize<List<ProtoFiles.RoomMember>>(Messages.JsonOptions));
+            joined.Member.Add(new ProtoFiles.RoomMember
+            {
+                PlayerId = PlayerId(state), RoleItemId = role.ItemId, Level = role.Level, Name = role.Name,
+                Prof = role.Prof, FightValue = role.Fight, Signature = PlayerInfo(state)?.Signature ?? "", AllianceName = "",
+            });
+            for (int i = 0; i < joined.Member.Count; i++) joined.Member[i].memberNo = i + 1;
+            room = joined;
+            Reply(JOIN_MULTIELITE_ROOM_C, new List<OutMessage> { new OutMessage { Id = MULTIELITE_ROOM_MEMBER_SYNC_S, Body = joined } });
+        }
+    }
+}
