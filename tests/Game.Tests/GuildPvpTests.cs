@@ -53,7 +53,8 @@ namespace Game.Tests
             game.MainScreen().m_n65.onClick.Call();
             var list = game.WaitFor<UI_TuiJianJunTuanLieBiao_win>("UI_TuiJianJunTuanLieBiao_win");
             Assert.True(game.Count("request 9020 ->") > sent);
-            Assert.True(game.RunUntil(() => list.m_n17.numChildren == 2));
+            // The guilds of the stand-in's data and those the player made (A's "Lions").
+            Assert.True(game.RunUntil(() => list.m_n17.numChildren >= 2));
             return list;
         }
 
@@ -70,6 +71,16 @@ namespace Game.Tests
             var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
             Assert.Contains("request 9001 -> 102, 114, 9024, 9021", game.Log);
             Assert.True(game.RunUntil(() => guild.m_n25.text == "Lions"));
+
+            // The notice typed is the guild's.
+            guild.m_n59.m_n2.onClick.Call();
+            var manage = game.WaitFor<UI_JunTuanGuanLi_win>("UI_JunTuanGuanLi_win");
+            ((UI_GongGaoKuang)manage.m_n24.GetChildAt(0)).m_n1.onClick.Call();
+            var notice = game.WaitFor<UI_BianJiGongGao_win>("UI_BianJiGongGao_win");
+            notice.m_n9.text = "Meet at nine";
+            notice.m_n12.onClick.Call();
+            Assert.True(game.RunUntil(() => guild.m_n18.text == "Meet at nine"));
+            manage.m_n3.onClick.Call();
 
             guild.m_n59.m_n0.onClick.Call();
             var members = game.WaitFor<UI_JunTuanChengYuan_win>("UI_JunTuanChengYuan_win");
@@ -195,11 +206,25 @@ namespace Game.Tests
             Assert.Equal("Bob", ((UI_yipaimingzi)last.m_n23.GetChildAt(0)).m_n1.text);
             last.m_n15.onClick.Call();
 
+            // The auto-join switch flips each way (and is kept in the player's file).
+            lobby.m_n35.onClick.Call();
+            Assert.True(game.RunUntil(() => ((GButton)lobby.m_n35).selected));
+            lobby.m_n35.onClick.Call();
+            Assert.True(game.RunUntil(() => !((GButton)lobby.m_n35).selected));
+
             lobby.m_n57.onClick.Call();
             var field = game.WaitFor<UI_BeiZhanJieMian_win>("UI_BeiZhanJieMian_win");
             Assert.Contains("request 21004 -> 21005", game.Log);
             Assert.True(game.RunUntil(() => game.Log.Contains("request 21006 -> 21007") && field.m_n95.text == "120"));
             Assert.Equal("90", field.m_n94.text);
+
+            // A boost takes its gold (Cost["CampInspire"]) and adds its bonus.
+            int gold = Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold;
+            string bonus = field.m_n101.text;
+            field.m_n97.onClick.Call();
+            game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
+            Assert.True(game.RunUntil(() => field.m_n101.text != bonus));
+            Assert.Equal(gold - 20, Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold);
             BackToMain();
         }
 
@@ -210,10 +235,12 @@ namespace Game.Tests
             var contest = game.WaitFor<UI_GuBaoShanZhengBaMain_win>("UI_GuBaoShanZhengBaMain_win");
             Assert.True(game.RunUntil(() => contest.m_n41.text == "Not signed up for the next contest"));
 
+            int gold = Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold;
             contest.m_n42.onClick.Call();
             game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
             Assert.True(game.RunUntil(() => contest.m_n47.text == "Manage your team"));
-            Assert.Contains("request 15005 -> 15002", game.Log);
+            Assert.Contains("request 15005 -> 102, 15002", game.Log);
+            Assert.Equal(gold - 50, Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold);
 
             contest.m_n48.onClick.Call();
             var team = game.WaitFor<UI_GuBaoShanZhengBaDuiWu_win>("UI_GuBaoShanZhengBaDuiWu_win");
@@ -239,6 +266,13 @@ namespace Game.Tests
             Assert.Contains("request 25009 -> 25010", game.Log);
             Assert.True(game.RunUntil(() => rooms.m_n44.numChildren == 2));
             Assert.Equal("Bob", ((UI_ZuDuiTiaoZhanYiPai)rooms.m_n44.GetChildAt(0)).m_n5.text);
+
+            // Cid's room, joined, holds Cid as its host and the player.
+            ((UI_ZuDuiTiaoZhanYiPai)rooms.m_n44.GetChildAt(1)).m_n6.onClick.Call();
+            var room = game.WaitFor<UI_FangJianXinXi_win>("UI_FangJianXinXi_win");
+            Assert.True(game.RunUntil(() => room.m_n7.numChildren == 1));
+            Assert.Equal("Cid", room.m_n14.text);
+            Assert.Equal(Welrovo.Game.ServerDataManager.instance.mUserRoleInfo.Name, ((UI_YiPai2)room.m_n7.GetChildAt(0)).m_n9.text);
             BackToMain();
         }
 
