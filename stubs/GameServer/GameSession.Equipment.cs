@@ -3,15 +3,19 @@
 // punching (5011) opens the socket named; inlaying (5013) puts the gem chosen into it and takes
 // the gem from the bag, removal (5023) gives it back; a suit break-down (5035) and a smelt (5019)
 // take the pieces named out of the bag (110 type 9), the smelt adding their smelt value; the
-// divine forge (5029) makes the piece of the entry named; an item use (3001) takes the item used
-// and gives what it makes; the bag's expansion (5027) adds its slots; the gem workshop (81703)
-// compounds the gem named; the shop (10001) and the coin purchase (10003) sell what is asked for.
-// Each takes the cost that the client shows (data/forge.json, items.json, equips.json, and the
-// shop's offers in replies.json) and refuses with the error code (4) when the player's file does
-// not cover it.
+// divine forge (5029) makes the piece of the entry named; a swallow (5005) feeds the pieces named
+// to the piece named, an inherit (5007) and a fuse (5031) move divine traits between the two
+// pieces named; a suit's evolution (5037) turns the piece named into its target; the blacksmith
+// keeps an offer per player (5015), new at each refresh (5017), and forges it (5021); an item use
+// (3001) takes the item used and gives what it makes; the bag's expansion (5027) adds its slots;
+// the gem workshop (81703) compounds the gem named; the shop (10001) and the coin purchase (10003)
+// sell what is asked for. Each takes the cost that the client shows (data/forge.json, items.json,
+// equips.json, and the shop's offers in replies.json) and refuses with the error code (4) when the
+// player's file does not cover it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace GameServer
@@ -22,19 +26,32 @@ namespace GameServer
         public const int ITEM_USE_S = 3002;
         public const int EQUIP_ENHANCE_C = 5003;
         public const int EQUIP_ENHANCE_S = 5004;
+        public const int EQUIP_SWALLOW_C = 5005;
+        public const int EQUIP_SWALLOW_S = 5006;
+        public const int EQUIP_EXTEND_C = 5007;
+        public const int EQUIP_EXTEND_S = 5008;
         public const int EQUIP_PUNCH_C = 5011;
         public const int EQUIP_PUNCH_S = 5012;
         public const int EQUIP_STONE_DRESS_C = 5013;
         public const int EQUIP_STONE_DRESS_S = 5014;
+        public const int EQUIP_SMELT_INFO_C = 5015;
+        public const int EQUIP_SMELT_INFO_S = 5016;
+        public const int EQUIP_SMELT_REFRESH_C = 5017;
         public const int EQUIP_SMELT_C = 5019;
         public const int EQUIP_SMELT_S = 5020;
+        public const int EQUIP_SMELT_CREATE_C = 5021;
+        public const int EQUIP_SMELT_CREATE_S = 5022;
         public const int EQUIP_STONE_UNDRESS_C = 5023;
         public const int EQUIP_STONE_UNDRESS_S = 5024;
         public const int EQUIP_BAG_EXTEND_C = 5027;
         public const int EQUIP_SPECIAL_CREATE_C = 5029;
         public const int EQUIP_SPECIAL_CREATE_S = 5030;
+        public const int EQUIP_COMPOUND_C = 5031;
+        public const int EQUIP_COMPOUND_S = 5032;
         public const int EQUIP_DECOMPOSE_C = 5035;
         public const int EQUIP_DECOMPOSE_S = 5036;
+        public const int EQUIP_EVOLUTION_C = 5037;
+        public const int EQUIP_EVOLUTION_S = 5038;
         public const int SHOP_C = 10001;
         public const int SHOP_S = 10002;
         public const int SHOP_COIN_C = 10003;
@@ -75,6 +92,27 @@ namespace GameServer
                     return true;
                 case EQUIP_SPECIAL_CREATE_C:
                     ForgeDivine(Read<ProtoFiles.HPEquipSpecialCreate>(body));
+                    return true;
+                case EQUIP_SWALLOW_C:
+                    Swallow(Read<ProtoFiles.HPEquipSwallow>(body));
+                    return true;
+                case EQUIP_EXTEND_C:
+                    Inherit(Read<ProtoFiles.HPEquipExtend>(body));
+                    return true;
+                case EQUIP_COMPOUND_C:
+                    Fuse(Read<ProtoFiles.HPEquipCompound>(body));
+                    return true;
+                case EQUIP_EVOLUTION_C:
+                    Evolve(Read<ProtoFiles.HPEquipEvolution>(body));
+                    return true;
+                case EQUIP_SMELT_INFO_C:
+                    ForgeOffer(EQUIP_SMELT_INFO_C, false);
+                    return true;
+                case EQUIP_SMELT_REFRESH_C:
+                    ForgeOffer(EQUIP_SMELT_REFRESH_C, true);
+                    return true;
+                case EQUIP_SMELT_CREATE_C:
+                    Forge();
                     return true;
                 case ITEM_USE_C:
                     UseItem(Read<ProtoFiles.HPItemUse>(body));
@@ -124,14 +162,7 @@ namespace GameServer
             if (replies == null) return;
             int strength = piece.Strength + 1;
             replies.AddRange(ChangePiece(piece.Id, p => p["Strength"] = strength));
-            replies.AddRange(host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] != "HPRoleInfoSync") return false;
-                List<JsonNode> worn = entry["fields"]["RoleInfos"].AsArray().SelectMany(r => r["Equips"]?.AsArray() ?? new JsonArray())
-                    .Where(e => (long)e["EquipId"] == piece.Id).ToList();
-                foreach (JsonNode e in worn) e["Strength"] = strength;
-                return worn.Count > 0;
-            }));
+            replies.AddRange(ChangeWorn(piece.Id, e => e["Strength"] = strength));
             replies.Add(new OutMessage { Id = EQUIP_ENHANCE_S, Body = new ProtoFiles.HPEquipEnhanceRet { EquipId = piece.Id } });
             Reply(EQUIP_ENHANCE_C, replies);
         }
@@ -265,10 +296,186 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The pieces named, of those not worn, leave the bag (110 type 9) and their divine exp
+        /// (GodlyExp) goes to the traits of the piece named (105), the exp of a trait it lacks to
+        /// its other one. It costs the coin that the swallow window shows: 100 × the exp × the
+        /// piece's GearSquare.
+        /// </summary>
+        void Swallow(ProtoFiles.HPEquipSwallow swallow)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo target = Pieces(state).FirstOrDefault(e => e.Id == swallow.EquipId);
+            List<ProtoFiles.EquipInfo> eaten = Unworn(state).Where(e => e.Id != swallow.EquipId && swallow.SwallowedEquipId.Contains(e.Id)).ToList();
+            if (target == null || (target.GodlyAttrId <= 0 && target.GodlyAttrId2 <= 0) || eaten.Count == 0)
+            {
+                Refuse(EQUIP_SWALLOW_C, ERR_INVALID);
+                return;
+            }
+            int exp = eaten.Sum(e => GodlyExp(e, false)), exp2 = eaten.Sum(e => GodlyExp(e, true));
+            if (target.GodlyAttrId2 <= 0)
+            {
+                exp += exp2;
+                exp2 = 0;
+            }
+            if (target.GodlyAttrId <= 0)
+            {
+                exp2 += exp;
+                exp = 0;
+            }
+            List<OutMessage> replies = Pay(state, EQUIP_SWALLOW_C, 100L * (exp + exp2) * GearSquare(target), 0, 0, 0);
+            if (replies == null) return;
+            replies.AddRange(RemovePieces(eaten));
+            replies.AddRange(ChangePiece(target.Id, p =>
+            {
+                if (exp > 0) RaiseStar(p, false, exp);
+                if (exp2 > 0) RaiseStar(p, true, exp2);
+            }));
+            replies.Add(new OutMessage { Id = EQUIP_SWALLOW_S, Body = new ProtoFiles.HPEquipSwallowRet { EquipId = target.Id } });
+            Reply(EQUIP_SWALLOW_C, replies);
+        }
+
+        /// <summary>
+        /// The divine traits of the piece named (EquipId) move, with their stars and exp, to the
+        /// piece it passes them to (ExtendedEquipId); the first is left plain (105). It costs the
+        /// coin that the inherit window shows, the client's count with the second piece as the
+        /// source: for its first trait and for a second one, 10000 and 120 × that trait's exp ×
+        /// the rise of GearSquare from it to the first piece.
+        /// </summary>
+        void Inherit(ProtoFiles.HPEquipExtend extend)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo from = Pieces(state).FirstOrDefault(e => e.Id == extend.EquipId);
+            ProtoFiles.EquipInfo to = Pieces(state).FirstOrDefault(e => e.Id == extend.ExtendedEquipId);
+            if (from == null || to == null || from.Id == to.Id || (from.GodlyAttrId <= 0 && from.GodlyAttrId2 <= 0))
+            {
+                Refuse(EQUIP_EXTEND_C, ERR_INVALID);
+                return;
+            }
+            long rise = Math.Max(0, GearSquare(from) - GearSquare(to));
+            int exp2 = GodlyExp(to, true);
+            long coin = rise * 120 * GodlyExp(to, false) + 10000 + (exp2 != 0 ? rise * 120 * exp2 + 10000 : 0);
+            List<OutMessage> replies = Pay(state, EQUIP_EXTEND_C, coin, 0, 0, 0);
+            if (replies == null) return;
+            replies.AddRange(MoveTraits(from.Id, to.Id, true, true));
+            replies.Add(new OutMessage { Id = EQUIP_EXTEND_S, Body = new ProtoFiles.HPEquipExtendRet { EquipId = to.Id } });
+            Reply(EQUIP_EXTEND_C, replies);
+        }
+
+        /// <summary>
+        /// The piece named (ToEquipId), with one divine trait, takes the trait that it lacks from
+        /// the piece chosen (FromEquipId), which is left without it (105). It costs the reputation
+        /// and the coin that the fuse window shows: data/forge.json "fuseReputation"
+        /// (GameConfig.Cost CompoundEquip), and 100 × the larger second-trait exp of the two × the
+        /// piece's GearSquare.
+        /// </summary>
+        void Fuse(ProtoFiles.HPEquipCompound compound)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo from = Pieces(state).FirstOrDefault(e => e.Id == compound.FromEquipId);
+            ProtoFiles.EquipInfo to = Pieces(state).FirstOrDefault(e => e.Id == compound.ToEquipId);
+            bool second = to != null && to.GodlyAttrId > 0;
+            if (from == null || to == null || from.Id == to.Id || (to.GodlyAttrId > 0) == (to.GodlyAttrId2 > 0)
+                || (second ? from.GodlyAttrId2 : from.GodlyAttrId) <= 0)
+            {
+                Refuse(EQUIP_COMPOUND_C, ERR_INVALID);
+                return;
+            }
+            int reputation = (int)host.ReadJson("forge.json")["fuseReputation"];
+            ProtoFiles.PlayerInfo player = PlayerInfo(state);
+            if (player == null || player.ReputationValue < reputation)
+            {
+                Refuse(EQUIP_COMPOUND_C, ERR_REPUTATION);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, EQUIP_COMPOUND_C, 100L * Math.Max(GodlyExp(from, true), GodlyExp(to, true)) * GearSquare(to), 0, 0, 0);
+            if (replies == null) return;
+            replies.AddRange(ChangePlayerInfo(info => info["ReputationValue"] = player.ReputationValue - reputation));
+            replies.AddRange(MoveTraits(from.Id, to.Id, !second, second));
+            replies.Add(new OutMessage { Id = EQUIP_COMPOUND_S, Body = new ProtoFiles.HPEquipCompoundRet { FromEquipId = from.Id, ToEquipId = to.Id } });
+            Reply(EQUIP_COMPOUND_C, replies);
+        }
+
+        /// <summary>
+        /// The piece named becomes its evolution's target (data/equips.json "evolution", the
+        /// client's evolutionTargetId), in the bag (105) and on the role that wears it (103), for
+        /// the materials that the evolve window lists (the evolution's coin, gold, item).
+        /// </summary>
+        void Evolve(ProtoFiles.HPEquipEvolution evolution)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo piece = Pieces(state).FirstOrDefault(e => e.Id == evolution.EquipId);
+            JsonNode rule = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()]?["evolution"] : null;
+            if (rule == null)
+            {
+                Refuse(EQUIP_EVOLUTION_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, EQUIP_EVOLUTION_C, (int?)rule["coin"] ?? 0, (int?)rule["gold"] ?? 0, (int?)rule["itemId"] ?? 0, (int?)rule["count"] ?? 0);
+            if (replies == null) return;
+            int target = (int)rule["targetId"];
+            replies.AddRange(ChangePiece(piece.Id, p => p["EquipId"] = target));
+            replies.AddRange(ChangeWorn(piece.Id, e => e["EquipItemId"] = target));
+            replies.Add(new OutMessage { Id = EQUIP_EVOLUTION_S, Body = new ProtoFiles.HPEquipEvolutionRet { EquipId = piece.Id } });
+            Reply(EQUIP_EVOLUTION_C, replies);
+        }
+
+        /// <summary>
+        /// The blacksmith's offer (5016): the piece of data/forge.json "forge" offers that the
+        /// player's file keeps, and the free refreshes left (KeptForge). A refresh moves to the
+        /// next offer, using a free refresh or, when none is left, the gold that the client asks
+        /// for (GameConfig.Cost RefreshBuildingEquip).
+        /// </summary>
+        void ForgeOffer(int request, bool refresh)
+        {
+            JsonNode rules = host.ReadJson("forge.json")["forge"];
+            KeptForge(rules, out int offer, out int free);
+            List<OutMessage> replies = new List<OutMessage>();
+            if (refresh)
+            {
+                if (free == 0) replies = Pay(State(), request, 0, (int)rules["refreshGold"], 0, 0);
+                if (replies == null) return;
+                offer = (offer + 1) % rules["offers"].AsArray().Count;
+                free = Math.Max(free - 1, 0);
+                replies.AddRange(ChangePlayerInfo(info =>
+                {
+                    info["ForgeOffer"] = offer;
+                    info["ForgeFreeRefreshes"] = free;
+                }));
+            }
+            replies.Add(OfferReply(rules, offer, free));
+            Reply(request, replies);
+        }
+
+        /// <summary>
+        /// The piece on offer enters the bag (105, with the offer's score) for its forgeSmeltNeed
+        /// (data/equips.json) of smelt value (102), which the forge window shows; the offer stays,
+        /// and 5016 shows it with what is left before the reply 5022.
+        /// </summary>
+        void Forge()
+        {
+            ProtoFiles.PlayerInfo player = PlayerInfo(State());
+            JsonNode rules = host.ReadJson("forge.json")["forge"];
+            KeptForge(rules, out int offer, out int free);
+            JsonNode entry = rules["offers"][offer];
+            int equipId = (int)entry["equipId"];
+            int need = (int)host.ReadJson("equips.json")[equipId.ToString()]["forgeSmeltNeed"];
+            if (player == null || player.SmeltValue < need)
+            {
+                Refuse(EQUIP_SMELT_CREATE_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = ChangePlayerInfo(info => info["SmeltValue"] = player.SmeltValue - need);
+            replies.AddRange(AddPiece(equipId, p => p["Score"] = (int)entry["score"]));
+            replies.Add(OfferReply(rules, offer, free));
+            replies.Add(new OutMessage { Id = EQUIP_SMELT_CREATE_S, Body = new ProtoFiles.HPEquipCreateRet() });
+            Reply(EQUIP_SMELT_CREATE_C, replies);
+        }
+
+        /// <summary>
         /// An item use (data/items.json, from the client's item table) is done ItemCount times, or
         /// as often as the bag and the coin allow: each takes "count" of the item and "coin" coin,
         /// and gives one of the item it "makes" (the next gem, the merged stone) or its "gainCoin".
-        /// The reply names the item made (0 when nothing was used).
+        /// The reply names the item made (0 when nothing was used); coin short of one use is refused.
         /// </summary>
         void UseItem(ProtoFiles.HPItemUse use)
         {
@@ -279,6 +486,11 @@ namespace GameServer
             int coin = (int)(PlayerInfo(state)?.Coin ?? 0);
             int count = (int?)rule?["count"] ?? 0, price = (int?)rule?["coin"] ?? 0;
             int times = rule == null || count <= 0 ? 0 : Math.Min(Math.Max(use.ItemCount, 1), held / count);
+            if (times > 0 && coin < price)
+            {
+                Refuse(ITEM_USE_C, ERR_COIN);
+                return;
+            }
             if (price > 0) times = Math.Min(times, coin / price);
             int made = (int?)rule?["makes"] ?? 0, gain = (int?)rule?["gainCoin"] ?? 0;
             List<OutMessage> replies = new List<OutMessage>();
@@ -454,18 +666,8 @@ namespace GameServer
         /// </summary>
         List<OutMessage> AddPiece(int equipId, Action<JsonObject> fill)
         {
-            long nextId = Pieces(State()).Select(e => e.Id).DefaultIfEmpty(0).Max() + 1;
-            JsonNode row = host.ReadJson("equips.json")[equipId.ToString()];
-            JsonArray attrs = new JsonArray();
-            foreach (JsonNode a in row?["attrs"]?.AsArray() ?? new JsonArray())
-            {
-                attrs.Add(new JsonObject { ["AttrGrade"] = 1, ["AttrData"] = new JsonObject { ["AttrId"] = (int)a[0], ["AttrValue"] = (int)a[1] } });
-            }
-            JsonObject piece = new JsonObject
-            {
-                ["Id"] = nextId, ["EquipId"] = equipId, ["Strength"] = 0, ["StarLevel"] = 0, ["StarExp"] = 0, ["GodlyAttrId"] = 0,
-                ["Status"] = 0, ["Score"] = 0, ["AttrInfos"] = attrs,
-            };
+            JsonObject piece = NewPiece(equipId);
+            piece["Id"] = Pieces(State()).Select(e => e.Id).DefaultIfEmpty(0).Max() + 1;
             fill(piece);
             bool done = false;
             return host.ChangePlayer(account, entry =>
@@ -474,6 +676,129 @@ namespace GameServer
                 entry["fields"]["EquipInfos"].AsArray().Add(piece);
                 return done = true;
             });
+        }
+
+        /// <summary>A piece of the equipment id (Id 0) with its attributes of data/equips.json.</summary>
+        JsonObject NewPiece(int equipId)
+        {
+            JsonNode row = host.ReadJson("equips.json")[equipId.ToString()];
+            JsonArray attrs = new JsonArray();
+            foreach (JsonNode a in row?["attrs"]?.AsArray() ?? new JsonArray())
+            {
+                attrs.Add(new JsonObject { ["AttrGrade"] = 1, ["AttrData"] = new JsonObject { ["AttrId"] = (int)a[0], ["AttrValue"] = (int)a[1] } });
+            }
+            return new JsonObject
+            {
+                ["Id"] = 0, ["EquipId"] = equipId, ["Strength"] = 0, ["StarLevel"] = 0, ["StarExp"] = 0, ["GodlyAttrId"] = 0,
+                ["Status"] = 0, ["Score"] = 0, ["AttrInfos"] = attrs,
+            };
+        }
+
+        /// <summary>
+        /// The divine exp that a trait of a piece (the second: GodlyAttrId2, StarLevel2, StarExp2)
+        /// gives, as the client counts it: its exp + 1 and the exp of each star from 1 to two below
+        /// its star (StarNeed); 0 without the trait.
+        /// </summary>
+        int GodlyExp(ProtoFiles.EquipInfo piece, bool second)
+        {
+            if ((second ? piece.GodlyAttrId2 : piece.GodlyAttrId) <= 0) return 0;
+            int level = second ? piece.StarLevel2 : piece.StarLevel;
+            int exp = (second ? piece.StarExp2 : piece.StarExp) + 1;
+            for (int i = 1; i < level - 1; i++) exp += StarNeed(i, second);
+            return exp;
+        }
+
+        /// <summary>The exp from a star to the next of the first or second trait (data/forge.json "godlyLevels", the client's godlyLevelExp); -1 past the table.</summary>
+        int StarNeed(int level, bool second)
+        {
+            JsonNode row = host.ReadJson("forge.json")["godlyLevels"]["exp"][level.ToString()];
+            return row == null ? -1 : (int)row[second ? 1 : 0];
+        }
+
+        /// <summary>Adds exp to a trait of a piece of the file; the trait goes up a star (to "max") each time its exp covers StarNeed.</summary>
+        void RaiseStar(JsonNode piece, bool second, int exp)
+        {
+            string star = second ? "StarLevel2" : "StarLevel", starExp = second ? "StarExp2" : "StarExp";
+            int level = (int?)piece[star] ?? 0, max = (int)host.ReadJson("forge.json")["godlyLevels"]["max"];
+            exp += (int?)piece[starExp] ?? 0;
+            for (int need = StarNeed(level, second); level < max && need > 0 && exp >= need; need = StarNeed(level, second))
+            {
+                exp -= need;
+                level++;
+            }
+            piece[star] = level;
+            piece[starExp] = exp;
+        }
+
+        /// <summary>(The piece's level + its part's weight)², which the client's divine-gear costs multiply (GameConfig.EquipPartWeight: data/forge.json "partWeight").</summary>
+        int GearSquare(ProtoFiles.EquipInfo piece)
+        {
+            JsonNode row = host.ReadJson("equips.json")[piece.EquipId.ToString()];
+            int level = row == null ? 0 : (int)row["level"] + (int)host.ReadJson("forge.json")["partWeight"][(int)row["part"] - 1];
+            return level * level;
+        }
+
+        /// <summary>Moves the first and/or second divine trait (its id, star and exp) from one piece of the file to another; the sync 105 carries both.</summary>
+        List<OutMessage> MoveTraits(long fromId, long toId, bool first, bool second)
+        {
+            List<string> fields = new List<string>();
+            if (first) fields.AddRange(new[] { "GodlyAttrId", "StarLevel", "StarExp" });
+            if (second) fields.AddRange(new[] { "GodlyAttrId2", "StarLevel2", "StarExp2" });
+            return host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPEquipInfoSync") return false;
+                JsonArray equips = entry["fields"]["EquipInfos"].AsArray();
+                JsonNode from = equips.FirstOrDefault(e => (long)e["Id"] == fromId), to = equips.FirstOrDefault(e => (long)e["Id"] == toId);
+                if (from == null || to == null) return false;
+                foreach (string field in fields)
+                {
+                    to[field] = (int?)from[field] ?? 0;
+                    from[field] = 0;
+                }
+                return true;
+            });
+        }
+
+        /// <summary>Changes the entry of a piece on each role that wears it (RoleInfo's Equips) and gives the sync 103; nothing when none does.</summary>
+        List<OutMessage> ChangeWorn(long id, Action<JsonNode> change)
+        {
+            return host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPRoleInfoSync") return false;
+                List<JsonNode> worn = entry["fields"]["RoleInfos"].AsArray().SelectMany(r => r["Equips"]?.AsArray() ?? new JsonArray())
+                    .Where(e => (long)e["EquipId"] == id).ToList();
+                foreach (JsonNode e in worn) change(e);
+                return worn.Count > 0;
+            });
+        }
+
+        /// <summary>
+        /// The forge's offer (an index of data/forge.json "forge" offers) and free refreshes that the
+        /// player's file keeps in PlayerInfo (ForgeOffer, ForgeFreeRefreshes: fields the class
+        /// doesn't carry); a new player's are the first offer and "freeRefreshes".
+        /// </summary>
+        void KeptForge(JsonNode rules, out int offer, out int free)
+        {
+            int kept = 0, left = (int)rules["freeRefreshes"];
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                kept = (int?)entry["fields"]["PlayerInfos"][0]["ForgeOffer"] ?? kept;
+                left = (int?)entry["fields"]["PlayerInfos"][0]["ForgeFreeRefreshes"] ?? left;
+                return false;
+            });
+            offer = kept % rules["offers"].AsArray().Count;
+            free = left;
+        }
+
+        /// <summary>The blacksmith's reply 5016: the piece of the offer (Id 0, its score) and the free refreshes left.</summary>
+        OutMessage OfferReply(JsonNode rules, int offer, int free)
+        {
+            JsonNode entry = rules["offers"][offer];
+            ProtoFiles.EquipInfo piece = NewPiece((int)entry["equipId"]).Deserialize<ProtoFiles.EquipInfo>(Messages.JsonOptions);
+            piece.Id = 0;
+            piece.Score = (int)entry["score"];
+            return new OutMessage { Id = EQUIP_SMELT_INFO_S, Body = new ProtoFiles.HPEquipSmeltInfoRet { EquipInfo = piece, FreeRefreshTimes = free } };
         }
 
         /// <summary>Takes pieces out of the player's file; the consume push 110 (type 9 a piece) takes them from the client's bag.</summary>

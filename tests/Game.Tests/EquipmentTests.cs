@@ -188,12 +188,16 @@ namespace Game.Tests
         {
             try
             {
-                var detail = BagDetail(7);
+                // The inherit before this moved the traits of 7 to 9.
+                var detail = BagDetail(9);
                 var swallow = Open<UI.shenqi.UI_ShenQiTunShi_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n11.onClick.Call(), "UI_ShenQiTunShi_win");
                 swallow.m_n6.onClick.Call();
                 Assert.Contains(8L, PageInfo.selectedIds);
+                long coin = ServerDataManager.instance.mUserPlayerInfo.Coin - UserEquipManager.getSwallowCost(PageInfo.selectedIds, 9);
+                int exp = ServerDataManager.instance.getEquipInfoById(9).StarExp;
                 Reply(() => swallow.m_n5.onClick.Call(), 5005, 5006, () => ServerDataManager.instance.getEquipInfoById(8) == null);
-                Assert.EndsWith("6 / 10", swallow.m_n23.text);
+                Assert.Equal(coin, ServerDataManager.instance.mUserPlayerInfo.Coin);
+                Assert.True(ServerDataManager.instance.getEquipInfoById(9).StarExp > exp, swallow.m_n23.text);
             }
             finally { Home(); }
         }
@@ -219,11 +223,15 @@ namespace Game.Tests
         {
             try
             {
+                // The fuse takes the reputation it shows (2000); the player's file is given it.
+                SetInfo("ReputationValue", 2000);
                 var detail = BagDetail(7);
                 var fuse = Open<UI.shenqi.UI_ShenQiRongHe_win>(() => ((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(detail, 1)).m_n13.onClick.Call(), "UI_ShenQiRongHe_win");
                 var pick = Open<UI.zhuangbeigenghuan.UI_ZhuangBeiGengHuan>(() => fuse.m_n16.onClick.Call(), "UI_ZhuangBeiGengHuan");
                 pick.m_n9.GetChildren().OfType<UI.zhuangbeigenghuan.UI_ZhuangBeiNeiRongKuang>().First(r => r.userEquip?.Id == 10).onClick.Call();
                 Reply(() => fuse.m_n10.onClick.Call(), 5031, 5032, () => ServerDataManager.instance.getEquipInfoById(7).GodlyAttrId2 == 2104 && fuse.m_n30.text != common.getLanguageString("@GodlyAttrEmpty"));
+                Assert.Equal(0, ServerDataManager.instance.getEquipInfoById(10).GodlyAttrId2);
+                Assert.Equal(0, ServerDataManager.instance.mUserPlayerInfo.ReputationValue);
             }
             finally { Home(); }
         }
@@ -296,11 +304,18 @@ namespace Game.Tests
                 var main = Main();
                 UI.tiejiangpu.UI_tiejiangpu smith = null;
                 Reply(() => smith = Open<UI.tiejiangpu.UI_tiejiangpu>(() => main.m_n62.onClick.Call(), "UI_tiejiangpu"), 5015, 5016, () => UserInfoManager.smeltInfo != null);
-                Assert.Equal(4, UserInfoManager.smeltInfo.EquipInfo.Id);
+                Assert.Equal(2002, UserInfoManager.smeltInfo.EquipInfo.EquipId);
                 Reply(() => smith.m_n12.onClick.Call(), 5019, 5020);
                 var forge = Open<UI.tiejiangpu.UI_tiejiangpu2>(() => smith.m_n11.onClick.Call(), "UI_tiejiangpu2");
                 Reply(() => forge.m_n32.onClick.Call(), 5017, 5016, () => UserInfoManager.smeltInfo.FreeRefreshTimes == 2);
-                Reply(() => forge.m_n9.onClick.Call(), 5021, 5022, () => ServerDataManager.instance.getEquipInfoById(4) != null);
+                Assert.Equal(2001, UserInfoManager.smeltInfo.EquipInfo.EquipId);
+                // The forge takes the smelt value it shows (10 of the Iron Sword); the player's file is given it.
+                SetInfo("SmeltValue", 10);
+                var held = ServerDataManager.instance.mUserEquipInfoMap.Keys.ToList();
+                Reply(() => forge.m_n9.onClick.Call(), 5021, 5022, () => ServerDataManager.instance.mUserEquipInfoMap.Count == held.Count + 1);
+                var made = ServerDataManager.instance.mUserEquipInfoMap.Values.Single(e => !held.Contains(e.Id));
+                Assert.Equal((2001, 110), (made.EquipId, made.Score));
+                Assert.Equal(0, ServerDataManager.instance.mUserPlayerInfo.SmeltValue);
             }
             finally { Home(); }
         }
@@ -441,6 +456,17 @@ namespace Game.Tests
             for (int i = 0; i < GRoot.inst.numChildren; i++)
                 if (GRoot.inst.GetChildAt(i) is UI.Info.UI_FixTip tip) return tip.m_n4.text;
             return null;
+        }
+
+        /// <summary>Sets a value of the player's file (PlayerInfo) as a test's start needs it.</summary>
+        void SetInfo(string field, int value)
+        {
+            game.Server.ChangePlayer(GameLogic.SerializeManager.Instance.GetContent("Account"), entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                entry["fields"]["PlayerInfos"][0][field] = value;
+                return true;
+            });
         }
     }
 }
