@@ -4,14 +4,18 @@
 // out, and the kill ranking is the entry's LastBossInfo; a rebirth takes its gold and the enhanced one costs
 // REBIRTH_STEP more each time. The multi-player dungeon's hire (25039, 25041) marks the hired player and puts him
 // into the player's room; its shop (25005, 25007) takes the points or refuses when they are short. The treasure raid
-// (82401, 82403), find treasure (82701, 82703), the eight-trigram wheel (84005, 84007, 84009), the tribal awards
-// (82501, 82503) and the expedition donation (81401, 81403, 81405) keep their counts for the connection, take their
-// cost and put their rewards into the bag. Each starts from its info entry in replies.json; the values of the
-// client's tables come from data/activities.json.
+// (82401, 82403), find treasure (82701, 82703), the eight-trigram wheel (84005, 84007, 84009) and the tribal awards
+// (82501, 82503) keep their counts for the connection; the lucky roulette and its points shop (81801, 81805, 81803),
+// the money roulette (84001, 84003), the lucky box (81901, 81903), the word exchange (80501, 80503) and the
+// expedition donation (81401, 81405; its ranking 81403 has the player's row) keep theirs in the player's PlayerInfo
+// (Roulette, RouletteMoney, LuckyBox, WordsExchange, ExpeditionArmory, ExpeditionRanking). Each takes its cost, puts
+// its rewards into the bag and refuses when what it uses runs out. Each starts from its info entry in replies.json;
+// the values of the client's tables come from data/activities.json.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace GameServer
@@ -40,6 +44,20 @@ namespace GameServer
         public const int EXPEDITION_ARMORY_RANKING_C = 81403;
         public const int EXPEDITION_ARMORY_RANKING_S = 81404;
         public const int EXPEDITION_ARMORY_USE_ITEM_C = 81405;
+        public const int WORDS_EXCHANGE_INFO_C = 80501;
+        public const int WORDS_EXCHANGE_INFO_S = 80502;
+        public const int WORDS_EXCHANGE_C = 80503;
+        public const int WORDS_EXCHANGE_S = 80504;
+        public const int ROULETTE_INFO_C = 81801;
+        public const int ROULETTE_INFO_S = 81802;
+        public const int ROULETTE_CREDITS_EXCHANGE_C = 81803;
+        public const int ROULETTE_CREDITS_EXCHANGE_S = 81804;
+        public const int ROULETTE_ROTATE_C = 81805;
+        public const int ROULETTE_ROTATE_S = 81806;
+        public const int LUCKBOX_INFO_C = 81901;
+        public const int LUCKBOX_INFO_S = 81902;
+        public const int LUCKBOX_EXCHANGE_C = 81903;
+        public const int LUCKBOX_EXCHANGE_S = 81904;
         public const int TREASURE_RAIDER_INFO_C = 82401;
         public const int TREASURE_RAIDER_INFO_S = 82402;
         public const int TREASURE_RAIDER_SEARCH_C = 82403;
@@ -57,12 +75,24 @@ namespace GameServer
         public const int ROULETTE_EIGHT_ROTATE_C = 84007;
         public const int ROULETTE_EIGHT_ROTATE_S = 84008;
         public const int ROULETTE_EIGHT_ROTATE_REFRESH_C = 84009;
+        public const int ROULETTE_MONEY_INFO_C = 84001;
+        public const int ROULETTE_MONEY_INFO_S = 84002;
+        public const int ROULETTE_MONEY_ROTATE_C = 84003;
+        public const int ROULETTE_MONEY_ROTATE_S = 84004;
 
         /// <summary>Error codes of the refusals (ProtoFiles.error), with their text in the client's errorCode table.</summary>
         public const int PLAYER_NOT_FOUND = 17;
         public const int MULTIELITE_SCORE_LACK = 25003;
         public const int SEARCH_TIME_NOT_ENOUTH = 82101;
         public const int LIGHT_TIMES_NOT_ENOUGH = 82501;
+        public const int ITEM_NOT_ENOUGH = 3002;
+        public const int ACTIVITY_AWARDS_HAS_GOT = 80107;
+        public const int DAYLI_TIMES_LIMIT = 80109;
+        public const int ROULETTE_TIMES_LACK = 81801;
+        public const int ROULETTE_CREDITS_LACK = 81802;
+
+        /// <summary>The kind of goods (ResPropertyConfig) of the player's own values, and the gold among them.</summary>
+        public const int GOODS_PLAYER_ATTR = 10000, ATTR_GOLD = 1001;
 
         /// <summary>Seconds from the player's first entry into the world boss fight to the boss's fall.</summary>
         public const int BOSS_FIGHT = 20;
@@ -80,8 +110,6 @@ namespace GameServer
         ProtoFiles.HPFindTreasureInfoRet findTreasure;
         ProtoFiles.HPRouletteGossipInfoRet gossip;
         ProtoFiles.HPCommendationTribe tribe;
-        ProtoFiles.HPExpeditionArmoryInfoRet armory;
-        ProtoFiles.HPExpeditionArmoryRankingRet armoryRanking;
 
         bool HandleActivity(int id, byte[] body)
         {
@@ -137,6 +165,33 @@ namespace GameServer
                 case ROULETTE_EIGHT_ROTATE_REFRESH_C:
                     GossipRefresh();
                     return true;
+                case ROULETTE_INFO_C:
+                    Reply(id, Answer(ROULETTE_INFO_S, Roulette()));
+                    return true;
+                case ROULETTE_ROTATE_C:
+                    RouletteRotate(Read<ProtoFiles.HPRouletteRotate>(body));
+                    return true;
+                case ROULETTE_CREDITS_EXCHANGE_C:
+                    RouletteExchange(Read<ProtoFiles.HPRouletteCreditsExchange>(body));
+                    return true;
+                case ROULETTE_MONEY_INFO_C:
+                    Reply(id, Answer(ROULETTE_MONEY_INFO_S, RouletteMoney()));
+                    return true;
+                case ROULETTE_MONEY_ROTATE_C:
+                    RouletteMoneyRotate(Read<ProtoFiles.HPRouletteMoneyRotate>(body));
+                    return true;
+                case LUCKBOX_INFO_C:
+                    Reply(id, Answer(LUCKBOX_INFO_S, LuckyBox()));
+                    return true;
+                case LUCKBOX_EXCHANGE_C:
+                    LuckyBoxOpen(Read<ProtoFiles.HPLuckBoxExchange>(body));
+                    return true;
+                case WORDS_EXCHANGE_INFO_C:
+                    Reply(id, Answer(WORDS_EXCHANGE_INFO_S, WordsExchange()));
+                    return true;
+                case WORDS_EXCHANGE_C:
+                    WordsExchangeSwap(Read<ProtoFiles.HPWordsExchange>(body));
+                    return true;
                 case COMMENDATION_TRIBE_INFO_C:
                     Reply(id, Answer(COMMENDATION_TRIBE_INFO_S, Tribe()));
                     return true;
@@ -147,8 +202,7 @@ namespace GameServer
                     Reply(id, Answer(EXPEDITION_ARMORY_INFO_S, Armory()));
                     return true;
                 case EXPEDITION_ARMORY_RANKING_C:
-                    Armory();
-                    Reply(id, Answer(EXPEDITION_ARMORY_RANKING_S, armoryRanking));
+                    Reply(id, Answer(EXPEDITION_ARMORY_RANKING_S, ArmoryRanking()));
                     return true;
                 case EXPEDITION_ARMORY_USE_ITEM_C:
                     Donate(Read<ProtoFiles.HPExpeditionArmoryItemUse>(body));
@@ -409,6 +463,195 @@ namespace GameServer
             Reply(ROULETTE_EIGHT_ROTATE_REFRESH_C, replies);
         }
 
+        /// <summary>
+        /// An activity's counts that the player's file keeps in its PlayerInfo under name, a field that the
+        /// class doesn't carry (so never sent): at first the fields of the entry for infoRequest in
+        /// replies.json. change edits them; they come back as the info message T.
+        /// </summary>
+        T Counts<T>(string name, int infoRequest, Action<JsonNode> change)
+        {
+            JsonNode counts = null;
+            ChangePlayerInfo(info =>
+            {
+                if (info[name] == null) info[name] = host.ReadJson("replies.json")[infoRequest.ToString()][0]["fields"].DeepClone();
+                if (change != null) change(info[name]);
+                counts = info[name].DeepClone();
+            });
+            return counts != null ? counts.Deserialize<T>(Messages.JsonOptions) : Entry<T>(infoRequest);
+        }
+
+        /// <summary>
+        /// The ids of the next times prizes of a wheel of count prizes, in turn from the draws that the
+        /// counts have had ("drawn"), which go on by times.
+        /// </summary>
+        static List<int> NextPrizes(JsonNode counts, int times, int count)
+        {
+            int drawn = (int?)counts["drawn"] ?? 0;
+            counts["drawn"] = drawn + times;
+            return Enumerable.Range(drawn, times).Select(i => i % count + 1).ToList();
+        }
+
+        ProtoFiles.HPRouletteInfoRet Roulette(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPRouletteInfoRet>("Roulette", ROULETTE_INFO_C, change);
+        }
+
+        /// <summary>
+        /// times draws of the lucky roulette (a draw or the ten-draw) take as many draws left and each
+        /// adds rouletteCredits credits; each wins the wheel's next prize in turn (activities.json),
+        /// which goes into the bag. The items (104) and the reward push 109 go before the reply 81806
+        /// with the prizes' ids and the counts; more draws than are left are refused (error 81801).
+        /// </summary>
+        void RouletteRotate(ProtoFiles.HPRouletteRotate rotate)
+        {
+            if (rotate.times <= 0 || rotate.times > Roulette().rouletteLeftTimes)
+            {
+                Refuse(ROULETTE_ROTATE_C, ROULETTE_TIMES_LACK);
+                return;
+            }
+            JsonNode table = host.ReadJson("activities.json");
+            JsonObject prizes = table["roulette"].AsObject();
+            ProtoFiles.HPRouletteRotateRet ret = new ProtoFiles.HPRouletteRotateRet();
+            ProtoFiles.HPRouletteInfoRet counts = Roulette(c =>
+            {
+                ret.awardsCfgId.AddRange(NextPrizes(c, rotate.times, prizes.Count));
+                c["rouletteLeftTimes"] = (int)c["rouletteLeftTimes"] - rotate.times;
+                c["curCredits"] = (int)c["curCredits"] + rotate.times * (int)table["rouletteCredits"];
+            });
+            ret.curCredits = counts.curCredits;
+            ret.rouletteLeftTimes = counts.rouletteLeftTimes;
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give(string.Join(",", ret.awardsCfgId.Select(a => (string)prizes[a.ToString()])), shown);
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = ROULETTE_ROTATE_S, Body = ret });
+            Reply(ROULETTE_ROTATE_C, replies);
+        }
+
+        /// <summary>
+        /// A good of the roulette's points shop (rouletteExchange in activities.json) takes its credits
+        /// and goes into the bag: the items (104) and the reward push 109, then the reply 81804 with the
+        /// credits left; short credits are refused (error 81802).
+        /// </summary>
+        void RouletteExchange(ProtoFiles.HPRouletteCreditsExchange exchange)
+        {
+            JsonNode good = host.ReadJson("activities.json")["rouletteExchange"][exchange.cfgId.ToString()];
+            if (good == null || Roulette().curCredits < (int)good["cost"])
+            {
+                Refuse(ROULETTE_CREDITS_EXCHANGE_C, good == null ? ERR_INVALID : ROULETTE_CREDITS_LACK);
+                return;
+            }
+            ProtoFiles.HPRouletteInfoRet counts = Roulette(c => c["curCredits"] = (int)c["curCredits"] - (int)good["cost"]);
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give((string)good["items"], shown);
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = ROULETTE_CREDITS_EXCHANGE_S, Body = new ProtoFiles.HPRouletteCreditsExchangeRet { curCredits = counts.curCredits } });
+            Reply(ROULETTE_CREDITS_EXCHANGE_C, replies);
+        }
+
+        ProtoFiles.HPRouletteMoneyInfoRet RouletteMoney(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPRouletteMoneyInfoRet>("RouletteMoney", ROULETTE_MONEY_INFO_C, change);
+        }
+
+        /// <summary>
+        /// A spin of the money roulette uses a free spin while any is left; the other spins (1, 10 or
+        /// 50) cost the gold that the client shows (rouletteMoneyCost in activities.json), which adds
+        /// to the gold spent (yuanBaoCount). Each spin wins the wheel's next gold prize in turn. The
+        /// gold (102), the info 84002 and the reward push 109 go before the reply 84004; short gold
+        /// is refused (error 14).
+        /// </summary>
+        void RouletteMoneyRotate(ProtoFiles.HPRouletteMoneyRotate rotate)
+        {
+            JsonNode table = host.ReadJson("activities.json");
+            JsonNode cost = table["rouletteMoneyCost"][rotate.times.ToString()];
+            if (cost == null)
+            {
+                Refuse(ROULETTE_MONEY_ROTATE_C, ERR_INVALID);
+                return;
+            }
+            bool free = rotate.times == 1 && RouletteMoney().rouletteLeftTimes > 0;
+            List<OutMessage> replies = Pay(State(), ROULETTE_MONEY_ROTATE_C, 0, free ? 0 : (int)cost, 0, 0);
+            if (replies == null) return;
+            JsonObject prizes = table["rouletteMoney"].AsObject();
+            ProtoFiles.HPRouletteMoneyRotateRet ret = new ProtoFiles.HPRouletteMoneyRotateRet();
+            ProtoFiles.HPRouletteMoneyInfoRet counts = RouletteMoney(c =>
+            {
+                ret.awardsCfgId.AddRange(NextPrizes(c, rotate.times, prizes.Count));
+                if (free) c["rouletteLeftTimes"] = (int)c["rouletteLeftTimes"] - 1;
+                else c["yuanBaoCount"] = (int)c["yuanBaoCount"] + (int)cost;
+            });
+            ret.rouletteLeftTimes = counts.rouletteLeftTimes;
+            List<ProtoFiles.RewardItem> shown = ret.awardsCfgId
+                .Select(a => new ProtoFiles.RewardItem { ItemType = GOODS_PLAYER_ATTR, ItemId = ATTR_GOLD, ItemCount = (int)prizes[a.ToString()] }).ToList();
+            replies.AddRange(ChangePlayerInfo(info => info["Gold"] = (int)info["Gold"] + shown.Sum(r => r.ItemCount)));
+            replies.Add(new OutMessage { Id = ROULETTE_MONEY_INFO_S, Body = counts });
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = ROULETTE_MONEY_ROTATE_S, Body = ret });
+            Reply(ROULETTE_MONEY_ROTATE_C, replies);
+        }
+
+        ProtoFiles.HPLuckyBoxRet LuckyBox(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPLuckyBoxRet>("LuckyBox", LUCKBOX_INFO_C, change);
+        }
+
+        /// <summary>
+        /// The key of the box that the info offers (cfgId) opens it once: its award (luckyBox in
+        /// activities.json) goes into the bag (104) with the reward push 109 and the box is kept as
+        /// opened (cfgId 0), then the reply 81904; any other key is refused (error 80107).
+        /// </summary>
+        void LuckyBoxOpen(ProtoFiles.HPLuckBoxExchange exchange)
+        {
+            JsonNode award = host.ReadJson("activities.json")["luckyBox"][exchange.cfgId.ToString()];
+            if (award == null || LuckyBox().cfgId != exchange.cfgId)
+            {
+                Refuse(LUCKBOX_EXCHANGE_C, ACTIVITY_AWARDS_HAS_GOT);
+                return;
+            }
+            ProtoFiles.HPLuckyBoxRet box = LuckyBox(b => b["cfgId"] = 0);
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give((string)award, shown);
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = LUCKBOX_EXCHANGE_S, Body = new ProtoFiles.HPLuckBoxExchangeRet { leftTime = box.leftTime } });
+            Reply(LUCKBOX_EXCHANGE_C, replies);
+        }
+
+        ProtoFiles.HPWordsExchangeInfo WordsExchange(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPWordsExchangeInfo>("WordsExchange", WORDS_EXCHANGE_INFO_C, change);
+        }
+
+        /// <summary>
+        /// An exchange of its Type (for type 4, the one whose material is the ItemId picked) takes its
+        /// materials (push 110) and one of the type's exchanges left (none left: error 80109; a count
+        /// under 0 has no limit), and gives its reward: the items (104) and the reward push 109, then
+        /// the reply 80504 repeats the request. Short materials are refused (error 3002).
+        /// </summary>
+        void WordsExchangeSwap(ProtoFiles.HPWordsExchange exchange)
+        {
+            JsonNode row = host.ReadJson("activities.json")["wordsExchange"].AsArray()
+                .FirstOrDefault(r => (int)r["type"] == exchange.Type && (exchange.Type != 4 || ((string)r["need"]).Split('_')[1] == exchange.ItemId.ToString()));
+            List<int> left = WordsExchange().LeftExchangeTimes;
+            if (row == null || exchange.Type > left.Count || left[exchange.Type - 1] == 0)
+            {
+                Refuse(WORDS_EXCHANGE_C, row == null ? ERR_INVALID : DAYLI_TIMES_LIMIT);
+                return;
+            }
+            string[] need = ((string)row["need"]).Split('_');
+            List<OutMessage> replies = TakeItem(int.Parse(need[1]), int.Parse(need[2]));
+            if (replies.Count == 0)
+            {
+                Refuse(WORDS_EXCHANGE_C, ITEM_NOT_ENOUGH);
+                return;
+            }
+            if (left[exchange.Type - 1] > 0) WordsExchange(w => w["LeftExchangeTimes"][exchange.Type - 1] = left[exchange.Type - 1] - 1);
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            replies.AddRange(Give((string)row["obtain"], shown));
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = WORDS_EXCHANGE_S, Body = new ProtoFiles.HPWordsExchange { Type = exchange.Type, ItemId = exchange.ItemId } });
+            Reply(WORDS_EXCHANGE_C, replies);
+        }
+
         ProtoFiles.HPCommendationTribe Tribe()
         {
             if (tribe == null) tribe = Entry<ProtoFiles.HPCommendationTribe>(COMMENDATION_TRIBE_INFO_C);
@@ -436,30 +679,58 @@ namespace GameServer
             Reply(COMMENDATION_TRIBE_LUCK_C, replies);
         }
 
-        ProtoFiles.HPExpeditionArmoryInfoRet Armory()
+        ProtoFiles.HPExpeditionArmoryInfoRet Armory(Action<JsonNode> change = null)
         {
-            if (armory == null) armory = Entry<ProtoFiles.HPExpeditionArmoryInfoRet>(EXPEDITION_ARMORY_INFO_C);
-            if (armoryRanking == null) armoryRanking = Entry<ProtoFiles.HPExpeditionArmoryRankingRet>(EXPEDITION_ARMORY_RANKING_C);
-            return armory;
+            return Counts<ProtoFiles.HPExpeditionArmoryInfoRet>("ExpeditionArmory", EXPEDITION_ARMORY_INFO_C, change);
+        }
+
+        /// <summary>The player's total of the donations (selfTotalExp), kept from the entry for 81403.</summary>
+        ProtoFiles.HPExpeditionArmoryRankingRet ArmoryTotal(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPExpeditionArmoryRankingRet>("ExpeditionRanking", EXPEDITION_ARMORY_RANKING_C, change);
+        }
+
+        /// <summary>
+        /// The donation ranking: the rows of the entry for 81403 and the player's own row (the main
+        /// role's name and the player's total), by contribution, the ranks counted again.
+        /// </summary>
+        ProtoFiles.HPExpeditionArmoryRankingRet ArmoryRanking()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.HPExpeditionArmoryRankingRet ranking = Entry<ProtoFiles.HPExpeditionArmoryRankingRet>(EXPEDITION_ARMORY_RANKING_C);
+            ranking.selfTotalExp = ArmoryTotal().selfTotalExp;
+            ranking.rankItem.RemoveAll(r => r.playerId == PlayerId(state));
+            ranking.rankItem.Add(new ProtoFiles.ExpeditionArmoryRankItem { playerId = PlayerId(state), name = MainRole(state)?.Name ?? "", exp = ranking.selfTotalExp });
+            List<ProtoFiles.ExpeditionArmoryRankItem> rows = ranking.rankItem.OrderByDescending(r => r.exp).ToList();
+            ranking.rankItem.Clear();
+            ranking.rankItem.AddRange(rows);
+            for (int i = 0; i < rows.Count; i++) rows[i].rank = i + 1;
+            return ranking;
         }
 
         /// <summary>
         /// A donation takes count crates of its kind (activities.json) from the bag (push 110) and
         /// adds their contribution to the current stage's progress (up to its need), to the
-        /// player's part of it and to the player's total in the ranking. The client registers no
-        /// reply; it asks for the info (81401) next. Without the crates nothing changes.
+        /// player's part of it and to the player's total in the ranking, all kept in the player's
+        /// file. The client registers no reply; it asks for the info (81401) next. Without the
+        /// crates nothing changes.
         /// </summary>
         void Donate(ProtoFiles.HPExpeditionArmoryItemUse use)
         {
             JsonNode donation = host.ReadJson("activities.json")["expeditionDonation"][use.id.ToString()];
-            ProtoFiles.ExpeditionArmoryStage stage = Armory().expeditionArmoryStage.FirstOrDefault(s => s.stage == armory.curStage);
-            List<OutMessage> replies = donation != null && stage != null && use.count > 0 ? TakeItem((int)donation["itemId"], use.count) : new List<OutMessage>();
+            ProtoFiles.HPExpeditionArmoryInfoRet armory = Armory();
+            bool staged = armory.expeditionArmoryStage.Any(s => s.stage == armory.curStage);
+            List<OutMessage> replies = donation != null && staged && use.count > 0 ? TakeItem((int)donation["itemId"], use.count) : new List<OutMessage>();
             if (replies.Count > 0)
             {
                 int exp = (int)donation["exp"] * use.count;
-                stage.curExp = Math.Min(stage.needExp, stage.curExp + exp);
-                stage.personalStageExp += exp;
-                armoryRanking.selfTotalExp += exp;
+                Armory(a =>
+                {
+                    JsonNode stage = a["expeditionArmoryStage"].AsArray().First(s => (int)s["stage"] == (int)a["curStage"]);
+                    stage["curExp"] = Math.Min((int)stage["needExp"], ((int?)stage["curExp"] ?? 0) + exp);
+                    stage["personalStageExp"] = ((int?)stage["personalStageExp"] ?? 0) + exp;
+                });
+                ArmoryTotal(r => r["selfTotalExp"] = ((int?)r["selfTotalExp"] ?? 0) + exp);
             }
             Reply(EXPEDITION_ARMORY_USE_ITEM_C, replies);
         }
