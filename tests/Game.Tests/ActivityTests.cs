@@ -182,7 +182,13 @@ namespace Game.Tests
             sent = Requests(81803);
             ((UI.Activity_RoulettePage.UI_Kuang)shop.m_n51.GetChildAt(0)).m_n37.onClick.Call();
             Assert.True(Sent(81803, sent));
-            Assert.True(game.RunUntil(() => shop.m_n35.text == "10"));
+            Assert.True(game.RunUntil(() => shop.m_n35.text == "11"));
+            // The second good costs 50 credits: the server refuses it.
+            sent = Requests(81803);
+            ((UI.Activity_RoulettePage.UI_Kuang)shop.m_n51.GetChildAt(1)).m_n37.onClick.Call();
+            Assert.True(Sent(81803, sent));
+            Assert.True(game.RunUntil(() => Tip() == "Not enough credits."));
+            Assert.Equal("11", shop.m_n35.text);
             UIManager.Instance.CloseWindow("UI_JiFenShangCheng_win");
 
             var money = Tab<UI.xingyunluopan.UI_xingyunluopanpage>(win, ActivityType.ACT_Moneyroulette);
@@ -270,8 +276,9 @@ namespace Game.Tests
             int sent = Requests(82503), info = Requests(82501);
             page.m_n69.onClick.Call();
             Assert.True(Sent(82503, sent));
+            // The panel's own info requests may still be coming: wait for the draw's reply.
+            Assert.True(game.RunUntil(() => TribalManager.rewardsStr == "1_90003_1"));
             Assert.True(Sent(82501, info));
-            Assert.Equal("1_90003_1", TribalManager.rewardsStr);
             game.Home();
         }
 
@@ -285,6 +292,8 @@ namespace Game.Tests
             Assert.True(Sent(80503, sent));
             Assert.True(game.RunUntil(() => ActivityModel.instance.zhongqiuModel.exchange != null));
             Assert.Equal(1, ActivityModel.instance.zhongqiuModel.exchange.Type);
+            // The exchange took one of the three left and two of the ten materials.
+            Assert.True(game.RunUntil(() => page.m_n61.text == "2" && ((UI.CommonUI.UI_TuBiaoKuang2)page.m_n2.GetChildAt(0)).m_n5.text == "8/2"));
             game.Home();
         }
 
@@ -298,7 +307,7 @@ namespace Game.Tests
             page.m_n62.onClick.Call();
             var rank = game.WaitFor<UI.Activity_expeditionMatColl.UI_GongXianPaiXing_win>("UI_GongXianPaiXing_win");
             Assert.True(Sent(81403, sent));
-            Assert.True(game.RunUntil(() => rank.m_n19.numChildren == 2));
+            Assert.True(game.RunUntil(() => rank.m_n19.numChildren == 3));
             UIManager.Instance.CloseWindow("UI_GongXianPaiXing_win");
 
             // A crate donated adds its contribution (5) to the stage and to the player's part.
