@@ -4,7 +4,10 @@
 // mount's activation (4101) takes its price (data/mounts.json) from the player's gold and keeps the
 // mount (102 and 127 go out), or, short of gold, answers error 14. A battle (204) is fought on the map
 // that it names: a hang-up moves the player's stage there (107), the drop of that map (data/maps.json)
-// enters the bag (104) and the replies of replies.json carry the map, its foe and the drop. The arena's
+// enters the bag (104) and the replies of replies.json carry the map, its foe and the drop. A mount's
+// upgrade (4107) takes the fodder named, Times of it, and raises the mount named by its exp
+// (data/mounts.json); the beast of the beast gift comes with the gift's items. A star-up (208) takes
+// the soul stones named and adds their exp to the hero's stars (data/stars.json). The arena's
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
 // one, a challenge (8009) takes one, and the defender list (8001) shows the count kept.
 using System;
@@ -19,6 +22,8 @@ namespace GameServer
         public const int ROLE_CARRY_SKILL_C = 4001;
         public const int ROLE_CARRY_SKILL_S = 4002;
         public const int ROLE_BUY_MOUNTS_C = 4101;
+        public const int MOUNTS_LEVELUP_C = 4107;
+        public const int ROLE_INC_STAR_EXP_C = 208;
         public const int BATTLE_REQUEST_C = 204;
         public const int ARENA_DEFENDER_LIST_C = 8001;
         public const int BUY_CHALLENGE_TIMES_C = 8005;
@@ -43,6 +48,14 @@ namespace GameServer
                     return true;
                 case ROLE_BUY_MOUNTS_C:
                     ActivateMount(Read<ProtoFiles.HPActiveMountReq>(body));
+                    return true;
+                case MOUNTS_LEVELUP_C:
+                    UpgradeMount(Read<ProtoFiles.HPUpgradeMountReq>(body));
+                    return true;
+                case ROLE_INC_STAR_EXP_C:
+                    ProtoFiles.HPRoleIncStarExp star = Read<ProtoFiles.HPRoleIncStarExp>(body);
+                    if (star.ItemId.Count == 0) return false;
+                    StarUp(star);
                     return true;
                 case BATTLE_REQUEST_C:
                     Battle(Read<ProtoFiles.HPBattleRequest>(body));
@@ -82,12 +95,15 @@ namespace GameServer
         /// the beast gift's price for the beast, as its window shows it). With the gold, it is taken
         /// (102) and the mount is kept at level 1 (127, which the client reads as activated); the
         /// client registers no reply. Short of gold, the error 14 answers; a mount owned or not for sale gets none.
+        /// A mount with a "gift" (the beast: GameConfig.BeastGiftAwardStr, which its page lists) brings
+        /// those items into the bag (104).
         /// </summary>
         void ActivateMount(ProtoFiles.HPActiveMountReq activate)
         {
             List<OutMessage> state = State();
             bool owned = state.Select(m => m.Body).OfType<ProtoFiles.HPMountsInfoSync>().SelectMany(s => s.MountsInfo).Any(m => m.Id == activate.Id);
-            JsonNode price = host.ReadJson("mounts.json")[activate.Id.ToString()]?["gold"];
+            JsonNode mount = host.ReadJson("mounts.json")[activate.Id.ToString()];
+            JsonNode price = mount?["gold"];
             if (owned || price == null)
             {
                 Reply(ROLE_BUY_MOUNTS_C, new List<OutMessage>());
@@ -101,7 +117,107 @@ namespace GameServer
                 entry["fields"]["MountsInfo"].AsArray().Add(new JsonObject { ["Id"] = activate.Id, ["Level"] = 1, ["Exp"] = 0 });
                 return true;
             }));
+            foreach (JsonNode item in mount["gift"]?.AsArray() ?? new JsonArray())
+            {
+                replies.AddRange(AddItem((int)item["itemId"], (int)item["count"]));
+            }
             Reply(ROLE_BUY_MOUNTS_C, replies);
+        }
+
+        /// <summary>
+        /// A mount's upgrade takes Times of the fodder named (ItemID) from the bag (110) and adds
+        /// Times its exp (data/mounts.json "fodder": the item table's skillExp, which the mounts
+        /// window shows) to the mount named; each level's "exp" (MountsEnhance) turns into the next
+        /// level, up to the last. The mounts sync 127 follows; short of fodder, the error 10 answers.
+        /// </summary>
+        void UpgradeMount(ProtoFiles.HPUpgradeMountReq upgrade)
+        {
+            JsonNode table = host.ReadJson("mounts.json");
+            JsonArray levels = table[upgrade.Id.ToString()]?["exp"]?.AsArray();
+            int fodder = (int?)table["fodder"][upgrade.ItemID.ToString()] ?? 0;
+            List<OutMessage> state = State();
+            ProtoFiles.MountInfo owned = state.Select(m => m.Body).OfType<ProtoFiles.HPMountsInfoSync>().SelectMany(s => s.MountsInfo).FirstOrDefault(m => m.Id == upgrade.Id);
+            int times = Math.Max(upgrade.Times, 1);
+            if (owned == null || levels == null || fodder == 0)
+            {
+                Refuse(MOUNTS_LEVELUP_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, MOUNTS_LEVELUP_C, 0, 0, upgrade.ItemID, times);
+            if (replies == null) return;
+            int level = owned.Level, exp = owned.Exp + fodder * times;
+            while (level < levels.Count && exp >= (int)levels[level - 1])
+            {
+                exp -= (int)levels[level - 1];
+                level++;
+            }
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPMountsInfoSync") return false;
+                JsonNode info = entry["fields"]["MountsInfo"].AsArray().First(m => (int)m["Id"] == upgrade.Id);
+                info["Level"] = level;
+                info["Exp"] = exp;
+                return true;
+            }));
+            Reply(MOUNTS_LEVELUP_C, replies);
+        }
+
+        /// <summary>
+        /// A star-up takes the soul stones named (one ItemId a stone) from the bag (110) and adds
+        /// their exp (data/stars.json "stones": the item table's stoneExp) to the hero's StarExp;
+        /// each star's exp (starLevelExp, by the hero's ItemId) turns into the next star, up to the
+        /// last. The hero goes back in the role sync 103, which redraws the star-up window; short of
+        /// stones, the error 10 answers.
+        /// </summary>
+        void StarUp(ProtoFiles.HPRoleIncStarExp star)
+        {
+            JsonNode table = host.ReadJson("stars.json");
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo hero = state.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>().SelectMany(s => s.RoleInfos).FirstOrDefault(r => r.RoleId == star.RoleId);
+            JsonArray stars = hero != null ? table["stars"][hero.ItemId.ToString()]?.AsArray() : null;
+            Dictionary<int, int> stones = star.ItemId.GroupBy(i => i).ToDictionary(g => g.Key, g => g.Count());
+            bool held = stones.All(s => state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(i => i.ItemInfos)
+                .Where(i => i.ItemId == s.Key).Sum(i => i.Count) >= s.Value);
+            if (stars == null || !held || stones.Keys.Any(i => table["stones"][i.ToString()] == null))
+            {
+                Refuse(ROLE_INC_STAR_EXP_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = new List<OutMessage>();
+            int level = hero.StarLevel, exp = hero.StarExp;
+            foreach (KeyValuePair<int, int> stone in stones)
+            {
+                replies.AddRange(TakeItem(stone.Key, stone.Value));
+                exp += (int)table["stones"][stone.Key.ToString()] * stone.Value;
+            }
+            while (level < stars.Count - 1 && exp >= (int)stars[level])
+            {
+                exp -= (int)stars[level];
+                level++;
+            }
+            replies.AddRange(OnlyRole(host.ChangePlayer(account, entry =>
+            {
+                JsonNode role = (string)entry["type"] == "HPRoleInfoSync"
+                    ? entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["RoleId"] == star.RoleId) : null;
+                if (role == null) return false;
+                role["StarLevel"] = level;
+                role["StarExp"] = exp;
+                return true;
+            }), star.RoleId));
+            Reply(ROLE_INC_STAR_EXP_C, replies);
+        }
+
+        /// <summary>
+        /// The role syncs (103) of a change with only the role changed: the client redraws a hero's
+        /// windows for each hero that a sync carries.
+        /// </summary>
+        static List<OutMessage> OnlyRole(List<OutMessage> pushes, int roleId)
+        {
+            foreach (ProtoFiles.HPRoleInfoSync sync in pushes.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>())
+            {
+                sync.RoleInfos.RemoveAll(r => r.RoleId != roleId);
+            }
+            return pushes;
         }
 
         /// <summary>

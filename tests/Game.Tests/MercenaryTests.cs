@@ -144,7 +144,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void F_Job47_StarUpSpendsTheChosenStonesAndRaisesTheStar()
+        public void F_Job47_StarUpSpendsTheChosenStonesOnTheStarExp()
         {
             var win = OpenMercenaries();
             win.m_n118.onClick.Call();
@@ -156,9 +156,15 @@ namespace Game.Tests
             game.RunFrames(10);
             Assert.Equal(sent, game.Count("request 208 "));
 
+            // The quick add puts in the two Soul Stone II, 30 EXP each: 20 + 60 of the first star's 100.
             star.m_n8.onClick.Call();
+            Assert.Equal("80/100", star.m_n105.text);
             star.m_n10.onClick.Call();
-            Assert.True(game.RunUntil(() => star.m_n24.text == "2" + Lang("@Star")));
+            Assert.True(game.RunUntil(() => game.Count("request 208 -> 110, 103") == 1));
+            game.RunFrames(5);
+            Assert.Equal("80/100", star.m_n105.text);
+            Assert.Equal("1" + Lang("@Star"), star.m_n24.text);
+            Assert.Equal(0, UserItemManager.getCountByItemId(90004));
             Assert.Equal(sent + 1, game.Count("request 208 "));
             Close("UI_WuJiangShengXing_win", "UI_wujiang1_win");
         }
@@ -253,8 +259,12 @@ namespace Game.Tests
             Assert.Equal("War Horse", mounts.m_n2.text);
             Assert.Equal(1, mounts.m_c1.selectedIndex);
 
+            // A fodder adds its 10 EXP to the 30 held; ten more than the 9 left are refused.
             mounts.m_n9.onClick.Call();
-            Assert.True(game.RunUntil(() => mounts.m_n3.text == Lang("@MyLevel", "2")));
+            Assert.True(game.RunUntil(() => mounts.m_n4.text == "40"));
+            mounts.m_n10.onClick.Call();
+            Assert.True(game.RunUntil(() => OnScreen("Invalid request.")));
+            Assert.Equal(Lang("@MyLevel", "1"), mounts.m_n3.text);
             Close("UI_mount_win", "UI_zhuangbei1");
         }
 
