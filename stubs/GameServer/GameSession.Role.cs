@@ -4,10 +4,13 @@
 // mount's activation (4101) takes its price (data/mounts.json) from the player's gold and keeps the
 // mount (102 and 127 go out), or, short of gold, answers error 14. A battle (204) is fought on the map
 // that it names: a hang-up moves the player's stage there (107), the drop of that map (data/maps.json)
-// enters the bag (104) and the replies of replies.json carry the map, its foe and the drop. A mount's
-// upgrade (4107) takes the fodder named, Times of it, and raises the mount named by its exp
-// (data/mounts.json); the beast of the beast gift comes with the gift's items. A star-up (208) takes
-// the soul stones named and adds their exp to the hero's stars (data/stars.json). The arena's
+// enters the bag (104), the coin and EXP of its award go to the player (102, 103) and the replies of
+// replies.json carry the map, its foe and the drop. A mount's upgrade (4107) takes the fodder named,
+// Times of it, and raises the mount named by its exp (data/mounts.json); the beast of the beast gift
+// comes with the gift's items. A star-up (208) takes the soul stones named and adds their exp to the
+// hero's stars (data/stars.json). A boss attempt bought (11005) and a fast fight (11003, a free one
+// first, else bought) take the gold that the client shows (data/fights.json) and keep the counts in
+// the state (107); the fast fight reports the player's stage and gives its award. The arena's
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
 // one, a challenge (8009) takes one, and the defender list (8001) shows the count kept.
 using System;
@@ -25,6 +28,11 @@ namespace GameServer
         public const int MOUNTS_LEVELUP_C = 4107;
         public const int ROLE_INC_STAR_EXP_C = 208;
         public const int BATTLE_REQUEST_C = 204;
+        public const int BUY_FAST_FIGHT_TIMES_C = 11003;
+        public const int BATTLE_FAST_FIGHT_S = 11002;
+        public const int BUY_FAST_FIGHT_TIMES_S = 11004;
+        public const int BUY_BOSS_FIGHT_TIMES_C = 11005;
+        public const int BUY_BOSS_FIGHT_TIMES_S = 11006;
         public const int ARENA_DEFENDER_LIST_C = 8001;
         public const int BUY_CHALLENGE_TIMES_C = 8005;
         public const int BUY_CHALLENGE_TIMES_S = 8006;
@@ -59,6 +67,12 @@ namespace GameServer
                     return true;
                 case BATTLE_REQUEST_C:
                     Battle(Read<ProtoFiles.HPBattleRequest>(body));
+                    return true;
+                case BUY_BOSS_FIGHT_TIMES_C:
+                    BuyBossFight();
+                    return true;
+                case BUY_FAST_FIGHT_TIMES_C:
+                    FastFight();
                     return true;
                 case ARENA_DEFENDER_LIST_C:
                     ArenaList();
@@ -223,8 +237,9 @@ namespace GameServer
         /// <summary>
         /// The battle on the map that the request names (battleArgs): a hang-up makes it the player's
         /// stage (CurBattleMap, 107, which the battle screen names). The map's drop (data/maps.json)
-        /// enters the bag (104); the replies of replies.json for 204 follow with the map, its foe
-        /// (the map's boss, the odd positions of the fight) and the drop in the battle's award.
+        /// enters the bag (104) and the coin and EXP of the battle's award go to the player (102,
+        /// 103); the replies of replies.json for 204 follow with the map, its foe (the map's boss,
+        /// the odd positions of the fight) and the drop in the battle's award.
         /// </summary>
         void Battle(ProtoFiles.HPBattleRequest request)
         {
@@ -246,7 +261,9 @@ namespace GameServer
                 drop.item.Add(new ProtoFiles.DropAward.Item { itemId = (int)item["itemId"], itemCount = (int)item["count"] });
             }
             string foe = (string)map?["foe"];
-            foreach (OutMessage reply in host.Replies(BATTLE_REQUEST_C))
+            List<OutMessage> fight = host.Replies(BATTLE_REQUEST_C);
+            replies.AddRange(GiveAward(fight.Select(m => m.Body).OfType<ProtoFiles.BattleInfo>().FirstOrDefault()?.award));
+            foreach (OutMessage reply in fight)
             {
                 switch (reply.Body)
                 {
@@ -269,6 +286,87 @@ namespace GameServer
                 replies.Add(reply);
             }
             Reply(BATTLE_REQUEST_C, replies);
+        }
+
+        /// <summary>
+        /// The coin (102) and EXP (103, the main role's Exp) of an award that a reply announces,
+        /// added to the player's.
+        /// </summary>
+        List<OutMessage> GiveAward(ProtoFiles.BattleAward award)
+        {
+            List<OutMessage> pushes = new List<OutMessage>();
+            if (award == null) return pushes;
+            if (award.coin != 0) pushes.AddRange(ChangePlayerInfo(info => info["Coin"] = (long)info["Coin"] + award.coin));
+            ProtoFiles.RoleInfo main = MainRole(State());
+            if (award.exp == 0 || main == null) return pushes;
+            pushes.AddRange(OnlyRole(host.ChangePlayer(account, entry =>
+            {
+                JsonNode role = (string)entry["type"] == "HPRoleInfoSync"
+                    ? entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["RoleId"] == main.RoleId) : null;
+                if (role == null) return false;
+                role["Exp"] = main.Exp + award.exp;
+                return true;
+            }), main.RoleId));
+            return pushes;
+        }
+
+        /// <summary>
+        /// A boss attempt bought takes the price of the purchases made so far (data/fights.json
+        /// "bossPrices", the last for any more, as the stage map shows it) and adds one to the
+        /// attempts and to the purchases (107); 11006 carries the new count. Short of gold, the
+        /// error 14 answers.
+        /// </summary>
+        void BuyBossFight()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().First();
+            JsonArray prices = host.ReadJson("fights.json")["bossPrices"].AsArray();
+            List<OutMessage> replies = Pay(state, BUY_BOSS_FIGHT_TIMES_C, 0, (int)prices[Math.Min(sync.BossFightBuyTimes, prices.Count - 1)], 0, 0);
+            if (replies == null) return;
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                entry["fields"]["BossFightTimes"] = sync.BossFightTimes + 1;
+                entry["fields"]["BossFightBuyTimes"] = sync.BossFightBuyTimes + 1;
+                return true;
+            }));
+            ProtoFiles.HPBuyBossFightTimesRet ret = new ProtoFiles.HPBuyBossFightTimesRet { bossFightTimes = sync.BossFightTimes + 1, bossFightBuyTimes = sync.BossFightBuyTimes + 1 };
+            replies.Add(new OutMessage { Id = BUY_BOSS_FIGHT_TIMES_S, Body = ret });
+            Reply(BUY_BOSS_FIGHT_TIMES_C, replies);
+        }
+
+        /// <summary>
+        /// A fast fight uses one of the player's fast fights or, with none left, buys one for the
+        /// price of the purchases made so far (data/fights.json "fastPrices", the last for any more:
+        /// the battle screen's prices, halved as it shows them while the activity 13 of
+        /// replies.json is open); short of gold, the error 14 answers. The counts are kept (107)
+        /// and go back in 11004; the report 11002 of replies.json names the player's stage and its
+        /// coin and EXP go to the player (102, 103).
+        /// </summary>
+        void FastFight()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().First();
+            JsonArray prices = host.ReadJson("fights.json")["fastPrices"].AsArray();
+            int free = sync.FastFightTimes, bought = sync.FastFightBuyTimes;
+            List<OutMessage> replies = free > 0 ? new List<OutMessage>()
+                : Pay(state, BUY_FAST_FIGHT_TIMES_C, 0, (int)prices[Math.Min(bought, prices.Count - 1)], 0, 0);
+            if (replies == null) return;
+            if (free > 0) free--;
+            else bought++;
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                entry["fields"]["FastFightTimes"] = free;
+                entry["fields"]["FastFightBuyTimes"] = bought;
+                return true;
+            }));
+            ProtoFiles.HPFastBattleRet report = Entry<ProtoFiles.HPFastBattleRet>(BUY_FAST_FIGHT_TIMES_C);
+            report.result.mapId = sync.CurBattleMap;
+            replies.AddRange(GiveAward(report.result.award));
+            replies.Add(new OutMessage { Id = BUY_FAST_FIGHT_TIMES_S, Body = new ProtoFiles.HPBuyFastFightTimesRet { fastFightTimes = free, fastFightBuyTimes = bought } });
+            replies.Add(new OutMessage { Id = BATTLE_FAST_FIGHT_S, Body = report });
+            Reply(BUY_FAST_FIGHT_TIMES_C, replies);
         }
 
         /// <summary>The defender list of replies.json, with the challenges and price kept in this session.</summary>

@@ -424,7 +424,7 @@ namespace GameServer
         /// <summary>
         /// A sweep of the map that the request names takes an attempt: an elite map's (a map of the
         /// player's HPEliteMapInfoSync) or a boss map's, left in the state sync 107; its award is
-        /// that of the entry for 11007 in replies.json.
+        /// that of the entry for 11007 in replies.json, whose coin and EXP go to the player (102, 103).
         /// </summary>
         void Sweep(ProtoFiles.HPBossWipe wipe)
         {
@@ -442,6 +442,7 @@ namespace GameServer
             {
                 ProtoFiles.HPBossWipeRet ret = reply.Body as ProtoFiles.HPBossWipeRet;
                 if (ret != null) ret.mapId = wipe.mapId;
+                if (ret != null) replies.AddRange(GiveAward(ret.award));
                 replies.Add(reply);
             }
             Reply(BOSS_WIPE_C, replies);

@@ -64,6 +64,7 @@ namespace Game.Tests
             var win = BattleTab();
             Assert.Equal("Yellow Turban Camp", win.m_n25.text);
             int sent = game.Count("request 204 ->"), mails = game.Count("request 13001 ->");
+            long coin = ServerDataManager.instance.mUserPlayerInfo.Coin;
 
             win.m_n19.onClick.Call();
             Assert.True(game.RunUntil(() => Log(win).Contains("Got 60 EXP.")), Log(win));
@@ -73,6 +74,7 @@ namespace Game.Tests
             Assert.Contains("Round 1: Ann hits Zhang Jiao for 150 damage.", log);
             Assert.Contains("Victory!", log);
             Assert.Contains("Got 120 coins.", log);
+            Assert.True(game.RunUntil(() => ServerDataManager.instance.mUserPlayerInfo.Coin == coin + 120));
             // After each fight the mail box is asked for news, then the countdown to the next fight runs.
             Assert.True(game.RunUntil(() => game.Count("request 13001 ->") > mails));
             Assert.True(game.RunUntil(() => Log(win).Contains("Next round (")));
@@ -93,7 +95,7 @@ namespace Game.Tests
             var confirm = game.WaitFor<UI_Confirm_win>("UI_Confirm_win");
             Assert.Equal("Use a fast battle? " + free + " left today.", confirm.m_n4.text);
             confirm.m_n5.onClick.Call();
-            Assert.True(game.RunUntil(() => game.Log.Contains("request 11003 -> 11004, 11002")));
+            Assert.True(game.RunUntil(() => game.Log.Contains("request 11003 -> 107, 102, 103, 11004, 11002")));
             Assert.True(game.RunUntil(() => ServerDataManager.instance.PlayerStateInfo.FastFightTimes == 2));
 
             var report = game.WaitFor<UI_kuaisuzhandou_win>("UI_kuaisuzhandou_win");
@@ -154,14 +156,16 @@ namespace Game.Tests
             Assert.Equal("Tiger Pass", ((UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(1)).m_n7.text);
             Assert.Equal(ServerDataManager.instance.PlayerStateInfo.BossFightTimes.ToString(), map.m_n14.text);
 
-            // All stages are cleared, so a boss button sweeps at once.
+            // All stages are cleared, so a boss button sweeps at once, for the award it shows.
             int times = map.BossTimes;
+            long coin = ServerDataManager.instance.mUserPlayerInfo.Coin;
             var row = (UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(0);
             row.m_n27.onClick.Call();
             var sweep = game.WaitFor<UI_bosssaodang_win>("UI_bosssaodang_win");
-            Assert.Contains("request 11007 -> 107, 11008", game.Log);
+            Assert.Contains("request 11007 -> 107, 102, 103, 11008", game.Log);
             Assert.Equal("Sweep of Yellow Turban Camp", sweep.m_n4.text);
             Assert.Equal(times - 1, map.BossTimes);
+            Assert.Equal(coin + 300, ServerDataManager.instance.mUserPlayerInfo.Coin);
             sweep.m_n9.onClick.Call();
             game.RunFrames(5);
 
@@ -209,6 +213,24 @@ namespace Game.Tests
             confirm.m_n5.onClick.Call();
             game.RunFrames(5);
             Assert.Equal(sweeps, game.Count("request 11007 ->"));
+            Assert.NotNull(game.Home());
+        }
+
+        [Fact]
+        public void F_Job31_ChargesTheGoldShownForABossAttempt()
+        {
+            BattleTab().m_n260.onClick.Call();
+            var map = game.WaitFor<UI_DiTu_win>("UI_DiTu_win");
+            int times = map.BossTimes, gold = ServerDataManager.instance.mUserPlayerInfo.Gold;
+            // VIP 2 may buy two (the client checks the VIP); the stand-in takes the price shown.
+            ServerDataManager.instance.mUserPlayerInfo.VipLevel = 2;
+            map.m_n9.onClick.Call();
+            var confirm = game.WaitFor<UI_Confirm_win>("UI_Confirm_win");
+            Assert.StartsWith("Buy boss attempt 1 for 100 gold?", confirm.m_n4.text);
+            confirm.m_n5.onClick.Call();
+            Assert.True(game.RunUntil(() => map.BossTimes == times + 1));
+            Assert.Equal(gold - 100, ServerDataManager.instance.mUserPlayerInfo.Gold);
+            ServerDataManager.instance.mUserPlayerInfo.VipLevel = 0;
             Assert.NotNull(game.Home());
         }
 
@@ -261,7 +283,7 @@ namespace Game.Tests
                 int times = boss.EliteTimes;
                 boss.m_n12.onClick.Call();
                 var won = game.WaitFor<UI_zhandoushengli_win>("UI_zhandoushengli_win");
-                Assert.Contains("request 11007 -> 107, 11008", game.Log);
+                Assert.Contains("request 11007 -> 107, 102, 103, 11008", game.Log);
                 Assert.True(game.RunUntil(() => won.m_n10.numChildren == 1));
                 Assert.Equal("Hulao Gate", won.m_n28.text);
                 Assert.Equal(times - 1, boss.EliteTimes);
