@@ -287,13 +287,14 @@ namespace Game.Tests
         {
             var page = Tab<UI.Activity_zhongqiu.UI_ZhongQiuHuanLeSong>(OpenPanel(), ActivityType.ACT_zhongqiu);
             Assert.True(game.RunUntil(() => page.m_n61.text == "3" && page.m_n2.numChildren == 1));
-            int sent = Requests(80503);
+            var material = (UI.CommonUI.UI_TuBiaoKuang2)page.m_n2.GetChildAt(0);
+            int held = int.Parse(material.m_n5.text.Split('/')[0]), sent = Requests(80503);
             page.m_n53.onClick.Call();
             Assert.True(Sent(80503, sent));
             Assert.True(game.RunUntil(() => ActivityModel.instance.zhongqiuModel.exchange != null));
             Assert.Equal(1, ActivityModel.instance.zhongqiuModel.exchange.Type);
-            // The exchange took one of the three left and two of the ten materials.
-            Assert.True(game.RunUntil(() => page.m_n61.text == "2" && ((UI.CommonUI.UI_TuBiaoKuang2)page.m_n2.GetChildAt(0)).m_n5.text == "8/2"));
+            // The exchange took one of the three left and two of the materials held.
+            Assert.True(game.RunUntil(() => page.m_n61.text == "2" && material.m_n5.text == (held - 2) + "/2"), material.m_n5.text + " of " + held);
             game.Home();
         }
 

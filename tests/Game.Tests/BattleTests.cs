@@ -156,16 +156,18 @@ namespace Game.Tests
             Assert.Equal("Tiger Pass", ((UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(1)).m_n7.text);
             Assert.Equal(ServerDataManager.instance.PlayerStateInfo.BossFightTimes.ToString(), map.m_n14.text);
 
-            // All stages are cleared, so a boss button sweeps at once, for the award it shows.
+            // All stages are cleared, so a boss button sweeps at once, for the award it shows. The
+            // awards of the battles before it may still be on their way: the coin is the player's file's.
             int times = map.BossTimes;
-            long coin = ServerDataManager.instance.mUserPlayerInfo.Coin;
+            string account = GameLogic.SerializeManager.Instance.GetContent("Account");
+            long coin = game.Server.LoadPlayer(account).Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>().First().PlayerInfos[0].Coin;
             var row = (UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(0);
             row.m_n27.onClick.Call();
             var sweep = game.WaitFor<UI_bosssaodang_win>("UI_bosssaodang_win");
             Assert.Contains("request 11007 -> 107, 102, 103, 11008", game.Log);
             Assert.Equal("Sweep of Yellow Turban Camp", sweep.m_n4.text);
             Assert.Equal(times - 1, map.BossTimes);
-            Assert.Equal(coin + 300, ServerDataManager.instance.mUserPlayerInfo.Coin);
+            Assert.True(game.RunUntil(() => ServerDataManager.instance.mUserPlayerInfo.Coin == coin + 300), ServerDataManager.instance.mUserPlayerInfo.Coin + " for " + coin);
             sweep.m_n9.onClick.Call();
             game.RunFrames(5);
 
