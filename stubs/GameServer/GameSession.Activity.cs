@@ -217,23 +217,6 @@ namespace GameServer
             return new List<OutMessage> { new OutMessage { Id = id, Body = body } };
         }
 
-        /// <summary>
-        /// Puts the items of a reward string ("type_itemId_count", comma separated) into the bag
-        /// (syncs 104) and adds them to the items that the reward push 109 shows.
-        /// </summary>
-        List<OutMessage> Give(string items, List<ProtoFiles.RewardItem> shown)
-        {
-            List<OutMessage> pushes = new List<OutMessage>();
-            foreach (string entry in items.Split(',', StringSplitOptions.RemoveEmptyEntries))
-            {
-                string[] parts = entry.Split('_');
-                int itemId = int.Parse(parts[1]), count = int.Parse(parts[2]);
-                pushes.AddRange(AddItem(itemId, count));
-                shown.Add(new ProtoFiles.RewardItem { ItemId = itemId, ItemType = GOODS_ITEM, ItemCount = count });
-            }
-            return pushes;
-        }
-
         /// <summary>The reward push 109, whose items the client shows.</summary>
         static OutMessage RewardPush(List<ProtoFiles.RewardItem> shown)
         {

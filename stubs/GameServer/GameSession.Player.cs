@@ -191,7 +191,7 @@ namespace GameServer
                 Refuse(request, ERR_INVALID);
                 return;
             }
-            List<OutMessage> replies = GiveDataReward(host.ReadJson("quests.json")["quests"][claim.QuestId.ToString()]);
+            List<OutMessage> replies = Give((string)host.ReadJson("quests.json")["quests"][claim.QuestId.ToString()]?["reward"] ?? "", new List<ProtoFiles.RewardItem>());
             JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_SINGLE_UPDATE_S, ["type"] = "HPQuestUpdate", ["fields"] = new JsonObject { ["Quest"] = claimed } };
             replies.AddRange(Messages.FromEntries(new JsonArray(entry)));
             Reply(request, replies);
@@ -227,7 +227,7 @@ namespace GameServer
                 Refuse(request, ERR_INVALID);
                 return;
             }
-            List<OutMessage> replies = GiveDataReward(table["steps"][((int)step).ToString()]);
+            List<OutMessage> replies = Give((string)table["steps"][((int)step).ToString()]?["reward"] ?? "", new List<ProtoFiles.RewardItem>());
             JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.QUEST_GET_QUEST_LIST_S, ["type"] = "HPGetQuestListRet", ["fields"] = new JsonObject { ["QuestList"] = quests } };
             replies.AddRange(Messages.FromEntries(new JsonArray(entry)));
             Reply(request, replies);
@@ -262,7 +262,7 @@ namespace GameServer
                 Refuse(request, ERR_INVALID);
                 return;
             }
-            List<OutMessage> replies = GiveDataReward(host.ReadJson("missions.json")[claim.Id.ToString()]);
+            List<OutMessage> replies = Give((string)host.ReadJson("missions.json")[claim.Id.ToString()]?["reward"] ?? "", new List<ProtoFiles.RewardItem>());
             replies.AddRange(MissionList(missions));
             Reply(request, replies);
         }
@@ -272,17 +272,6 @@ namespace GameServer
         {
             JsonObject entry = new JsonObject { ["id"] = (int)ProtoFiles.code.MISSION_LIST_S, ["type"] = "HPMissionListS", ["fields"] = new JsonObject { ["Infos"] = missions } };
             return Messages.FromEntries(new JsonArray(entry));
-        }
-
-        /// <summary>The items of a reward of the stand-in's data ("reward": itemId and count each) into the bag, with their pushes (104).</summary>
-        List<OutMessage> GiveDataReward(JsonNode row)
-        {
-            List<OutMessage> pushes = new List<OutMessage>();
-            foreach (JsonNode item in row?["reward"]?.AsArray() ?? new JsonArray())
-            {
-                pushes.AddRange(AddItem((int)item["itemId"], (int)item["count"]));
-            }
-            return pushes;
         }
 
         /// <summary>

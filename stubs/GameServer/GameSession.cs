@@ -206,6 +206,23 @@ namespace GameServer
         }
 
         /// <summary>
+        /// Puts the items of a reward string ("type_itemId_count", comma separated) into the bag
+        /// (syncs 104) and adds them to the items that the reward push 109 shows.
+        /// </summary>
+        List<OutMessage> Give(string items, List<ProtoFiles.RewardItem> shown)
+        {
+            List<OutMessage> pushes = new List<OutMessage>();
+            foreach (string entry in items.Split(',', StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = entry.Split('_');
+                int itemId = int.Parse(parts[1]), count = int.Parse(parts[2]);
+                pushes.AddRange(AddItem(itemId, count));
+                shown.Add(new ProtoFiles.RewardItem { ItemId = itemId, ItemType = GOODS_ITEM, ItemCount = count });
+            }
+            return pushes;
+        }
+
+        /// <summary>
         /// Takes count of an item out of the player's bag (the stack goes at 0) and gives the consume
         /// push 110 (type 8) that takes it from the client's bag; nothing when the player holds fewer.
         /// </summary>
