@@ -521,12 +521,10 @@ namespace GameServer
             }
             List<OutMessage> replies = Pay(state, EQUIP_BAG_EXTEND_C, 0, (int)rules["gold"], 0, 0);
             if (replies == null) return;
-            replies.AddRange(host.ChangePlayer(account, entry =>
+            replies.AddRange(ChangeState(fields =>
             {
-                if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                entry["fields"]["CurrentEquipBagSize"] = sync.CurrentEquipBagSize + (int)rules["slots"];
-                entry["fields"]["LeftEquipBagExtendTimes"] = sync.LeftEquipBagExtendTimes - 1;
-                return true;
+                fields["CurrentEquipBagSize"] = sync.CurrentEquipBagSize + (int)rules["slots"];
+                fields["LeftEquipBagExtendTimes"] = sync.LeftEquipBagExtendTimes - 1;
             }));
             replies.Add(Error(EQUIP_BAG_EXTEND_C, ERR_BAG_EXPANDED));
             Reply(EQUIP_BAG_EXTEND_C, replies);
@@ -620,11 +618,9 @@ namespace GameServer
                     info["Gold"] = player.Gold - offer.CoinPrice * times;
                     info["Coin"] = player.Coin + (long)offer.Coin * times;
                 }));
-                replies.AddRange(host.ChangePlayer(account, entry =>
+                replies.AddRange(ChangeState(fields =>
                 {
-                    if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                    entry["fields"]["BuyCoinTimes"] = bought + times;
-                    return true;
+                    fields["BuyCoinTimes"] = bought + times;
                 }));
             }
             offer.Type = request.Type;

@@ -132,17 +132,14 @@ namespace GameServer
         /// </summary>
         void SaveSettings(ProtoFiles.HPSysSetting setting)
         {
-            Reply((int)ProtoFiles.code.SYS_SETTING_C, host.ChangePlayer(account, entry =>
+            Reply((int)ProtoFiles.code.SYS_SETTING_C, ChangeState(state =>
             {
-                if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                JsonNode state = entry["fields"];
                 state["AutoSellEquip"] = setting.AutoSellEquip;
                 state["ChatClose"] = setting.ChatClose;
                 state["ShowArea"] = setting.ShowArea;
                 state["OnlyText"] = setting.OnlyText;
                 state["MusicOn"] = setting.MusicOn;
                 state["SoundOn"] = setting.SoundOn;
-                return true;
             }));
         }
 

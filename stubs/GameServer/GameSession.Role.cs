@@ -273,11 +273,9 @@ namespace GameServer
             List<OutMessage> replies = new List<OutMessage>();
             if (request.battleType == BATTLE_HANG_UP)
             {
-                replies.AddRange(host.ChangePlayer(account, entry =>
+                replies.AddRange(ChangeState(fields =>
                 {
-                    if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                    entry["fields"]["CurBattleMap"] = request.battleArgs;
-                    return true;
+                    fields["CurBattleMap"] = request.battleArgs;
                 }));
             }
             ProtoFiles.DropAward drop = new ProtoFiles.DropAward();
@@ -349,12 +347,10 @@ namespace GameServer
             JsonArray prices = host.ReadJson("fights.json")["bossPrices"].AsArray();
             List<OutMessage> replies = Pay(state, BUY_BOSS_FIGHT_TIMES_C, 0, (int)prices[Math.Min(sync.BossFightBuyTimes, prices.Count - 1)], 0, 0);
             if (replies == null) return;
-            replies.AddRange(host.ChangePlayer(account, entry =>
+            replies.AddRange(ChangeState(fields =>
             {
-                if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                entry["fields"]["BossFightTimes"] = sync.BossFightTimes + 1;
-                entry["fields"]["BossFightBuyTimes"] = sync.BossFightBuyTimes + 1;
-                return true;
+                fields["BossFightTimes"] = sync.BossFightTimes + 1;
+                fields["BossFightBuyTimes"] = sync.BossFightBuyTimes + 1;
             }));
             ProtoFiles.HPBuyBossFightTimesRet ret = new ProtoFiles.HPBuyBossFightTimesRet { bossFightTimes = sync.BossFightTimes + 1, bossFightBuyTimes = sync.BossFightBuyTimes + 1 };
             replies.Add(new OutMessage { Id = BUY_BOSS_FIGHT_TIMES_S, Body = ret });
@@ -380,12 +376,10 @@ namespace GameServer
             if (replies == null) return;
             if (free > 0) free--;
             else bought++;
-            replies.AddRange(host.ChangePlayer(account, entry =>
+            replies.AddRange(ChangeState(fields =>
             {
-                if ((string)entry["type"] != "HPPlayerStateSync") return false;
-                entry["fields"]["FastFightTimes"] = free;
-                entry["fields"]["FastFightBuyTimes"] = bought;
-                return true;
+                fields["FastFightTimes"] = free;
+                fields["FastFightBuyTimes"] = bought;
             }));
             ProtoFiles.HPFastBattleRet report = Entry<ProtoFiles.HPFastBattleRet>(BUY_FAST_FIGHT_TIMES_C);
             report.result.mapId = sync.CurBattleMap;

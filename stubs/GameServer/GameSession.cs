@@ -184,6 +184,17 @@ namespace GameServer
             });
         }
 
+        /// <summary>Changes the player's state (HPPlayerStateSync: counts, bag size, settings, ...) and gives the sync 107 that carries it.</summary>
+        List<OutMessage> ChangeState(Action<JsonNode> change)
+        {
+            return host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerStateSync") return false;
+                change(entry["fields"]);
+                return true;
+            });
+        }
+
         /// <summary>
         /// Puts count more of an item into the player's bag (a new stack with the next free Id when the
         /// player has none) and gives the item sync 104 that carries it.
