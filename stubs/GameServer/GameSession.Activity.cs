@@ -85,7 +85,6 @@ namespace GameServer
         public const int MULTIELITE_SCORE_LACK = 25003;
         public const int SEARCH_TIME_NOT_ENOUTH = 82101;
         public const int LIGHT_TIMES_NOT_ENOUGH = 82501;
-        public const int ITEM_NOT_ENOUGH = 3002;
         public const int ACTIVITY_AWARDS_HAS_GOT = 80107;
         public const int DAYLI_TIMES_LIMIT = 80109;
         public const int ROULETTE_TIMES_LACK = 81801;

@@ -168,7 +168,7 @@ namespace GameServer
         /// A mount's upgrade takes Times of the fodder named (ItemID) from the bag (110) and adds
         /// Times its exp (data/mounts.json "fodder": the item table's skillExp, which the mounts
         /// window shows) to the mount named; each level's "exp" (MountsEnhance) turns into the next
-        /// level, up to the last. The mounts sync 127 follows; short of fodder, the error 10 answers.
+        /// level, up to the last. The mounts sync 127 follows; short of fodder, the error 3002 answers.
         /// </summary>
         void UpgradeMount(ProtoFiles.HPUpgradeMountReq upgrade)
         {

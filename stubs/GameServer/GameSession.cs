@@ -36,7 +36,7 @@ namespace GameServer
         public const int GOODS_ITEM = 30000, GOODS_EQUIP = 40000;
 
         /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
-        public const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14;
+        public const int ERR_INVALID = 10, ERR_COIN = 13, ERR_GOLD = 14, ITEM_NOT_ENOUGH = 3002;
         public const int ROLE_CHANGE_SIGNATURE_C = 6011;
         public const int ROLE_CHANGE_NAME_C = 6013;
         public const int BOSS_WIPE_C = 11007;
@@ -268,7 +268,7 @@ namespace GameServer
             ProtoFiles.PlayerInfo player = PlayerInfo(state);
             int held = state.Select(m => m.Body).OfType<ProtoFiles.HPItemInfoSync>().SelectMany(s => s.ItemInfos)
                 .Where(i => i.ItemId == itemId).Sum(i => i.Count);
-            int error = player == null ? ERR_INVALID : player.Coin < coin ? ERR_COIN : player.Gold < gold ? ERR_GOLD : held < count ? ERR_INVALID : 0;
+            int error = player == null ? ERR_INVALID : player.Coin < coin ? ERR_COIN : player.Gold < gold ? ERR_GOLD : held < count ? ITEM_NOT_ENOUGH : 0;
             if (error != 0)
             {
                 Refuse(request, error);

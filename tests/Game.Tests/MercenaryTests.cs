@@ -263,7 +263,7 @@ namespace Game.Tests
             mounts.m_n9.onClick.Call();
             Assert.True(game.RunUntil(() => mounts.m_n4.text == "40"));
             mounts.m_n10.onClick.Call();
-            Assert.True(game.RunUntil(() => OnScreen("Invalid request.")));
+            Assert.True(game.RunUntil(() => OnScreen("Not enough materials.")));
             Assert.Equal(Lang("@MyLevel", "1"), mounts.m_n3.text);
             Close("UI_mount_win", "UI_zhuangbei1");
         }
