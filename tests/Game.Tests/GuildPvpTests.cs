@@ -362,6 +362,35 @@ namespace Game.Tests
             BackToMain();
         }
 
+        [Fact]
+        public void L_Job64_ARefreshAfterAPurchaseShowsTheHonourLeft()
+        {
+            // The player's file and the client hold 400 honour; the client keeps what it buys off the honour shown.
+            string account = GameLogic.SerializeManager.Instance.GetContent("Account");
+            bool SetHonour(System.Text.Json.Nodes.JsonNode entry, int honour)
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                entry["fields"]["PlayerInfos"][0]["HonorValue"] = honour;
+                return true;
+            }
+            game.Server.ChangePlayer(account, e => SetHonour(e, 400));
+            Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.HonorValue = 400;
+            UI_jingji_win.tempCostHonor = 0;
+            game.MainScreen().m_n63.onClick.Call();
+            var arena = game.WaitFor<UI_jingji_win>("UI_jingji_win");
+            arena.m_n28.onClick.Call();
+            Assert.True(game.RunUntil(() => arena.m_n43.numChildren == 2));
+            ((UI.shangdian.UI_ShopItem)arena.m_n43.GetChildAt(0)).m_n20.onClick.Call();
+            Assert.True(game.RunUntil(() => arena.m_n42.text.StartsWith("Honour: 300 ")));
+            arena.m_n44.onClick.Call();
+            game.WaitFor<UI_Confirm_win>("UI_Confirm_win").m_n5.onClick.Call();
+            Assert.True(game.RunUntil(() => arena.m_n42.text.StartsWith("Honour: 280 ")));
+            game.Server.ChangePlayer(account, e => SetHonour(e, 0));
+            Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.HonorValue = 0;
+            UI_jingji_win.tempCostHonor = 0;
+            BackToMain();
+        }
+
         UI_YanWuChangLiaoTian MessageBoardChat()
         {
             game.MainScreen().m_n63.onClick.Call();
