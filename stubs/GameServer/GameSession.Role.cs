@@ -61,7 +61,10 @@ namespace GameServer
         /// <summary>The arena challenges left in this session; -1 until the first arena request reads them.</summary>
         int arenaTimes = -1;
 
-        /// <summary>The honour spent in the honour shop in this connection, which the client keeps off what it shows.</summary>
+        /// <summary>
+        /// The honour spent in the honour shop in this connection, which the client keeps off the honour of each
+        /// 102 (UI_jingji_win.tempCostHonor): ChangePlayerInfo's 102 carries it back.
+        /// </summary>
         int honourSpent;
 
         /// <summary>The gold a challenge costs, as the defender list (8002) shows it.</summary>
@@ -535,8 +538,6 @@ namespace GameServer
         /// <summary>
         /// A refresh of the honour shop takes the RefreshCostHonor that the shop's list (19001) shows from the
         /// player's honour (102) before the list of replies.json for 19005; short of honour, the error 18 answers.
-        /// The client takes this connection's purchases (tempCostHonor) off the honour of the 102 once more, so
-        /// the 102 carries them back.
         /// </summary>
         void RefreshHonourShop()
         {
@@ -548,10 +549,6 @@ namespace GameServer
                 return;
             }
             List<OutMessage> replies = ChangePlayerInfo(info => info["HonorValue"] = player.HonorValue - cost);
-            foreach (ProtoFiles.HPPlayerInfoSync sync in replies.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>())
-            {
-                sync.PlayerInfos[0].HonorValue += honourSpent;
-            }
             replies.AddRange(host.Replies(HONOR_SHOP_REFRESH_C));
             Reply(HONOR_SHOP_REFRESH_C, replies);
         }

@@ -173,15 +173,23 @@ namespace GameServer
             return host.LoadPlayer(account) ?? new List<OutMessage>();
         }
 
-        /// <summary>Changes the player's own values (PlayerInfo: gold, coin, ...) and gives the sync 102 that carries them.</summary>
+        /// <summary>
+        /// Changes the player's own values (PlayerInfo: gold, coin, ...) and gives the sync 102 that carries them, its
+        /// honour with the honour-shop purchases of this connection (honourSpent) that the client still takes off.
+        /// </summary>
         List<OutMessage> ChangePlayerInfo(Action<JsonNode> change)
         {
-            return host.ChangePlayer(account, entry =>
+            List<OutMessage> pushes = host.ChangePlayer(account, entry =>
             {
                 if ((string)entry["type"] != "HPPlayerInfoSync") return false;
                 change(entry["fields"]["PlayerInfos"][0]);
                 return true;
             });
+            foreach (ProtoFiles.HPPlayerInfoSync sync in pushes.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>())
+            {
+                sync.PlayerInfos[0].HonorValue += honourSpent;
+            }
+            return pushes;
         }
 
         /// <summary>Changes the player's state (HPPlayerStateSync: counts, bag size, settings, ...) and gives the sync 107 that carries it.</summary>
