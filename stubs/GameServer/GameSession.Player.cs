@@ -1,14 +1,14 @@
 // Stand-in for the game server (not rebuilt): the player's own requests, answered from the request and the
 // player's file (see GameSession.cs): the mailbox (13001 -> 13002; 13003 takes the mails it names -> 13004, a
 // reward mail's items going into the bag), the settings (201 -> the state sync 107 that carries them), the title
-// worn (206 -> 121 when the title is reached, else the error code 4), the missions (12001 -> 12002; a claim 12003
-// gives the mission's reward of data/missions.json and takes it off the list), the achievements (26001 -> 26002, a
-// claim 26003 -> 26005 and the step's chest 26004 -> 26002, with the rewards of data/quests.json) and gift codes
-// (16001: a valid code of data/cdkeys.json, once a player, sends its reward mail 13002 before 16002; an unknown or
-// used one gets the status that the client shows). At login the offline report 112 gives the time since the role's
-// last logout. What the client is never sent stays in the player's PlayerInfo under names that the class doesn't
-// carry: Mails, Missions and Quests (filled at first from the entries for 13001, 12001 and 26001 in replies.json),
-// ClaimedSteps, UsedCdKeys and LastLogoutTime.
+// worn (206 -> 121 when the title is reached, else the error code 4), the missions (12001 -> 12002, each done at
+// the role's level of its limit; a claim 12003 gives the mission's reward of data/missions.json and takes it off
+// the list), the achievements (26001 -> 26002, a claim 26003 -> 26005 and the step's chest 26004 -> 26002, with
+// the rewards of data/quests.json) and gift codes (16001: a valid code of data/cdkeys.json, once a player, sends
+// its reward mail 13002 before 16002; an unknown or used one gets the status that the client shows). At login the
+// offline report 112 gives the time since the role's last logout. What the client is never sent stays in the
+// player's PlayerInfo under names that the class doesn't carry: Mails, Missions and Quests (filled at first from
+// the entries for 13001, 12001 and 26001 in replies.json), ClaimedSteps, UsedCdKeys and LastLogoutTime.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -230,12 +230,29 @@ namespace GameServer
             Reply(request, replies);
         }
 
-        /// <summary>The player's missions that are not claimed (Tag: the reward can be claimed).</summary>
+        /// <summary>The player's missions that are not claimed (Tag: the reward can be claimed, see Missions).</summary>
         void ListMissions()
         {
             JsonArray missions = null;
-            ChangePlayerInfo(info => missions = (JsonArray)Kept(info, "Missions", (int)ProtoFiles.code.MISSION_LIST_C, "Infos").DeepClone());
+            int level = MainRole(State())?.Level ?? 0;
+            ChangePlayerInfo(info => missions = (JsonArray)Missions(info, level).DeepClone());
             Reply((int)ProtoFiles.code.MISSION_LIST_C, MissionList(missions));
+        }
+
+        /// <summary>
+        /// The player's missions, each one done (Tag) once the main role's level reaches the mission's limit
+        /// (data/missions.json, as mission.xml gives it).
+        /// </summary>
+        JsonArray Missions(JsonNode info, int level)
+        {
+            JsonNode table = host.ReadJson("missions.json");
+            JsonArray list = Kept(info, "Missions", (int)ProtoFiles.code.MISSION_LIST_C, "Infos");
+            foreach (JsonNode mission in list)
+            {
+                JsonNode limit = table[((int)mission["Id"]).ToString()]?["limit"];
+                if (limit != null) mission["Tag"] = level >= (int)limit;
+            }
+            return list;
         }
 
         /// <summary>
@@ -246,9 +263,10 @@ namespace GameServer
         {
             JsonArray missions = null;
             bool claimed = false;
+            int level = MainRole(State())?.Level ?? 0;
             ChangePlayerInfo(info =>
             {
-                JsonArray list = Kept(info, "Missions", (int)ProtoFiles.code.MISSION_LIST_C, "Infos");
+                JsonArray list = Missions(info, level);
                 JsonNode mission = list.FirstOrDefault(m => (int)m["Id"] == claim.Id && (bool)m["Tag"]);
                 if (mission != null) claimed = list.Remove(mission);
                 missions = (JsonArray)list.DeepClone();
@@ -292,15 +310,21 @@ namespace GameServer
                     return;
                 }
                 used.Add(key);
-                JsonArray mails = Kept(info, "Mails", (int)ProtoFiles.code.MAIL_INFO_C, "Mails");
                 mail = reward.DeepClone();
-                mail["Id"] = mails.Select(m => (int)m["Id"]).Concat(mailsSent).DefaultIfEmpty(0).Max() + 1;
-                mail["CreateTime"] = Now();
-                mails.Add(mail.DeepClone());
+                PostMail(info, mail);
             });
             List<OutMessage> replies = mail != null ? MailPush(new[] { mail }) : new List<OutMessage>();
             replies.Add(new OutMessage { Id = (int)ProtoFiles.code.USE_CDK_S, Body = new ProtoFiles.HPUseCdkRet { Status = status } });
             Reply((int)ProtoFiles.code.USE_CDK_C, replies);
+        }
+
+        /// <summary>A new mail into the player's mailbox (PlayerInfo's Mails), given the next Id and the time.</summary>
+        void PostMail(JsonNode info, JsonNode mail)
+        {
+            JsonArray mails = Kept(info, "Mails", (int)ProtoFiles.code.MAIL_INFO_C, "Mails");
+            mail["Id"] = mails.Select(m => (int)m["Id"]).Concat(mailsSent).DefaultIfEmpty(0).Max() + 1;
+            mail["CreateTime"] = Now();
+            mails.Add(mail.DeepClone());
         }
 
         /// <summary>

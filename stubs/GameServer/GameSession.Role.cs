@@ -14,7 +14,8 @@
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
 // one, a challenge (8009) takes one, and the defender list (8001) shows the count kept. The player's own
 // row of the arena (8001, 8007) is the player's main role; a challenge fights the rival of the rank it
-// names (the battle of 204 as an arena fight, 111) and answers 8010 with both rows. The honour shop's
+// names (the battle of 204 as an arena fight, 111) and answers 8010 with both rows, its record going
+// into the player's mails (13002). The honour shop's
 // purchase (19003) and refresh (19005) take their honour from the player's file, the purchase giving its item.
 using System;
 using System.Collections.Generic;
@@ -455,7 +456,7 @@ namespace GameServer
         /// <summary>
         /// A challenge of the rival at the rank it names (a defender of the lists of replies.json for 8001 and 8003)
         /// takes one from the count; the fight (ArenaFight, 111) goes before the reply 8010 with the player's
-        /// own row and the rival's. A rank that no rival holds gets the error code.
+        /// own row and the rival's, then the record's mail (ArenaRecord). A rank that no rival holds gets the error code.
         /// </summary>
         void Challenge(ProtoFiles.HPChallengeDefender challenge)
         {
@@ -473,9 +474,24 @@ namespace GameServer
             ProtoFiles.ArenaItemInfo self = Entry<ProtoFiles.HPArenaDefenderListSyncS>(ARENA_DEFENDER_LIST_C).Self;
             ArenaSelf(self, state);
             ProtoFiles.HPChallengeDefenderRet ret = new ProtoFiles.HPChallengeDefenderRet { ChallengeResult = CHALLENGE_DONE, Self = self, Defender = rival };
-            List<OutMessage> replies = new List<OutMessage> { ArenaFight(state, rival) };
+            OutMessage fight = ArenaFight(state, rival);
+            List<OutMessage> replies = new List<OutMessage> { fight };
             replies.Add(new OutMessage { Id = CHALLENGE_DEFENDER_S, Body = ret });
+            replies.AddRange(ArenaRecord(rival, self, ((ProtoFiles.BattleInfo)fight.Body).fightResult == 1));
             Reply(CHALLENGE_DEFENDER_C, replies);
+        }
+
+        /// <summary>
+        /// The record of a challenge: an ARENA mail 7 (MailIdConfig) put into the player's mails, its Params the
+        /// rival's name (twice), the player's rank, the rival's PlayerId, the result and the rival's CfgItemId
+        /// (UI_LiuYanBanKuang reads the name first and the ids from the end); its push 13002.
+        /// </summary>
+        List<OutMessage> ArenaRecord(ProtoFiles.ArenaItemInfo rival, ProtoFiles.ArenaItemInfo self, bool won)
+        {
+            JsonArray args = new JsonArray(rival.Name, rival.Name, self.Rank.ToString(), rival.PlayerId.ToString(), won ? "won" : "lost", rival.CfgItemId.ToString());
+            JsonNode mail = new JsonObject { ["Type"] = "ARENA", ["Title"] = "Arena", ["MailId"] = 7, ["Content"] = "", ["Params"] = args, ["MailClassify"] = 1 };
+            ChangePlayerInfo(info => PostMail(info, mail));
+            return MailPush(new[] { mail });
         }
 
         /// <summary>

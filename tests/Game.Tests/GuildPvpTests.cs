@@ -323,10 +323,10 @@ namespace Game.Tests
             Assert.Contains("request 19001 -> 19002", game.Log);
             Assert.Equal("Soul Stone I", ((UI.shangdian.UI_ShopItem)arena.m_n43.GetChildAt(0)).m_n3.text);
 
-            // The records are the arena mails of the mail list.
+            // The records are the arena mails of the mail list: the challenge of the test before.
             arena.m_n30.onClick.Call();
             var records = game.WaitFor<UI_jingjijilu_win>("UI_jingjijilu_win");
-            Assert.Equal("Bob", ((UI_LiuYanBanKuang)records.m_n4.GetChildAt(0)).m_n4.text);
+            Assert.Equal("Cid", ((UI_LiuYanBanKuang)records.m_n4.GetChildAt(0)).m_n4.text);
             BackToMain();
         }
 
