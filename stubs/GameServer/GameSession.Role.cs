@@ -5,10 +5,11 @@
 // mount (102 and 127 go out), or, short of gold, answers error 14. A battle (204) is fought on the map
 // that it names: a hang-up moves the player's stage there (107), the drop of that map (data/maps.json)
 // enters the bag (104), the coin and EXP of its award go to the player (102, 103) and the replies of
-// replies.json carry the map, its foe and the drop. A mount's upgrade (4107) takes the fodder named,
-// Times of it, and raises the mount named by its exp (data/mounts.json); the beast of the beast gift
-// comes with the gift's items. A star-up (208) takes the soul stones named and adds their exp to the
-// hero's stars (data/stars.json). A boss attempt bought (11005) and a fast fight (11003, a free one
+// replies.json carry the map, its foe and the drop. A mount's upgrade (4107) takes the fodder its Type
+// names, Times of it, and raises the mount named by its exp (data/mounts.json); the beast of the
+// beast gift comes with the gift's items. A star-up (208) takes the soul stones named, counts them in
+// the day's tries of the VIP level (107) and adds their exp to the hero's stars (data/stars.json).
+// A boss attempt bought (11005) and a fast fight (11003, a free one
 // first, else bought) take the gold that the client shows (data/fights.json) and keep the counts in
 // the state (107); the fast fight reports the player's stage and gives its award. The arena's
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
@@ -52,6 +53,9 @@ namespace GameServer
         /// <summary>The client's error code (errorCode.xml) for too little honour.</summary>
         public const int ERR_HONOUR = 18;
 
+        /// <summary>The client's error code (errorCode.xml) for no star-up tries left today (STAR_STONE_TIMES_NOT_ENOUGH).</summary>
+        public const int ERR_STAR_TRIES = 6005;
+
         /// <summary>HPChallengeDefenderRet.ChallengeResult that HPChallengeDefenderProcess passes on: the fight is over.</summary>
         public const int CHALLENGE_DONE = 2;
 
@@ -63,7 +67,7 @@ namespace GameServer
 
         /// <summary>
         /// The honour spent in the honour shop in this connection, which the client keeps off the honour of each
-        /// 102 (UI_jingji_win.tempCostHonor): ChangePlayerInfo's 102 carries it back.
+        /// 102 (UI_jingji_win.tempCostHonor): Reply adds it back to each 102.
         /// </summary>
         int honourSpent;
 
@@ -171,7 +175,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A mount's upgrade takes Times of the fodder named (ItemID) from the bag (110) and adds
+        /// A mount's upgrade takes Times of the fodder that its Type names (data/mounts.json "fodderTypes": 1 the
+        /// normal, 2 the senior cost of MountsEnhance; the client always sends ItemID 90007) from the bag (110) and adds
         /// Times its exp (data/mounts.json "fodder": the item table's skillExp, which the mounts
         /// window shows) to the mount named; each level's "exp" (MountsEnhance) turns into the next
         /// level, up to the last. The mounts sync 127 follows; short of fodder, the error 3002 answers.
@@ -180,7 +185,8 @@ namespace GameServer
         {
             JsonNode table = host.ReadJson("mounts.json");
             JsonArray levels = table[upgrade.Id.ToString()]?["exp"]?.AsArray();
-            int fodder = (int?)table["fodder"][upgrade.ItemID.ToString()] ?? 0;
+            int itemId = (int?)table["fodderTypes"][upgrade.Type.ToString()] ?? 0;
+            int fodder = (int?)table["fodder"][itemId.ToString()] ?? 0;
             List<OutMessage> state = State();
             ProtoFiles.MountInfo owned = state.Select(m => m.Body).OfType<ProtoFiles.HPMountsInfoSync>().SelectMany(s => s.MountsInfo).FirstOrDefault(m => m.Id == upgrade.Id);
             int times = Math.Max(upgrade.Times, 1);
@@ -189,7 +195,7 @@ namespace GameServer
                 Refuse(MOUNTS_LEVELUP_C, ERR_INVALID);
                 return;
             }
-            List<OutMessage> replies = Pay(state, MOUNTS_LEVELUP_C, 0, 0, upgrade.ItemID, times);
+            List<OutMessage> replies = Pay(state, MOUNTS_LEVELUP_C, 0, 0, itemId, times);
             if (replies == null) return;
             int level = owned.Level, exp = owned.Exp + fodder * times;
             while (level < levels.Count && exp >= (int)levels[level - 1])
@@ -213,7 +219,8 @@ namespace GameServer
         /// their exp (data/stars.json "stones": the item table's stoneExp) to the hero's StarExp;
         /// each star's exp (starLevelExp, by the hero's ItemId) turns into the next star, up to the
         /// last. The hero goes back in the role sync 103, which redraws the star-up window; short of
-        /// stones, the error 10 answers.
+        /// stones, the error 10 answers. Each stone is a try of the day (StarStoneTimes, 107); past the
+        /// tries of the VIP level (stars.json "tries": vipPrivilege's starStoneTimes), the error 6005 answers.
         /// </summary>
         void StarUp(ProtoFiles.HPRoleIncStarExp star)
         {
@@ -229,7 +236,14 @@ namespace GameServer
                 Refuse(ROLE_INC_STAR_EXP_C, ERR_INVALID);
                 return;
             }
-            List<OutMessage> replies = new List<OutMessage>();
+            JsonArray tries = table["tries"].AsArray();
+            int used = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().First().StarStoneTimes + star.ItemId.Count;
+            if (used > (int)tries[Math.Min(PlayerInfo(state).VipLevel, tries.Count - 1)])
+            {
+                Refuse(ROLE_INC_STAR_EXP_C, ERR_STAR_TRIES);
+                return;
+            }
+            List<OutMessage> replies = ChangeState(fields => fields["StarStoneTimes"] = used);
             int level = hero.StarLevel, exp = hero.StarExp;
             foreach (KeyValuePair<int, int> stone in stones)
             {

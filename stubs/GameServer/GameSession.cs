@@ -174,22 +174,17 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Changes the player's own values (PlayerInfo: gold, coin, ...) and gives the sync 102 that carries them, its
-        /// honour with the honour-shop purchases of this connection (honourSpent) that the client still takes off.
+        /// Changes the player's own values (PlayerInfo: gold, coin, ...) and gives the sync 102 that carries them
+        /// (Reply adds back the honour-shop purchases of this connection).
         /// </summary>
         List<OutMessage> ChangePlayerInfo(Action<JsonNode> change)
         {
-            List<OutMessage> pushes = host.ChangePlayer(account, entry =>
+            return host.ChangePlayer(account, entry =>
             {
                 if ((string)entry["type"] != "HPPlayerInfoSync") return false;
                 change(entry["fields"]["PlayerInfos"][0]);
                 return true;
             });
-            foreach (ProtoFiles.HPPlayerInfoSync sync in pushes.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>())
-            {
-                sync.PlayerInfos[0].HonorValue += honourSpent;
-            }
-            return pushes;
         }
 
         /// <summary>Changes the player's state (HPPlayerStateSync: counts, bag size, settings, ...) and gives the sync 107 that carries it.</summary>
@@ -461,6 +456,8 @@ namespace GameServer
         /// A sweep of the map that the request names takes an attempt: an elite map's (a map of the
         /// player's HPEliteMapInfoSync) or a boss map's, left in the state sync 107; its award is
         /// that of the entry for 11007 in replies.json, whose coin and EXP go to the player (102, 103).
+        /// As a battle's, the map's drop (data/maps.json) enters the bag (104) and is the award's drop;
+        /// the coin that the drop's equipment sold for (sellCoin) goes to the player too.
         /// </summary>
         void Sweep(ProtoFiles.HPBossWipe wipe)
         {
@@ -474,11 +471,23 @@ namespace GameServer
                 entry["fields"][times] = (int)entry["fields"][times] - 1;
                 return true;
             });
+            ProtoFiles.DropAward drop = new ProtoFiles.DropAward();
+            foreach (JsonNode item in host.ReadJson("maps.json")[wipe.mapId.ToString()]?["drop"]?.AsArray() ?? new JsonArray())
+            {
+                replies.AddRange(AddItem((int)item["itemId"], (int)item["count"]));
+                drop.item.Add(new ProtoFiles.DropAward.Item { itemId = (int)item["itemId"], itemCount = (int)item["count"], itemType = GOODS_ITEM });
+            }
             foreach (OutMessage reply in host.Replies(BOSS_WIPE_C))
             {
                 ProtoFiles.HPBossWipeRet ret = reply.Body as ProtoFiles.HPBossWipeRet;
-                if (ret != null) ret.mapId = wipe.mapId;
-                if (ret != null) replies.AddRange(GiveAward(ret.award));
+                if (ret != null)
+                {
+                    ret.mapId = wipe.mapId;
+                    if (drop.item.Count > 0) ret.award.drop = drop;
+                    replies.AddRange(GiveAward(ret.award));
+                    long sold = ret.award.drop?.detailEquip.Sum(e => (long)e.sellCoin) ?? 0;
+                    if (sold > 0) replies.AddRange(ChangePlayerInfo(info => info["Coin"] = (long)info["Coin"] + sold));
+                }
                 replies.Add(reply);
             }
             Reply(BOSS_WIPE_C, replies);
@@ -546,10 +555,17 @@ namespace GameServer
             return info != null ? info.PlayerId : 0;
         }
 
-        /// <summary>Logs "request N -> ids" and sends the messages in order.</summary>
+        /// <summary>
+        /// Logs "request N -> ids" and sends the messages in order. Each sync 102 carries its honour with the
+        /// honour-shop purchases of this connection (honourSpent) added back, as the client takes them off every 102.
+        /// </summary>
         void Reply(int request, List<OutMessage> messages)
         {
             host.Log("tcp: request " + request + " -> " + string.Join(", ", messages.Select(r => r.Id)));
+            foreach (ProtoFiles.HPPlayerInfoSync sync in messages.Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>())
+            {
+                sync.PlayerInfos.ForEach(info => info.HonorValue += honourSpent);
+            }
             SendAll(messages);
         }
 

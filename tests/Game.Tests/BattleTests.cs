@@ -164,7 +164,7 @@ namespace Game.Tests
             var row = (UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(0);
             row.m_n27.onClick.Call();
             var sweep = game.WaitFor<UI_bosssaodang_win>("UI_bosssaodang_win");
-            Assert.Contains("request 11007 -> 107, 102, 103, 11008", game.Log);
+            Assert.Contains("request 11007 -> 107, 104, 102, 103, 11008", game.Log);
             Assert.Equal("Sweep of Yellow Turban Camp", sweep.m_n4.text);
             Assert.Equal(times - 1, map.BossTimes);
             Assert.True(game.RunUntil(() => ServerDataManager.instance.mUserPlayerInfo.Coin == coin + 300), ServerDataManager.instance.mUserPlayerInfo.Coin + " for " + coin);
@@ -285,7 +285,7 @@ namespace Game.Tests
                 int times = boss.EliteTimes;
                 boss.m_n12.onClick.Call();
                 var won = game.WaitFor<UI_zhandoushengli_win>("UI_zhandoushengli_win");
-                Assert.Contains("request 11007 -> 107, 102, 103, 11008", game.Log);
+                Assert.Contains("request 11007 -> 107, 104, 102, 103, 11008", game.Log);
                 Assert.True(game.RunUntil(() => won.m_n10.numChildren == 1));
                 Assert.Equal("Hulao Gate", won.m_n28.text);
                 Assert.Equal(times - 1, boss.EliteTimes);

@@ -160,8 +160,9 @@ namespace Game.Tests
             star.m_n8.onClick.Call();
             Assert.Equal("80/100", star.m_n105.text);
             star.m_n10.onClick.Call();
-            Assert.True(game.RunUntil(() => game.Count("request 208 -> 110, 103") == 1));
+            Assert.True(game.RunUntil(() => game.Count("request 208 -> 107, 110, 103") == 1));
             game.RunFrames(5);
+            Assert.EndsWith("3/5", star.m_n18.text);
             Assert.Equal("80/100", star.m_n105.text);
             Assert.Equal("1" + Lang("@Star"), star.m_n24.text);
             Assert.Equal(0, UserItemManager.getCountByItemId(90004));
