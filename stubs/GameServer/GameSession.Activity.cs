@@ -4,13 +4,14 @@
 // out, and the kill ranking is the entry's LastBossInfo; a rebirth takes its gold and the enhanced one costs
 // REBIRTH_STEP more each time. The multi-player dungeon's hire (25039, 25041) marks the hired player and puts him
 // into the player's room; its shop (25005, 25007) takes the points or refuses when they are short. The treasure raid
-// (82401, 82403), find treasure (82701, 82703), the eight-trigram wheel (84005, 84007, 84009) and the tribal awards
-// (82501, 82503) keep their counts for the connection; the lucky roulette and its points shop (81801, 81805, 81803),
-// the money roulette (84001, 84003), the lucky box (81901, 81903), the word exchange (80501, 80503) and the
-// expedition donation (81401, 81405; its ranking 81403 has the player's row) keep theirs in the player's PlayerInfo
-// (Roulette, RouletteMoney, LuckyBox, WordsExchange, ExpeditionArmory, ExpeditionRanking). Each takes its cost, puts
-// its rewards into the bag and refuses when what it uses runs out. Each starts from its info entry in replies.json;
-// the values of the client's tables come from data/activities.json.
+// (82401, 82403), find treasure (82701, 82703) and the eight-trigram wheel (84005, 84007, 84009) keep their counts
+// for the connection; the lucky roulette and its points shop (81801, 81805, 81803), the money roulette (84001,
+// 84003), the lucky box (81901, 81903), the word exchange (80501, 80503), the tribal awards (82501, 82503), the
+// limited sale (81501, 81503) and the expedition donation (81401, 81405; its ranking 81403 has the player's row) keep
+// theirs in the player's PlayerInfo (Roulette, RouletteMoney, LuckyBox, WordsExchange, Tribe, TimeLimitPurchase,
+// ExpeditionArmory, ExpeditionRanking). Each takes its cost, puts its rewards into the bag and refuses when what it
+// uses runs out. Each starts from its info entry in replies.json; the values of the client's tables come from
+// data/activities.json.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -48,6 +49,9 @@ namespace GameServer
         public const int WORDS_EXCHANGE_INFO_S = 80502;
         public const int WORDS_EXCHANGE_C = 80503;
         public const int WORDS_EXCHANGE_S = 80504;
+        public const int TIME_LIMIT_PURCHASE_INFO_C = 81501;
+        public const int TIME_LIMIT_PURCHASE_INFO_S = 81502;
+        public const int TIME_LIMIT_BUY_C = 81503;
         public const int ROULETTE_INFO_C = 81801;
         public const int ROULETTE_INFO_S = 81802;
         public const int ROULETTE_CREDITS_EXCHANGE_C = 81803;
@@ -87,6 +91,7 @@ namespace GameServer
         public const int LIGHT_TIMES_NOT_ENOUGH = 82501;
         public const int ACTIVITY_AWARDS_HAS_GOT = 80107;
         public const int DAYLI_TIMES_LIMIT = 80109;
+        public const int TIME_LIMIT_ALL_BUY_TIMES_LIMIT = 81503;
         public const int ROULETTE_TIMES_LACK = 81801;
         public const int ROULETTE_CREDITS_LACK = 81802;
 
@@ -108,7 +113,6 @@ namespace GameServer
         int raiderFound;
         ProtoFiles.HPFindTreasureInfoRet findTreasure;
         ProtoFiles.HPRouletteGossipInfoRet gossip;
-        ProtoFiles.HPCommendationTribe tribe;
 
         bool HandleActivity(int id, byte[] body)
         {
@@ -196,6 +200,12 @@ namespace GameServer
                     return true;
                 case COMMENDATION_TRIBE_LUCK_C:
                     TribeDraw();
+                    return true;
+                case TIME_LIMIT_PURCHASE_INFO_C:
+                    Reply(id, Answer(TIME_LIMIT_PURCHASE_INFO_S, TimeLimit()));
+                    return true;
+                case TIME_LIMIT_BUY_C:
+                    TimeLimitBuy(Read<ProtoFiles.HPTimeLimitBuy>(body));
                     return true;
                 case EXPEDITION_ARMORY_INFO_C:
                     Reply(id, Answer(EXPEDITION_ARMORY_INFO_S, Armory()));
@@ -634,10 +644,9 @@ namespace GameServer
             Reply(WORDS_EXCHANGE_C, replies);
         }
 
-        ProtoFiles.HPCommendationTribe Tribe()
+        ProtoFiles.HPCommendationTribe Tribe(Action<JsonNode> change = null)
         {
-            if (tribe == null) tribe = Entry<ProtoFiles.HPCommendationTribe>(COMMENDATION_TRIBE_INFO_C);
-            return tribe;
+            return Counts<ProtoFiles.HPCommendationTribe>("Tribe", COMMENDATION_TRIBE_INFO_C, change);
         }
 
         /// <summary>
@@ -647,18 +656,54 @@ namespace GameServer
         /// </summary>
         void TribeDraw()
         {
-            JsonNode stage = host.ReadJson("activities.json")["tribeAward"][Tribe().curStage.ToString()];
+            ProtoFiles.HPCommendationTribe tribe = Tribe();
+            JsonNode stage = host.ReadJson("activities.json")["tribeAward"][tribe.curStage.ToString()];
             if (stage == null || tribe.leftCount < (int)stage["score"])
             {
                 Refuse(COMMENDATION_TRIBE_LUCK_C, LIGHT_TIMES_NOT_ENOUGH);
                 return;
             }
-            tribe.leftCount -= (int)stage["score"];
+            Tribe(t => t["leftCount"] = tribe.leftCount - (int)stage["score"]);
             List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
             List<OutMessage> replies = Give((string)stage["award"], shown);
             replies.Add(RewardPush(shown));
             replies.Add(new OutMessage { Id = COMMENDATION_TRIBE_LUCK_S, Body = new ProtoFiles.HPCommendationTribeLuck { rewards = (string)stage["award"] } });
             Reply(COMMENDATION_TRIBE_LUCK_C, replies);
+        }
+
+        ProtoFiles.TimeLimitPurchase TimeLimit(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.TimeLimitPurchase>("TimeLimitPurchase", TIME_LIMIT_PURCHASE_INFO_C, change);
+        }
+
+        /// <summary>
+        /// An offer of the limited sale (timeLimitPurchase in activities.json) takes the gold of the price shown
+        /// and goes into the bag; its purchases (buyTimes) and its stock left (leftBuyTimes, -1 without a limit)
+        /// are counted. The gold (102), the items (104) and the reward push 109 go before the info 81502. An offer
+        /// bought to its limit or with no stock left is refused (error 81503), short gold too (error 14).
+        /// </summary>
+        void TimeLimitBuy(ProtoFiles.HPTimeLimitBuy buy)
+        {
+            JsonNode offer = host.ReadJson("activities.json")["timeLimitPurchase"][buy.cfgId.ToString()];
+            ProtoFiles.TimeLimitItem item = TimeLimit().timeLimitItems.FirstOrDefault(i => i.id == buy.cfgId);
+            if (offer == null || item == null || item.buyTimes >= (int)offer["limit"] || item.leftBuyTimes == 0)
+            {
+                Refuse(TIME_LIMIT_BUY_C, offer == null || item == null ? ERR_INVALID : TIME_LIMIT_ALL_BUY_TIMES_LIMIT);
+                return;
+            }
+            List<OutMessage> replies = Pay(State(), TIME_LIMIT_BUY_C, 0, (int)offer["price"], 0, 0);
+            if (replies == null) return;
+            ProtoFiles.TimeLimitPurchase counts = TimeLimit(c =>
+            {
+                JsonNode bought = c["timeLimitItems"].AsArray().First(i => (int)i["id"] == buy.cfgId);
+                bought["buyTimes"] = item.buyTimes + 1;
+                if (item.leftBuyTimes > 0) bought["leftBuyTimes"] = item.leftBuyTimes - 1;
+            });
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            replies.AddRange(Give((string)offer["items"], shown));
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = TIME_LIMIT_PURCHASE_INFO_S, Body = counts });
+            Reply(TIME_LIMIT_BUY_C, replies);
         }
 
         ProtoFiles.HPExpeditionArmoryInfoRet Armory(Action<JsonNode> change = null)

@@ -83,6 +83,9 @@ namespace GameServer
         public const int MESSAGE_SHIELD_C = 17015;
         public const int MESSAGE_SHIELD_S = 17016;
 
+        /// <summary>The error of a join by a role whose power (fight) is under the guild's BattleLimit.</summary>
+        public const int FIGHT_VALUE_NOT_ENOUGH = 8001;
+
         /// <summary>HPMsgShield.Type: a block, and its undoing (UI_haoyou.ShiledFriend, CancelShiled).</summary>
         const int SHIELD_ON = 1, SHIELD_OFF = 2;
 
@@ -388,7 +391,8 @@ namespace GameServer
         /// Joining (the guild the request names) or leaving the player's guild; or the leader's operation on the member
         /// the request names: hand over the lead, promote to vice leader, demote, or kick. Each changes that member in
         /// data/guilds.json and answers with what it changes: the guild's entry for the player's own guild or position,
-        /// the guild's info and member list for another member.
+        /// the guild's info and member list for another member. A join with the main role's fight under the guild's
+        /// BattleLimit is refused (error 8001).
         /// </summary>
         void OperateGuild(ProtoFiles.HPAllianceOperC oper)
         {
@@ -400,6 +404,12 @@ namespace GameServer
             {
                 case OPER_JOIN:
                     JsonObject joining = PlayerMember(POS_MEMBER);
+                    JsonNode target = guildId == 0 ? ReadGuilds()[oper.TargetId.ToString()] : null;
+                    if (target != null && (int)joining["BattlePoint"] < ((int?)target["Info"]["BattleLimit"] ?? 0))
+                    {
+                        Refuse(ALLIANCE_OPER_C, FIGHT_VALUE_NOT_ENOUGH);
+                        return;
+                    }
                     JsonNode joined = null;
                     ChangeGuilds(guilds =>
                     {

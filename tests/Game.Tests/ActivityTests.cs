@@ -144,10 +144,22 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => page.m_n10.numChildren == 2));
             var offer = (UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(0);
             Assert.Equal("Bought 0/2", offer.m_n3.text);
+            // The offer takes its price shown (50 gold) from the player's file, which gets it first so that the
+            // shared run's gold stays as it was.
+            string account = GameLogic.SerializeManager.Instance.GetContent("Account");
+            int Gold() => game.Server.LoadPlayer(account).Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>().First().PlayerInfos[0].Gold;
+            int gold = Gold() + 50;
+            game.Server.ChangePlayer(account, e =>
+            {
+                if ((string)e["type"] != "HPPlayerInfoSync") return false;
+                e["fields"]["PlayerInfos"][0]["Gold"] = gold;
+                return true;
+            });
             int sent = Requests(81503);
             offer.m_n48.onClick.Call();
             Assert.True(Sent(81503, sent));
             Assert.True(game.RunUntil(() => ((UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(0)).m_n3.text == "Bought 1/2"));
+            Assert.Equal(gold - 50, Gold());
 
             // The second offer needs VIP 3: the client's check answers and nothing is sent.
             var pack = (UI.Activity_timeLimitPurchasing.UI_XianShiXianGouXiaoKuang)page.m_n10.GetChildAt(1);
