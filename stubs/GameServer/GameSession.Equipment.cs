@@ -60,7 +60,7 @@ namespace GameServer
         public const int GEM_COMPOUND_S = 81704;
 
         /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
-        const int ERR_REPUTATION = 20;
+        const int ERR_REPUTATION = 20, ERR_SMELT_VALUE = 5013, ERR_GEM_COMPOUND = 81703;
 
         /// <summary>The error code whose text says the bag was expanded; the client then redraws the bag.</summary>
         const int ERR_BAG_EXPANDED = 5026;
@@ -461,7 +461,7 @@ namespace GameServer
             int need = (int)host.ReadJson("equips.json")[equipId.ToString()]["forgeSmeltNeed"];
             if (player == null || player.SmeltValue < need)
             {
-                Refuse(EQUIP_SMELT_CREATE_C, ERR_INVALID);
+                Refuse(EQUIP_SMELT_CREATE_C, player == null ? ERR_INVALID : ERR_SMELT_VALUE);
                 return;
             }
             List<OutMessage> replies = ChangePlayerInfo(info => info["SmeltValue"] = player.SmeltValue - need);
@@ -475,7 +475,8 @@ namespace GameServer
         /// An item use (data/items.json, from the client's item table) is done ItemCount times, or
         /// as often as the bag and the coin allow: each takes "count" of the item and "coin" coin,
         /// and gives one of the item it "makes" (the next gem, the merged stone) or its "gainCoin".
-        /// The reply names the item made (0 when nothing was used); coin short of one use is refused.
+        /// The reply names the item made (0 when nothing was used); coin or items short of one use
+        /// are refused.
         /// </summary>
         void UseItem(ProtoFiles.HPItemUse use)
         {
@@ -486,6 +487,11 @@ namespace GameServer
             int coin = (int)(PlayerInfo(state)?.Coin ?? 0);
             int count = (int?)rule?["count"] ?? 0, price = (int?)rule?["coin"] ?? 0;
             int times = rule == null || count <= 0 ? 0 : Math.Min(Math.Max(use.ItemCount, 1), held / count);
+            if (count > 0 && times == 0)
+            {
+                Refuse(ITEM_USE_C, ITEM_NOT_ENOUGH);
+                return;
+            }
             if (times > 0 && coin < price)
             {
                 Refuse(ITEM_USE_C, ERR_COIN);
@@ -533,7 +539,8 @@ namespace GameServer
         /// <summary>
         /// The gem named and the material gem chosen leave the bag (110) and the next gem (the
         /// gem's id + 1, as the client shows it) enters it (104), for the gold of that pair in
-        /// data/forge.json "gemCompound" (the client's GemCompoundHelp).
+        /// data/forge.json "gemCompound" (the client's GemCompoundHelp, less the pairs whose next
+        /// gem item.xml lacks: those are refused).
         /// </summary>
         void CompoundGem(ProtoFiles.HPGemCompound compound)
         {
@@ -544,7 +551,7 @@ namespace GameServer
             Dictionary<int, int> need = new[] { compound.levelUpGemItemId, compound.costGemItemId }.GroupBy(i => i).ToDictionary(g => g.Key, g => g.Count());
             if (gold == null || need.Any(n => (held.TryGetValue(n.Key, out int c) ? c : 0) < n.Value))
             {
-                Refuse(GEM_COMPOUND_C, ERR_INVALID);
+                Refuse(GEM_COMPOUND_C, gold == null ? ERR_GEM_COMPOUND : ERR_INVALID);
                 return;
             }
             List<OutMessage> replies = Pay(state, GEM_COMPOUND_C, 0, gold.Value, 0, 0);

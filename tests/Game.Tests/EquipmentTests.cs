@@ -142,7 +142,7 @@ namespace Game.Tests
                 // The two refine lines' locks are check buttons: two taps tick both and the two-lock price shows.
                 refine.m_n29.onClick.Call();
                 refine.m_n32.onClick.Call();
-                Assert.StartsWith("50: ", refine.m_n48.text);
+                Assert.StartsWith(" 50 (owned ", refine.m_n48.text);
                 Reply(() => refine.m_n49.onClick.Call(), 5033, 5010);
             }
             finally { Home(); }
