@@ -321,8 +321,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The guild switch (114), the guild's info (9024) and the player's entry (9021) for the guild the player is a
-        /// member of; without one the switch is off and the entry says so.
+        /// The guild switch (114), the player's entry (9021) and the guild's info (9024) for the guild the player is a
+        /// member of; without one the switch is off and the entry says so. The entry goes first: the info refreshes a
+        /// guild window kept from an earlier guild, which reads the player's entry.
         /// </summary>
         List<OutMessage> GuildEntry(JsonNode guild)
         {
@@ -340,8 +341,8 @@ namespace GameServer
             return new List<OutMessage>
             {
                 new OutMessage { Id = ALLIANCE_SWITCH_S, Body = new ProtoFiles.HPAllianceSwitch { Tag = true, AllianceId = guildId } },
-                GuildInfo(guild),
                 new OutMessage { Id = ALLIANCE_ENTER_S, Body = new ProtoFiles.HPAllianceEnterS { HasAlliance = true, MyInfo = me } },
+                GuildInfo(guild),
             };
         }
 

@@ -69,7 +69,7 @@ namespace Game.Tests
             create.m_n13.text = "Lions";
             create.m_n11.onClick.Call();
             var guild = game.WaitFor<UI_JunTuan_win>("UI_JunTuan_win");
-            Assert.Contains("request 9001 -> 102, 114, 9024, 9021", game.Log);
+            Assert.Contains("request 9001 -> 102, 114, 9021, 9024", game.Log);
             Assert.True(game.RunUntil(() => guild.m_n25.text == "Lions"));
 
             // The notice typed is the guild's.
