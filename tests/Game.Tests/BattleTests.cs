@@ -203,9 +203,10 @@ namespace Game.Tests
             var row = (UI.ditu_xin.UI_XiaoKuang)map.m_n6.GetChildAt(0);
             while (map.BossTimes > 0)
             {
+                int times = map.BossTimes;
                 row.m_n27.onClick.Call();
                 game.WaitFor<UI_bosssaodang_win>("UI_bosssaodang_win").m_n9.onClick.Call();
-                game.RunFrames(5);
+                game.RunUntil(() => map.BossTimes < times);
             }
             int sweeps = game.Count("request 11007 ->");
 

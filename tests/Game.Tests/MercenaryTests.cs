@@ -161,7 +161,7 @@ namespace Game.Tests
             Assert.Equal("80/100", star.m_n105.text);
             star.m_n10.onClick.Call();
             Assert.True(game.RunUntil(() => game.Count("request 208 -> 107, 110, 103") == 1));
-            game.RunFrames(5);
+            game.RunUntil(() => UserItemManager.getCountByItemId(90004) == 0);
             Assert.EndsWith("3/5", star.m_n18.text);
             Assert.Equal("80/100", star.m_n105.text);
             Assert.Equal("1" + Lang("@Star"), star.m_n24.text);
