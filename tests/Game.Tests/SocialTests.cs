@@ -201,6 +201,14 @@ namespace Game.Tests
 
             info.m_n54.onClick.Call();
             var set = game.WaitFor<UI.gerenxinxi.UI_guajishezhi_win>("UI_guajishezhi_win");
+            // A switch changed and cancelled shows its saved value again when the window reopens.
+            var show = (GButton)((UI.gerenxinxi.UI_yipai)set.m_n11.GetChildAt(1)).m_n1;
+            bool saved = show.selected;
+            show.onClick.Call();
+            set.m_n16.onClick.Call();
+            Assert.True(game.RunUntil(() => !set.isShowing));
+            info.m_n54.onClick.Call();
+            Assert.True(game.RunUntil(() => set.isShowing) && show.selected == saved);
             sent = Requests(201);
             set.m_n17.onClick.Call();
             Assert.True(Sent(201, sent));

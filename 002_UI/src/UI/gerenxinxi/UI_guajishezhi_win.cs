@@ -180,12 +180,7 @@ namespace UI.gerenxinxi
             _setting.Add(ServerDataManager.instance.PlayerStateInfo.SoundOn > 0);
             for (int i = 0; i < _setting.Count; i++)
             {
-                // Only sets buttons to selected; a button whose setting is false keeps its current
-                // state.
-                if (_setting[i])
-                {
-                    (_settingItems[i].m_n1 as GButton).selected = true;
-                }
+                (_settingItems[i].m_n1 as GButton).selected = _setting[i];
             }
         }
 
