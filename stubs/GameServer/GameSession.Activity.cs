@@ -11,7 +11,11 @@
 // theirs in the player's PlayerInfo (Roulette, RouletteMoney, LuckyBox, WordsExchange, Tribe, TimeLimitPurchase,
 // ExpeditionArmory, ExpeditionRanking). Each takes its cost, puts its rewards into the bag and refuses when what it
 // uses runs out. Each starts from its info entry in replies.json; the values of the client's tables come from
-// data/activities.json.
+// data/activities.json. The recharge and spending tiers (80201, 80203, 81001, 81003, 80401, 80403) and the login
+// days (81601, 81603) give a tier that the player's Recharge, gold spent (GoldSpent, counted as gold is paid) or
+// days of login (counted at each day's first login) reach, each claim kept in the player's file (AccRecharge,
+// SingleRecharge, AccConsume, AccLogin); the VIP welfare (81201, 81203) gives the VIP level's gift once a day
+// (VipWelfareDay); the rank gift (83101) shows the rank of the player's arena row.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -83,6 +87,28 @@ namespace GameServer
         public const int ROULETTE_MONEY_INFO_S = 84002;
         public const int ROULETTE_MONEY_ROTATE_C = 84003;
         public const int ROULETTE_MONEY_ROTATE_S = 84004;
+        public const int ACC_RECHARGE_INFO_C = 80201;
+        public const int ACC_RECHARGE_INFO_S = 80202;
+        public const int GET_ACC_RECHARGE_AWARD_C = 80203;
+        public const int GET_ACC_RECHARGE_AWARD_S = 80204;
+        public const int ACC_CONSUME_INFO_C = 80401;
+        public const int ACC_CONSUME_INFO_S = 80402;
+        public const int GET_ACC_CONSUME_AWARD_C = 80403;
+        public const int GET_ACC_CONSUME_AWARD_S = 80404;
+        public const int SINGLE_RECHARGE_INFO_C = 81001;
+        public const int SINGLE_RECHARGE_INFO_S = 81002;
+        public const int SINGLE_RECHARGE_AWARD_C = 81003;
+        public const int SINGLE_RECHARGE_AWARD_S = 81004;
+        public const int VIP_WELFARE_INFO_C = 81201;
+        public const int VIP_WELFARE_INFO_S = 81202;
+        public const int VIP_WELFARE_AWARD_C = 81203;
+        public const int VIP_WELFARE_AWARD_S = 81204;
+        public const int ACC_LOGIN_INFO_C = 81601;
+        public const int ACC_LOGIN_INFO_S = 81602;
+        public const int ACC_LOGIN_AWARDS_C = 81603;
+        public const int ACC_LOGIN_AWARDS_S = 81604;
+        public const int RANK_GIFT_INFO_C = 83101;
+        public const int RANK_GIFT_INFO_S = 83102;
 
         /// <summary>Error codes of the refusals (ProtoFiles.error), with their text in the client's errorCode table.</summary>
         public const int PLAYER_NOT_FOUND = 17;
@@ -94,6 +120,10 @@ namespace GameServer
         public const int TIME_LIMIT_ALL_BUY_TIMES_LIMIT = 81503;
         public const int ROULETTE_TIMES_LACK = 81801;
         public const int ROULETTE_CREDITS_LACK = 81802;
+        public const int VIP_LEVEL_LOW = 16;
+        public const int RECHARGE_NUM_LACK = 80106;
+        public const int ACC_CONSUME_NOT_REACH = 80108;
+        public const int ACC_LOGIN_DAYS_LACK = 81601;
 
         /// <summary>The kind of goods (ResPropertyConfig) of the player's own values, and the gold among them.</summary>
         public const int GOODS_PLAYER_ATTR = 10000, ATTR_GOLD = 1001;
@@ -215,6 +245,41 @@ namespace GameServer
                     return true;
                 case EXPEDITION_ARMORY_USE_ITEM_C:
                     Donate(Read<ProtoFiles.HPExpeditionArmoryItemUse>(body));
+                    return true;
+                case ACC_RECHARGE_INFO_C:
+                    Reply(id, Answer(ACC_RECHARGE_INFO_S, AccRecharge()));
+                    return true;
+                case GET_ACC_RECHARGE_AWARD_C:
+                    AccRechargeClaim(Read<ProtoFiles.HPGetAccRechargeAward>(body).AwardCfgId);
+                    return true;
+                case SINGLE_RECHARGE_INFO_C:
+                    Reply(id, Answer(SINGLE_RECHARGE_INFO_S, SingleRecharge()));
+                    return true;
+                case SINGLE_RECHARGE_AWARD_C:
+                    SingleRechargeClaim(Read<ProtoFiles.HPSingleRechargeAwards>(body).AwardCfgId);
+                    return true;
+                case ACC_CONSUME_INFO_C:
+                    Reply(id, Answer(ACC_CONSUME_INFO_S, AccConsume()));
+                    return true;
+                case GET_ACC_CONSUME_AWARD_C:
+                    AccConsumeClaim(Read<ProtoFiles.HPGetAccConsumeAward>(body).AwardCfgId);
+                    return true;
+                case ACC_LOGIN_INFO_C:
+                    Reply(id, Answer(ACC_LOGIN_INFO_S, AccLogin()));
+                    return true;
+                case ACC_LOGIN_AWARDS_C:
+                    AccLoginClaim(Read<ProtoFiles.HPAccLoginAwards>(body).rewwardDay);
+                    return true;
+                case VIP_WELFARE_INFO_C:
+                    Reply(id, Answer(VIP_WELFARE_INFO_S, new ProtoFiles.HPVipWelfareInfoRet { awardStatus = VipWelfareToday() ? 1 : 0 }));
+                    return true;
+                case VIP_WELFARE_AWARD_C:
+                    VipWelfareClaim();
+                    return true;
+                case RANK_GIFT_INFO_C:
+                    ProtoFiles.HPRankGiftRet gift = Entry<ProtoFiles.HPRankGiftRet>(id);
+                    gift.ArenaRankInfo = new ProtoFiles.HPRankGiftInfo { SelfRank = Entry<ProtoFiles.HPArenaDefenderListSyncS>(ARENA_DEFENDER_LIST_C).Self.Rank };
+                    Reply(id, Answer(RANK_GIFT_INFO_S, gift));
                     return true;
             }
             return false;
@@ -760,6 +825,170 @@ namespace GameServer
                 ArmoryTotal(r => r["selfTotalExp"] = ((int?)r["selfTotalExp"] ?? 0) + exp);
             }
             Reply(EXPEDITION_ARMORY_USE_ITEM_C, replies);
+        }
+
+        /// <summary>
+        /// A claim of a tier of table (activities.json: its sum and awards) that the player's total reaches and that
+        /// the claimed ids (got) don't hold: its awards go into the bag (104) with the reward push 109; then keep
+        /// marks it claimed in the player's file. A tier claimed is refused (error 80107), one not reached with
+        /// the code short names; this gives null then.
+        /// </summary>
+        List<OutMessage> ClaimTier(int request, string table, int tier, int total, List<int> got, int shortCode, Action keep)
+        {
+            JsonNode row = host.ReadJson("activities.json")[table][tier.ToString()];
+            int error = row == null ? ERR_INVALID : got.Contains(tier) ? ACTIVITY_AWARDS_HAS_GOT : total < (int)row["sum"] ? shortCode : 0;
+            if (error != 0)
+            {
+                Refuse(request, error);
+                return null;
+            }
+            keep();
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give((string)row["awards"], shown);
+            replies.Add(RewardPush(shown));
+            return replies;
+        }
+
+        /// <summary>The gold that the player's file says was recharged (PlayerInfo's Recharge; no purchase here adds to it).</summary>
+        int Recharged()
+        {
+            return PlayerInfo(State())?.Recharge ?? 0;
+        }
+
+        /// <summary>The recharge total (80202): the player's Recharge, with the tiers claimed (AccRecharge in the player's file).</summary>
+        ProtoFiles.HPAccRechargeInfoRet AccRecharge(Action<JsonNode> change = null)
+        {
+            ProtoFiles.HPAccRechargeInfoRet info = Counts<ProtoFiles.HPAccRechargeInfoRet>("AccRecharge", ACC_RECHARGE_INFO_C, change);
+            info.AccRechargeGold = Recharged();
+            return info;
+        }
+
+        void AccRechargeClaim(int tier)
+        {
+            ProtoFiles.HPAccRechargeInfoRet info = AccRecharge();
+            List<OutMessage> replies = ClaimTier(GET_ACC_RECHARGE_AWARD_C, "accRecharge", tier, info.AccRechargeGold, info.GotAwardCfgId,
+                RECHARGE_NUM_LACK, () => AccRecharge(c => c["GotAwardCfgId"].AsArray().Add(tier)));
+            if (replies == null) return;
+            replies.Add(new OutMessage { Id = GET_ACC_RECHARGE_AWARD_S, Body = new ProtoFiles.HPGetAccRechargeAwardRet { GotAwardCfgId = tier, SurplusTime = info.SurplusTime } });
+            Reply(GET_ACC_RECHARGE_AWARD_C, replies);
+        }
+
+        /// <summary>The single-recharge tiers (81002): those that the player's Recharge reaches and that are not claimed (SingleRecharge in the player's file) can be claimed.</summary>
+        ProtoFiles.HPSingleRechargeInfoRet SingleRecharge(Action<JsonNode> change = null)
+        {
+            ProtoFiles.HPSingleRechargeInfoRet info = Counts<ProtoFiles.HPSingleRechargeInfoRet>("SingleRecharge", SINGLE_RECHARGE_INFO_C, change);
+            int recharged = Recharged();
+            info.CanGetAwardCfgId.Clear();
+            foreach (KeyValuePair<string, JsonNode> tier in host.ReadJson("activities.json")["singleRecharge"].AsObject())
+            {
+                if (recharged >= (int)tier.Value["sum"] && !info.GotAwardCfgId.Contains(int.Parse(tier.Key))) info.CanGetAwardCfgId.Add(int.Parse(tier.Key));
+            }
+            return info;
+        }
+
+        void SingleRechargeClaim(int tier)
+        {
+            ProtoFiles.HPSingleRechargeInfoRet info = SingleRecharge();
+            List<OutMessage> replies = ClaimTier(SINGLE_RECHARGE_AWARD_C, "singleRecharge", tier, Recharged(), info.GotAwardCfgId,
+                RECHARGE_NUM_LACK, () => SingleRecharge(c => c["GotAwardCfgId"].AsArray().Add(tier)));
+            if (replies == null) return;
+            replies.Add(new OutMessage { Id = SINGLE_RECHARGE_AWARD_S, Body = new ProtoFiles.HPSingleRechargeAwardsRet { GotAwardCfgId = tier, SurplusTime = info.SurplusTime } });
+            Reply(SINGLE_RECHARGE_AWARD_C, replies);
+        }
+
+        /// <summary>Counts gold that the player spends into PlayerInfo's GoldSpent (a field the class doesn't carry), the spending total.</summary>
+        static void Spend(JsonNode info, int gold)
+        {
+            info["GoldSpent"] = ((int?)info["GoldSpent"] ?? 0) + gold;
+        }
+
+        /// <summary>The spending total (80402): the gold the player spent (GoldSpent), with the tiers claimed (AccConsume in the player's file).</summary>
+        ProtoFiles.HPAccConsumeInfoRet AccConsume(Action<JsonNode> change = null)
+        {
+            int spent = (int?)InfoValue("GoldSpent") ?? 0;
+            ProtoFiles.HPAccConsumeInfoRet info = Counts<ProtoFiles.HPAccConsumeInfoRet>("AccConsume", ACC_CONSUME_INFO_C, change);
+            info.AccConsumeGold = spent;
+            return info;
+        }
+
+        void AccConsumeClaim(int tier)
+        {
+            ProtoFiles.HPAccConsumeInfoRet info = AccConsume();
+            List<OutMessage> replies = ClaimTier(GET_ACC_CONSUME_AWARD_C, "accConsume", tier, info.AccConsumeGold, info.GotAwardCfgId,
+                ACC_CONSUME_NOT_REACH, () => AccConsume(c => c["GotAwardCfgId"].AsArray().Add(tier)));
+            if (replies == null) return;
+            replies.Add(new OutMessage { Id = GET_ACC_CONSUME_AWARD_S, Body = new ProtoFiles.HPGetAccConsumeAwardRet { GotAwardCfgId = tier, SurplusTime = info.SurplusTime } });
+            Reply(GET_ACC_CONSUME_AWARD_C, replies);
+        }
+
+        /// <summary>The days of login and the days claimed (AccLogin in the player's file; lastDay is the last day counted).</summary>
+        ProtoFiles.HPAccLoginInfoRet AccLogin(Action<JsonNode> change = null)
+        {
+            return Counts<ProtoFiles.HPAccLoginInfoRet>("AccLogin", ACC_LOGIN_INFO_C, change);
+        }
+
+        /// <summary>A login (or the role's creation) on a day not counted yet adds one to the player's days of login.</summary>
+        void CountLoginDay()
+        {
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            AccLogin(c =>
+            {
+                if ((string)c["lastDay"] == today) return;
+                c["lastDay"] = today;
+                c["loginDays"] = (int)c["loginDays"] + 1;
+            });
+        }
+
+        void AccLoginClaim(int day)
+        {
+            ProtoFiles.HPAccLoginInfoRet info = AccLogin();
+            List<OutMessage> replies = ClaimTier(ACC_LOGIN_AWARDS_C, "accLogin", day, info.loginDays, info.gotAwardCfgId,
+                ACC_LOGIN_DAYS_LACK, () => info = AccLogin(c => c["gotAwardCfgId"].AsArray().Add(day)));
+            if (replies == null) return;
+            ProtoFiles.HPAccLoginAwardsRet ret = new ProtoFiles.HPAccLoginAwardsRet { leftTime = info.leftTime };
+            ret.gotAwardCfgId.AddRange(info.gotAwardCfgId);
+            replies.Add(new OutMessage { Id = ACC_LOGIN_AWARDS_S, Body = ret });
+            Reply(ACC_LOGIN_AWARDS_C, replies);
+        }
+
+        /// <summary>Whether the VIP welfare was claimed today (VipWelfareDay in the player's file).</summary>
+        bool VipWelfareToday()
+        {
+            return (string)InfoValue("VipWelfareDay") == DateTime.Now.ToString("yyyy-MM-dd");
+        }
+
+        /// <summary>A value that the player's PlayerInfo keeps under a name the class doesn't carry; null without one.</summary>
+        JsonNode InfoValue(string name)
+        {
+            JsonNode value = null;
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPPlayerInfoSync") value = entry["fields"]["PlayerInfos"][0][name]?.DeepClone();
+                return false;
+            });
+            return value;
+        }
+
+        /// <summary>
+        /// The VIP welfare gives the gift of the player's VIP level (activities.json "vipWelfare") once a day: the
+        /// items (104) and the reward push 109, then the reply 81204. Claimed today: error 80107; below VIP 1: error 16.
+        /// </summary>
+        void VipWelfareClaim()
+        {
+            int vip = PlayerInfo(State())?.VipLevel ?? 0;
+            JsonNode gift = host.ReadJson("activities.json")["vipWelfare"][vip.ToString()];
+            int error = gift == null ? (vip < 1 ? VIP_LEVEL_LOW : ERR_INVALID) : VipWelfareToday() ? ACTIVITY_AWARDS_HAS_GOT : 0;
+            if (error != 0)
+            {
+                Refuse(VIP_WELFARE_AWARD_C, error);
+                return;
+            }
+            ChangePlayerInfo(info => info["VipWelfareDay"] = DateTime.Now.ToString("yyyy-MM-dd"));
+            List<ProtoFiles.RewardItem> shown = new List<ProtoFiles.RewardItem>();
+            List<OutMessage> replies = Give((string)gift, shown);
+            replies.Add(RewardPush(shown));
+            replies.Add(new OutMessage { Id = VIP_WELFARE_AWARD_S, Body = new ProtoFiles.HPVipWelfareRewardRet { awardStatus = 1 } });
+            Reply(VIP_WELFARE_AWARD_C, replies);
         }
     }
 }

@@ -623,6 +623,7 @@ namespace GameServer
                 replies.AddRange(ChangePlayerInfo(info =>
                 {
                     info["Gold"] = player.Gold - offer.CoinPrice * times;
+                    Spend(info, offer.CoinPrice * times);
                     info["Coin"] = player.Coin + (long)offer.Coin * times;
                 }));
                 replies.AddRange(ChangeState(fields =>

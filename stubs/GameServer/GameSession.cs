@@ -262,7 +262,7 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Takes coin, gold and count of an item from the player and gives their pushes (102, 110);
+        /// Takes coin, gold (counted as spent, Spend) and count of an item from the player and gives their pushes (102, 110);
         /// when the player holds less, the error-code reply (4) names what is short and this
         /// gives null.
         /// </summary>
@@ -284,6 +284,7 @@ namespace GameServer
                 {
                     info["Coin"] = player.Coin - coin;
                     info["Gold"] = player.Gold - gold;
+                    Spend(info, gold);
                 }));
             }
             if (count > 0) pushes.AddRange(TakeItem(itemId, count));
@@ -320,6 +321,7 @@ namespace GameServer
             }
             host.Log("tcp: login " + account + (ret.RoleItemId == 0 ? " (no role yet)" : " role " + ret.RoleItemId));
             Send(LOGIN_S, ret);
+            if (ret.RoleItemId != 0) CountLoginDay();
             if (ret.RoleItemId != 0) SendAll(state);
             if (ret.RoleItemId != 0) SendAll(OfflineReport());
         }
@@ -327,6 +329,7 @@ namespace GameServer
         void CreateRole(ProtoFiles.HPRoleCreate create)
         {
             List<OutMessage> state = host.LoadPlayer(account) ?? host.CreatePlayer(account, create.RoleItemId, create.RoleName);
+            CountLoginDay();
             host.Log("tcp: role created for " + account + ": " + create.RoleName + " (" + create.RoleItemId + ")");
             Send(ROLE_CREATE_S, new ProtoFiles.HPRoleCreateRet { Status = 0, RoleInfo = MainRole(state) });
             SendAll(state);
@@ -442,6 +445,7 @@ namespace GameServer
                 {
                     case "HPPlayerInfoSync":
                         entry["fields"]["PlayerInfos"][0]["Gold"] = gold - CHANGE_NAME_COST;
+                        Spend(entry["fields"]["PlayerInfos"][0], CHANGE_NAME_COST);
                         return true;
                     case "HPRoleInfoSync":
                         JsonNode role = entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["Type"] == 1);

@@ -39,6 +39,16 @@ namespace Game.Tests
             return page;
         }
 
+        static int Held(int itemId) => Welrovo.Game.ServerDataManager.instance.getItemInfoByItemId(itemId)?.Count ?? 0;
+
+        /// <summary>Writes a value of the player's own (PlayerInfo) into his file, as the tests set what nothing here pays for.</summary>
+        void SetPlayerInfo(string field, int value) => game.Server.ChangePlayer(GameLogic.SerializeManager.Instance.GetContent("Account"), e =>
+        {
+            if ((string)e["type"] != "HPPlayerInfoSync") return false;
+            e["fields"]["PlayerInfos"][0][field] = value;
+            return true;
+        });
+
         string Tip()
         {
             for (int i = 0; i < GRoot.inst.numChildren; i++)
@@ -63,46 +73,56 @@ namespace Game.Tests
         [Fact]
         public void Job72_LoginRewardsShowTheDaysAndClaimADay()
         {
+            // The player logged in on one day (today): day 1 can be claimed, and its reward enters the bag.
             var page = Tab<UI.Activity_cumulativeLogin.UI_cumulativeLogin>(OpenPanel(), ActivityType.ACT_cumulativeLogin);
-            Assert.True(game.RunUntil(() => page.m_n39.text == "02" && page.m_n11.numChildren == 3));
+            Assert.True(game.RunUntil(() => page.m_n39.text == "01" && page.m_n11.numChildren == 3));
             var day1 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(0);
             var day2 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(1);
-            var day3 = (UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(2);
-            Assert.Equal("Claimed", day1.m_n32.text);
-            Assert.False(day3.m_n48.enabled);
-            int sent = Requests(81603);
-            day2.m_n48.onClick.Call();
+            Assert.False(day2.m_n48.enabled);
+            int held = Held(90003), sent = Requests(81603);
+            day1.m_n48.onClick.Call();
             Assert.True(Sent(81603, sent));
-            Assert.True(game.RunUntil(() => ((UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(1)).m_n32.text == "Claimed"));
+            Assert.True(game.RunUntil(() => ((UI.Activity_cumulativeLogin.UI_LeiJiDengLuXiaoKuang)page.m_n11.GetChildAt(0)).m_n32.text == "Claimed"));
+            Assert.True(game.RunUntil(() => Held(90003) == held + 1));
             game.Home();
         }
 
         [Fact]
         public void Job73_RechargeAndSpendingRewardsClaimWhatTheSumsReach()
         {
+            // Nothing pays here: the player has recharged nothing, until the test writes 60 into his file (and 100 gold spent).
             var win = OpenPanel();
             var recharge = Tab<UI.Activity_accumulativeRecharge.UI_AccumulativeRecharge>(win, ActivityType.ACT_accRechage);
-            Assert.True(game.RunUntil(() => recharge.m_n15.text == "100" && recharge.m_n8.numChildren == 2));
-            var row = (UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0);
-            Assert.True(row.m_n48.enabled);
-            Assert.False(((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(1)).m_n48.enabled);
-            int sent = Requests(80203);
-            row.m_n48.onClick.Call();
-            Assert.True(Sent(80203, sent));
-            Assert.True(game.RunUntil(() => ((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0)).m_n32.text == "Claimed"));
+            Assert.True(game.RunUntil(() => recharge.m_n15.text == "0" && recharge.m_n8.numChildren == 2));
+            Assert.False(((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0)).m_n48.enabled);
+            SetPlayerInfo("Recharge", 60);
+            SetPlayerInfo("GoldSpent", 100);
 
             var single = Tab<UI.Activity_singleRecharge.UI_singleRecharge>(win, ActivityType.ACT_singleRechage);
-            Assert.True(game.RunUntil(() => single.m_n52.numChildren == 2));
-            sent = Requests(81003);
+            Assert.True(game.RunUntil(() => single.m_n52.numChildren == 2 && ((UI.Activity_singleRecharge.UI_MeiRiChongZhiXiaoKuang)single.m_n52.GetChildAt(0)).m_n48.enabled));
+            int sent = Requests(81003);
             ((UI.Activity_singleRecharge.UI_MeiRiChongZhiXiaoKuang)single.m_n52.GetChildAt(0)).m_n48.onClick.Call();
             Assert.True(Sent(81003, sent));
             Assert.True(game.RunUntil(() => ((UI.Activity_singleRecharge.UI_MeiRiChongZhiXiaoKuang)single.m_n52.GetChildAt(0)).m_n32.text == "Claimed"));
 
+            recharge = Tab<UI.Activity_accumulativeRecharge.UI_AccumulativeRecharge>(win, ActivityType.ACT_accRechage);
+            Assert.True(game.RunUntil(() => recharge.m_n15.text == "60"));
+            var row = (UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0);
+            Assert.False(((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(1)).m_n48.enabled);
+            int held = Held(90003);
+            sent = Requests(80203);
+            row.m_n48.onClick.Call();
+            Assert.True(Sent(80203, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_accumulativeRecharge.UI_MeiRiFanLiXiaoKuang)recharge.m_n8.GetChildAt(0)).m_n32.text == "Claimed"));
+            Assert.True(game.RunUntil(() => Held(90003) == held + 2));
+
             var consume = Tab<UI.Activity_accumulativeConsume.UI_accumulativeConsume>(win, ActivityType.ACT_accumulativeConsume);
-            Assert.True(game.RunUntil(() => consume.m_n46.text == "150" && consume.m_n11.numChildren == 2));
+            Assert.True(game.RunUntil(() => consume.m_n46.text == "100" && consume.m_n11.numChildren == 2));
             sent = Requests(80403);
             ((UI.Activity_accumulativeConsume.UI_LeiJiXiaoHaoXiaoKuang)consume.m_n11.GetChildAt(0)).m_n48.onClick.Call();
             Assert.True(Sent(80403, sent));
+            Assert.True(game.RunUntil(() => ((UI.Activity_accumulativeConsume.UI_LeiJiXiaoHaoXiaoKuang)consume.m_n11.GetChildAt(0)).m_n32.text == "Claimed"));
+            SetPlayerInfo("Recharge", 0);
             game.Home();
 
             // The first-recharge shortcut of the main screen opens the panel at its page.

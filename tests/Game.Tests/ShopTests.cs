@@ -172,7 +172,7 @@ namespace Game.Tests
             var main = game.MainScreen();
             var win = ActivityPage(main.m_n130);
             var page = Page<UI_PaiXingXianLi>(win);
-            Assert.True(game.RunUntil(() => page.m_n32.text == "Not ranked"));
+            Assert.True(game.RunUntil(() => page.m_n32.text == "50"));
             Assert.StartsWith("1 d", page.m_n12.text);
             Assert.Equal(2, ((UI_XiaoKuang)page.m_n8.GetChildAt(0)).m_n46.numChildren);
             page.m_n29.onClick.Call();
