@@ -19,6 +19,8 @@
 // HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
 // (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him, blocked
 // when the player's blocked ids (BlockedIds, kept in PlayerInfo: a block 17015 adds one, its undoing removes it) hold him.
+// A world chat line (200) comes back as the push 101 with the player's name, level and class; a private message
+// (17009) to a player that the stand-in knows is answered by him (17010).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -82,6 +84,10 @@ namespace GameServer
         public const int FRIEND_LIST_S = 17008;
         public const int MESSAGE_SHIELD_C = 17015;
         public const int MESSAGE_SHIELD_S = 17016;
+        public const int SEND_CHAT_C = 200;
+        public const int PUSH_CHAT_S = 101;
+        public const int MESSAGE_SEND_C = 17009;
+        public const int MESSAGE_PUSH_S = 17010;
 
         /// <summary>The error of a join by a role whose power (fight) is under the guild's BattleLimit.</summary>
         public const int FIGHT_VALUE_NOT_ENOUGH = 8001;
@@ -230,6 +236,12 @@ namespace GameServer
                     return true;
                 case MESSAGE_SHIELD_C:
                     Block(Read<ProtoFiles.HPMsgShield>(body));
+                    return true;
+                case SEND_CHAT_C:
+                    Chat(Read<ProtoFiles.HPSendChat>(body));
+                    return true;
+                case MESSAGE_SEND_C:
+                    SendMessage(Read<ProtoFiles.HPSendMessage>(body).TargetId);
                     return true;
             }
             return false;
@@ -947,6 +959,48 @@ namespace GameServer
             ProtoFiles.HPShieldList list = new ProtoFiles.HPShieldList();
             list.ShieldPlayerId.Add(shield.PlayerId);
             Reply(MESSAGE_SHIELD_C, new List<OutMessage> { new OutMessage { Id = MESSAGE_SHIELD_S, Body = list } });
+        }
+
+        /// <summary>
+        /// A chat line goes to its channel, the player among its listeners: the push 101 carries the request's
+        /// ChatType and ChatMsg with the player's id and the main role's name, level and class.
+        /// </summary>
+        void Chat(ProtoFiles.HPSendChat chat)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            ProtoFiles.HPPushChat push = new ProtoFiles.HPPushChat();
+            push.ChatMsg.Add(new ProtoFiles.HPChatMsg
+            {
+                Type = chat.ChatType, PlayerId = PlayerId(state), Name = role.Name ?? "", Level = role.Level, RoleItemId = role.ItemId, ChatMsg = chat.ChatMsg, Area = "",
+            });
+            Reply(SEND_CHAT_C, new List<OutMessage> { new OutMessage { Id = PUSH_CHAT_S, Body = push } });
+        }
+
+        /// <summary>
+        /// A private message goes to the player it names. One that the stand-in knows (a friend of the player's
+        /// file or of data/social.json "players") answers with the message of the entry for 17009 in replies.json
+        /// (17010), as its sender (id, name, level, class) to the player; another gives no answer.
+        /// </summary>
+        void SendMessage(int targetId)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.FriendItem person = state.Select(m => m.Body).OfType<ProtoFiles.HPFriendListRet>().SelectMany(f => f.FriendItem)
+                .Concat(host.ReadJson("social.json")["players"].Deserialize<List<ProtoFiles.FriendItem>>(Messages.JsonOptions))
+                .FirstOrDefault(p => p.PlayerId == targetId);
+            List<OutMessage> replies = new List<OutMessage>();
+            if (person != null)
+            {
+                ProtoFiles.HPMsgPush answer = Entry<ProtoFiles.HPMsgPush>(MESSAGE_SEND_C);
+                answer.FriendMsg.SenderId = answer.MsgBoxUnit.PlayerId = person.PlayerId;
+                answer.FriendMsg.SenderName = answer.MsgBoxUnit.Name = person.Name;
+                answer.FriendMsg.ReceiveId = PlayerId(state);
+                answer.FriendMsg.ReceiveName = MainRole(state)?.Name ?? "";
+                answer.MsgBoxUnit.Level = person.Level;
+                answer.MsgBoxUnit.RoleItemId = person.RoleId;
+                replies.Add(new OutMessage { Id = MESSAGE_PUSH_S, Body = answer });
+            }
+            Reply(MESSAGE_SEND_C, replies);
         }
 
         /// <summary>

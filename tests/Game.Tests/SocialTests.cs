@@ -104,7 +104,7 @@ namespace Game.Tests
             page.m_n220.text = "hello";
             page.m_n255.onClick.Call();
             Assert.True(Sent(200, sent));
-            Assert.True(game.RunUntil(() => Texts(page.m_n206).Contains("Hello, everyone!")));
+            Assert.True(game.RunUntil(() => Texts(page.m_n206).Contains("hello")));
             CloseChat(page);
         }
 
