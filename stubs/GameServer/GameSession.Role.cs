@@ -18,9 +18,14 @@
 // names (the battle of 204 as an arena fight, 111) and answers 8010 with both rows, its record going
 // into the player's mails (13002). The honour shop's
 // purchase (19003) and refresh (19005) take their honour from the player's file, the purchase giving its item.
+// A hero sent to battle (6005) keeps Status 1; a training (6007) takes the cost shown and rolls a preview of the
+// hero's four base attributes, which the save (6009) applies (data/mercenaries.json); a ring activated (207) is
+// kept for its hero when his stars reach it; a skill upgrade (4007) takes the books named and adds their exp to
+// the skill named, raising its level (data/skills.json). Each goes back in the pushes that carry it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace GameServer
@@ -32,6 +37,16 @@ namespace GameServer
         public const int ROLE_BUY_MOUNTS_C = 4101;
         public const int MOUNTS_LEVELUP_C = 4107;
         public const int ROLE_INC_STAR_EXP_C = 208;
+        public const int ROLE_FIGHT_C = 6005;
+        public const int ROLE_FIGHT_S = 6006;
+        public const int ROLE_BAPTIZE_C = 6007;
+        public const int ROLE_BAPTIZE_S = 6008;
+        public const int ROLE_REPLACE_C = 6009;
+        public const int ROLE_REPLACE_S = 6010;
+        public const int ROLE_RING_ACTIVE_C = 207;
+        public const int ROLE_RING_INFO_S = 123;
+        public const int SKILL_LEVELUP_C = 4007;
+        public const int SKILL_LEVELUP_S = 4008;
         public const int BATTLE_REQUEST_C = 204;
         public const int BUY_FAST_FIGHT_TIMES_C = 11003;
         public const int BATTLE_FAST_FIGHT_S = 11002;
@@ -56,6 +71,17 @@ namespace GameServer
 
         /// <summary>The client's error code (errorCode.xml) for no star-up tries left today (STAR_STONE_TIMES_NOT_ENOUGH).</summary>
         public const int ERR_STAR_TRIES = 6005;
+
+        /// <summary>The client's error code (errorCode.xml) for a hero that the player has not got.</summary>
+        public const int ERR_HERO = 21;
+
+        /// <summary>The base attributes that a training rolls, in the order of HPRoleBaptizeRet.Values (attr 1-4).</summary>
+        static readonly int[] TrainedAttrs = { 1, 2, 3, 4 };
+
+        /// <summary>The training previews of this connection by hero (RoleId), which a save (6009) applies.</summary>
+        readonly Dictionary<int, int[]> trainings = new Dictionary<int, int[]>();
+
+        readonly Random random = new Random();
 
         /// <summary>HPChallengeDefenderRet.ChallengeResult that HPChallengeDefenderProcess passes on: the fight is over.</summary>
         public const int CHALLENGE_DONE = 2;
@@ -82,6 +108,9 @@ namespace GameServer
                 case ROLE_CARRY_SKILL_C:
                     CarrySkills(Read<ProtoFiles.HPSkillCarry>(body));
                     return true;
+                case SKILL_LEVELUP_C:
+                    UpgradeSkill(Read<ProtoFiles.HPSkillLevelup>(body));
+                    return true;
                 case ROLE_BUY_MOUNTS_C:
                     ActivateMount(Read<ProtoFiles.HPActiveMountReq>(body));
                     return true;
@@ -92,6 +121,18 @@ namespace GameServer
                     ProtoFiles.HPRoleIncStarExp star = Read<ProtoFiles.HPRoleIncStarExp>(body);
                     if (star.ItemId.Count == 0) return false;
                     StarUp(star);
+                    return true;
+                case ROLE_FIGHT_C:
+                    SendToBattle(Read<ProtoFiles.HPRoleFight>(body).RoleId);
+                    return true;
+                case ROLE_BAPTIZE_C:
+                    Train(Read<ProtoFiles.HPRoleBaptize>(body));
+                    return true;
+                case ROLE_REPLACE_C:
+                    SaveTraining(Read<ProtoFiles.HPRoleAttrReplace>(body).RoleId);
+                    return true;
+                case ROLE_RING_ACTIVE_C:
+                    ActivateRing(Read<ProtoFiles.HPRoleRingActive>(body));
                     return true;
                 case BATTLE_REQUEST_C:
                     Battle(Read<ProtoFiles.HPBattleRequest>(body));
@@ -139,6 +180,49 @@ namespace GameServer
             });
             replies.Add(new OutMessage { Id = ROLE_CARRY_SKILL_S, Body = new ProtoFiles.HPSkillCarryRet { RoleId = carry.RoleId } });
             Reply(ROLE_CARRY_SKILL_C, replies);
+        }
+
+        /// <summary>
+        /// A skill upgrade feeds ItemCount books of the ItemId named to the player's skill of the SkillId named
+        /// (its item id): the books leave the bag (110; short, the error 3002) and each adds its exp
+        /// (data/skills.json "books": the item table's skillExp) to the skill's Exp. A level's exp turns into
+        /// the next level while the table has one and the main role has the level that it asks for
+        /// (skills.json "levels": skillEnhance's skillExp and roleLevel, by level). The skill sync 106 goes
+        /// before the reply 4008, which says whether the skill rose.
+        /// </summary>
+        void UpgradeSkill(ProtoFiles.HPSkillLevelup upgrade)
+        {
+            JsonNode table = host.ReadJson("skills.json");
+            JsonArray levels = table["levels"][upgrade.SkillId.ToString()]?.AsArray();
+            int bookExp = (int?)table["books"][upgrade.ItemId.ToString()] ?? 0;
+            List<OutMessage> state = State();
+            ProtoFiles.SkillInfo skill = state.Select(m => m.Body).OfType<ProtoFiles.HPSkillInfoSync>().SelectMany(s => s.SkillInfos)
+                .FirstOrDefault(s => s.ItemId == upgrade.SkillId);
+            if (skill == null || skill.SkillLevel < 1 || levels == null || bookExp == 0 || upgrade.ItemCount < 1)
+            {
+                Refuse(SKILL_LEVELUP_C, ERR_INVALID);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, SKILL_LEVELUP_C, 0, 0, upgrade.ItemId, upgrade.ItemCount);
+            if (replies == null) return;
+            int roleLevel = MainRole(state)?.Level ?? 0;
+            int level = skill.SkillLevel, exp = skill.Exp + bookExp * upgrade.ItemCount;
+            while (level < levels.Count && exp >= (int)levels[level - 1]["exp"] && roleLevel >= (int)levels[level - 1]["roleLevel"])
+            {
+                exp -= (int)levels[level - 1]["exp"];
+                level++;
+            }
+            replies.AddRange(host.ChangePlayer(account, entry =>
+            {
+                JsonNode info = (string)entry["type"] == "HPSkillInfoSync"
+                    ? entry["fields"]["SkillInfos"].AsArray().FirstOrDefault(s => (int)s["Id"] == skill.Id) : null;
+                if (info == null) return false;
+                info["SkillLevel"] = level;
+                info["Exp"] = exp;
+                return true;
+            }));
+            replies.Add(new OutMessage { Id = SKILL_LEVELUP_S, Body = new ProtoFiles.HPSkillLevelupRet { IsLevelup = level > skill.SkillLevel, SkillId = upgrade.SkillId } });
+            Reply(SKILL_LEVELUP_C, replies);
         }
 
         /// <summary>
@@ -279,6 +363,141 @@ namespace GameServer
                 sync.RoleInfos.RemoveAll(r => r.RoleId != roleId);
             }
             return pushes;
+        }
+
+        /// <summary>A hero (a role of Type 2) of the player's file; null when the player has not got him.</summary>
+        static ProtoFiles.RoleInfo Hero(List<OutMessage> state, int roleId)
+        {
+            return state.Select(m => m.Body).OfType<ProtoFiles.HPRoleInfoSync>().SelectMany(s => s.RoleInfos)
+                .FirstOrDefault(r => r.RoleId == roleId && r.Type != 1);
+        }
+
+        /// <summary>Changes a hero of the player's file; its role sync 103 carries that hero only (none without him).</summary>
+        List<OutMessage> ChangeHero(int roleId, Action<JsonNode> change)
+        {
+            return OnlyRole(host.ChangePlayer(account, entry =>
+            {
+                JsonNode role = (string)entry["type"] == "HPRoleInfoSync"
+                    ? entry["fields"]["RoleInfos"].AsArray().FirstOrDefault(r => (int)r["RoleId"] == roleId && (int)r["Type"] != 1) : null;
+                if (role == null) return false;
+                change(role);
+                return true;
+            }), roleId);
+        }
+
+        /// <summary>
+        /// The hero named goes to battle: his Status 1 is kept and goes in the role sync 103, before the
+        /// reply 6006 that redraws the mercenary window. A hero that the player has not got gets the error 21.
+        /// </summary>
+        void SendToBattle(int roleId)
+        {
+            List<OutMessage> replies = ChangeHero(roleId, role => role["Status"] = 1);
+            if (replies.Count == 0)
+            {
+                Refuse(ROLE_FIGHT_C, ERR_HERO);
+                return;
+            }
+            replies.Add(new OutMessage { Id = ROLE_FIGHT_S, Body = new ProtoFiles.HPRoleBaptizeRet() });
+            Reply(ROLE_FIGHT_C, replies);
+        }
+
+        /// <summary>The value of a base attribute of a role; 0 when it has none.</summary>
+        static int BaseAttr(ProtoFiles.RoleInfo role, int attrId)
+        {
+            return role.BaseAttr?.Attribute.FirstOrDefault(a => a.AttrId == attrId)?.AttrValue ?? 0;
+        }
+
+        /// <summary>
+        /// A training of the hero named costs what the training window shows for its Type (data/mercenaries.json
+        /// "training": 1 the coin of GameConfig.Cost_RoleTrain's Common times the hero's level, 2-4 the gold
+        /// of GoldNormal, GoldMedium, GoldSenior), taken (102) or refused with the error 13 / 14. Each of the
+        /// four base attributes moves by a random step within the Type's "change" range, not below 1; the
+        /// preview goes back in 6008 and is kept for the connection until the save. A hero that the player
+        /// has not got gets the error 21.
+        /// </summary>
+        void Train(ProtoFiles.HPRoleBaptize train)
+        {
+            JsonNode table = host.ReadJson("mercenaries.json")["training"];
+            JsonArray range = table["change"][train.Type.ToString()]?.AsArray();
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo hero = Hero(state, train.RoleId);
+            if (hero == null || range == null)
+            {
+                Refuse(ROLE_BAPTIZE_C, hero == null ? ERR_HERO : ERR_INVALID);
+                return;
+            }
+            long coin = train.Type == 1 ? (long)table["coinPerLevel"] * hero.Level : 0;
+            List<OutMessage> replies = Pay(state, ROLE_BAPTIZE_C, coin, (int?)table["gold"][train.Type.ToString()] ?? 0, 0, 0);
+            if (replies == null) return;
+            int[] values = TrainedAttrs.Select(a => Math.Max(1, BaseAttr(hero, a) + random.Next((int)range[0], (int)range[1] + 1))).ToArray();
+            trainings[train.RoleId] = values;
+            ProtoFiles.HPRoleBaptizeRet ret = new ProtoFiles.HPRoleBaptizeRet();
+            ret.Values.AddRange(values);
+            replies.Add(new OutMessage { Id = ROLE_BAPTIZE_S, Body = ret });
+            Reply(ROLE_BAPTIZE_C, replies);
+        }
+
+        /// <summary>
+        /// A save puts the hero's training preview into his base attributes, the total ones moving by the same
+        /// amount (103, that hero only), before the reply 6010 with the saved values; without a preview the
+        /// values stay. A hero that the player has not got gets the error 21.
+        /// </summary>
+        void SaveTraining(int roleId)
+        {
+            ProtoFiles.RoleInfo hero = Hero(State(), roleId);
+            if (hero == null)
+            {
+                Refuse(ROLE_REPLACE_C, ERR_HERO);
+                return;
+            }
+            int[] values;
+            if (!trainings.Remove(roleId, out values)) values = TrainedAttrs.Select(a => BaseAttr(hero, a)).ToArray();
+            List<OutMessage> replies = ChangeHero(roleId, role =>
+            {
+                for (int i = 0; i < TrainedAttrs.Length; i++)
+                {
+                    int change = values[i] - BaseAttr(hero, TrainedAttrs[i]);
+                    foreach (string kind in new[] { "BaseAttr", "Attribute" })
+                    {
+                        JsonNode attr = role[kind]?["Attribute"]?.AsArray().FirstOrDefault(a => (int)a["AttrId"] == TrainedAttrs[i]);
+                        if (attr != null) attr["AttrValue"] = (int)attr["AttrValue"] + change;
+                    }
+                }
+            });
+            ProtoFiles.HPRoleBaptizeRet ret = new ProtoFiles.HPRoleBaptizeRet();
+            ret.Values.AddRange(values);
+            replies.Add(new OutMessage { Id = ROLE_REPLACE_S, Body = ret });
+            Reply(ROLE_REPLACE_C, replies);
+        }
+
+        /// <summary>
+        /// The ring (halo) named becomes active for the hero named when it is a ring of his class whose stars he
+        /// has (data/mercenaries.json "rings": the ring table's roleId and needStarLevel): it is kept at level 1
+        /// in the rings of the player's file (HPRoleRingInfoSync, which the login sends) and goes back in 123.
+        /// Another class's ring or one above his stars gets the error 10, a hero that the player has not got the error 21.
+        /// </summary>
+        void ActivateRing(ProtoFiles.HPRoleRingActive active)
+        {
+            ProtoFiles.RoleInfo hero = Hero(State(), active.RoleId);
+            JsonNode ring = host.ReadJson("mercenaries.json")["rings"][active.ItemId.ToString()];
+            if (hero == null || ring == null || (int)ring["hero"] != hero.ItemId || hero.StarLevel < (int)ring["stars"])
+            {
+                Refuse(ROLE_RING_ACTIVE_C, hero == null ? ERR_HERO : ERR_INVALID);
+                return;
+            }
+            JsonNode info = new JsonObject { ["RingId"] = active.ItemId, ["RoleId"] = active.RoleId, ["ItemId"] = active.ItemId, ["Level"] = 1, ["Exp"] = 0 };
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] != "HPRoleRingInfoSync") return false;
+                JsonArray rings = entry["fields"]["RingInfos"].AsArray();
+                JsonNode held = rings.FirstOrDefault(r => (int)r["RoleId"] == active.RoleId && (int)r["ItemId"] == active.ItemId);
+                if (held != null) info = held.DeepClone();
+                else rings.Add(info.DeepClone());
+                return held == null;
+            });
+            ProtoFiles.HPRoleRingInfoSync sync = new ProtoFiles.HPRoleRingInfoSync();
+            sync.RingInfos.Add(info.Deserialize<ProtoFiles.RoleRingInfo>(Messages.JsonOptions));
+            Reply(ROLE_RING_ACTIVE_C, new List<OutMessage> { new OutMessage { Id = ROLE_RING_INFO_S, Body = sync } });
         }
 
         /// <summary>

@@ -119,12 +119,22 @@ namespace Game.Tests
             var train = game.WaitFor<UI_wujiangpeiyang>("UI_wujiangpeiyang");
             Assert.Equal("30", train.m_n62.text);
 
-            train.m_n5.onClick.Call();
+            // The senior training takes the 40 gold that it shows, which the player's file is given first.
+            int gold = ServerDataManager.instance.mUserPlayerInfo.Gold;
+            game.Server.ChangePlayer(GameLogic.SerializeManager.Instance.GetContent("Account"), entry =>
+            {
+                if ((string)entry["type"] != "HPPlayerInfoSync") return false;
+                entry["fields"]["PlayerInfos"][0]["Gold"] = gold + 40;
+                return true;
+            });
+            train.m_n6.onClick.Call();
             Assert.True(game.RunUntil(() => train.m_c1.selectedIndex == 1));
-            Assert.Contains("35(+5)", train.m_n58.text);
+            // The preview reads "[color=#...]value(change)[/color]"; the save makes the value Guan Yu's strength.
+            string strength = System.Text.RegularExpressions.Regex.Match(train.m_n58.text, @"\](\d+)\(").Groups[1].Value;
+            Assert.NotEqual("", strength);
 
             train.m_n68.onClick.Call();
-            Assert.True(game.RunUntil(() => train.m_n62.text == "35"));
+            Assert.True(game.RunUntil(() => train.m_n62.text == strength));
             Assert.Equal(0, train.m_c1.selectedIndex);
             Close("UI_wujiangpeiyang", "UI_wujiang1_win");
         }
@@ -237,14 +247,17 @@ namespace Game.Tests
             ((UI_jineng3)skills.m_n52.GetChildAt(0)).m_n39.onClick.Call();
             var up = game.WaitFor<UI_jinengshengji_win>("UI_jinengshengji_win");
 
+            // A Skill Book gives 50 of the 100 EXP of level 1: the second one raises the skill.
             int sent = game.Count("request 4007 ");
             up.m_n45.onClick.Call();
+            Assert.True(game.RunUntil(() => up.m_n55.text == "50/100"));
+            up.m_n45.onClick.Call();
             Assert.True(game.RunUntil(() => up.m_n13.text == Lang("@CurrentLevel") + "2"));
-            Assert.Equal(sent + 1, game.Count("request 4007 "));
+            Assert.Equal(sent + 2, game.Count("request 4007 "));
 
             up.m_n45.onClick.Call();
             game.RunFrames(10);
-            Assert.Equal(sent + 1, game.Count("request 4007 "));
+            Assert.Equal(sent + 2, game.Count("request 4007 "));
             Assert.True(OnScreen(Lang("@SELevelNotEnough", 20)));
             Close("UI_jinengshengji_win", "UI_jineng1_win");
         }
