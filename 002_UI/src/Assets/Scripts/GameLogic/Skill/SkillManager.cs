@@ -533,9 +533,7 @@ namespace Assets.Scripts.GameLogic.Skill
                 {
                     HPSkillLevelup pkg = new HPSkillLevelup();
                     pkg.SkillId = skillItemId;
-                    // Sends the owned item's Id here, while the direct path below sends the table
-                    // item id.
-                    pkg.ItemId = item.Id;
+                    pkg.ItemId = itemId;
                     pkg.ItemCount = count;
                     ServerProxy.Instance.SendPakcet(pkg);
                 });
