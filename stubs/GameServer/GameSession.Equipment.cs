@@ -9,7 +9,8 @@
 // keeps an offer per player (5015), new at each refresh (5017), and forges it (5021); an item use
 // (3001) takes the item used and gives what it makes; the bag's expansion (5027) adds its slots;
 // the gem workshop (81703) compounds the gem named; the shop (10001) and the coin purchase (10003)
-// sell what is asked for. Each takes the cost that the client shows (data/forge.json, items.json,
+// sell what is asked for; a refine (5009, 5033) re-rolls the lines of the piece named but those locked;
+// a recycle (80601) takes the item named. Each takes the cost that the client shows (data/forge.json, items.json,
 // equips.json, and the shop's offers in replies.json) and refuses with the error code (4) when the
 // player's file does not cover it.
 using System;
@@ -30,6 +31,9 @@ namespace GameServer
         public const int EQUIP_SWALLOW_S = 5006;
         public const int EQUIP_EXTEND_C = 5007;
         public const int EQUIP_EXTEND_S = 5008;
+        public const int EQUIP_BAPTIZE_C = 5009;
+        public const int EQUIP_BAPTIZE_S = 5010;
+        public const int EQUIP_SUPER_BAPTIZE_C = 5033;
         public const int EQUIP_PUNCH_C = 5011;
         public const int EQUIP_PUNCH_S = 5012;
         public const int EQUIP_STONE_DRESS_C = 5013;
@@ -58,6 +62,7 @@ namespace GameServer
         public const int SHOP_COIN_S = 10004;
         public const int GEM_COMPOUND_C = 81703;
         public const int GEM_COMPOUND_S = 81704;
+        public const int WORDS_EXCHANGE_CYCLE_C = 80601;
 
         /// <summary>The client's error codes (errorCode.xml) that a refusal names.</summary>
         const int ERR_REPUTATION = 20, ERR_SMELT_VALUE = 5013, ERR_GEM_COMPOUND = 81703;
@@ -99,6 +104,13 @@ namespace GameServer
                 case EQUIP_EXTEND_C:
                     Inherit(Read<ProtoFiles.HPEquipExtend>(body));
                     return true;
+                case EQUIP_BAPTIZE_C:
+                    Refine(EQUIP_BAPTIZE_C, Read<ProtoFiles.HPEquipBaptize>(body).EquipId, new List<int>());
+                    return true;
+                case EQUIP_SUPER_BAPTIZE_C:
+                    ProtoFiles.HPEquipSuperBaptize super = Read<ProtoFiles.HPEquipSuperBaptize>(body);
+                    Refine(EQUIP_SUPER_BAPTIZE_C, super.EquipId, super.LockAttributeTypes);
+                    return true;
                 case EQUIP_COMPOUND_C:
                     Fuse(Read<ProtoFiles.HPEquipCompound>(body));
                     return true;
@@ -116,6 +128,9 @@ namespace GameServer
                     return true;
                 case ITEM_USE_C:
                     UseItem(Read<ProtoFiles.HPItemUse>(body));
+                    return true;
+                case WORDS_EXCHANGE_CYCLE_C:
+                    Recycle(Read<ProtoFiles.HPGongceWordCycle>(body));
                     return true;
                 case EQUIP_BAG_EXTEND_C:
                     ExtendBag();
@@ -362,6 +377,42 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The lines of the piece named (its attributes 1 to 4, which the refine window lists) take new values from
+        /// data/forge.json "refine" "values", but for those the advanced refine (5033) locks; the piece goes back in
+        /// the sync 105 before the reply 5010. A refine costs the piece's washCoinCost coin (data/equips.json, the
+        /// equipment table), an advanced one the gold of its count of locked lines ("gold": GameConfig.GoldCostForBaptize),
+        /// as the window shows them (102, after the 105); a piece without lines is refused.
+        /// </summary>
+        void Refine(int request, long equipId, List<int> locks)
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.EquipInfo piece = Pieces(state).FirstOrDefault(e => e.Id == equipId);
+            JsonNode rules = host.ReadJson("forge.json")["refine"];
+            JsonNode row = piece != null ? host.ReadJson("equips.json")[piece.EquipId.ToString()] : null;
+            List<int> lines = piece?.AttrInfos.Select(a => a.AttrData.AttrId).Where(id => id >= 1 && id <= 4).ToList() ?? new List<int>();
+            int locked = lines.Count(locks.Contains);
+            JsonArray golds = rules["gold"].AsArray();
+            if (row == null || lines.Count == 0 || locked >= golds.Count)
+            {
+                Refuse(request, ERR_INVALID);
+                return;
+            }
+            bool advanced = request == EQUIP_SUPER_BAPTIZE_C;
+            List<OutMessage> paid = Pay(state, request, advanced ? 0 : (int)row["washCoinCost"], advanced ? (int)golds[locked] : 0, 0, 0);
+            if (paid == null) return;
+            List<OutMessage> replies = ChangePiece(piece.Id, p =>
+            {
+                foreach (JsonNode line in p["AttrInfos"].AsArray().Select(a => a["AttrData"]).Where(a => lines.Contains((int)a["AttrId"]) && !locks.Contains((int)a["AttrId"])))
+                {
+                    line["AttrValue"] = Random.Shared.Next((int)rules["values"][0], (int)rules["values"][1] + 1);
+                }
+            });
+            replies.AddRange(paid);
+            replies.Add(new OutMessage { Id = EQUIP_BAPTIZE_S, Body = new ProtoFiles.HPEquipBaptizeRet { EquipId = piece.Id } });
+            Reply(request, replies);
+        }
+
+        /// <summary>
         /// The piece named (ToEquipId), with one divine trait, takes the trait that it lacks from
         /// the piece chosen (FromEquipId), which is left without it (105). It costs the reputation
         /// and the coin that the fuse window shows: data/forge.json "fuseReputation"
@@ -508,6 +559,18 @@ namespace GameServer
             }
             replies.Add(new OutMessage { Id = ITEM_USE_S, Body = new ProtoFiles.HPItemUseRet { TargetItemId = times > 0 ? made : 0 } });
             Reply(ITEM_USE_C, replies);
+        }
+
+        /// <summary>A recycle takes one of the item named from the bag (110); the client registers no reply. Without it, the error 3002 answers.</summary>
+        void Recycle(ProtoFiles.HPGongceWordCycle recycle)
+        {
+            List<OutMessage> replies = TakeItem(recycle.ItemId, 1);
+            if (replies.Count == 0)
+            {
+                Refuse(WORDS_EXCHANGE_CYCLE_C, ITEM_NOT_ENOUGH);
+                return;
+            }
+            Reply(WORDS_EXCHANGE_CYCLE_C, replies);
         }
 
         /// <summary>

@@ -138,12 +138,29 @@ namespace Game.Tests
                 var detail = WornDetail();
                 Assert.True(((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.visible);
                 var refine = Open<UI.zhuangbeixilian.UI_ZhuangBeiXiLian>(() => ((UI.zhuangbeixiangqing.UI_ShangMianShuXing)Section(detail, 0)).m_n7.onClick.Call(), "UI_ZhuangBeiXiLian");
-                Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => refine.m_n28.text == "+6");
+                // A refine takes the piece's 100 coin and shows the line values the server rolled for it.
+                long coin = UserInfoManager.GetCoin();
+                Func<string> held = () => string.Join(" ", ServerDataManager.instance.getEquipInfoById(1).AttrInfos.Skip(2).Select(a => "+" + a.AttrData.AttrValue));
+                Func<string> shown = () => refine.m_n28.text + " " + refine.m_n31.text;
+                Reply(() => refine.m_n9.onClick.Call(), 5009, 5010, () => UserInfoManager.GetCoin() == coin - 100 && shown() == held());
+                string lines = shown();
                 // The two refine lines' locks are check buttons: two taps tick both and the two-lock price shows.
                 refine.m_n29.onClick.Call();
                 refine.m_n32.onClick.Call();
                 Assert.StartsWith(" 50 (owned ", refine.m_n48.text);
+                // The advanced refine takes those 50 gold from the player's file, which gets them first so that the
+                // shared run's gold stays as it was; the locked lines keep their values.
+                string account = GameLogic.SerializeManager.Instance.GetContent("Account");
+                int gold = UserInfoManager.GetGold();
+                game.Server.ChangePlayer(account, e =>
+                {
+                    if ((string)e["type"] != "HPPlayerInfoSync") return false;
+                    e["fields"]["PlayerInfos"][0]["Gold"] = gold + 50;
+                    return true;
+                });
                 Reply(() => refine.m_n49.onClick.Call(), 5033, 5010);
+                Assert.Equal(lines, shown());
+                Assert.Equal(gold, game.Server.LoadPlayer(account).Select(m => m.Body).OfType<ProtoFiles.HPPlayerInfoSync>().First().PlayerInfos[0].Gold);
             }
             finally { Home(); }
         }
