@@ -9,8 +9,8 @@
 // names, Times of it, and raises the mount named by its exp (data/mounts.json); the beast of the
 // beast gift comes with the gift's items. A star-up (208) takes the soul stones named, counts them in
 // the day's tries of the VIP level (107) and adds their exp to the hero's stars (data/stars.json).
-// A boss attempt bought (11005) and a fast fight (11003, a free one
-// first, else bought) take the gold that the client shows (data/fights.json) and keep the counts in
+// A boss attempt bought (11005), an elite one (11009, within the VIP level's purchases) and a fast fight (11003,
+// a free one first, else bought) take the gold that the client shows (data/fights.json) and keep the counts in
 // the state (107); the fast fight reports the player's stage and gives its award. The arena's
 // challenges are counted in the session: a purchase (8005) takes the price shown from the gold and adds
 // one, a challenge (8009) takes one, and the defender list (8001) shows the count kept. The player's own
@@ -38,6 +38,8 @@ namespace GameServer
         public const int BUY_FAST_FIGHT_TIMES_S = 11004;
         public const int BUY_BOSS_FIGHT_TIMES_C = 11005;
         public const int BUY_BOSS_FIGHT_TIMES_S = 11006;
+        public const int BUY_ELITE_FIGHT_TIMES_C = 11009;
+        public const int BUY_ELITE_FIGHT_TIMES_S = 11010;
         public const int ARENA_DEFENDER_LIST_C = 8001;
         public const int BUY_CHALLENGE_TIMES_C = 8005;
         public const int BUY_CHALLENGE_TIMES_S = 8006;
@@ -56,6 +58,9 @@ namespace GameServer
 
         /// <summary>The client's error code (errorCode.xml) for no star-up tries left today (STAR_STONE_TIMES_NOT_ENOUGH).</summary>
         public const int ERR_STAR_TRIES = 6005;
+
+        /// <summary>The client's error code (errorCode.xml) for no elite purchases left (ELITE_MAP_BUY_TIMES_NOT_ENOUGH).</summary>
+        public const int ERR_ELITE_BUYS = 11011;
 
         /// <summary>HPChallengeDefenderRet.ChallengeResult that HPChallengeDefenderProcess passes on: the fight is over.</summary>
         public const int CHALLENGE_DONE = 2;
@@ -98,6 +103,9 @@ namespace GameServer
                     return true;
                 case BUY_BOSS_FIGHT_TIMES_C:
                     BuyBossFight();
+                    return true;
+                case BUY_ELITE_FIGHT_TIMES_C:
+                    BuyEliteFight();
                     return true;
                 case BUY_FAST_FIGHT_TIMES_C:
                     FastFight();
@@ -376,6 +384,34 @@ namespace GameServer
             ProtoFiles.HPBuyBossFightTimesRet ret = new ProtoFiles.HPBuyBossFightTimesRet { bossFightTimes = sync.BossFightTimes + 1, bossFightBuyTimes = sync.BossFightBuyTimes + 1 };
             replies.Add(new OutMessage { Id = BUY_BOSS_FIGHT_TIMES_S, Body = ret });
             Reply(BUY_BOSS_FIGHT_TIMES_C, replies);
+        }
+
+        /// <summary>
+        /// An elite attempt bought, as a boss attempt: the price of the purchases made so far (data/fights.json
+        /// "elitePrices", the last for any more, as the elite window asks) and one more attempt and purchase (107);
+        /// 11010 carries the attempts. Past the VIP level's purchases ("eliteBuys": vipPrivilege's buyEliteMapTimes),
+        /// the error 11011 answers, short of gold the error 14.
+        /// </summary>
+        void BuyEliteFight()
+        {
+            List<OutMessage> state = State();
+            ProtoFiles.HPPlayerStateSync sync = state.Select(m => m.Body).OfType<ProtoFiles.HPPlayerStateSync>().First();
+            JsonNode rules = host.ReadJson("fights.json");
+            JsonArray prices = rules["elitePrices"].AsArray(), buys = rules["eliteBuys"].AsArray();
+            if (sync.EliteFightBuyTimes >= (int)buys[Math.Min(PlayerInfo(state).VipLevel, buys.Count - 1)])
+            {
+                Refuse(BUY_ELITE_FIGHT_TIMES_C, ERR_ELITE_BUYS);
+                return;
+            }
+            List<OutMessage> replies = Pay(state, BUY_ELITE_FIGHT_TIMES_C, 0, (int)prices[Math.Min(sync.EliteFightBuyTimes, prices.Count - 1)], 0, 0);
+            if (replies == null) return;
+            replies.AddRange(ChangeState(fields =>
+            {
+                fields["EliteFightTimes"] = sync.EliteFightTimes + 1;
+                fields["EliteFightBuyTimes"] = sync.EliteFightBuyTimes + 1;
+            }));
+            replies.Add(new OutMessage { Id = BUY_ELITE_FIGHT_TIMES_S, Body = new ProtoFiles.HPBuyEliteFightTimesRet { eliteFightTimes = sync.EliteFightTimes + 1 } });
+            Reply(BUY_ELITE_FIGHT_TIMES_C, replies);
         }
 
         /// <summary>
