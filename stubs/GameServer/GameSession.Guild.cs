@@ -18,7 +18,8 @@
 // members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the
 // HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
 // (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him, blocked
-// when the player's blocked ids (BlockedIds, kept in PlayerInfo: a block 17015 adds one, its undoing removes it) hold him.
+// when the player's blocked ids (BlockedIds, kept in PlayerInfo: a block 17015 adds one, its undoing removes it) hold him;
+// an id that no player has is refused. The class ranking (18001) lists the players of data/social.json of the class named.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,6 +75,8 @@ namespace GameServer
         public const int KICK_MEMBER_C = 15009;
         public const int SEE_OTHER_PLAYER_C = 8011;
         public const int SEE_OTHER_PLAYER_S = 8012;
+        public const int PROF_RANK_LIST_C = 18001;
+        public const int PROF_RANK_LIST_S = 18002;
         public const int FRIEND_ADD_C = 17003;
         public const int FRIEND_ADD_S = 17004;
         public const int FRIEND_DELETE_C = 17005;
@@ -82,6 +85,9 @@ namespace GameServer
         public const int FRIEND_LIST_S = 17008;
         public const int MESSAGE_SHIELD_C = 17015;
         public const int MESSAGE_SHIELD_S = 17016;
+
+        /// <summary>The error (errorCode.xml) of a player's info asked for an id that no player has.</summary>
+        public const int ERR_NO_PLAYER = 17;
 
         /// <summary>The error of a join by a role whose power (fight) is under the guild's BattleLimit.</summary>
         public const int FIGHT_VALUE_NOT_ENOUGH = 8001;
@@ -221,6 +227,9 @@ namespace GameServer
                     return true;
                 case SEE_OTHER_PLAYER_C:
                     Reply(id, new List<OutMessage> { OtherPlayer(Read<ProtoFiles.HPSeeOtherPlayerInfo>(body).PlayerId) });
+                    return true;
+                case PROF_RANK_LIST_C:
+                    Reply(id, new List<OutMessage> { ClassRanking(Read<ProtoFiles.HPProfRankingList>(body).ProfType) });
                     return true;
                 case FRIEND_ADD_C:
                     ChangeFriends(Read<ProtoFiles.HPFriendAdd>(body).TargetId, true);
@@ -912,23 +921,49 @@ namespace GameServer
 
         /// <summary>
         /// A player's info (8012): the entry of replies.json for the player the request names, with the name, level
-        /// and power of that row of the friend list or of data/social.json "players"; IsFriend when the friend list
-        /// of the player's file holds him, so that the info's button deletes him, else adds him.
+        /// and power of that row of the friend list, of data/social.json "players", of the arena's lists (the entries
+        /// of replies.json for 8001, 8003, 8007) or of the guilds' members; IsFriend when the friend list of the
+        /// player's file holds him, so that the info's button deletes him, else adds him. An id that none of them
+        /// has gets the error 17.
         /// </summary>
         OutMessage OtherPlayer(int playerId)
         {
             ProtoFiles.HPSeeOtherPlayerInfoRet info = Entry<ProtoFiles.HPSeeOtherPlayerInfoRet>(SEE_OTHER_PLAYER_C);
             List<ProtoFiles.FriendItem> friends = ((ProtoFiles.HPFriendListRet)FriendList().Body).FriendItem;
+            IEnumerable<ProtoFiles.ArenaItemInfo> arena = new[] { ARENA_DEFENDER_LIST_C, REPLACE_DEFENDER_LIST_C, ARENA_RANKING_LIST_C }
+                .SelectMany(host.Replies).Select(m => m.Body).SelectMany(b => (b as ProtoFiles.HPArenaDefenderListSyncS)?.Defender
+                    ?? (b as ProtoFiles.HPReplaceDefenderListRet)?.Defender ?? (b as ProtoFiles.HPArenaRankingListRet)?.RankInfo ?? new List<ProtoFiles.ArenaItemInfo>());
+            IEnumerable<JsonNode> members = ReadGuilds().AsObject().Select(g => (g.Value as JsonObject)?["Members"]).OfType<JsonArray>().SelectMany(m => m);
             ProtoFiles.FriendItem person = friends.Concat(host.ReadJson("social.json")["players"].Deserialize<List<ProtoFiles.FriendItem>>(Messages.JsonOptions))
+                .Concat(arena.Select(a => new ProtoFiles.FriendItem { PlayerId = a.PlayerId, Name = a.Name, Level = a.Level, FightValue = a.FightValue }))
+                .Concat(members.Select(m => new ProtoFiles.FriendItem { PlayerId = (int)m["Id"], Name = (string)m["Name"], Level = (int)m["Level"], FightValue = (int)m["BattlePoint"] }))
                 .FirstOrDefault(p => p.PlayerId == playerId);
+            if (person == null) return Error(SEE_OTHER_PLAYER_C, ERR_NO_PLAYER);
             info.PlayerInfo.PlayerId = info.PlayerInfo.PlayerInfo.PlayerId = playerId;
             info.IsFriend = friends.Skip(1).Any(f => f.PlayerId == playerId);
             ChangePlayerInfo(player => info.IsShield = Kept(player, "BlockedIds", 0, null).Any(b => (int)b == playerId));
-            if (person == null) return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
             info.PlayerInfo.MainRoleInfo.Name = person.Name;
             info.PlayerInfo.MainRoleInfo.Level = person.Level;
             info.PlayerInfo.MainRoleInfo.Fight = person.FightValue;
             return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
+        }
+
+        /// <summary>
+        /// The class ranking (18002): the players of data/social.json "players" whose class (Prof, as the role table
+        /// gives it for their RoleId) the request names, by power, ranked from 1; the player is not among them (SelfRank 0).
+        /// </summary>
+        OutMessage ClassRanking(int prof)
+        {
+            ProtoFiles.HPProfRankingListRet ranking = new ProtoFiles.HPProfRankingListRet { Version = 1 };
+            foreach (JsonNode p in host.ReadJson("social.json")["players"].AsArray().Where(p => (int?)p["Prof"] == prof).OrderByDescending(p => (int)p["FightValue"]))
+            {
+                ranking.RankInfo.Add(new ProtoFiles.RankItemInfo
+                {
+                    CfgItemId = (int)p["RoleId"], RoleItemId = (int)p["RoleId"], Level = (int)p["Level"], Name = (string)p["Name"], Rank = ranking.RankInfo.Count + 1,
+                    FightValue = (int)p["FightValue"], Signature = "", PlayerId = (int)p["PlayerId"], AllianceName = "",
+                });
+            }
+            return new OutMessage { Id = PROF_RANK_LIST_S, Body = ranking };
         }
 
         /// <summary>

@@ -247,6 +247,9 @@ namespace Game.Tests
             Assert.True(Sent(18001, sent));
             Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
             Assert.Equal("Bo", ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n2.text);
+            // The assassins' tab lists the assassins.
+            rank.m_n53.onClick.Call();
+            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1 && ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n2.text == "Cy"));
             Close("UI_PaiXingBang");
         }
 
