@@ -2,20 +2,22 @@
 // answered from the request and the player's file (see GameSession.cs). The guilds and their members are kept in
 // data/guilds.json (a guild the player creates starts from its "new" entry, with the player as its leader); the
 // player's guild is the guild switch (114) of the player's file. Creating (9001, its gold taken), joining or leaving
-// (9003 types 3, 4), the leader's member operations (9003 types 5-8: hand over, promote, demote, kick), the member
+// (9003 types 3, 4; a leader leaving hands the lead to the next member), the leader's member operations (9003 types 5-8: hand over, promote, demote, kick), the member
 // list (9005) and the guild's entry (9020) follow them. The guild list (9016, by level), a search by id (9023) and the
 // ranking (9018) list the guilds; the notice (9010) and the join limit (9009) are the guild's; the boss (9011) opens
 // with the guild's boss vitality for data/guilds.json "bossTime" seconds, a member joins its fight or cheers it on
 // ("bossInspire" gold), and its damage ranking (9007) is the members' BossHarm; a check-in (9012) marks the player's
-// row; the shop (9013, 9015, 9029) is data/guilds.json "shop", its stock left kept in the player's row ("Shop"), each
+// row, and the player's auto fight (9025, its gold taken) in it; the shop (9013, 9015, 9029) is data/guilds.json "shop", its stock left kept in the player's row ("Shop"), each
 // good taking its contribution; a team created in the team contest (15005) takes its gold. The tournament goes
 // through the stages of
 // data/tournament.json, each for its LeftTime, from the player's first entry (9101) of the connection: its ranked
 // guilds, the stage's matches with the player's guild's match and opponent, the team the player joins or the teams
 // saved (9103, 9105, 9109: the members' Team in guilds.json), the teams of a guild (9107), a match's report (9111),
-// a bet on a match open to bets (9115: the coins of its round taken, the bet kept for the connection) and the last
-// tournament (9117). The team the player creates in the team contest (15005) has the player as its captain and the
-// members of data/social.json; a kick (15009) takes its gold and the member. The friend list is the player and the
+// a bet on a match open to bets (9115: the coins of its round taken, the bet kept for the connection), a line's fight
+// (9113), the player's boosts (9119: their gold taken, counted in the player's row) and the last tournament (9117).
+// The team contest's sign-up (15003, 15004) and the team the player creates (15005) with the player as its captain and
+// the members of data/social.json are kept in the player's file, and its info (15001) shows them; a kick (15009)
+// takes its gold and the member. The friend list is the player and the
 // HPFriendListRet entry of the player's file: an add (17003) of a player that data/social.json knows or a delete
 // (17005) changes it; a player's info (8011) is of the player it names, a friend when the list holds him, blocked
 // when the player's blocked ids (BlockedIds, kept in PlayerInfo: a block 17015 adds one, its undoing removes it) hold him.
@@ -51,6 +53,7 @@ namespace GameServer
         public const int ALLIANCE_ENTER_S = 9021;
         public const int ALLIANCE_FIND_C = 9023;
         public const int ALLIANCE_INFO_SYNC_S = 9024;
+        public const int ALLIANCE_AUTO_FIGHT_C = 9025;
         public const int ALLIANCE_SHOP_REFRESH_C = 9029;
         public const int ALLIANCE_BATTLE_ENTER_C = 9101;
         public const int ALLIANCE_BATTLE_ENTER_S = 9102;
@@ -62,10 +65,17 @@ namespace GameServer
         public const int ALLIANCE_TEAM_SAVE_C = 9109;
         public const int ALLIANCE_BATTLE_TEAM_FIGHT_INFO_C = 9111;
         public const int ALLIANCE_BATTLE_TEAM_FIGHT_INFO_S = 9112;
+        public const int ALLIANCE_BATTLE_FIGHT_REPORT_C = 9113;
+        public const int ALLIANCE_BATTLE_FIGHT_REPORT_S = 9114;
         public const int ALLIANCE_BATTLE_FIGHT_BET_C = 9115;
         public const int ALLIANCE_BATTLE_FIGHT_BET_S = 9116;
         public const int ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C = 9117;
         public const int ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_S = 9118;
+        public const int ALLIANCE_BATTLE_INSPIRE_C = 9119;
+        public const int ALLIANCE_BATTLE_INSPIRE_S = 9120;
+        public const int TEAM_BATTLE_INFO_C = 15001;
+        public const int TEAM_BATTLE_SYNC_S = 15002;
+        public const int JOIN_TEAM_C = 15003;
         public const int UNDO_SIGN_UP_C = 15004;
         public const int CREATE_TEAM_C = 15005;
         public const int MANAGE_MEMBER_C = 15006;
@@ -85,6 +95,9 @@ namespace GameServer
 
         /// <summary>The error of a join by a role whose power (fight) is under the guild's BattleLimit.</summary>
         public const int FIGHT_VALUE_NOT_ENOUGH = 8001;
+
+        /// <summary>The error of a tournament boost past the boosts a player has (ALLIANCE_BATTLE_INSPIRE_FULL).</summary>
+        public const int BOOSTS_FULL = 9110;
 
         /// <summary>HPMsgShield.Type: a block, and its undoing (UI_haoyou.ShiledFriend, CancelShiled).</summary>
         const int SHIELD_ON = 1, SHIELD_OFF = 2;
@@ -115,8 +128,8 @@ namespace GameServer
         /// <summary>The player's bet in the tournament of this connection.</summary>
         ProtoFiles.HPInvest bet;
 
-        /// <summary>The team the player created in the team contest on this connection.</summary>
-        ProtoFiles.HPTeamMemberSyncS contestTeam;
+        /// <summary>HPTeamBattleSyncS.IsJoin and IsCaptain as the client reads them: signed up, the team's captain.</summary>
+        const int SIGNED_UP = 2, CAPTAIN = 2;
 
         bool HandleGuild(int id, byte[] body)
         {
@@ -172,6 +185,9 @@ namespace GameServer
                 case ALLIANCE_SHOP_REFRESH_C:
                     ChangeGuildShop(id, 0, 0);
                     return true;
+                case ALLIANCE_AUTO_FIGHT_C:
+                    AutoFight();
+                    return true;
                 case ALLIANCE_BATTLE_ENTER_C:
                     if (tournamentStart == default(DateTime)) tournamentStart = DateTime.UtcNow;
                     Reply(id, new List<OutMessage> { new OutMessage { Id = ALLIANCE_BATTLE_ENTER_S, Body = TournamentEntry() } });
@@ -196,6 +212,12 @@ namespace GameServer
                 case ALLIANCE_BATTLE_FIGHT_BET_C:
                     Bet(Read<ProtoFiles.HPInvest>(body));
                     return true;
+                case ALLIANCE_BATTLE_INSPIRE_C:
+                    Boost();
+                    return true;
+                case ALLIANCE_BATTLE_FIGHT_REPORT_C:
+                    Reply(id, new List<OutMessage> { LineFight(Read<ProtoFiles.HPAllianceTeamFightReport>(body).BattleId) });
+                    return true;
                 case ALLIANCE_BATTLE_LAST_STAGE_FIGHT_INFO_C:
                     ProtoFiles.HPLastBattleFightInfoRet last = new ProtoFiles.HPLastBattleFightInfoRet
                     {
@@ -206,12 +228,18 @@ namespace GameServer
                 case CREATE_TEAM_C:
                     CreateContestTeam();
                     return true;
+                case TEAM_BATTLE_INFO_C:
+                    Reply(id, new List<OutMessage> { TeamContest() });
+                    return true;
+                case JOIN_TEAM_C:
                 case UNDO_SIGN_UP_C:
-                    contestTeam = null;
-                    return false;
+                    // A sign-up keeps the team the player has; its undoing takes the team with it.
+                    KeepContest(id == JOIN_TEAM_C ? SIGNED_UP : 0, id == JOIN_TEAM_C ? ContestTeam() : null);
+                    Reply(id, new List<OutMessage> { TeamContest() });
+                    return true;
                 case MANAGE_MEMBER_C:
                 case REFRESH_MEMBER_C:
-                    Reply(id, new List<OutMessage> { new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = contestTeam ?? new ProtoFiles.HPTeamMemberSyncS() } });
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = ContestTeam() ?? new ProtoFiles.HPTeamMemberSyncS() } });
                     return true;
                 case KICK_MEMBER_C:
                     KickContestMember(Read<ProtoFiles.HPKickMember>(body).KickPlayerId);
@@ -389,7 +417,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Joining (the guild the request names) or leaving the player's guild; or the leader's operation on the member
+        /// Joining (the guild the request names) or leaving the player's guild (a leader who leaves hands the lead to the
+        /// next member); or the leader's operation on the member
         /// the request names: hand over the lead, promote to vice leader, demote, or kick. Each changes that member in
         /// data/guilds.json and answers with what it changes: the guild's entry for the player's own guild or position,
         /// the guild's info and member list for another member. A join with the main role's fight under the guild's
@@ -428,7 +457,13 @@ namespace GameServer
                     ChangeGuilds(guilds =>
                     {
                         JsonNode me = Member(guilds[key], playerId);
-                        return me != null && guilds[key]["Members"].AsArray().Remove(me);
+                        JsonArray members = guilds[key]?["Members"].AsArray();
+                        int at = me == null ? -1 : members.IndexOf(me);
+                        if (at < 0) return false;
+                        members.RemoveAt(at);
+                        // A leader who leaves hands the lead to the next member, so the guild keeps a leader.
+                        if ((int)me["Postion"] == POS_LEADER && members.Count > 0) members[at % members.Count]["Postion"] = POS_LEADER;
+                        return true;
                     });
                     SetGuildSwitch(0);
                     replies.Add(new OutMessage { Id = ALLIANCE_SWITCH_S, Body = new ProtoFiles.HPAllianceSwitch { Tag = false } });
@@ -655,6 +690,36 @@ namespace GameServer
             Reply(request, replies);
         }
 
+        /// <summary>
+        /// The player's auto fight against the guild boss (AutoFight in the player's row) flips; switching it on costs
+        /// data/guilds.json "autoFightGold" (GameConfig.autoAllianceFightCost, which the dialog shows), taken (sync 102).
+        /// The guild's entry answers (see GuildEntry). Outside a guild, error 10; without the gold, error 14.
+        /// </summary>
+        void AutoFight()
+        {
+            JsonNode guilds = ReadGuilds();
+            string key = MyGuildId().ToString();
+            int playerId = PlayerId(State());
+            JsonNode me = Member(guilds[key], playerId);
+            if (me == null)
+            {
+                Refuse(ALLIANCE_AUTO_FIGHT_C, ERR_INVALID);
+                return;
+            }
+            int on = (int?)me["AutoFight"] == 1 ? 0 : 1;
+            List<OutMessage> replies = on == 1 ? Pay(State(), ALLIANCE_AUTO_FIGHT_C, 0, (int)guilds["autoFightGold"], 0, 0) : new List<OutMessage>();
+            if (replies == null) return;
+            JsonNode guild = null;
+            ChangeGuilds(data =>
+            {
+                guild = data[key];
+                Member(guild, playerId)["AutoFight"] = on;
+                return true;
+            });
+            replies.AddRange(GuildEntry(guild));
+            Reply(ALLIANCE_AUTO_FIGHT_C, replies);
+        }
+
         /// <summary>The stage of the tournament the player is in (data/tournament.json "stages") and its seconds left.</summary>
         JsonNode TournamentStage(JsonNode tournament, out int left)
         {
@@ -731,6 +796,9 @@ namespace GameServer
                 sync.RankList.SelfTotalVitality = ranked[rank].Vitality;
             }
             sync.RankList.HasJoined = (int?)Member(ReadGuilds()[guildId.ToString()], PlayerId(State()))?["Team"] > 0;
+            ProtoFiles.HPInspireRet boosts = Boosts();
+            sync.SelfInspireNum = boosts.InspireTimes;
+            sync.TotalSelfInspireNum = boosts.TotalInspireTimes;
             List<ProtoFiles.AFUnit> round = sync.FightList == null ? null : Rounds(sync.FightList).LastOrDefault(r => r.Count > 0);
             ProtoFiles.AFUnit match = round?.FirstOrDefault(u => guildId != 0 && (u.LeftId == guildId || u.RightId == guildId));
             if (match != null)
@@ -851,9 +919,91 @@ namespace GameServer
         }
 
         /// <summary>
+        /// A tournament boost: each costs the gold for the boosts made so far (data/tournament.json "BoostGold", the client's
+        /// InspireCostDiamond, one a boost that a player has), taken (sync 102), and is counted in the player's row of the
+        /// guild (Boosts); the reply 9120 gives the player's and the guild's boosts. Outside a guild, error 10; past the
+        /// boosts, error 9110; without the gold, error 14.
+        /// </summary>
+        void Boost()
+        {
+            JsonArray prices = host.ReadJson("tournament.json")["BoostGold"].AsArray();
+            string key = MyGuildId().ToString();
+            int playerId = PlayerId(State());
+            JsonNode me = Member(ReadGuilds()[key], playerId);
+            int boosts = (int?)me?["Boosts"] ?? 0;
+            if (me == null || boosts >= prices.Count)
+            {
+                Refuse(ALLIANCE_BATTLE_INSPIRE_C, me == null ? ERR_INVALID : BOOSTS_FULL);
+                return;
+            }
+            List<OutMessage> replies = Pay(State(), ALLIANCE_BATTLE_INSPIRE_C, 0, (int)prices[boosts], 0, 0);
+            if (replies == null) return;
+            ChangeGuilds(guilds =>
+            {
+                JsonNode row = Member(guilds[key], playerId);
+                if (row != null) row["Boosts"] = boosts + 1;
+                return row != null;
+            });
+            replies.Add(new OutMessage { Id = ALLIANCE_BATTLE_INSPIRE_S, Body = Boosts() });
+            Reply(ALLIANCE_BATTLE_INSPIRE_C, replies);
+        }
+
+        /// <summary>The player's tournament boosts and those of the player's guild (its members' Boosts).</summary>
+        ProtoFiles.HPInspireRet Boosts()
+        {
+            JsonNode guild = ReadGuilds()[MyGuildId().ToString()];
+            return new ProtoFiles.HPInspireRet
+            {
+                InspireTimes = (int?)Member(guild, PlayerId(State()))?["Boosts"] ?? 0,
+                TotalInspireTimes = guild == null ? 0 : guild["Members"].AsArray().Sum(m => (int?)m["Boosts"] ?? 0),
+            };
+        }
+
+        /// <summary>
+        /// The fight of a line of a tournament match (9114): the line (DetailUnit) of data/tournament.json "Reports" that the
+        /// request names, fought as the battle of replies.json for 204 (see Battle) without an award. The left guild's
+        /// fighter is at the even positions, the right guild's at the odd ones: the first of the line's team (its
+        /// LeftTeamIndex or RightTeamIndex, the members' Team in data/guilds.json), else the guild's captain. The line's
+        /// winner (WinId, up to 3 a left team) wins it. A line of no match gets a fight without fighters.
+        /// </summary>
+        OutMessage LineFight(int battleId)
+        {
+            JsonNode tournament = host.ReadJson("tournament.json");
+            JsonNode match = tournament["Reports"].AsObject().Select(r => r.Value)
+                .FirstOrDefault(r => r["DetailUnit"].AsArray().Any(d => (int)d["Id"] == battleId));
+            JsonNode line = match?["DetailUnit"].AsArray().First(d => (int)d["Id"] == battleId);
+            ProtoFiles.BattleInfo battle = Entry<ProtoFiles.BattleInfo>(BATTLE_REQUEST_C);
+            battle.battleType = (int)ProtoFiles.battleType.BATTLE_ALLIANCE_BATTLE;
+            battle.award = null;
+            if (line == null) battle.battleData = new ProtoFiles.BattleInfo.Versus();
+            bool leftWon = line != null && (int)line["WinId"] <= 3;
+            battle.fightResult = leftWon ? 1 : 2;
+            // The battle is the left side's win: for the right side's, the two sides change places.
+            if (!leftWon)
+            {
+                battle.battleData.character.ForEach(c => c.pos ^= 1);
+                battle.battleData.actions.ForEach(a => a.passive.Concat(new[] { a.active }).ToList().ForEach(p => p.pos ^= 1));
+            }
+            foreach (ProtoFiles.BattleInfo.Character c in battle.battleData.character)
+            {
+                bool left = c.pos % 2 == 0;
+                ProtoFiles.AllianceItemInfo side = RankedGuilds(tournament).FirstOrDefault(g => g.Name == (string)match[left ? "LeftName" : "RightName"]);
+                int team = (int)line[left ? "LeftTeamIndex" : "RightTeamIndex"];
+                JsonNode fighter = side == null ? null : ReadGuilds()[side.Id.ToString()]?["Members"].AsArray()
+                    .Where(m => (int?)m["Team"] == team).OrderBy(m => (int?)m["TeamPos"] ?? 0).FirstOrDefault();
+                c.type = 1;
+                c.name = (string)fighter?["Name"] ?? side?.CaptainName ?? (string)match[left ? "LeftName" : "RightName"];
+                c.level = (int?)fighter?["Level"] ?? c.level;
+                c.itemId = (int?)fighter?["RoleItemId"] ?? c.itemId;
+            }
+            return new OutMessage { Id = ALLIANCE_BATTLE_FIGHT_REPORT_S, Body = new ProtoFiles.HPAllianceTeamFightReportRet { BattleInfo = battle } };
+        }
+
+        /// <summary>
         /// The team the player creates: the player as its captain, then the members of data/social.json "contestMembers".
         /// It costs data/social.json "createTeamGold" (the client's Cost["CreateRegimentTeam"]), taken (sync 102) before
-        /// the entry of replies.json; without the gold, error 14 answers.
+        /// the contest's info (15002), where the player, signed up, is its captain (both kept, see KeepContest); without
+        /// the gold, error 14 answers.
         /// </summary>
         void CreateContestTeam()
         {
@@ -861,22 +1011,67 @@ namespace GameServer
             List<OutMessage> replies = Pay(state, CREATE_TEAM_C, 0, (int)host.ReadJson("social.json")["createTeamGold"], 0, 0);
             if (replies == null) return;
             ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
-            contestTeam = new ProtoFiles.HPTeamMemberSyncS { KickCount = 0 };
+            ProtoFiles.HPTeamMemberSyncS contestTeam = new ProtoFiles.HPTeamMemberSyncS { KickCount = 0 };
             contestTeam.MemberInfo.Add(new ProtoFiles.MemberInfo
             {
                 RoleCfgId = role.ItemId, PlayerId = PlayerId(state), PlayerName = role.Name ?? "", FightValue = role.Fight, IsCaptain = 2,
             });
             contestTeam.MemberInfo.AddRange(host.ReadJson("social.json")["contestMembers"].Deserialize<List<ProtoFiles.MemberInfo>>(Messages.JsonOptions));
-            replies.AddRange(host.Replies(CREATE_TEAM_C));
+            KeepContest(SIGNED_UP, contestTeam);
+            replies.Add(TeamContest());
             Reply(CREATE_TEAM_C, replies);
         }
 
         /// <summary>
+        /// The player's sign-up to the team contest (IsJoin: SIGNED_UP or 0) and the team the player created (null for none),
+        /// kept in the player's PlayerInfo (ContestSignUp, ContestTeam: fields that the class doesn't carry).
+        /// </summary>
+        void KeepContest(int signUp, ProtoFiles.HPTeamMemberSyncS team)
+        {
+            ChangePlayerInfo(info =>
+            {
+                info["ContestSignUp"] = signUp;
+                info["ContestTeam"] = team == null ? null : JsonSerializer.SerializeToNode(team, Messages.JsonOptions);
+            });
+        }
+
+        /// <summary>The team the player created in the team contest, kept in the player's file (see KeepContest); null without one.</summary>
+        ProtoFiles.HPTeamMemberSyncS ContestTeam()
+        {
+            JsonNode team = null;
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPPlayerInfoSync") team = entry["fields"]["PlayerInfos"][0]["ContestTeam"]?.DeepClone();
+                return false;
+            });
+            return team?.Deserialize<ProtoFiles.HPTeamMemberSyncS>(Messages.JsonOptions);
+        }
+
+        /// <summary>
+        /// The team contest's info (15002): the entry for 15001 with the player's sign-up kept (see KeepContest), and the
+        /// player as captain when he created a team.
+        /// </summary>
+        OutMessage TeamContest()
+        {
+            ProtoFiles.HPTeamBattleSyncS sync = Entry<ProtoFiles.HPTeamBattleSyncS>(TEAM_BATTLE_INFO_C);
+            sync.IsJoin = 0;
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPPlayerInfoSync") sync.IsJoin = (int?)entry["fields"]["PlayerInfos"][0]["ContestSignUp"] ?? 0;
+                return false;
+            });
+            sync.IsCaptain = ContestTeam() != null ? CAPTAIN : 0;
+            return new OutMessage { Id = TEAM_BATTLE_SYNC_S, Body = sync };
+        }
+
+        /// <summary>
         /// The captain kicks the member the request names out of the team; the kick costs the gold of the team's kick
-        /// count (data/social.json "kickGold", the client's TeamBattleKick table, its last row beyond), taken (sync 102).
+        /// count (data/social.json "kickGold", the client's TeamBattleKick table, its last row beyond), taken (sync 102);
+        /// the team is kept (see KeepContest).
         /// </summary>
         void KickContestMember(int playerId)
         {
+            ProtoFiles.HPTeamMemberSyncS contestTeam = ContestTeam();
             ProtoFiles.MemberInfo member = contestTeam?.MemberInfo.FirstOrDefault(m => m.PlayerId == playerId && m.IsCaptain != 2);
             JsonArray costs = host.ReadJson("social.json")["kickGold"].AsArray();
             int cost = contestTeam == null ? 0 : (int)costs[Math.Min(contestTeam.KickCount, costs.Count - 1)];
@@ -889,6 +1084,7 @@ namespace GameServer
             if (replies == null) return;
             contestTeam.MemberInfo.Remove(member);
             contestTeam.KickCount++;
+            KeepContest(SIGNED_UP, contestTeam);
             replies.Add(new OutMessage { Id = TEAM_MEMBER_SYNC_S, Body = contestTeam });
             Reply(KICK_MEMBER_C, replies);
         }
