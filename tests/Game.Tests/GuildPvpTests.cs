@@ -214,7 +214,9 @@ namespace Game.Tests
 
             lobby.m_n57.onClick.Call();
             var field = game.WaitFor<UI_BeiZhanJieMian_win>("UI_BeiZhanJieMian_win");
-            Assert.Contains("request 21004 -> 21005", game.Log);
+            // The join is kept: the state sync before the reply says so.
+            Assert.Contains("request 21004 -> 21002, 21005", game.Log);
+            Assert.Equal(1, CampWarManager.instance.CampWarStateSyncS.MainInfo.IsJoin);
             Assert.True(game.RunUntil(() => game.Log.Contains("request 21006 -> 21007") && field.m_n95.text == "120"));
             Assert.Equal("90", field.m_n94.text);
 
