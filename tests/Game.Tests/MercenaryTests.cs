@@ -134,8 +134,8 @@ namespace Game.Tests
             Assert.NotEqual("", strength);
 
             train.m_n68.onClick.Call();
-            Assert.True(game.RunUntil(() => train.m_n62.text == strength));
-            Assert.Equal(0, train.m_c1.selectedIndex);
+            // The preview may change nothing, so the save is seen when the preview closes.
+            Assert.True(game.RunUntil(() => train.m_c1.selectedIndex == 0 && train.m_n62.text == strength));
             Close("UI_wujiangpeiyang", "UI_wujiang1_win");
         }
 
