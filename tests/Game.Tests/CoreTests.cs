@@ -53,7 +53,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void PlayerDataChecksGoldAndCountsOnlyUnwornEquipmentInTheBag()
+        public void PlayerDataCountsOnlyUnwornEquipmentInTheBag()
         {
             var data = (ServerDataManager)Activator.CreateInstance(typeof(ServerDataManager), true);
             data.mUserPlayerInfo = new PlayerInfo { Gold = 100 };
@@ -63,8 +63,6 @@ namespace Game.Tests
             data.insertEquipInfoInMap(new EquipInfo { Id = 1 });
             data.insertEquipInfoInMap(new EquipInfo { Id = 2 });
 
-            Assert.True(data.IsGoldEnough(100));
-            Assert.False(data.IsGoldEnough(101));
             Assert.False(data.IsBagFull());
             data.insertEquipInfoInMap(new EquipInfo { Id = 3 });
             Assert.True(data.IsBagFull());

@@ -359,9 +359,15 @@ namespace Welrovo.Game
         #endregion
 
         #region player state
+        /// <summary>
+        /// Whether the player has the gold; when he hasn't, says so ("@GoldNotEnough"), as its callers
+        /// stop without a message of their own.
+        /// </summary>
         public bool IsGoldEnough(int need)
         {
-            return mUserPlayerInfo.Gold >= need;
+            if (mUserPlayerInfo.Gold >= need) return true;
+            UI.UIManager.Instance.ShowFixText(common.getLanguageString("@GoldNotEnough"));
+            return false;
         }
 
         /// <summary>
