@@ -957,18 +957,6 @@ namespace GameServer
             return (string)InfoValue("VipWelfareDay") == DateTime.Now.ToString("yyyy-MM-dd");
         }
 
-        /// <summary>A value that the player's PlayerInfo keeps under a name the class doesn't carry; null without one.</summary>
-        JsonNode InfoValue(string name)
-        {
-            JsonNode value = null;
-            host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] == "HPPlayerInfoSync") value = entry["fields"]["PlayerInfos"][0][name]?.DeepClone();
-                return false;
-            });
-            return value;
-        }
-
         /// <summary>
         /// The VIP welfare gives the gift of the player's VIP level (activities.json "vipWelfare") once a day: the
         /// items (104) and the reward push 109, then the reply 81204. Claimed today: error 80107; below VIP 1: error 16.

@@ -1059,13 +1059,7 @@ namespace GameServer
         /// <summary>The team the player created in the team contest, kept in the player's file (see KeepContest); null without one.</summary>
         ProtoFiles.HPTeamMemberSyncS ContestTeam()
         {
-            JsonNode team = null;
-            host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] == "HPPlayerInfoSync") team = entry["fields"]["PlayerInfos"][0]["ContestTeam"]?.DeepClone();
-                return false;
-            });
-            return team?.Deserialize<ProtoFiles.HPTeamMemberSyncS>(Messages.JsonOptions);
+            return InfoValue("ContestTeam")?.Deserialize<ProtoFiles.HPTeamMemberSyncS>(Messages.JsonOptions);
         }
 
         /// <summary>
@@ -1075,12 +1069,7 @@ namespace GameServer
         OutMessage TeamContest()
         {
             ProtoFiles.HPTeamBattleSyncS sync = Entry<ProtoFiles.HPTeamBattleSyncS>(TEAM_BATTLE_INFO_C);
-            sync.IsJoin = 0;
-            host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] == "HPPlayerInfoSync") sync.IsJoin = (int?)entry["fields"]["PlayerInfos"][0]["ContestSignUp"] ?? 0;
-                return false;
-            });
+            sync.IsJoin = (int?)InfoValue("ContestSignUp") ?? 0;
             sync.IsCaptain = ContestTeam() != null ? CAPTAIN : 0;
             return new OutMessage { Id = TEAM_BATTLE_SYNC_S, Body = sync };
         }

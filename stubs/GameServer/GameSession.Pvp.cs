@@ -96,13 +96,7 @@ namespace GameServer
         /// <summary>A switch of the player's file (a PlayerInfo field that the class doesn't carry); off until set.</summary>
         bool Kept(string name)
         {
-            bool on = false;
-            host.ChangePlayer(account, entry =>
-            {
-                if ((string)entry["type"] == "HPPlayerInfoSync") on = (bool?)entry["fields"]["PlayerInfos"][0][name] ?? false;
-                return false;
-            });
-            return on;
+            return (bool?)InfoValue(name) ?? false;
         }
 
         /// <summary>Flips a switch of the player's file (see Kept); gives the sync 102 and the switch's new state.</summary>

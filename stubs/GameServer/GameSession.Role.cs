@@ -83,8 +83,6 @@ namespace GameServer
         /// <summary>The training previews of this connection by hero (RoleId), which a save (6009) applies.</summary>
         readonly Dictionary<int, int[]> trainings = new Dictionary<int, int[]>();
 
-        readonly Random random = new Random();
-
         /// <summary>The client's error code (errorCode.xml) for no elite purchases left (ELITE_MAP_BUY_TIMES_NOT_ENOUGH).</summary>
         public const int ERR_ELITE_BUYS = 11011;
 
@@ -437,7 +435,7 @@ namespace GameServer
             long coin = train.Type == 1 ? (long)table["coinPerLevel"] * hero.Level : 0;
             List<OutMessage> replies = Pay(state, ROLE_BAPTIZE_C, coin, (int?)table["gold"][train.Type.ToString()] ?? 0, 0, 0);
             if (replies == null) return;
-            int[] values = TrainedAttrs.Select(a => Math.Max(1, BaseAttr(hero, a) + random.Next((int)range[0], (int)range[1] + 1))).ToArray();
+            int[] values = TrainedAttrs.Select(a => Math.Max(1, BaseAttr(hero, a) + Random.Shared.Next((int)range[0], (int)range[1] + 1))).ToArray();
             trainings[train.RoleId] = values;
             ProtoFiles.HPRoleBaptizeRet ret = new ProtoFiles.HPRoleBaptizeRet();
             ret.Values.AddRange(values);

@@ -187,6 +187,18 @@ namespace GameServer
             });
         }
 
+        /// <summary>A value that the player's PlayerInfo keeps under a name the class doesn't carry; null without one.</summary>
+        JsonNode InfoValue(string name)
+        {
+            JsonNode value = null;
+            host.ChangePlayer(account, entry =>
+            {
+                if ((string)entry["type"] == "HPPlayerInfoSync") value = entry["fields"]["PlayerInfos"][0][name]?.DeepClone();
+                return false;
+            });
+            return value;
+        }
+
         /// <summary>Changes the player's state (HPPlayerStateSync: counts, bag size, settings, ...) and gives the sync 107 that carries it.</summary>
         List<OutMessage> ChangeState(Action<JsonNode> change)
         {
