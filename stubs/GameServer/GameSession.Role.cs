@@ -510,8 +510,8 @@ namespace GameServer
         /// The battle on the map that the request names (battleArgs): a hang-up makes it the player's
         /// stage (CurBattleMap, 107, which the battle screen names). The map's drop (data/maps.json)
         /// enters the bag (104) and the coin and EXP of the battle's award go to the player (102,
-        /// 103); the replies of replies.json for 204 follow with the map, its foe (the map's boss,
-        /// the odd positions of the fight) and the drop in the battle's award.
+        /// 103); the replies of replies.json for 204 follow with the map, the player's main role
+        /// (Fighters), its foe (the map's boss, the odd positions of the fight) and the drop in the battle's award.
         /// </summary>
         void Battle(ProtoFiles.HPBattleRequest request)
         {
@@ -544,6 +544,7 @@ namespace GameServer
                     case ProtoFiles.BattleInfo battle:
                         battle.mapId = request.battleArgs;
                         if (battle.award != null && drop.item.Count > 0) battle.award.drop = drop;
+                        Fighters(State(), battle, null);
                         foreach (ProtoFiles.BattleInfo.Character c in battle.battleData?.character ?? new List<ProtoFiles.BattleInfo.Character>())
                         {
                             if (foe != null && c.pos % 2 == 1) c.name = foe;
@@ -763,25 +764,34 @@ namespace GameServer
 
         /// <summary>
         /// The fight against a rival: the battle that replies.json gives for 204 (see Battle), as an arena fight
-        /// (BATTLE_PVP_ARENA) without an award, the player's main role at the even positions and the rival at
-        /// the odd ones, each a role (type 1) of its class, name and level.
+        /// (BATTLE_PVP_ARENA) without an award, its sides the player's main role and the rival (Fighters).
         /// </summary>
         OutMessage ArenaFight(List<OutMessage> state, ProtoFiles.ArenaItemInfo rival)
         {
-            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
             ProtoFiles.BattleInfo battle = Entry<ProtoFiles.BattleInfo>(BATTLE_REQUEST_C);
             battle.battleType = (int)ProtoFiles.battleType.BATTLE_PVP_ARENA;
             battle.award = null;
+            Fighters(state, battle, rival);
+            return new OutMessage { Id = BATTLE_INFO_S, Body = battle };
+        }
+
+        /// <summary>
+        /// The sides of a fight: the player's main role at the even positions and the rival (if any) at the
+        /// odd ones, each a role (type 1) of its class, name and level.
+        /// </summary>
+        void Fighters(List<OutMessage> state, ProtoFiles.BattleInfo battle, ProtoFiles.ArenaItemInfo rival)
+        {
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
             foreach (ProtoFiles.BattleInfo.Character c in battle.battleData?.character ?? new List<ProtoFiles.BattleInfo.Character>())
             {
                 bool mine = c.pos % 2 == 0;
+                if (!mine && rival == null) continue;
                 c.type = 1;
                 c.id = mine ? PlayerId(state) : rival.PlayerId;
                 c.itemId = mine ? role.ItemId : rival.CfgItemId;
                 c.name = mine ? role.Name ?? "" : rival.Name;
                 c.level = mine ? role.Level : rival.Level;
             }
-            return new OutMessage { Id = BATTLE_INFO_S, Body = battle };
         }
 
         /// <summary>The session's count and price start as the defender list of replies.json gives them.</summary>
