@@ -1,16 +1,16 @@
 namespace GameLogic
 {
     /// <summary>
-    /// How an action hit its target (BattleInfo.ActionEffect.effectType). Hit, crit and miss have
-    /// the numbers of ProtoFiles.attackResult; heal and mana gain follow them.
+    /// How an action hit its target (BattleInfo.ActionEffect.effectType): a plain hit is 0, a crit 1
+    /// and a miss 2, as the replay's log and the crit's shake read them; heal and mana gain follow.
     /// </summary>
     public enum ActioneffectType
     {
-        NORMAL = (int)ProtoFiles.attackResult.RESULT_HIT,
-        CRITS = (int)ProtoFiles.attackResult.RESULT_CRIT,
-        DODGE = (int)ProtoFiles.attackResult.RESULT_MISS,
-        HEAL = 4,
-        GAINMP = 5,
+        NORMAL,
+        CRITS,
+        DODGE,
+        HEAL,
+        GAINMP,
     }
 
     /// <summary>
@@ -19,8 +19,8 @@ namespace GameLogic
     /// </summary>
     public enum effectResultType
     {
-        EnumEffectCrits = (int)ProtoFiles.attackResult.RESULT_CRIT,
-        EnumEffectMiss = (int)ProtoFiles.attackResult.RESULT_MISS,
+        EnumEffectCrits = (int)ActioneffectType.CRITS,
+        EnumEffectMiss = (int)ActioneffectType.DODGE,
     }
 
     /// <summary>
