@@ -1117,11 +1117,11 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A player's info (8012): the entry of replies.json for the player the request names, with the name, level
-        /// and power of that row of the friend list, of data/social.json "players", of the arena's lists (the entries
-        /// of replies.json for 8001, 8003, 8007) or of the guilds' members; IsFriend when the friend list of the
-        /// player's file holds him, so that the info's button deletes him, else adds him. An id that none of them
-        /// has gets the error 17.
+        /// A player's info (8012): the entry of replies.json for the player the request names, with the name, level,
+        /// power and class (the role's item id, its Prof as the role table gives it) of that row of the friend list, of
+        /// data/social.json "players", of the arena's lists (the entries of replies.json for 8001, 8003, 8007) or of
+        /// the guilds' members; IsFriend when the friend list of the player's file holds him, so that the info's button
+        /// deletes him, else adds him. An id that none of them has gets the error 17.
         /// </summary>
         OutMessage OtherPlayer(int playerId)
         {
@@ -1132,8 +1132,8 @@ namespace GameServer
                     ?? (b as ProtoFiles.HPReplaceDefenderListRet)?.Defender ?? (b as ProtoFiles.HPArenaRankingListRet)?.RankInfo ?? new List<ProtoFiles.ArenaItemInfo>());
             IEnumerable<JsonNode> members = ReadGuilds().AsObject().Select(g => (g.Value as JsonObject)?["Members"]).OfType<JsonArray>().SelectMany(m => m);
             ProtoFiles.FriendItem person = friends.Concat(host.ReadJson("social.json")["players"].Deserialize<List<ProtoFiles.FriendItem>>(Messages.JsonOptions))
-                .Concat(arena.Select(a => new ProtoFiles.FriendItem { PlayerId = a.PlayerId, Name = a.Name, Level = a.Level, FightValue = a.FightValue }))
-                .Concat(members.Select(m => new ProtoFiles.FriendItem { PlayerId = (int)m["Id"], Name = (string)m["Name"], Level = (int)m["Level"], FightValue = (int)m["BattlePoint"] }))
+                .Concat(arena.Select(a => new ProtoFiles.FriendItem { PlayerId = a.PlayerId, Name = a.Name, Level = a.Level, FightValue = a.FightValue, RoleId = a.CfgItemId }))
+                .Concat(members.Select(m => new ProtoFiles.FriendItem { PlayerId = (int)m["Id"], Name = (string)m["Name"], Level = (int)m["Level"], FightValue = (int)m["BattlePoint"], RoleId = (int)m["RoleItemId"] }))
                 .FirstOrDefault(p => p.PlayerId == playerId);
             if (person == null) return Error(SEE_OTHER_PLAYER_C, ERR_NO_PLAYER);
             info.PlayerInfo.PlayerId = info.PlayerInfo.PlayerInfo.PlayerId = playerId;
@@ -1142,23 +1142,36 @@ namespace GameServer
             info.PlayerInfo.MainRoleInfo.Name = person.Name;
             info.PlayerInfo.MainRoleInfo.Level = person.Level;
             info.PlayerInfo.MainRoleInfo.Fight = person.FightValue;
+            info.PlayerInfo.MainRoleInfo.ItemId = person.RoleId;
+            info.PlayerInfo.MainRoleInfo.Prof = (person.RoleId - 1) % 3 + 1;
             return new OutMessage { Id = SEE_OTHER_PLAYER_S, Body = info };
         }
 
         /// <summary>
         /// The class ranking (18002): the players of data/social.json "players" whose class (Prof, as the role table
-        /// gives it for their RoleId) the request names, by power, ranked from 1; the player is not among them (SelfRank 0).
+        /// gives it for their RoleId) the request names, with their Title, and the player's main role when of that class,
+        /// with the title he wears; by power, ranked from 1, SelfRank naming the player's row (0 when not among them).
         /// </summary>
         OutMessage ClassRanking(int prof)
         {
+            List<OutMessage> state = State();
+            ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
             ProtoFiles.HPProfRankingListRet ranking = new ProtoFiles.HPProfRankingListRet { Version = 1 };
-            foreach (JsonNode p in host.ReadJson("social.json")["players"].AsArray().Where(p => (int?)p["Prof"] == prof).OrderByDescending(p => (int)p["FightValue"]))
+            List<ProtoFiles.RankItemInfo> rows = host.ReadJson("social.json")["players"].AsArray().Where(p => (int?)p["Prof"] == prof).Select(p => new ProtoFiles.RankItemInfo
             {
-                ranking.RankInfo.Add(new ProtoFiles.RankItemInfo
-                {
-                    CfgItemId = (int)p["RoleId"], RoleItemId = (int)p["RoleId"], Level = (int)p["Level"], Name = (string)p["Name"], Rank = ranking.RankInfo.Count + 1,
-                    FightValue = (int)p["FightValue"], Signature = "", PlayerId = (int)p["PlayerId"], AllianceName = "",
-                });
+                CfgItemId = (int)p["RoleId"], RoleItemId = (int)p["RoleId"], Level = (int)p["Level"], Name = (string)p["Name"], Title = (int)p["Title"],
+                FightValue = (int)p["FightValue"], Signature = "", PlayerId = (int)p["PlayerId"], AllianceName = "",
+            }).ToList();
+            if (role.Prof == prof) rows.Add(new ProtoFiles.RankItemInfo
+            {
+                CfgItemId = role.ItemId, RoleItemId = role.ItemId, Level = role.Level, Name = role.Name ?? "", FightValue = role.Fight, Signature = "", PlayerId = PlayerId(state),
+                Title = state.Select(m => m.Body).OfType<ProtoFiles.HPTitleInfoSyncS>().Select(t => t.CurTitleId).FirstOrDefault(), AllianceName = "",
+            });
+            foreach (ProtoFiles.RankItemInfo row in rows.OrderByDescending(r => r.FightValue))
+            {
+                row.Rank = ranking.RankInfo.Count + 1;
+                if (row.PlayerId == PlayerId(state)) ranking.SelfRank = row.Rank;
+                ranking.RankInfo.Add(row);
             }
             return new OutMessage { Id = PROF_RANK_LIST_S, Body = ranking };
         }

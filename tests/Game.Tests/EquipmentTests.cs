@@ -108,7 +108,7 @@ namespace Game.Tests
             {
                 var main = Main();
                 var rank = Open<UI.paihangbang.UI_PaiXingBang>(() => main.m_n116.onClick.Call(), "UI_PaiXingBang");
-                Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
+                Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 2));
                 var other = Open<UI.wanjiaxinxi.UI_GeRenXinXi_win>(() => ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n11.onClick.Call(), "UI_GeRenXinXi_win");
                 Assert.True(game.RunUntil(() => ((UI_TuBiaoKuang1)other.m_n41).mRoleEquip?.EquipId == 9001), Tail());
                 var detail = Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2>(() => other.m_n41.onClick.Call(), "UI_ZhuangBeiXiangQing2");

@@ -114,7 +114,7 @@ namespace Game.Tests
             var main = Main();
             main.m_n116.onClick.Call();
             var rank = game.WaitFor<UI.paihangbang.UI_PaiXingBang>("UI_PaiXingBang");
-            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
+            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 2));
             ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n11.onClick.Call();
             var other = game.WaitFor<UI.wanjiaxinxi.UI_GeRenXinXi_win>("UI_GeRenXinXi_win");
             other.m_n52.onClick.Call();
@@ -253,8 +253,10 @@ namespace Game.Tests
             main.m_n116.onClick.Call();
             var rank = game.WaitFor<UI.paihangbang.UI_PaiXingBang>("UI_PaiXingBang");
             Assert.True(Sent(18001, sent));
-            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
+            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 2));
             Assert.Equal("Bo", ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n2.text);
+            // The player, a Warrior of power 1000, is ranked below Bo's 1500.
+            Assert.Equal("Rank: 2", rank.m_n40.text);
             // The assassins' tab lists the assassins.
             rank.m_n53.onClick.Call();
             Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1 && ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n2.text == "Cy"));
@@ -267,7 +269,7 @@ namespace Game.Tests
             var main = Main();
             main.m_n116.onClick.Call();
             var rank = game.WaitFor<UI.paihangbang.UI_PaiXingBang>("UI_PaiXingBang");
-            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 1));
+            Assert.True(game.RunUntil(() => rank.m_n11.numChildren == 2));
             int sent = Requests(8011);
             ((UI.paihangbang.UI_PaiMingKuang)rank.m_n11.GetChildAt(0)).m_n11.onClick.Call();
             var other = game.WaitFor<UI.wanjiaxinxi.UI_GeRenXinXi_win>("UI_GeRenXinXi_win");
