@@ -254,6 +254,7 @@ namespace UI.jinengshengji
                     else
                     {
                         _sb.Append(common.getLanguageString("@SESkillFullLevel"));
+                        this.m_n55.text = _sb.ToString();
                         ((UI_JinDuTiao)this.m_n26).m_n4.value = 100;
                     }
 
