@@ -1156,6 +1156,7 @@ namespace GameServer
         {
             List<OutMessage> state = State();
             ProtoFiles.RoleInfo role = MainRole(state) ?? new ProtoFiles.RoleInfo();
+            int self = PlayerId(state);
             ProtoFiles.HPProfRankingListRet ranking = new ProtoFiles.HPProfRankingListRet { Version = 1 };
             List<ProtoFiles.RankItemInfo> rows = host.ReadJson("social.json")["players"].AsArray().Where(p => (int?)p["Prof"] == prof).Select(p => new ProtoFiles.RankItemInfo
             {
@@ -1164,13 +1165,13 @@ namespace GameServer
             }).ToList();
             if (role.Prof == prof) rows.Add(new ProtoFiles.RankItemInfo
             {
-                CfgItemId = role.ItemId, RoleItemId = role.ItemId, Level = role.Level, Name = role.Name ?? "", FightValue = role.Fight, Signature = "", PlayerId = PlayerId(state),
+                CfgItemId = role.ItemId, RoleItemId = role.ItemId, Level = role.Level, Name = role.Name ?? "", FightValue = role.Fight, Signature = "", PlayerId = self,
                 Title = state.Select(m => m.Body).OfType<ProtoFiles.HPTitleInfoSyncS>().Select(t => t.CurTitleId).FirstOrDefault(), AllianceName = "",
             });
             foreach (ProtoFiles.RankItemInfo row in rows.OrderByDescending(r => r.FightValue))
             {
                 row.Rank = ranking.RankInfo.Count + 1;
-                if (row.PlayerId == PlayerId(state)) ranking.SelfRank = row.Rank;
+                if (row.PlayerId == self) ranking.SelfRank = row.Rank;
                 ranking.RankInfo.Add(row);
             }
             return new OutMessage { Id = PROF_RANK_LIST_S, Body = ranking };
