@@ -32,6 +32,8 @@ namespace GameServer
         public const int FETCH_WORLD_BOSS_BANNER_S = 23002;
         public const int FETCH_WORLD_BOSS_INFO_C = 23003;
         public const int FETCH_WORLD_BOSS_INFO_S = 23004;
+        public const int WORLD_BOSS_RANK_C = 23005;
+        public const int WORLD_BOSS_RANK_S = 23006;
         public const int WORLD_BOSS_REBIRTH_C = 23007;
         public const int WORLD_BOSS_REBIRTH_S = 23008;
         public const int WORLD_BOSS_AUTO_JOIN_C = 23009;
@@ -156,6 +158,9 @@ namespace GameServer
                     return true;
                 case FETCH_WORLD_BOSS_INFO_C:
                     Reply(id, Answer(FETCH_WORLD_BOSS_INFO_S, BossInfo()));
+                    return true;
+                case WORLD_BOSS_RANK_C:
+                    Reply(id, Answer(WORLD_BOSS_RANK_S, BossSelf(Entry<ProtoFiles.HPBossHarmRank>(id))));
                     return true;
                 case WORLD_BOSS_REBIRTH_C:
                     Rebirth(Read<ProtoFiles.HPRebirth>(body));
@@ -300,12 +305,28 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The world boss of the entry for 23003: the fight until the boss falls, then SHOWING
-        /// with no HP left and the entry's LastBossInfo as the kill ranking (empty before).
+        /// A damage ranking of replies.json whose player's own rows (a damage row of his SelfHarm and
+        /// SelfAttacksTimes) carry the name of his main role.
+        /// </summary>
+        ProtoFiles.HPBossHarmRank BossSelf(ProtoFiles.HPBossHarmRank rank)
+        {
+            string name = MainRole(State())?.Name ?? "";
+            foreach (ProtoFiles.BossRankItem row in rank.BossRankItem)
+            {
+                if (row.Type == 1 && row.Harm == rank.SelfHarm && row.AttacksTimes == rank.SelfAttacksTimes) row.PlayerName = name;
+            }
+            return rank;
+        }
+
+        /// <summary>
+        /// The world boss of the entry for 23003, its rankings with the player's own rows (BossSelf): the fight
+        /// until the boss falls, then SHOWING with no HP left and the entry's LastBossInfo as the kill ranking (empty before).
         /// </summary>
         ProtoFiles.HPWorldBossInfo BossInfo()
         {
             ProtoFiles.HPWorldBossInfo info = Entry<ProtoFiles.HPWorldBossInfo>(FETCH_WORLD_BOSS_INFO_C);
+            BossSelf(info.CurRankItemInfo);
+            BossSelf(info.LastBossInfo);
             if (rebirthCost < 0) rebirthCost = info.NeedRebirthCost;
             info.NeedRebirthCost = rebirthCost;
             if (bossFalls == default(DateTime) && info.BossState == ProtoFiles.BossState.LAST_RESULT_SHOW) StartBossFight();
