@@ -47,6 +47,7 @@ namespace GameServer
         public const int SET_MULTIELITE_BATTLE_STATE_C = 25023;
         public const int MULTIELITE_BATTLE_STATE_SYNC_S = 25024;
         public const int MAIL_SEE_MULTIELITE_BATTLE_REPORT_C = 25037;
+        public const int MAIL_SEE_MULTIELITE_BATTLE_REPORT_S = 25038;
 
         /// <summary>Seconds from the start of a room's fight to the fight.</summary>
         public const int ROOM_COUNTDOWN = 5;
@@ -127,6 +128,9 @@ namespace GameServer
                     break;
                 case SET_MULTIELITE_BATTLE_STATE_C:
                     StartRoom();
+                    break;
+                case MAIL_SEE_MULTIELITE_BATTLE_REPORT_C:
+                    Reply(id, new List<OutMessage> { new OutMessage { Id = MAIL_SEE_MULTIELITE_BATTLE_REPORT_S, Body = RoomReport() } });
                     break;
                 case EXIT_MULTIELITE_ROOM_C:
                     room = null;
@@ -545,12 +549,19 @@ namespace GameServer
             {
                 if (room != counting || counting.State != 1) return;
                 counting.State = 2;
-                ProtoFiles.HPMultiEliteBattleReportRet report = host.Replies(MAIL_SEE_MULTIELITE_BATTLE_REPORT_C)
-                    .Select(m => m.Body).OfType<ProtoFiles.HPMultiEliteBattleReportRet>().First();
+                ProtoFiles.HPMultiEliteBattleReportRet report = RoomReport();
                 host.Log("tcp: room countdown over -> " + MULTIELITE_BATTLE_STATE_SYNC_S);
                 try { Send(MULTIELITE_BATTLE_STATE_SYNC_S, new ProtoFiles.HPMultiEliteBattleStateSync { State = 2, ResultShow = report.ResultShow }); }
                 catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException) { }
             });
+        }
+
+        /// <summary>The multi-player battle's report of replies.json (25037), its player side the player's main role (Fighters).</summary>
+        ProtoFiles.HPMultiEliteBattleReportRet RoomReport()
+        {
+            ProtoFiles.HPMultiEliteBattleReportRet report = Entry<ProtoFiles.HPMultiEliteBattleReportRet>(MAIL_SEE_MULTIELITE_BATTLE_REPORT_C);
+            if (report.ResultShow?.BattleInfo != null) Fighters(State(), report.ResultShow.BattleInfo, null);
+            return report;
         }
 
         static ProtoFiles.RoleInfo MainRole(List<OutMessage> state)
