@@ -118,6 +118,27 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void J36_TheTigerArmourBesideTheTigerBladeActivatesTheSuit()
+        {
+            try
+            {
+                string Suit(UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing d) =>
+                    d.m_n56.text + " " + ((UI.zhuangbeixiangqing.UI_XiaMianShuZhi)((UI.zhuangbeixiangqing.UI_ShuXingShuZhi)Section(d, 1)).m_n21.GetChildAt(0)).m_n1.text;
+                var armour = BagDetail(13);
+                Reply(() => armour.m_n42.onClick.Call(), 5001, 5002, () => ServerDataManager.instance.mUserRoleInfo.Equips.Any(e => e.EquipId == 13));
+                Home();
+                Assert.EndsWith("Tiger Set (2/2) 2 pieces: Attack +50", Suit(WornDetail()));
+                Home();
+                var role = Open<UI.zhuangbei.UI_zhuangbei1>(() => Menu.m_n3.onClick.Call(), "UI_zhuangbei1");
+                var worn = Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing>(() => role.m_n133.onClick.Call(), "UI_ZhuangBeiXiangQing");
+                Reply(() => worn.m_n43.onClick.Call(), 5001, 5002, () => ServerDataManager.instance.mUserRoleInfo.Equips.All(e => e.EquipId != 13));
+                Home();
+                Assert.EndsWith("Tiger Set (1/2) 2 pieces: Attack +50 (not active)", Suit(WornDetail()));
+            }
+            finally { Home(); }
+        }
+
+        [Fact]
         public void J37_EnhanceFromTheDetailRaisesTheStrength()
         {
             try
