@@ -139,9 +139,9 @@ namespace Game.Tests
             Assert.Equal(0, card.m_c1.selectedIndex);
 
             Assert.True(game.RunUntil(() => game.Count("request 16003 ") > lists));
-            game.RunFrames(10);
             int urls = Application.OpenedUrls.Count;
-            card.m_n46.onClick.Call();
+            // The buy button sends nothing until the shop list (16004) has given the card its price.
+            Assert.True(game.RunUntil(() => { card.m_n46.onClick.Call(); return Application.OpenedUrls.Count > urls; }));
             Assert.Equal(urls + 1, Application.OpenedUrls.Count);
             Assert.Contains("fee=7&", Application.OpenedUrls[^1]);
             Assert.EndsWith("jinzhuc=201", Application.OpenedUrls[^1]);
