@@ -130,7 +130,7 @@ namespace GameServer
                     StartRoom();
                     break;
                 case MAIL_SEE_MULTIELITE_BATTLE_REPORT_C:
-                    Reply(id, new List<OutMessage> { new OutMessage { Id = MAIL_SEE_MULTIELITE_BATTLE_REPORT_S, Body = RoomReport() } });
+                    Reply(id, Answer(MAIL_SEE_MULTIELITE_BATTLE_REPORT_S, RoomReport()));
                     break;
                 case EXIT_MULTIELITE_ROOM_C:
                     room = null;
