@@ -160,7 +160,7 @@ namespace GameServer
                     Reply(id, Answer(FETCH_WORLD_BOSS_INFO_S, BossInfo()));
                     return true;
                 case WORLD_BOSS_RANK_C:
-                    Reply(id, Answer(WORLD_BOSS_RANK_S, BossSelf(Entry<ProtoFiles.HPBossHarmRank>(id))));
+                    Reply(id, Answer(WORLD_BOSS_RANK_S, BossSelf(Entry<ProtoFiles.HPBossHarmRank>(id), MainRole(State())?.Name)));
                     return true;
                 case WORLD_BOSS_REBIRTH_C:
                     Rebirth(Read<ProtoFiles.HPRebirth>(body));
@@ -308,12 +308,11 @@ namespace GameServer
         /// A damage ranking of replies.json whose player's own rows (a damage row of his SelfHarm and
         /// SelfAttacksTimes) carry the name of his main role.
         /// </summary>
-        ProtoFiles.HPBossHarmRank BossSelf(ProtoFiles.HPBossHarmRank rank)
+        static ProtoFiles.HPBossHarmRank BossSelf(ProtoFiles.HPBossHarmRank rank, string name)
         {
-            string name = MainRole(State())?.Name ?? "";
             foreach (ProtoFiles.BossRankItem row in rank.BossRankItem)
             {
-                if (row.Type == 1 && row.Harm == rank.SelfHarm && row.AttacksTimes == rank.SelfAttacksTimes) row.PlayerName = name;
+                if (row.Type == 1 && row.Harm == rank.SelfHarm && row.AttacksTimes == rank.SelfAttacksTimes) row.PlayerName = name ?? "";
             }
             return rank;
         }
@@ -325,8 +324,9 @@ namespace GameServer
         ProtoFiles.HPWorldBossInfo BossInfo()
         {
             ProtoFiles.HPWorldBossInfo info = Entry<ProtoFiles.HPWorldBossInfo>(FETCH_WORLD_BOSS_INFO_C);
-            BossSelf(info.CurRankItemInfo);
-            BossSelf(info.LastBossInfo);
+            string name = MainRole(State())?.Name;
+            BossSelf(info.CurRankItemInfo, name);
+            BossSelf(info.LastBossInfo, name);
             if (rebirthCost < 0) rebirthCost = info.NeedRebirthCost;
             info.NeedRebirthCost = rebirthCost;
             if (bossFalls == default(DateTime) && info.BossState == ProtoFiles.BossState.LAST_RESULT_SHOW) StartBossFight();
