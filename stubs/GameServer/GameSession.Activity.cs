@@ -363,11 +363,17 @@ namespace GameServer
         /// <summary>
         /// A normal rebirth (type 1) costs the client's WorldBossCostNormal, an enhanced one (2)
         /// the current cost, which then rises by REBIRTH_STEP. The gold goes in the sync 102, then
-        /// the reply 23008 with the type requested and the enhanced rebirth's cost.
+        /// the reply 23008 with the type requested and the enhanced rebirth's cost. After the boss
+        /// has fallen a rebirth is refused and costs nothing.
         /// </summary>
         void Rebirth(ProtoFiles.HPRebirth rebirth)
         {
             BossInfo();
+            if (bossDead)
+            {
+                Refuse(WORLD_BOSS_REBIRTH_C, ERR_INVALID);
+                return;
+            }
             int cost = rebirth.Type == 2 ? rebirthCost : (int)host.ReadJson("activities.json")["worldBossNormalRebirth"];
             List<OutMessage> replies = Pay(State(), WORLD_BOSS_REBIRTH_C, 0, cost, 0, 0);
             if (replies == null) return;

@@ -328,6 +328,7 @@ namespace Game.Tests
                 Assert.Equal("Tiger Set", row.m_n0.text);
                 var piece = Open<UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2>(() => row.m_n6.GetChildAt(0).onClick.Call(), "UI_ZhuangBeiXiangQing2");
                 Assert.Equal(2004, UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2.taozhuangId);
+                Assert.Equal("Damage 20 - 26", ((UI.zhuangbeixiangqing.UI_ShangMianShuXing2)piece.m_n55.GetChildAt(0)).m_n2.text);
                 piece.m_n2.onClick.Call();
                 Assert.False(UI.zhuangbeixiangqing.UI_ZhuangBeiXiangQing2.isInShop);
             }
