@@ -259,6 +259,10 @@ public class ABTeamInfoManager
             {
                 _teamLists[nowIndex].TeamList.Add(_teamLists[listIndex].TeamList[selfIndex]);
                 _teamLists[listIndex].TeamList.RemoveAt(selfIndex);
+                for (int k = selfIndex; k < _teamLists[listIndex].TeamSize; ++k)
+                {
+                    SwitchPersonIndexAndPos(listIndex, k);
+                }
 
                 SwitchPersonIndexAndPos(nowIndex, _teamLists[nowIndex].TeamSize - 1);
 
