@@ -459,7 +459,7 @@ public class DownloadManager
         catch (Exception error)
         {
             LoggerHelper.Error("ReadBytesFromResponse Error：" + error.Message);
-            Finished(requestURL, error);
+            throw;
         }
     }
 
