@@ -73,7 +73,7 @@ public class EffectAudioPlayer
     }
     public void PlayPanCenter(AudioClip clip)
     {
-        audioSource.pan = 1.0f;
+        audioSource.pan = 0.0f;
         audioSource.volume = 0.5f;
         audioSource.PlayOneShot(clip);
     }
