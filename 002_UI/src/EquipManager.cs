@@ -176,7 +176,7 @@ public class EquipManager
     /// </summary>
     public static bool canBeBaptized(int equipId)
     {
-        return getBaptizeCost(equipId) > GameConfig.OpenLevel["Baptize"];
+        return getLevelById(equipId) >= GameConfig.OpenLevel["Baptize"];
     }
     /// <summary>
     /// 是否可镶嵌
@@ -391,7 +391,7 @@ public class EquipManager
                 int attrVal = int.Parse(attr[2]);
                 if (!showDamageGoByMaxAndMin && attrId == 103)
                 {
-                    if (showDamageGoByMaxAndMin)
+                    if (!showDamageGoByMaxAndMin)
                     {
                         temp = string.Format("{0} +{1}", attrName, attrType * (1 + weight / 10000f));
                     }
@@ -526,8 +526,8 @@ public class EquipManager
         if (_baseList.Count == 2)
         {
             //双攻击
-            dmg_val["min"] = _baseList[1].count;
-            dmg_val["max"] = _baseList[2].count;
+            dmg_val["min"] = _baseList[0].count;
+            dmg_val["max"] = _baseList[1].count;
         }
         else
         {
@@ -578,6 +578,7 @@ public class EquipManager
             baseAttrString = common.getLanguageString("@EquipAttrVal", attrName, Math.Ceiling(v));
             extraBaseAttr.Add(common.fillHtmlStr(templateId, baseAttrString));
         }
+        ret = string.Join(branch, strBaseLine.Concat(extraBaseAttr).Concat(subAttrsString).ToArray());
 
         return ret;
     }
