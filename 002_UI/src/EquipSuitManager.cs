@@ -110,11 +110,13 @@ public class EquipSuitManager
         // reply leaves it intact.
         _selectedEquipments.Clear();
         EventDispatcher.TriggerEvent(Events.UIEvents.Suit.RefreshDecompose);
+        EventDispatcher.TriggerEvent<bool>(Events.UIEvents.Suit.RefreshCanChose, true);
     }
 
     private void CancelAll()
     {
         _selectedEquipments.Clear();
+        EventDispatcher.TriggerEvent<bool>(Events.UIEvents.Suit.RefreshCanChose, true);
     }
 
     /// <summary>
@@ -138,7 +140,10 @@ public class EquipSuitManager
             }
         }
         EventDispatcher.TriggerEvent(Events.UIEvents.Suit.RefreshDecompose);
-        
+        if (_selectedEquipments.Count >= EquipSuitManager.MaxSelectedEquipments)
+        {
+            EventDispatcher.TriggerEvent<bool>(Events.UIEvents.Suit.RefreshCanChose, false);
+        }
     }
 
     private void AddOneEquipment(long itemId)
