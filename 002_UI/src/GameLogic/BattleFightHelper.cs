@@ -1239,6 +1239,12 @@ namespace GameLogic
                         temp = "AttactNormal";
                     }
                     
+                    if(action.passive[i].effect == null)
+                    {
+                        action.passive[i].effect = new BattleInfo.ActionEffect();
+                        action.passive[i].effect.effectType = 0;
+                        action.passive[i].effect.effectValue = 0;
+                    }
                     str.Append(FightLogData.GetContent(temp, action.round, FightChar[action.active.pos].name, FightChar[action.passive[i].pos].name, action.passive[i].effect.effectValue));
                     if(action.passive[i].effect.effectType == (int)effectResultType.EnumEffectCrits)
                     {

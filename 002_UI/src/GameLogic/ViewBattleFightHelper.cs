@@ -649,6 +649,10 @@ namespace GameLogic
                 {
                     continue;
                 }
+                if (action.passive[i].effect == null)
+                {
+                    action.passive[i].effect = new BattleInfo.ActionEffect();
+                }
 
                 StringBuilder str = new StringBuilder();
                 // skillId 0 uses the key without a skill name.
