@@ -267,7 +267,7 @@ namespace GameServer
 
         /// <summary>
         /// A mount's upgrade takes Times of the fodder that its Type names (data/mounts.json "fodderTypes": 1 the
-        /// normal, 2 the senior cost of MountsEnhance; the client always sends ItemID 90007) from the bag (110) and adds
+        /// normal, 2 the senior cost of MountsEnhance; the ItemID the client sends is not read) from the bag (110) and adds
         /// Times its exp (data/mounts.json "fodder": the item table's skillExp, which the mounts
         /// window shows) to the mount named; each level's "exp" (MountsEnhance) turns into the next
         /// level, up to the last. The mounts sync 127 follows; short of fodder, the error 3002 answers.

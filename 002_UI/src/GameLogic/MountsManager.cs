@@ -363,7 +363,7 @@ namespace GameLogic
                 msg.Times = 1;
             }
             msg.Type = type > 2 ? type - 2 : type;
-            msg.ItemID = 90007;
+            msg.ItemID = itemId;
             ServerProxy.Instance.SendPakcet(msg);
         }
     }
