@@ -524,6 +524,10 @@ namespace GameLogic{
 					catch (Exception e)
 					{
 						LoggerHelper.Error(e.Message);
+						UI_InitConfirm_win.ShowConfirm(UI.ConfirmType.Confirm, common.getInitLanguageString("@UpdateFileListException"),
+						                               ()=>{
+							Application.Quit();
+						}, null);
 					}
 				}
 			}, ()=>{
