@@ -35,9 +35,9 @@ public class HPEliteMapInfoSyscProcess : PacketProcess
                 }
             });
             bool isNext = true;//是否能读取下一项，例如8.1通关了，但8.2不一定，也有可能两者都通关了，都通关了则为true
-            // Starts 5 below the first level so the first entry passes the "gap of 5" check. This
-            // throws if the list is empty.
-            int currentLevel = info.EliteMapInfos[0].Level - 5;//为了循环结构内部的判断
+            // Starts 5 below the first level so the first entry passes the "gap of 5" check. An
+            // empty list skips both loops.
+            int currentLevel = info.EliteMapInfos.Count > 0 ? info.EliteMapInfos[0].Level - 5 : 0;//为了循环结构内部的判断
             foreach (ProtoFiles.EliteMapInfo _mapInfo in info.EliteMapInfos)
             {
                 // Every level is recorded here, even ones past a break in the chain that the loop

@@ -308,6 +308,13 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void H_Job33_AnEmptyEliteProgressSyncIsHandled()
+        {
+            // A player who has cleared no elite map gets an empty list.
+            Assert.Null(Record.Exception(() => new HPEliteMapInfoSyscProcess().Process(new ProtoFiles.HPEliteMapInfoSync())));
+        }
+
+        [Fact]
         public void I_Job34_AMissingSkillMaterialLeadsToTheGrowthPath()
         {
             game.MainScreen();
