@@ -329,6 +329,7 @@ public class HandsMgr : MonoBehaviour
         GObject windowTxt = m_Guid.GetChild("n15");
         FairyGUI.GTextField txt = (FairyGUI.GTextField)m_Guid.GetChild("n19");
         txt.text = des;
+        m_Guid.visible = true;
         // Positions are in the window's space, so the parent position is added. The highlight sits
         // on the target, and the hand is moved by the step offset.
         windowTxt.position = gameObject.position + offset + parent.position;
