@@ -59,8 +59,7 @@ public class MercenaryHaloManager
     {
         RoleInfo roleInfo = ServerDataManager.instance.getRoleInfoById(merId);
 
-        // For a role not listed here, _groupMap keeps its value from the previous call, or stays
-        // null on the first call, which then throws.
+        // A role not listed here has no rings to activate.
         switch (roleInfo.ItemId)
         {
             case (int)roleItem.cheerleaderA:
@@ -81,6 +80,8 @@ public class MercenaryHaloManager
             case (int)roleItem.priestC:
                 _groupMap = MGroup2;
                 break;
+            default:
+                return;
         }
         for (int i = 0; i < _groupMap.Count; i++)
         {
