@@ -58,7 +58,7 @@ public class ResManager
         resInfo.itemId = resId;
         resInfo.itemType = resType;
         resInfo.count = resCount;
-        resInfo.mainType = resType;
+        resInfo.mainType = resMainType;
 
         // Only items guard a missing id. Roles, equipment and money index their tables directly
         // and throw KeyNotFoundException for an unknown id. Other categories return the object
