@@ -151,6 +151,7 @@ namespace UI
                 // button and gray the text.
                 if (isOpen)
                 {
+                    m_n8.visible = true;
                     m_n9.visible = true;
                     if (info.stage == (int)WarOfCyanoderm.ArmoryStage.Bronze)
                     {
@@ -267,13 +268,14 @@ namespace UI
             private ExpeditionMaterialCollectionModel model { get; set; }
             private int _currentPage { get; set; }
             /// <summary>
-            /// Handlers and the refresh listener are added each time OnEnter runs, and this class
-            /// never removes them.
+            /// Handlers are added each time OnEnter runs and this class never removes them. The
+            /// refresh listener is replaced on each entry and removed on Dispose.
             /// </summary>
             public void OnEnter()
             {
                 m_n5.text = common.getLanguageString("@yuanzhengqishan");
                 _currentPage = 0;
+                EventDispatcher.RemoveEventListener(Welrovo.Util.Events.ActivityEvents.ExpeditionArmoryInfoRefresh, RefreshUi);
                 EventDispatcher.AddEventListener(Welrovo.Util.Events.ActivityEvents.ExpeditionArmoryInfoRefresh, RefreshUi);
                 m_n70.onClick.Add(OnLeftBtnClick);
                 m_n69.onClick.Add(OnRightBtnClick);
@@ -283,6 +285,11 @@ namespace UI
                 // ExpeditionArmoryInfoRefresh, which triggers RefreshUi.
                 GetActivityInfo();
                 
+            }
+            public override void Dispose()
+            {
+                EventDispatcher.RemoveEventListener(Welrovo.Util.Events.ActivityEvents.ExpeditionArmoryInfoRefresh, RefreshUi);
+                base.Dispose();
             }
             private void OnExpeditionRankBtnClick()
             {
