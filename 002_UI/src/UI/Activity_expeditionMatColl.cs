@@ -384,9 +384,8 @@ namespace UI
             private void ClearPage()
             {
                 m_n17.visible = false;
-                // Page scrolling is driven by the arrow buttons; touch scrolling takes whatever
-                // modalWaiting value a fresh Window holds.
-                m_n73.scrollPane.touchEffect = new Window().modalWaiting;
+                // Page scrolling is driven by the arrow buttons, so touch scrolling is off.
+                m_n73.scrollPane.touchEffect = false;
                 ShowLeftAndRightBtn();
             }
         }

@@ -112,6 +112,12 @@ namespace UI.Activity_expeditionMatColl
 			(m_n9 as GButton).selected = false;
 		}
 
+		public override void Dispose()
+		{
+			Welrovo.Util.EventDispatcher.RemoveEventListener(Welrovo.Util.Events.ActivityEvents.ExpeditionArmoryRanking, RefreshUi);
+			base.Dispose();
+		}
+
 		private void OnCloseBtnClick(EventContext context)
 		{
 			UIManager.Instance.CloseWindow("UI_GongXianPaiXing_win");
@@ -181,7 +187,7 @@ namespace UI.Activity_expeditionMatColl
 				// are not kept.
 				listItem.m_n21.RemoveChildrenToPool();
 
-				listItem.m_n21.scrollPane.touchEffect = new Window().modalWaiting;
+				listItem.m_n21.scrollPane.touchEffect = false;
 
 				foreach (string item in items)
 				{
