@@ -81,5 +81,11 @@ namespace UI.Activity_expeditionMatColl
 		{
 			UIManager.Instance.CloseWindow("UI_JuanXianWuZi_win");
 		}
+
+		public override void Dispose()
+		{
+			Welrovo.Util.EventDispatcher.RemoveEventListener(Welrovo.Util.Events.ArenaEvents.ShowCostByExpedition, InitUi);
+			base.Dispose();
+		}
 	}
 }
