@@ -184,6 +184,8 @@ namespace UI.Activity_gemCompound
             else
             {
                 InitUi();
+                GemData.Clear();
+                return;
             }
             // This is set after OnAutoAddCailiao, which may also set it, so both end up with the
             // same value.
