@@ -83,8 +83,8 @@ namespace UI.Activity_rankGift
             LoggerHelper.Debug("______________________________________________RankGift Recv");
             // Every refresh resets the view to the arena tab.
             OnArenaClick();
-            // Each server reply starts another timer, and the id of the previous one is
-            // overwritten.
+            // Each server reply stops the previous timer before starting another.
+            Timer.end();
             Timer.start(timer);
         }
         void timer()
