@@ -10,7 +10,7 @@ namespace UI.Activity_treasureRaider
 {
     /// <summary>
     /// Treasure hunt panel. model stays null until the first UpdateTreasureRaiderInfo reply, so
-    /// search clicks before that reply dereference null.
+    /// search clicks before that reply are ignored.
     /// </summary>
     public class UI_treasureRaider : FairyGUI.GComponent
     {
@@ -162,6 +162,8 @@ namespace UI.Activity_treasureRaider
         {
             // A single hunt needs one remaining attempt. Gold is checked only when no free attempt
             // is left.
+            if (model == null)
+                return;
             if (model.leftTreasureTimes <= 0)
             {
                 UIManager.Instance.ShowFixText(common.getLanguageString("@TreasureRaiderNoLeftTimes"));
@@ -183,6 +185,8 @@ namespace UI.Activity_treasureRaider
         {
             // Ten hunts need ten remaining attempts. Free attempts lower the price by one
             // single-hunt cost each.
+            if (model == null)
+                return;
             if (model.leftTreasureTimes < 10)
             {
                 UIManager.Instance.ShowFixText(common.getLanguageString("@TreasureRaiderNoLeftTimes"));
@@ -207,13 +211,13 @@ namespace UI.Activity_treasureRaider
         {
             // The preview window reads this type when shown, so it must be set before the window
             // opens.
-            model.type = 2;
+            ActivityModel.instance.treasureRaiderModel.type = 2;
             UIManager.Instance.OpenWindow("UI_XunBaoJiangLi_win");
         }
 
         private void OnPreview2()
         {
-            model.type = 1;
+            ActivityModel.instance.treasureRaiderModel.type = 1;
             UIManager.Instance.OpenWindow("UI_XunBaoJiangLi_win");
         }
         /// <summary>
