@@ -132,7 +132,7 @@ namespace UI.Activity_zhongqiu
         public static List<ItemGridInfo3> type4NeedList;
         /// <summary>
         /// Item id picked for tab four; 0 means nothing picked yet, which Change checks. It is
-        /// static and never reset here, so a pick can carry over to a later visit.
+        /// static and reset on every info reply, together with the select button.
         /// </summary>
         public static int currentSelectId;
 
@@ -295,9 +295,9 @@ namespace UI.Activity_zhongqiu
                     // Only the first reward in itemObtain is shown, so itemObtain must parse to at
                     // least one entry.
                     PageManager.ShowGoods(m_n3, itemInfo[0].itemId, itemInfo[0].count, true, true);        //显示可兑换物品  
-                    // A count of 0 or less shows the unlimited text, so 0 displays the same way as
-                    // unlimited even though the hint marker treats 0 as used up.
-                    if (info.LeftExchangeTimes[0] <= 0) //更新次数记录
+                    // A negative count shows the unlimited text; 0 shows as 0, matching the hint
+                    // marker that treats 0 as used up.
+                    if (info.LeftExchangeTimes[0] < 0) //更新次数记录
                     {
                         m_n61.text = common.getLanguageString("@wuxianzhi");
                     }
@@ -312,7 +312,7 @@ namespace UI.Activity_zhongqiu
                     List<ItemGridInfo3> itemInfo = ItemManager.getItemId_3ListByItemTotleStr(data.itemObtain);
                     PageManager.ShowGoods(m_n81, itemInfo[0].itemId, itemInfo[0].count, true, true);
 
-                    if (info.LeftExchangeTimes[1] <= 0)
+                    if (info.LeftExchangeTimes[1] < 0)
                     {
                         m_n85.text = common.getLanguageString("@wuxianzhi");
                     }
@@ -326,7 +326,7 @@ namespace UI.Activity_zhongqiu
                     ShowConsumItem(data, m_n79, 2, info.LeftExchangeTimes[2] != 0);
                     List<ItemGridInfo3> itemInfo = ItemManager.getItemId_3ListByItemTotleStr(data.itemObtain);
                     PageManager.ShowGoods(m_n82, itemInfo[0].itemId, itemInfo[0].count, true, true);
-                    if (info.LeftExchangeTimes[2] <= 0)
+                    if (info.LeftExchangeTimes[2] < 0)
                     {
                         m_n86.text = common.getLanguageString("@wuxianzhi");
                     }
@@ -342,7 +342,7 @@ namespace UI.Activity_zhongqiu
                     itemNeedStr += data.itemNeed + ",";
                     List<ItemGridInfo3> itemInfo = ItemManager.getItemId_3ListByItemTotleStr(data.itemObtain);
                     PageManager.ShowGoods(m_n83, itemInfo[0].itemId, itemInfo[0].count, true, true);
-                    if (info.LeftExchangeTimes[3] <= 0)
+                    if (info.LeftExchangeTimes[3] < 0)
                     {
                         m_n87.text = common.getLanguageString("@wuxianzhi");
                     }
@@ -380,6 +380,7 @@ namespace UI.Activity_zhongqiu
             (m_n84 as UI_TuBiaoKuang2).m_n14.text = common.getLanguageString("@ClickToSelect");
             (m_n84 as UI_TuBiaoKuang2).m_n14.visible = true;
             (m_n84 as UI_TuBiaoKuang2).m_n7.url = string.Empty;
+            currentSelectId = 0;
         }
 
         /// <summary>
