@@ -17,6 +17,12 @@ namespace UI.BGMask
 		/// </summary>
 		static Dictionary<string, UI_BGMask> _masks = new Dictionary<string, UI_BGMask>();
 
+		/// <summary>
+		/// Latest show request per window name whose mask is not built yet.
+		/// </summary>
+		static Dictionary<string, int> _pending = new Dictionary<string, int>();
+		static int _showSeq;
+
 		public UI_BGMask()
 		{
 		}
@@ -54,8 +60,16 @@ namespace UI.BGMask
 		{
 			// The mask is built only after the package loads, so it may appear later than the
 			// call. An existing mask for the same name is disposed and replaced.
+			int id = ++_showSeq;
+			_pending[win] = id;
 			UIManager.AddPackage("UI_BGMask", () =>
 			{
+				int current;
+				if (!_pending.TryGetValue(win, out current) || current != id)
+				{
+					return;
+				}
+				_pending.Remove(win);
 				UI_BGMask mask = CreateInstance();
 				mask.sortingOrder = order;
 				mask.name = "UI_BGMask";
@@ -72,9 +86,11 @@ namespace UI.BGMask
 
 
 		/// <summary>
-		/// Does nothing when no mask exists for the name.
+		/// Also cancels a show whose mask is not built yet; otherwise does nothing when no mask
+		/// exists for the name.
 		/// </summary>
 		public static void HideMask(string winName) {
+			_pending.Remove(winName);
 			if (_masks.ContainsKey(winName)) {
 				_masks[winName].Dispose();
 				_masks.Remove(winName);
