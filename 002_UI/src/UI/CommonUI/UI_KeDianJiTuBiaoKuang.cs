@@ -32,6 +32,8 @@ namespace UI.CommonUI
         private string _guildName;
         private int _id;
         private int _index;
+        private ItemData _tipData;
+        private ProtoFiles.ItemInfo _tipInfo;
 
         public static UI_KeDianJiTuBiaoKuang CreateInstance()
         {
@@ -108,9 +110,10 @@ namespace UI.CommonUI
 
             if (needTip)
             {
-                // Handlers accumulate because onClick is not cleared before adding, so repeated
-                // Init calls open several tips.
-                this.onClick.Add(()=> { UI.Info.UI_ItemDetail.ShowInfo(this, data); });
+                // A single tip handler is kept and shows the data from the latest Init call.
+                _tipData = data;
+                this.onClick.Remove(OnClickTip);
+                this.onClick.Add(OnClickTip);
             }
         }
 
@@ -139,7 +142,8 @@ namespace UI.CommonUI
 
             if (needTip)
             {
-                this.onClick.Add(() => { UI.Info.UI_ItemDetail.ShowInfo(this, _info); });
+                _tipInfo = _info;
+                this.onClick.Add(OnClickInfoTip);
             }
         }
 
@@ -225,8 +229,8 @@ namespace UI.CommonUI
         }
 
         /// <summary>
-        /// Each call subscribes again. Only a single RemoveEventListener runs in Dispose, so
-        /// calling Init more than once may leave extra listeners registered.
+        /// Each call drops an earlier subscription before subscribing again, so Dispose's single
+        /// RemoveEventListener leaves none registered.
         /// </summary>
         public void Init(ProtoFiles.HPAllianceTeamUnit info)
         {
@@ -237,6 +241,7 @@ namespace UI.CommonUI
             this.onClick.Clear();
             this.onClick.Add(OnClickSelf);
 
+            EventDispatcher.RemoveEventListener<int>(Events.UIEvents.Guild.RefreshTeamDetailItem, RefreshTeamDetailItem);
             EventDispatcher.AddEventListener<int>(Events.UIEvents.Guild.RefreshTeamDetailItem, RefreshTeamDetailItem);
         }
         public override void Dispose()
@@ -302,6 +307,16 @@ namespace UI.CommonUI
         void OnClickCancel()
         {
             EventDispatcher.TriggerEvent<int>(Events.MercenaryEvents.CancelSoulStone, _index);
+        }
+
+        private void OnClickTip()
+        {
+            UI.Info.UI_ItemDetail.ShowInfo(this, _tipData);
+        }
+
+        private void OnClickInfoTip()
+        {
+            UI.Info.UI_ItemDetail.ShowInfo(this, _tipInfo);
         }
     }
 }
