@@ -144,7 +144,10 @@ namespace UI.CommonUI
             onClick.Clear();
             onClick.Add(OnClickItem);
 
-            // These listeners are added on every OnInit and are not removed in Dispose.
+            // Any earlier registration is dropped before adding, and Dispose removes them.
+            EventDispatcher.RemoveEventListener<int>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconSelected, ChangeToSelected);
+            EventDispatcher.RemoveEventListener<int, bool>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconGray, RefreshBattelState);
+            EventDispatcher.RemoveEventListener<int>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconSize, ChangeSize);
             EventDispatcher.AddEventListener<int>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconSelected
                 , ChangeToSelected);
             EventDispatcher.AddEventListener<int, bool>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconGray, RefreshBattelState);
@@ -183,6 +186,9 @@ namespace UI.CommonUI
 
         public override void Dispose()
         {
+            EventDispatcher.RemoveEventListener<int>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconSelected, ChangeToSelected);
+            EventDispatcher.RemoveEventListener<int, bool>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconGray, RefreshBattelState);
+            EventDispatcher.RemoveEventListener<int>(Welrovo.Util.Events.UIEvents.Mercenary.RefreshIconSize, ChangeSize);
             base.Dispose();
             onClick.Remove(RefreshMercenaryInfo);
         }
