@@ -301,8 +301,8 @@ namespace UI.CommonUI {
             var equipData = EquipManager.getEquipCfgById(this.mRoleEquip.EquipItemId);
 
             ProtoFiles.EquipInfo _info = null;
-            // The player branch keeps the last equipment whose Id matches; the mercenary branch
-            // keeps the last entry in the list whatever its id.
+            // Both the player branch and the mercenary branch keep the last equipment whose Id
+            // matches.
             if (!PageManager.viewMercenaryInfo) { //查看玩家信息
                 foreach (var _eq in PageManager.otherPlayerInfo.PlayerInfo.EquipInfo) {
                     if (_eq.Id == this.mRoleEquip.EquipId) {
@@ -311,7 +311,9 @@ namespace UI.CommonUI {
                 }
             } else { //查看佣兵的信息
                 foreach (var _eq in PageManager.otherMercenaryInfo.EquipInfo) {
-                    _info = _eq;
+                    if (_eq.Id == this.mRoleEquip.EquipId) {
+                        _info = _eq;
+                    }
 
                 }
             }
