@@ -190,6 +190,7 @@ namespace UI.LoadingUI
 
             // Starts a repeating timer every 1000 ms that picks a random tip key from @Trip1 to
             // @Trip10, because the upper bound of Random.Range is exclusive.
+            TimerHeap.DelTimer(_instance.timer);
             _instance.timer = TimerHeap.AddTimer(0, 1000, ()=> 
             {                
                 _instance.m_n13.text = common.getLanguageString("@Trip"+UnityEngine.Random.Range(1,11));
