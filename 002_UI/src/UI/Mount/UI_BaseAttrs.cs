@@ -35,8 +35,9 @@ namespace UI.Mount
         /// </summary>
         public void Init() 
         {
-            // The first list is not cleared before being filled, so calling Init again adds
-            // duplicate rows to m_n10, unlike m_n11.
+            // The first list is cleared before being filled, so calling Init again does not add
+            // duplicate rows to m_n10, like m_n11.
+            m_n10.RemoveChildrenToPool();
             m_n10.scrollPane.bouncebackEffect = false;
             var list = GameLogic.MountsManager.GetAttrsByNameLength(2);
             for (int i = 0; i < list.Count; i++)
