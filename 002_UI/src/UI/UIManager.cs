@@ -156,7 +156,10 @@ namespace UI
                         {
                             _cbForGuide.Remove(str);
                         }
-                        _cbForGuide.Add(str, cb);
+                        if (cb != null)
+                        {
+                            _cbForGuide.Add(str, cb);
+                        }
                     }
                     return null;
                 }
@@ -648,6 +651,8 @@ namespace UI
             Resources.UnloadUnusedAssets();
             _winDic.Clear();
             _winOpenList.Clear();
+            _curWin = string.Empty;
+            _curBoxNum = 0;
             if (cb != null)
             {
                 cb();
