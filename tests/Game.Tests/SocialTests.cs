@@ -384,6 +384,10 @@ namespace Game.Tests
             // The quest still in progress goes, through its skip entry, to the friends window.
             UI.chengjiu.UI_ZuJian1 friendsQuest = null;
             Assert.True(game.RunUntil(() => (friendsQuest = ach.m_n59.GetChildren().OfType<UI.chengjiu.UI_ZuJian1>().FirstOrDefault(q => q.m_n3.text == "Make a friend")) != null));
+            // An update of a quest below the first row, still in progress, leaves the count.
+            string count = ach.m_n42.text;
+            new HPQuestUpdateProcess().Process(new ProtoFiles.HPQuestUpdate { Quest = friendsQuest.Info });
+            Assert.Equal(count, ach.m_n42.text);
             friendsQuest.m_n9.onClick.Call();
             Assert.NotNull(game.WaitFor<UI.haoyou.UI_haoyou>("UI_haoyou"));
             Assert.True(game.RunUntil(() => !ach.isShowing));

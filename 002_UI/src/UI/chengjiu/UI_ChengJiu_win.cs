@@ -185,15 +185,16 @@ namespace UI.chengjiu
         {
             for (int i = 0; i < m_n59.numChildren; i++)
             {
-                // Every child is cast to UI_ZuJian1, including the description row, where the cast
-                // yields null and Info throws.
-                if (((m_n59.GetChildAt(i)) as UI_ZuJian1).Info.Id == obj.Quest.Id)
+                // Only quest rows are checked; the description row is skipped.
+                if (m_n59.GetChildAt(i) is UI_ZuJian1 && ((m_n59.GetChildAt(i)) as UI_ZuJian1).Info.Id == obj.Quest.Id)
                 {
+                    bool wasComplete = ((m_n59.GetChildAt(i)) as UI_ZuJian1).Info.QuestState == 3;
                     ((m_n59.GetChildAt(i)) as UI_ZuJian1).RefreshUi(obj.Quest);
-                    // Adds one each time any update matches a listed quest, whatever the new
-                    // state, so repeated updates for the same quest can push the count past the
-                    // total.
-                    _currentCount++;
+                    // Adds one only when the quest moves into state 3.
+                    if (!wasComplete && obj.Quest.QuestState == 3)
+                    {
+                        _currentCount++;
+                    }
                     m_n42.text = string.Format("[color=#00ff00]{0}[/color]{1}", _currentCount, "/" + _totalCount);
                     // Integer percentage, for example 3 of 8 gives 37. A total of 0 throws
                     // DivideByZeroException.
@@ -253,7 +254,8 @@ namespace UI.chengjiu
 
         private void GetCurentStep(int id)
         {
-            _taskStep = AchievementManager.instance.GetQuestData(id).step;
+            var data = AchievementManager.instance.GetQuestData(id);
+            _taskStep = data != null ? data.step : 0;
         }
 
         /// <summary>
@@ -280,15 +282,18 @@ namespace UI.chengjiu
             // handled n times.
             m_n59.onClickItem.Add((EventContext context) => { OnClickQuestItem(context); });
 
-            _descripteItem = m_n59.AddItemFromPool("ui://67kz69edd2sjb") as UI_ZuJian2;
-            // Places the description row directly under the first quest.
-            m_n59.SetChildIndex(_descripteItem, 1);
+            if (_hasFirstItemInit)
+            {
+                _descripteItem = m_n59.AddItemFromPool("ui://67kz69edd2sjb") as UI_ZuJian2;
+                // Places the description row directly under the first quest.
+                m_n59.SetChildIndex(_descripteItem, 1);
 
-            var data = item.GetQuestData();
-            _descripteItem.m_n2.text = data.content;
-            _descripteItem.m_n3.text = common.getLanguageString("@TaskDescription");
+                var data = item.GetQuestData();
+                _descripteItem.m_n2.text = data.content;
+                _descripteItem.m_n3.text = common.getLanguageString("@TaskDescription");
 
-            ShowGood(item);
+                ShowGood(item);
+            }
 
             foreach (var item2 in AchievementManager.instance.CompleteList)
             {
@@ -297,7 +302,7 @@ namespace UI.chengjiu
             }
 
             m_n42.text = string.Format("[color=#00ff00]{0}[/color]{1}", _currentCount, "/" + _totalCount);
-            TaskProgress = _currentCount * 100 / _totalCount;
+            TaskProgress = _totalCount == 0 ? 0 : _currentCount * 100 / _totalCount;
             RedPointMgr.SetRedIcon(RedType.chengjiu, IsChengJiuHasReward());
         }
 
