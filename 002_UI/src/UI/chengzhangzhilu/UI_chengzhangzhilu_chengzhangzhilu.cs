@@ -65,10 +65,11 @@ namespace UI.chengzhangzhilu {
         }
 
         /// <summary>
-        /// The event listener added in OnInit is not removed here.
+        /// The event listener added in OnInit is removed here.
         /// </summary>
         public override void Dispose()
         {
+            EventDispatcher.RemoveEventListener<int>(Events.UIEvents.ChangeCZZLIndex, onChangeIndex);
             base.Dispose();
             m_n6.onClick.Remove(OnChengZhang);
             m_n7.onClick.Remove(OnJinBi);
