@@ -291,6 +291,7 @@ namespace UI.chibiaozhan
         void RefreshUI()
         {
             LeftTime = CampWarManager.instance.CampWarInfoSyncS.CampRemainTime;
+            TimerHeap.DelTimer(_preTimerID);
             if (CampWarManager.instance.CampWarStateSyncS.MainInfo.State == 3)//战斗开始
             {
                 if (LeftTime > 0)
@@ -300,15 +301,19 @@ namespace UI.chibiaozhan
                     TimerHeap.DelTimer(_preTimerID);
                     _preTimerID = TimerHeap.AddTimer(1000, 1000, () =>
                     {
-                        // This keeps ticking below zero, because nothing here removes the timer
-                        // when LeftTime reaches 0.
+                        // The timer removes itself once LeftTime reaches 0.
                         LeftTime -= 1;
+                        if (LeftTime <= 0)
+                        {
+                            TimerHeap.DelTimer(_preTimerID);
+                        }
                     });
                 }
                 m_n146.visible = false;
             }
             else if (CampWarManager.instance.CampWarStateSyncS.MainInfo.State == 4)//战斗结束
             {
+                TimerHeap.DelTimer(_preTimerID);
                 LeftTime = 0;
                 m_n146.visible = true;
             }
