@@ -134,25 +134,24 @@ namespace UI.chibiaozhan
         }
 
         /// <summary>
-        /// With no current win streak the panel returns early and keeps only the label text from
+        /// With no current win streak the streak reward fields keep only the label text from
         /// InitLanguage. The streak table is indexed by the current streak, so a streak missing
         /// from the table throws.
         /// </summary>
         void RefreshUi()
         {
             PersonalCampWarInfo personalCampWarInfo = CampWarManager.instance.CampWarInfoSyncS.PersonalState;
-            if(personalCampWarInfo.CurWinStreak == 0)
-            {
-                return;
-            }
             // Base rewards: a flat reputation value, plus coins scaled by role level. For example,
             // a base of 100 at level 30 shows 3000.
             m_n143.text = common.getLanguageString("@CampPrestige") + "  " + GameConfig.CampWar["basicRep"];
             m_n147.text = common.getLanguageString("@Coin") + "  " + GameConfig.CampWar["basicCoin"] * ServerDataManager.instance.mUserRoleInfo.Level;
             // Streak rewards come from the row for the current streak. Coins are the row's ratio
             // times the role level.
-            m_n144.text = common.getLanguageString("@CampPrestige") + " " + GameData<campWarWinStreakData>.dataMap[personalCampWarInfo.CurWinStreak].winReputation;
-            m_n148.text = common.getLanguageString("@Coin") + "  " + GameData<campWarWinStreakData>.dataMap[personalCampWarInfo.CurWinStreak].winCoinsRatio * ServerDataManager.instance.mUserRoleInfo.Level;
+            if(personalCampWarInfo.CurWinStreak != 0)
+            {
+                m_n144.text = common.getLanguageString("@CampPrestige") + " " + GameData<campWarWinStreakData>.dataMap[personalCampWarInfo.CurWinStreak].winReputation;
+                m_n148.text = common.getLanguageString("@Coin") + "  " + GameData<campWarWinStreakData>.dataMap[personalCampWarInfo.CurWinStreak].winCoinsRatio * ServerDataManager.instance.mUserRoleInfo.Level;
+            }
             m_n158.text = " " + personalCampWarInfo.MaxWinStreak;
             m_n172.text = " " + personalCampWarInfo.TotalWin;
             m_n159.text = " " + personalCampWarInfo.CurWinStreak;
