@@ -291,14 +291,17 @@ namespace UI.chibiaozhan
                 IsAuto = _campWarStateSyncS.MainInfo.IsAuto == 1 ? true : false;
                 // The old timer is deleted before a new one starts, so refreshes never leave two
                 // timers counting down together.
+                TimerHeap.DelTimer(_preTimerID);
                 if (LeftTime > 0)
                 {
-                    TimerHeap.DelTimer(_preTimerID);
-                    // Ticks every 1000 ms with no lower bound, so the value keeps going below zero
-                    // unless the next sync replaces it.
+                    // The timer removes itself once LeftTime reaches 0.
                     _preTimerID = TimerHeap.AddTimer(1000, 1000, () =>
                         {
                             LeftTime--;
+                            if (LeftTime <= 0)
+                            {
+                                TimerHeap.DelTimer(_preTimerID);
+                            }
                         });
                 }
                 // The auto-join toggle and its label are shown only at or above the configured VIP

@@ -191,12 +191,16 @@ namespace UI.daxinzhanchang
             LeftTime = CampWarManager.instance.CampWarInfoSyncS.CampRemainTime;
             // The previous timer is removed before a new one is added, so repeated syncs keep one
             // ticking countdown. With zero time left, no new timer starts.
+            TimerHeap.DelTimer(_preTimerID);
             if (LeftTime > 0)
             {
-                TimerHeap.DelTimer(_preTimerID);
                 _preTimerID = TimerHeap.AddTimer(1000, 1000, () =>
                 {
                     LeftTime--;
+                    if (LeftTime <= 0)
+                    {
+                        TimerHeap.DelTimer(_preTimerID);
+                    }
                 });
             }
             CampId = CampWarManager.instance.CampWarInfoSyncS.PersonalState.CampId;
@@ -208,6 +212,12 @@ namespace UI.daxinzhanchang
         protected override void OnShown()
         {
             base.OnShown();
+        }
+
+        public override void Dispose()
+        {
+            TimerHeap.DelTimer(_preTimerID);
+            base.Dispose();
         }
 
         private void OnInspireBtnClick()

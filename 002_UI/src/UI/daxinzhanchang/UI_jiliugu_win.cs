@@ -206,12 +206,16 @@ namespace UI.daxinzhanchang
                 IsAuto = _campWarStateSyncS.MainInfo.IsAuto == 1 ? true : false;
                 // The old timer is removed before a new one is added, so reopening the window does
                 // not stack timers.
+                TimerHeap.DelTimer(_preTimerID);
                 if (LeftTime > 0)
                 {
-                    TimerHeap.DelTimer(_preTimerID);
                     _preTimerID = TimerHeap.AddTimer(1000, 1000, () =>
                     {
                         LeftTime--;
+                        if (LeftTime <= 0)
+                        {
+                            TimerHeap.DelTimer(_preTimerID);
+                        }
                     });
                 }
                 // The auto-join toggle is hidden below the VIP threshold from GameConfig.
