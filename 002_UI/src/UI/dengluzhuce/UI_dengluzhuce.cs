@@ -146,6 +146,7 @@ namespace UI.dengluzhuce
             {
                 m_n8.enabled = false;
                 UIManager.Instance.OpenWindow("UI_Login_win", false, true);
+                EventDispatcher.RemoveEventListener(Events.WinLoginEvents.LOGIN_SUCCESS, onWinLoginSuccess);
                 EventDispatcher.AddEventListener(Events.WinLoginEvents.LOGIN_SUCCESS, onWinLoginSuccess);
             }
             checkNoticeRed();
@@ -186,6 +187,7 @@ namespace UI.dengluzhuce
             this.m_n36.onClick.Remove(OnClickAccountBtn);
             EventDispatcher.RemoveEventListener<String>(Events.UIEvents.LoginSuccess185, onLoginSuccess185);
             EventDispatcher.RemoveEventListener<HPLoginRet>(Events.UIEvents.LoginRet, OnLoginRet);
+            EventDispatcher.RemoveEventListener(Events.WinLoginEvents.LOGIN_SUCCESS, onWinLoginSuccess);
             
         }
         
