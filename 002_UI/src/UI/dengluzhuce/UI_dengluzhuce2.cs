@@ -120,7 +120,10 @@ namespace UI.dengluzhuce
                 }
                 int start = (areaCount - 1) * serverCountPerArea + 1;
                 int end = (areaCount - 1) * serverCountPerArea + serverCountPerArea;
-                RefreshServerList(start - 1, end - 1);
+                if (areaCount > 0)
+                {
+                    RefreshServerList(start - 1, end - 1);
+                }
                 this.page = areaCount - 1;
 
                 //初始化m_n47
