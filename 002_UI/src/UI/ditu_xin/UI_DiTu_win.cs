@@ -205,6 +205,9 @@ namespace UI.ditu_xin
 
         public override void Dispose()
         {
+            Welrovo.Util.EventDispatcher.RemoveEventListener<HPBossWipeRet>(Welrovo.Util.Events.UIEvents.BossWipe, OnBossWipeRet);
+            Welrovo.Util.EventDispatcher.RemoveEventListener<HPBuyBossFightTimesRet>(Welrovo.Util.Events.BattleEvents.BuyBossFightTimesRet,
+                OnBuyBossFightTimesRet);
             base.Dispose();
         }
         #region 回调
