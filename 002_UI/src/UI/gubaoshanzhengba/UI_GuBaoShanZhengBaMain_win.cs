@@ -214,6 +214,7 @@ namespace UI.gubaoshanzhengba
 				m_n41.text = common.getLanguageString("@BattleEnd");
 				m_n50.text = common.getLanguageString("@BattleING");
 				m_n100.visible = m_n3.visible = false;
+				TimerHeap.DelTimer(_preTimerID);
 			}
 			else if (_pageInfo.BattleState == 0)	//0為可以報名狀態
 			{
@@ -245,6 +246,7 @@ namespace UI.gubaoshanzhengba
 					//未報名
 					m_n41.text = common.getLanguageString("@BattleNextJoinNo");
 					m_n18.visible = m_n43.visible = m_n42.visible = m_n19.visible = true;
+					m_n48.visible = m_n49.visible = false;
 					m_n45.visible = m_n46.visible = false;
 					m_n47.visible = false;
 				}
@@ -259,12 +261,17 @@ namespace UI.gubaoshanzhengba
 					_preTimerID = TimerHeap.AddTimer(1000, 1000, () =>
 					{
 						LeftTime = LeftTime - 1;
+						if (LeftTime <= 0)
+						{
+							TimerHeap.DelTimer(_preTimerID);
+						}
 					});
 				}
 			}
 			else if (_pageInfo.BattleState > 0)
 			{
 				m_n41.text = common.getLanguageString("@BattleINGRound", _pageInfo.BattleState);
+				TimerHeap.DelTimer(_preTimerID);
 			}
 		}
 
