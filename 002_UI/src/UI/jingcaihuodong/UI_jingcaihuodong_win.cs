@@ -94,6 +94,8 @@ namespace UI.jingcaihuodong
 
         void InitUi()
         {
+            mActivityInfos.RemoveAll(a => a.id == ActivityConfig.CLOSED);
+            m_n8.RemoveChildrenToPool();
             int fillCount = Assets.Scripts.GameLogic.GameConfig.Count["MinActivity"] -mActivityInfos.Count;
             if (fillCount > 0)
             {
@@ -120,6 +122,7 @@ namespace UI.jingcaihuodong
 
         public override void Dispose()
         {
+            EventDispatcher.RemoveEventListener<HPOpenActivitySyncS>(Events.ActivityEvents.OpenActivitySyncS, OnOpenActivitySyncS);
             base.Dispose();
         }
 
