@@ -268,7 +268,7 @@ public class ABTeamInfoManager
 
                 EventDispatcher.TriggerEvent(Events.UIEvents.Guild.TeamDetailOper, id, TeamDetailOperType.ChangeTeam);
             }
-            else
+            else if (selfIndex < _teamLists[nowIndex].TeamSize)
             {
                 _teamLists[nowIndex].TeamList.Insert(selfIndex, _teamLists[listIndex].TeamList[selfIndex]);
                 _teamLists[listIndex].TeamList.RemoveAt(selfIndex);
