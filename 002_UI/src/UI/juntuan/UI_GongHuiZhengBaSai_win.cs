@@ -277,7 +277,7 @@ namespace UI.juntuan
                 m_n16.visible = false;
                 m_n17.text = common.getLanguageString("@ABNotJoinGuild");
             }
-            else
+            else if (ABManager.Instance.RankList != null)
             {
                 m_n14.visible = true;
                 m_n15.visible = true;
