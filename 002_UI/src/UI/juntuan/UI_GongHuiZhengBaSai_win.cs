@@ -151,6 +151,7 @@ namespace UI.juntuan
         /// </summary>
         public override void Dispose()
         {
+            TimerHeap.DelTimer(Timer);
             base.Dispose ();
             EventDispatcher.RemoveEventListener(Events.UIEvents.Guild.RefreshGuildFight, RefreshWindow);
             m_n50.onClick.Remove(OnClickChangeTeam);

@@ -78,6 +78,7 @@ namespace UI.juntuan
 
 		public override void Dispose()
 		{
+            TimerHeap.DelTimer(_timer);
 			base.Dispose();
             EventDispatcher.RemoveEventListener(Events.UIEvents.Guild.RefreshTeamEnter, RefreshInfo);
 			m_n21.onClick.Remove(OnClickClose);

@@ -201,6 +201,7 @@ namespace UI.juntuan
 		/// </summary>
 		public override void Dispose()
 		{
+			TimerHeap.DelTimer(_timer);
 			base.Dispose();
 			EventDispatcher.RemoveEventListener(Events.UIEvents.Guild.RefreshGuildInfo, RefreshGuildInfo);
             EventDispatcher.RemoveEventListener<BossState>(Events.UIEvents.Guild.RefreshBossFight, RefreshBossState);
