@@ -108,6 +108,7 @@ namespace UI.juntuan
         {
             _info = info;
             _isLast = isLast;
+            onClick.Clear();
             ((m_n13 as UI_GuaQiDuanHuang).m_n1 as GTextField).text = common.getLanguageString("@VS");
             // State decides both the page and what m_n16 does. Prepare opens betting,
             // SimulateFight shows a "not finished" prompt, and RealFight opens the report. Any
