@@ -473,6 +473,10 @@ namespace UI.juntuan
 				// the whole line list.
 				int guildCount = 0; //存在的帮派数量
 				int myGuildId = GuildDataManager.Instance.GetGuildID();
+				for (int i = 0; i < _guildLine.Count; i++)
+				{
+					_guildLine[i].color = Color.white;
+				}
 				// Hidden first, and shown again only if the player's guild id turns up on one side
 				// of a first-round match.
 				m_n203.visible = false;
