@@ -117,7 +117,7 @@ namespace UI.libao
             List<HPMissionInfo> sortMissonList = missonList;
             sortMissonList.Sort(SortFun);
 
-            m_n8.RemoveChildren();
+            m_n8.RemoveChildrenToPool();
             for (int i = 0; i < sortMissonList.Count; i++)
             {
                 MissionData mData = MissionData.GetMisson(sortMissonList[i].Id);
