@@ -144,6 +144,10 @@ namespace UI.mohuaruqin
             m_n106.onClick.Remove(OnClickHelp);
             m_n107.onClick.Remove(OnClickClose);
 
+            TimerHeap.DelTimer(_leftTimeTimer);
+            TimerHeap.DelTimer(_actionLeftTimer);
+            TimerHeap.DelTimer(_resurrectionTimer);
+
             EventDispatcher.RemoveEventListener(Welrovo.Util.Events.UIEvents.WorldBoss.RefreshWorldState, Refresh);
             EventDispatcher.RemoveEventListener(Welrovo.Util.Events.UIEvents.WorldBoss.RefreshCost, RefreshCost);
         }
@@ -152,6 +156,14 @@ namespace UI.mohuaruqin
         {
             base.OnShown();
             Refresh();
+        }
+
+        protected override void OnHide()
+        {
+            base.OnHide();
+            TimerHeap.DelTimer(_leftTimeTimer);
+            TimerHeap.DelTimer(_actionLeftTimer);
+            TimerHeap.DelTimer(_resurrectionTimer);
         }
 
         private void Refresh()
