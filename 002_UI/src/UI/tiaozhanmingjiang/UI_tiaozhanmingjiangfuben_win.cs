@@ -105,7 +105,7 @@ namespace UI.tiaozhanmingjiang
 			m_n13.onClick.Add(BattleEliteMonster);
 			m_n25.onClick.Add(BattleEliteMonster);
 			m_n6.onClick.Add(CloseUi);
-			m_n28.onClick.Add(OnBuyEliteFightTimes);
+			m_n28.onClick.Add(OnBuyButtonClick);
 			EventDispatcher.AddEventListener<HPBuyEliteFightTimesRet>(Welrovo.Util.Events.BattleEvents.BuyEliteFightTimes,OnReceiveBuyEliteFightTimes);
 			EventDispatcher.AddEventListener<HPBossWipeRet>(Welrovo.Util.Events.UIEvents.EliteBossWipe, OnEliteBossWipeRet);
 			EventDispatcher.AddEventListener<EliteMapCfgData>(Welrovo.Util.Events.UIEvents.EliteWindowInit, InitUi);
@@ -134,7 +134,7 @@ namespace UI.tiaozhanmingjiang
 			m_n25.onClick.Remove(BattleEliteMonster);
 			m_n13.onClick.Remove(BattleEliteMonster);
 			m_n6.onClick.Remove(CloseUi);
-			m_n28.onClick.Remove(OnBuyEliteFightTimes);
+			m_n28.onClick.Remove(OnBuyButtonClick);
 			EventDispatcher.RemoveEventListener<HPBuyEliteFightTimesRet>(Welrovo.Util.Events.BattleEvents.BuyEliteFightTimes, OnReceiveBuyEliteFightTimes);
 			EventDispatcher.RemoveEventListener<HPBossWipeRet>(Welrovo.Util.Events.UIEvents.EliteBossWipe, OnEliteBossWipeRet);
 			EventDispatcher.RemoveEventListener<EliteMapCfgData>(Welrovo.Util.Events.UIEvents.EliteWindowInit, InitUi);
@@ -248,6 +248,12 @@ namespace UI.tiaozhanmingjiang
 							   req.times = 1;
 							   ServerProxy.Instance.SendPakcet(req);
 						   });
+		}
+
+		private void OnBuyButtonClick()
+		{
+			buyTimeHelperToBattle = 0;
+			OnBuyEliteFightTimes();
 		}
 
 		void CloseUi()
