@@ -88,8 +88,8 @@ namespace UI.tuanzhan_a
             }
             else
             {
-                // Handlers are added, never removed, so calling setData twice on a pooled row
-                // stacks duplicate click and event handlers.
+                // Handlers are added here and released only on Dispose, so calling setData twice
+                // on a pooled row stacks duplicate click and event handlers.
                 m_n14.onClick.Add(OnClickAutoJoin);
                 EventDispatcher.AddEventListener(Events.UIEvents.WorldBoss.RefreshAutoState, RefreshAutoState);
             }
@@ -112,6 +112,12 @@ namespace UI.tuanzhan_a
         private void RefreshAutoState()
         {
             (m_n14 as GButton).selected = WorldBossManager.Instance.IsAutoJoin;
+        }
+
+        public override void Dispose()
+        {
+            EventDispatcher.RemoveEventListener(Events.UIEvents.WorldBoss.RefreshAutoState, RefreshAutoState);
+            base.Dispose();
         }
 
 
