@@ -947,6 +947,10 @@ namespace UI.wujiang
                 return;
             }
             _isShowTip = !_isShowTip;
+            if (timer != 0)
+            {
+                TimerHeap.DelTimer(timer);
+            }
             if (_isShowTip)
             {
                 m_t8.Play(() =>
@@ -975,9 +979,8 @@ namespace UI.wujiang
                     m_n240.touchable = false;
                 });
                 // This is the reverse of the slide above. It stops only when y reaches exactly
-                // 400, so the panel must start on a 4-unit step below 400. The timer handle in the
-                // field is overwritten here, so a timer still running from the previous direction
-                // can no longer be deleted through it.
+                // 400, so the panel must start on a 4-unit step below 400. A timer still running
+                // from the previous direction is deleted before this one starts.
                 timer = TimerHeap.AddTimer(0, 10, () =>
                 {
                     Vector3 pos = m_n240.position;
