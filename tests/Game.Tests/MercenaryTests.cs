@@ -166,15 +166,16 @@ namespace Game.Tests
             game.RunFrames(10);
             Assert.Equal(sent, game.Count("request 208 "));
 
-            // The quick add puts in the two Soul Stone II, 30 EXP each: 20 + 60 of the first star's 100.
+            // The quick add puts in the two Soul Stone II, 30 EXP each, then three Soul Stone I, 10 EXP
+            // each: 20 + 60 + 30 passes the first star's 100 and leaves 10 of the second star's 150.
             star.m_n8.onClick.Call();
-            Assert.Equal("80/100", star.m_n105.text);
+            Assert.Equal("10/150", star.m_n105.text);
             star.m_n10.onClick.Call();
-            Assert.True(game.RunUntil(() => game.Count("request 208 -> 107, 110, 103") == 1));
+            Assert.True(game.RunUntil(() => game.Count("request 208 -> 107, 110, 110, 103") == 1));
             game.RunUntil(() => UserItemManager.getCountByItemId(90004) == 0);
-            Assert.EndsWith("3/5", star.m_n18.text);
-            Assert.Equal("80/100", star.m_n105.text);
-            Assert.Equal("1" + Lang("@Star"), star.m_n24.text);
+            Assert.EndsWith("0/5", star.m_n18.text);
+            Assert.Equal("10/150", star.m_n105.text);
+            Assert.Equal("2" + Lang("@Star"), star.m_n24.text);
             Assert.Equal(0, UserItemManager.getCountByItemId(90004));
             Assert.Equal(sent + 1, game.Count("request 208 "));
             Close("UI_WuJiangShengXing_win", "UI_wujiang1_win");

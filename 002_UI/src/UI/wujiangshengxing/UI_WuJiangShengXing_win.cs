@@ -736,7 +736,8 @@ namespace UI.wujiangshengxing
                     break;
                 }
                 int key = SoulStoneIds[index];
-                for (int i = 0; i < SoulStoneInfo[key].Count; i++)
+                int count = _stoneNum[key];
+                for (int i = 0; i < count; i++)
                 {
                     addOneStone(index);
                     times--;
@@ -744,6 +745,10 @@ namespace UI.wujiangshengxing
                     {
                         break;
                     }
+                }
+                if (!SoulStoneIds.Contains(key))
+                {
+                    index--;
                 }
             }
             RefreshOtherContent();
