@@ -18,7 +18,7 @@ namespace UI.xingyunluopan
 		public Transition m_t0;
 
         /// <summary>
-        /// Only the latest timer id is kept. A second call before the first expires overwrites it.
+        /// Only the latest timer id is kept. A second call before the first expires cancels it.
         /// </summary>
         uint disableTimer;//抽到后的定时器id,用于隐藏黄色框体
 		public static UI_xuanzhongEffect CreateInstance()
@@ -44,11 +44,17 @@ namespace UI.xingyunluopan
         public void ShowEffect(int timer)
         {
             visible = true;
+            if (disableTimer != 0)
+            {
+                TimerHeap.DelTimer(disableTimer);
+                disableTimer = 0;
+            }
             if (timer == 0)
             {
                 return;
             }
-            disableTimer = TimerHeap.AddTimer(0, 5, () =>
+            uint timerId = 0;
+            timerId = TimerHeap.AddTimer(0, 5, () =>
                 {
                     timer -= 5;
                     // For example, timer 50 hides the frame after 10 ticks of 5. The timer deletes
@@ -56,9 +62,14 @@ namespace UI.xingyunluopan
                     if (timer <= 0)
                     {
                         visible = false;
-                        TimerHeap.DelTimer(disableTimer);
+                        TimerHeap.DelTimer(timerId);
+                        if (disableTimer == timerId)
+                        {
+                            disableTimer = 0;
+                        }
                     }
                 });
+            disableTimer = timerId;
         }
 	}
 }
