@@ -53,9 +53,9 @@ namespace UI.yanwuchang
                         _content = _content.Replace(data.content, "***");
                     }
                 }
-                // Text equal to the localized "@InputNull" string counts as no input. This string
+                // Empty text, or text equal to the localized "@InputNull" string, counts as no input. This string
                 // is also the prompt shown when sending is refused.
-                if (_content.Equals(common.getLanguageString("@InputNull")))
+                if (string.IsNullOrEmpty(_content) || _content.Equals(common.getLanguageString("@InputNull")))
                 {
                     return null;
                 }
@@ -123,6 +123,7 @@ namespace UI.yanwuchang
             item.m_n2.text = obj.OneMsg.Content;
             item.m_n2.width = item.m_n2.textWidth;
             (item.m_n0 as UI_DaTouXiangYuanKuangZuJian).m_n1.url = RoleData.GetSmallRoundFaceIconUrlbyRoleId(obj.OneMsg.RoleId);
+            item.m_c1.SetSelectedIndex(0);
         }
 
         private void OnSeePlayerMsgRet(HPSeePlayerMsgRet obj)
