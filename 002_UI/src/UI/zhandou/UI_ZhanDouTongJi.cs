@@ -165,6 +165,7 @@ namespace UI.zhandou
                 common.getLanguageString("@TotalCoinData", common.ConvertIntToWan(msg.coinRate))));
             else sb.Append(common.getLanguageString("@TotalCoinData", common.ConvertIntToWan(msg.coinRate)));
             m_n17.text = sb.ToString();
+            _lastMsg = msg;
 
             sb.Length = 0;
             // At or above the configured level cap no time-to-level estimate is shown.
