@@ -903,9 +903,10 @@ namespace UI.zhandou
 				// order; a person with no view is ignored.
 				for (int i = 0; i < m_n163.numChildren; i++)
 				{
-					if ((m_n163.GetChildAt(i) as UI_jueseyou).pos == person.pos)
+					UI_jueseyou view = m_n163.GetChildAt(i) as UI_jueseyou;
+					if (view != null && view.pos == person.pos)
 					{
-						cha1 = m_n163.GetChildAt(i) as UI_jueseyou;
+						cha1 = view;
 						break;
 					}
 				}
