@@ -167,6 +167,10 @@ namespace UI.zhuangbeigenghuan
 
             m_n16.ResizeToFit(m_n16.numChildren);
             (m_n17 as GButton).selected = EquipSuitManager.Instance.IsChosed(_id);
+            if (EquipSuitManager.Instance.IsChosed(_id))
+            {
+                m_n17.visible = true;
+            }
             // Pooled rows keep old handlers, so clearing before adding stops one click from firing
             // several times.
             this.onClick.Clear();
@@ -202,6 +206,12 @@ namespace UI.zhuangbeigenghuan
             {
                 EventDispatcher.TriggerEvent<long>(Welrovo.Util.Events.EquipSuit.CancelOneEquipment, _id);
             }
+        }
+
+        public override void Dispose()
+        {
+            EventDispatcher.RemoveEventListener<bool>(Events.Suit.RefreshCanChose, CanChoose);
+            base.Dispose();
         }
 
     }
