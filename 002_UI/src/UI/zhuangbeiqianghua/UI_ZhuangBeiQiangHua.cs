@@ -106,6 +106,7 @@ namespace UI.zhuangbeiqianghua
 
         public override void Dispose()
         {
+            EventDispatcher.RemoveEventListener(Events.UIEvents.RefreshEnhance, new Action(this.Refresh));
             base.Dispose();
             this.m_n3.onClick.Remove(new EventCallback0(this.Close));
         }
