@@ -72,6 +72,7 @@ public class RedPointMgr
             if (notice != null)
             {
                 RefreshMainPageRedCode(notice);
+                notice = null;
             }
             RefreshRedCodeLater();
         };
