@@ -123,7 +123,7 @@ public class UserEquipManager
                 // the stone items added to the swallow list.
                 return 1;
             }
-            else if(equip1 == null && item2 != null)
+            else if(item1 == null && item2 != null)
             {
                 return -1;
             }
