@@ -116,7 +116,9 @@ public class WaittingManager
                     }
                     if (mReasons[i] is string && _waitCB.ContainsKey(mReasons[i] as string))
                     {
-                        _waitCB[mReasons[i] as string]();
+                        Action waitCb = _waitCB[mReasons[i] as string];
+                        _waitCB.Remove(mReasons[i] as string);
+                        waitCb();
                     }
                 }
                 mReasons.Clear();
