@@ -302,7 +302,7 @@ public class WorldBossManager
         {
             if (e1.Type == 2)
             {
-                return -1;
+                return e2.Type == 2 ? 0 : -1;
             }
             else if (e2.Type == 2)
             {
@@ -313,7 +313,7 @@ public class WorldBossManager
             {
                 return e1.RankIndex < e2.RankIndex ? -1 : 1;
             }
-            return 1;
+            return 0;
         });
         // A zero id counts as absent, so the id stored earlier is kept.
         if (msg.BossInfo != null)
