@@ -5,6 +5,7 @@ namespace ProtoFiles {
     /// fourteen. The number in each ProtoMember is the field's identity on the wire and must not be
     /// changed or reused; property names can change without affecting the encoding.
     /// </summary>
+    [global::ProtoBuf.ProtoContract(Name = @"RoomMember")]
     public sealed class RoomMember : global::ProtoBuf.IExtensible {
 
         private int _playerId;
