@@ -313,7 +313,6 @@ namespace UI.chibiaozhan
             }
             else if (CampWarManager.instance.CampWarStateSyncS.MainInfo.State == 4)//战斗结束
             {
-                TimerHeap.DelTimer(_preTimerID);
                 LeftTime = 0;
                 m_n146.visible = true;
             }
