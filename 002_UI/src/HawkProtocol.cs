@@ -12,9 +12,9 @@ using Welrovo.Util;
 public class ProtocolHeader
 {
     /// <summary>
-    /// The only constructor is private, so no code outside this class can create a header.
+    /// HawkProtocol.valueOf creates the header of each protocol through this constructor.
     /// </summary>
-    private ProtocolHeader(int type)
+    public ProtocolHeader(int type)
 	{
         this.type = type;
 	}
@@ -59,17 +59,16 @@ public class HawkProtocol
 	private object parseObj;   //Byte Stream或Protobuf对象
 
 	/// <summary>
-	/// Returns a protocol whose header field is never assigned here, so every getter returns 0 and
-	/// every setter does nothing.
+	/// Returns a protocol with an empty header, so every getter returns 0 until a setter stores a
+	/// value.
 	/// </summary>
 	public static HawkProtocol valueOf()
 	{
-		return new HawkProtocol();
+		return new HawkProtocol { header = new ProtocolHeader(0) };
 	}
 
     /// <summary>
-    /// Because header stays null in valueOf(), setType here has no effect and getType still returns
-    /// 0.
+    /// Stores the type in the header that valueOf() created, so getType returns it.
     /// </summary>
     public static HawkProtocol valueOf(int type)
 	{

@@ -45,12 +45,9 @@ public class ItemManager
         return getItemCfgById(itemId).type;
     }
 
-    /// <summary>
-    /// This reads the type field, not a quality field, so it returns the same value as getTypeById.
-    /// </summary>
     public static int getQualityById(int itemId)
     {
-        return getItemCfgById(itemId).type;
+        return getItemCfgById(itemId).quality;
     }
 
     public static string getIconById(int itemId)

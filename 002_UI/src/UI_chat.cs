@@ -37,6 +37,8 @@ public class UI_chat {
 		EventDispatcher.AddEventListener<HPMsgPush>(UIEvents.OnHpMsgPushRecv, OnHpMsgPushRecv);
 		EventDispatcher.AddEventListener<HPPushChat>(UIEvents.OnPushChatRecv, OnPushChatRecv);
 
+		chatPage.m_n218.text = common.getLanguageString("@PersonalChannel");
+
 		// The tab that was open before is restored only while the chat is marked open. Otherwise
 		// the controller keeps its default page.
 		if (ChatManager.isOpenChat) {
@@ -72,7 +74,6 @@ public class UI_chat {
 		showPersonMsgOnEnter ();
 
 		chatPage.m_n217.text = common.getLanguageString("@WorldChannel");
-		chatPage.m_n218.text = common.getLanguageString("@PersonalChannel");
 		chatPage.m_n219.text = common.getLanguageString("@GuildChannel");
 		chatPage.m_n173.text = common.getLanguageString("@WorldChannel");
 		chatPage.m_n252.text = common.getLanguageString("@PersonalChannel");

@@ -220,6 +220,10 @@ namespace Game.Tests
             Assert.True(game.RunUntil(() => game.Log.Contains("request 21006 -> 21007") && field.m_n95.text == "120"));
             Assert.Equal("90", field.m_n94.text);
 
+            // A click on the report tab already shown keeps it shown.
+            field.m_n81.onClick.Call();
+            Assert.Equal(0, field.m_c2.selectedIndex);
+
             // A boost takes its gold (Cost["CampInspire"]) and adds its bonus.
             int gold = Welrovo.Game.ServerDataManager.instance.mUserPlayerInfo.Gold;
             string bonus = field.m_n101.text;

@@ -120,6 +120,7 @@ namespace Game.Tests
             other.m_n52.onClick.Call();
             var page = game.WaitFor<UI.zhandou.UI_zhandou_win>("UI_zhandou_win");
             Assert.Equal(ProtoFiles.chatType.CHAT_PERSONAL, UI_chat.currentChatType);
+            Assert.Equal("Bo", page.m_n218.text);
             int sent = Requests(17009);
             page.m_n220.text = "hello Bo";
             page.m_n255.onClick.Call();

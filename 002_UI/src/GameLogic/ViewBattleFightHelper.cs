@@ -133,7 +133,6 @@ namespace GameLogic
                     if (action.passive[i].status == 2)
                     {
                         StringBuilder str = new StringBuilder();
-                        _fightCharKillNum[action.active.pos] += 1;
                         // Returning here also drops the notices for any later targets in the same
                         // action.
                         if (!_fightChar.ContainsKey(action.active.pos) || !_fightChar.ContainsKey(action.passive[i].pos))
@@ -141,6 +140,7 @@ namespace GameLogic
                             LoggerHelper.Error("active Pos " + action.active.pos + " orPassive Pos " + action.passive[i].pos + " not found in _fightChar", true);
                             return;
                         }
+                        _fightCharKillNum[action.active.pos] += 1;
                         str.Append(FightLogData.GetContent("ViewBattleKillLog1", _fightChar[action.active.pos].name, _fightChar[action.passive[i].pos].name));
                         // Streak text starts at the third kill. A count n from 3 to 10 uses
                         // @ViewBattleSeriesKill{n}, so the 4th kill reads @ViewBattleSeriesKill4.

@@ -393,10 +393,14 @@ namespace UI.Activity
             if (comp == null)
             {
                 // The package loads asynchronously, so the page appears only in the callback and
-                // may arrive after another tab was chosen.
+                // may arrive after another tab was chosen. A page that an earlier click made is not
+                // made again.
                 UIManager.AddPackage(ui[actType].resUrl, () =>
                     {
-                    
+                        if (ui[actType].view != null)
+                        {
+                            return;
+                        }
                         Type t = ui[actType].type;
                         // The page class is called through reflection for a static CreateInstance;
                         // a type without one is never shown.
@@ -415,6 +419,8 @@ namespace UI.Activity
                             }
                             // Sized to the full screen after OnEnter has run.
                             comp.SetSize(GRoot.inst.width, GRoot.inst.height);
+                            // Shown only if its tab is still the chosen one.
+                            comp.visible = _selectedActType == actType;
                         }
 
                     });

@@ -347,7 +347,7 @@ namespace UI.beibao
                 PageManager.ShowGemUpdateInfo(PageManager.sToShowItemInfo.ItemId);
                 Close();
             }
-            else if (thisItemType == (int)toolType.FRAGMENT || thisItemType == (int)toolType.SOUL_STONE || thisItemType == (int)toolType.TREASURE)
+            else if (thisItemType == (int)toolType.FRAGMENT || thisItemType == (int)toolType.SOUL_STONE || thisItemType == (int)toolType.TREASURE || thisItemType == (int)toolType.REPUTATION_GODLY_EXP)
             {
                 useItem();
             }

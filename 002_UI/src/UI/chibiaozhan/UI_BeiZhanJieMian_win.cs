@@ -275,8 +275,7 @@ namespace UI.chibiaozhan
             m_n142.RemoveChildrenToPool();
             m_n100.visible = false;
 
-            // The personal report tab starts selected. OnReportBtnClick toggles from this value,
-            // so it must match the button state set below.
+            // The personal report tab starts selected, as the button state set below shows.
             isShowPersonReport = true;
 
             _isInspire = false;
@@ -551,12 +550,12 @@ namespace UI.chibiaozhan
         }
 
         /// <summary>
-        /// Flips the tab, keeps both buttons in opposite selection states, and sets the controller
-        /// to 0 for personal or 1 for all.
+        /// Shows the clicked tab, keeps both buttons in opposite selection states, and sets the
+        /// controller to 0 for personal or 1 for all.
         /// </summary>
-        void OnReportBtnClick()
+        void OnReportBtnClick(EventContext context)
         {
-            isShowPersonReport = !isShowPersonReport;
+            isShowPersonReport = context.sender == m_n81;
             (m_n81 as GButton).selected = isShowPersonReport;
             (m_n35 as GButton).selected = !isShowPersonReport;
             m_c2.SetSelectedIndex(isShowPersonReport ? 0 : 1);

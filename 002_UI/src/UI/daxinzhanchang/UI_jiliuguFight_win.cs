@@ -163,8 +163,7 @@ namespace UI.daxinzhanchang
         }
 
         /// <summary>
-        /// Starts in the personal report state, which matches the toggle in OnReportBtnClick and
-        /// m_n14 being selected.
+        /// Starts in the personal report state, with m_n14 selected.
         /// </summary>
         private void InitUI()
         {
@@ -263,12 +262,12 @@ namespace UI.daxinzhanchang
         }
 
         /// <summary>
-        /// Each click on either tab flips the state, so both buttons act as a single toggle.
-        /// Controller page 0 is the personal report and page 1 is the other report.
+        /// Each click shows the clicked tab: m_n14 the personal report (controller page 0), m_n13
+        /// the other report (page 1).
         /// </summary>
-        private void OnReportBtnClick()
+        private void OnReportBtnClick(EventContext context)
         {
-            isShowPersonReport = !isShowPersonReport;
+            isShowPersonReport = context.sender == m_n14;
             (m_n14 as GButton).selected = isShowPersonReport;
             (m_n13 as GButton).selected = !isShowPersonReport;
             m_c1.SetSelectedIndex(isShowPersonReport ? 0 : 1);

@@ -97,9 +97,7 @@ namespace UI.daxinzhanchang
 
         private bool _isAuto { get; set; }
         /// <summary>
-        /// Every assignment, including the one RefreshPage makes from server data, sends
-        /// AutoRegisterReq when the VIP level is high enough and the battle has not ended. The join
-        /// button is disabled while auto is on.
+        /// The join button is disabled while auto is on.
         /// </summary>
         public bool IsAuto
         {
@@ -110,10 +108,6 @@ namespace UI.daxinzhanchang
                 (m_n8 as GButton).selected = value;
                 m_c1.SetSelectedIndex(value ? 1 : 0);
                 m_n6.enabled = !value;
-                if (CampWarState != CampStateType.CAMP_WAR_SHOW_RESULT && ServerDataManager.instance.mUserPlayerInfo.VipLevel >= Assets.Scripts.GameLogic.GameConfig.CampAutoRegisterVip)
-                {
-                    ServerProxy.Instance.SendEmptyPakcet(code.UPDATE_AUTO_CAMPWAR_STATE_C);
-                }
             }
         }
 
@@ -234,9 +228,17 @@ namespace UI.daxinzhanchang
             }
         }
 
+        /// <summary>
+        /// Only the player's own click sends the auto-join request, when the VIP level is high
+        /// enough and the battle has not ended.
+        /// </summary>
         private void OnChooseGuaJiBtnClick()
         {
             IsAuto = !IsAuto;
+            if (CampWarState != CampStateType.CAMP_WAR_SHOW_RESULT && ServerDataManager.instance.mUserPlayerInfo.VipLevel >= Assets.Scripts.GameLogic.GameConfig.CampAutoRegisterVip)
+            {
+                ServerProxy.Instance.SendEmptyPakcet(code.UPDATE_AUTO_CAMPWAR_STATE_C);
+            }
         }
 
         private void OnJoinBattleBtnClick()
